@@ -1,0 +1,18 @@
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class TransactionTime : DomainObject
+	{
+        #region Constructor
+
+        public TransactionTime() { }
+		public TransactionTime(string id) : base("TransactionTime", id) { }
+        #endregion
+
+        public Trans trans { get; set; }
+    }
+}

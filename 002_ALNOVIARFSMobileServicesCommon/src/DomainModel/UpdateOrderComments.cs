@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class UpdateOrderComments : DomainObject
+	{
+        #region Constructor
+
+        public UpdateOrderComments() { }
+		public UpdateOrderComments(string id) : base("UpdateOrderComments", id) { }
+        #endregion
+        
+        public Trans tran { get; set; }
+
+    }
+}

@@ -1,0 +1,23 @@
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class UpdateScript : DomainObject
+	{
+        #region Constructor
+
+        public UpdateScript() { }
+		public UpdateScript(string id) : base("Scripts", id) { }
+        #endregion
+
+        public List<Scripts> Scripts { get; set; }
+
+        public Trans trans { get; set; }
+
+
+    }
+}

@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class UpdateSoSummary : DomainObject
+	{
+        #region Constructor
+
+        public UpdateSoSummary() { }
+		public UpdateSoSummary(string id) : base("UpdateSoSummary", id) { }
+        #endregion
+        
+        public Trans tran { get; set; }
+
+    }
+}

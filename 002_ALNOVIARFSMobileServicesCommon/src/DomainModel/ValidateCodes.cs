@@ -1,0 +1,19 @@
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class ValidateCodes : DomainObject
+	{
+        #region Constructor
+
+        public ValidateCodes() { }
+		public ValidateCodes(string id) : base("ValidateCodes", id) { }
+        #endregion
+        
+        public Trans trans { get; set; }
+
+    }
+}

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Data.SqlClient;
+using ALNOVIA.RFS.Mobile.Services.Common.Database;
+using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
+using ALNOVIA.RFS.Mobile.Services.Common.Utils;
+
+namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
+{
+	public class WoComments : DomainObject
+	{
+        #region Constructor
+
+        public WoComments() { }
+		public WoComments(string id) : base("WoComments", id) { }
+        #endregion
+
+        public List<Wocomment> woCommentlist { get; set; }
+
+        public Trans trans { get; set; }
+    }
+
+    public class Wocomment
+    {
+        public Int32 lineNo { get; set; }
+
+        public string commentCode { get; set; }
+
+        public string commentType { get; set; }
+
+        public string comment { get; set; }
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRILARIA.RFS.Util.Native
+{
+    public interface IAddFileGallery
+    {
+        void OpenGallery();
+    }
+}

@@ -1,0 +1,7 @@
+namespace BRILARIA.RFS.Util.Native
+{
+    public interface IOpenStore
+    {
+        void OpenStore(string PackageName);
+    }
+}

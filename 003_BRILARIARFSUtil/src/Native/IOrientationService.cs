@@ -1,0 +1,10 @@
+namespace BRILARIA.RFS.Util.Native
+{
+    public interface IOrientationService
+    {
+
+        void Landscape();
+        void Portrait();
+
+    }
+}

@@ -1,0 +1,69 @@
+using System;
+using BRILARIA.RFS.ClientLib;
+using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Models;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Common;
+using BRILARIA.RFS.Common.Helpers;
+using BRILARIA.RFS.Common.Interfaces;
+using BRILARIA.RFS.XForms.BusinessLogic;
+using BRILARIA.RFS.XForms.Common;
+using BRILARIA.RFS.XForms.Common.ImageUpload;
+using BRILARIA.RFS.XForms.Models;
+using BRILARIA.RFS.XForms.Pages;
+using BRILARIA.RFS.XForms.Sync;
+using decisionsvc;
+using AppState = BRILARIA.RFS.XForms.Common.AppState;
+using AppResources = BRILARIA.RFS.XForms.Resources.AppResources;
+using BRILARIA.RFS.XForms.Controls;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using TabPage = BRILARIA.RFS.XForms.Pages.TabPage;
+using ZXing;
+using Rg.Plugins.Popup;
+using Rg.Plugins.Popup.Pages;
+using AppConfig = BRILARIA.RFS.XForms.Common.AppConfig;
+using Xamarin.Essentials;
+using BRILARIA.RFS.ClientLib.Data;
+using SaveAttachmentsSDK = ALNOVIA.RFS.Mobile.Services.ModuleSDK.SaveAttachmentsSDK;
+using GetMobileCostCodesResponse = ALNOVIA.RFS.Mobile.Services.ModuleSDK.GetMobileCostCodesResponse;
+using ALNOVIA.RFS.Mobile.Services.Modules.UpdateThirdPartyServices;
+using ALNOVIA.RFS.Mobile.Services.Common.ServicePutDB;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using ALNOVIA.RFS.Mobile.Services.ModuleSDK;
+using ALNOVIA.RFS.Mobile.Services.ModuleSDK.Models;
+using Device = Xamarin.Forms.Device;
+using Color = System.Drawing.Color;
+using BRILARIA.RFS.XForms.CustomControls;
+using BRILARIA.RFS.XForms.Pages.OrdersData;
+
+namespace BRILARIA.RFS.XForms.Pages
+{
+    public partial class pgAddTask : PopupPage
+    {
+        private bool MatchesLaborJobAssociation(BRILARIA.RFS.ClientLib.ClientSDK.Models.JobCommonData x)
+        {
+            return x.jobassociationname.ToUpper() == txtlaborJobAss.Text.ToUpper();
+        }
+
+        private bool MatchesLaborCategory(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.ProjectCode x)
+        {
+            return x.categorynumber.ToUpper() == txtJobCategoryLAbor.Text.ToUpper();
+        }
+
+        private bool MatchesLaborCostCode(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.CostCode x)
+        {
+            return x.costcode.ToUpper() == txtJobCostCodeLAbor.Text.ToUpper();
+        }
+
+        private bool MatchesLaborOnlyCategory(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.ProjectCode x)
+        {
+            return x.categorynumber.ToUpper() == txtJobCategoryLAbor.Text.ToUpper() && x.laboronly.ToUpper() == "YES";
+        }
+
+        private bool MatchesLaborOnlyCostCode(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.CostCode x)
+        {
+            return x.costcode.ToUpper() == txtJobCostCodeLAbor.Text.ToUpper() && x.laboronly.ToUpper() == "YES";
+        }
+    }
+}

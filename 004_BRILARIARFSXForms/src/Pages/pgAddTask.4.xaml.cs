@@ -1,0 +1,260 @@
+namespace BRILARIA.RFS.XForms.Pages
+{
+    using BRILARIA.RFS.XForms.Logic;
+    using FormsToolkit;
+    using System;
+    using Xamarin.Forms.Xaml;
+    using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+    using BRILARIA.RFS.Common.Utility;
+    using Rg.Plugins.Popup.Pages;
+    using System.Collections.Generic;
+    using Xamarin.Forms;
+    using BRILARIA.RFS.ClientLib.Data.SQLData;
+    using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+    using BRILARIA.RFS.ClientLib.Data.DomainEntities;
+    using Plugin.Media;
+    using System.IO;
+
+    public partial class pgAddTask : PopupPage
+    {
+        private void OnScheduleType(object sender, EventArgs e)
+        {
+            string browsetype = string.Empty;
+            List<Xamarin.Forms.Entry> entryList = new List<Xamarin.Forms.Entry>();
+            if (_screenMode.ToUpper() == "TS")
+            {
+                browsetype = string.Format("AddTaskScheduleTypeNoSearch");
+                entryList.Add(txtschcode);
+                entryList.Add(txtjobno);
+            }
+            else if (_screenMode.ToUpper() == "CT")
+            {
+                browsetype = string.Format("AddTaskScheduleType");
+                entryList.Add(txtschcode);
+                entryList.Add(txtjobno);
+            }
+            else if (_screenMode.ToUpper() == "AT")
+            {
+                browsetype = string.Format("AddTaskScheduleTypeNoSearch");
+                entryList.Add(txtschcode);
+                entryList.Add(txtjobno);
+            }
+            else if (_screenMode.ToUpper() == "CJ")
+            {
+                browsetype = string.Format("AddTaskScheduleType");
+                entryList.Add(txtschcode);
+                entryList.Add(txtjobno);
+            }
+            else if (_screenMode.ToUpper() == "CL")
+            {
+                browsetype = string.Format("AddTaskScheduleType");
+                entryList.Add(txtschcode);
+                entryList.Add(txtjobno);
+            }
+            Entry[] entry = entryList.ToArray();
+            pgScheduleTypeBrowse schedulePopupbrowse = new pgScheduleTypeBrowse(entry, browsetype);
+            schedulePopupbrowse.fillData();
+            schedulePopupbrowse.onCallingMethod += (ScheduleTypeSearch sender, string[] args) =>
+            {
+                if (browsetype.Equals("AddTaskScheduleTypeNoSearch", StringComparison.CurrentCultureIgnoreCase))
+                {                    
+                    for(int i=0; i < entry.Length; i++)
+                    {
+                        entry[i].Text = args[i].ToString();
+                    }
+                    if ((_screenMode.ToUpper() == "TS" || _screenMode.ToUpper() == "AT" || _screenMode.ToUpper() == "CL") && (txtschcode.Text.ToLower().Equals("job") || !string.IsNullOrWhiteSpace(txtjobno.Text)))
+                    {
+                        using (JobAssociationSQL jobAssociationSQL = new JobAssociationSQL())
+                        {
+                            List<JobAssociation> jobAssociation = jobAssociationSQL.FetchJobAssociations(txtjobno.Text, true);
+                            if (jobAssociation != null && jobAssociation.Count > 0)
+                            {
+                                txtlaborJobAss.Text= jobAssociation[0]?.name ?? "";
+                                txtJobCategoryLAbor.Text = jobAssociation[0]?.category ?? "";
+                                txtJobCostCodeLAbor.Text = jobAssociation[0]?.costcode ?? "";
+                                txtJobOrderNoLAbor.Text = (jobAssociation[0]?.chgordno ?? 0).ToString();
+                                txtJobLineNoLAbor.Text = (jobAssociation[0]?.lineno ?? 0).ToString();
+                                txtJobPhaseLAbor.Text = jobAssociation[0]?.taskno ?? "";
+
+                                jobAssociation = null;
+                            }
+                            else
+                            {
+                                using (SOScheduleSQL soScheduleSQL = new SOScheduleSQL())
+                                {
+                                    SOSchedule scheduleType = soScheduleSQL.FetchSOSchedule(AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.lineno.ToString());
+                                    if (scheduleType != null)
+                                    {
+                                        txtlaborJobAss.Text= scheduleType?.jobassociationnamelab ?? "";
+                                        txtJobCategoryLAbor.Text = scheduleType?.categorylab ?? "";
+                                        txtJobCostCodeLAbor.Text = scheduleType?.costcodelab ?? "";
+                                        txtJobOrderNoLAbor.Text = (scheduleType?.chgordernolab ?? 0).ToString();
+                                        txtJobLineNoLAbor.Text = (scheduleType?.chglinenolab ?? 0).ToString();
+                                        txtJobPhaseLAbor.Text = scheduleType?.tasknolab ?? "";
+                                    }
+                                }                                
+                            }
+                        }
+                        PartsJobAssoRow.Height = PartsJobCostCodeRow.Height = PartsJobOrderRow.Height = LaborJobAssoRow.Height = LaborJobCostCodeRow.Height = LaborJobOrderRow.Height = GridLength.Auto;
+                        ImgPartsJABrowse.IsVisible = ImgPartsJOrderBrowse.IsVisible = ImgPartsJLineBrowse.IsVisible = ImgPartsJPhaseBrowse.IsVisible = ImgPartsJCostCodeBrowse.IsVisible = ImgPartsJCategoryBrowse.IsVisible = ImgLaborJABrowse.IsVisible = ImgLAborJOrderBrowse.IsVisible = ImgLAborJLineBrowse.IsVisible = ImgLAborJPhaseBrowse.IsVisible = ImgLAborJCostCodeBrowse.IsVisible = ImgLAborJCategoryBrowse.IsVisible = true;
+                    }
+                    else
+                    {
+                        PartsJobAssoRow.Height = PartsJobCostCodeRow.Height = PartsJobOrderRow.Height = LaborJobAssoRow.Height = LaborJobCostCodeRow.Height = LaborJobOrderRow.Height = new GridLength(0);
+                        ImgPartsJABrowse.IsVisible = ImgPartsJOrderBrowse.IsVisible = ImgPartsJLineBrowse.IsVisible = ImgPartsJPhaseBrowse.IsVisible = ImgPartsJCostCodeBrowse.IsVisible = ImgPartsJCategoryBrowse.IsVisible = ImgLaborJABrowse.IsVisible = ImgLAborJOrderBrowse.IsVisible = ImgLAborJLineBrowse.IsVisible = ImgLAborJPhaseBrowse.IsVisible = ImgLAborJCostCodeBrowse.IsVisible = ImgLAborJCategoryBrowse.IsVisible = false;
+                    }                    
+                }
+            };
+
+            Navigation.PushPopupAsync(schedulePopupbrowse);
+        }
+        private void OnLandMarkBrowse(object sender, EventArgs e)
+        {
+            pgPopCommonBrowseLarge[] landMarkBrowsePopup = new pgPopCommonBrowseLarge[]
+               {
+                new pgPopCommonBrowseLarge(AppConstants.AddTaskLandMarkBrowse, new Entry[] { txtname },new Entry[] { txtlatitude, txtlong},txtstate,txtaddress,txtcity,txtzip,txtCountry)
+               };
+            landMarkBrowsePopup[0].fillData();
+
+            MessagingCenter.Subscribe<pgPopCommonBrowseLarge, string[]>(this, AppConstants.AddTaskLandMarkBrowse, (senders, args) =>
+            {
+                if (args != null)
+                {
+                    txtname.Text = args[1];
+                    txtaddress.Text = args[2];
+                    txtcity.Text = args[3];
+                    txtstate.Text = args[4];
+                    txtzip.Text = args[5];
+                    txtCountry.Text = args[6];
+                    txtlatitude.Text = args[10];
+                    txtlong.Text = args[11];
+                }
+                MessagingCenter.Unsubscribe<pgPopCommonBrowseLarge, string[]>(this, AppConstants.AddTaskLandMarkBrowse);
+            });
+            Navigation.PushPopupAsync(landMarkBrowsePopup[0]);
+
+        }
+
+        private void OnDirectBill(object sender, EventArgs e)
+        {
+            pgPopCommonBrowseLarge[] landMarkBrowsePopup = new pgPopCommonBrowseLarge[]
+               {
+                new pgPopCommonBrowseLarge(AppConstants.DirectBillLandMarkBrowse, new Entry[] { }, new Entry[] { },txtstate,txtaddress,txtcity,txtzip,txtCountry)
+               };
+            landMarkBrowsePopup[0].fillData();
+
+            Navigation.PushPopupAsync(landMarkBrowsePopup[0]);
+        }
+
+        private async void OnPartsJobCostCodeBrowse(object sender, EventArgs e)
+        {
+            string costcode = txtJobCostCodeParts.Text;
+            string job = $"{AppConstants.CurrentWo.wono}/{AppConstants.CurrentWo.lineno}";
+            if (string.IsNullOrWhiteSpace(costcode))
+            {
+                await Application.Current?.MainPage?.DisplayAlert(ResourceExtensions.GetLocalizedValue(AppConstants.appitemalert), ResourceExtensions.GetLocalizedValue("txterrmsgDefaultCostCode"), ResourceExtensions.GetLocalizedValue(AppConstants.btnOk));
+            }
+            else if (costcode.ToLower() == "nonbillable")
+            {
+                CostCodeSQL costCodeSQL1 = new CostCodeSQL();
+                List<CostCode> costCodelst = costCodeSQL1.FetchCostCode(job, costcode);
+                if (costCodelst != null && costCodelst.Count > 0)
+                {
+                    txtPartsCategory.Text = costCodelst[0]?.category ?? "";
+                }
+            }
+            else
+            {
+                CostCodeSQL costCodeSQL = new CostCodeSQL();
+                List<CostCode> costCodelst = costCodeSQL.FetchCostCode(job, costcode);
+                if (costCodelst != null && costCodelst.Count > 0)
+                {
+                    txtJobCostCodeParts.Text = costCodelst[0]?.costcode ?? "";
+                    txtJobCategoryParts.Text = costCodelst[0]?.category ?? "";
+                }
+            }
+        }
+
+        private async void OnLaborJobCostCodeBrowse(object sender, EventArgs e)
+        {
+            string costcode = txtJobCostCodeLAbor.Text;
+            string job = $"{AppConstants.CurrentWo.wono}/{AppConstants.CurrentWo.lineno}";
+            if (string.IsNullOrWhiteSpace(costcode))
+            {
+                await Application.Current?.MainPage?.DisplayAlert(ResourceExtensions.GetLocalizedValue(AppConstants.appitemalert), ResourceExtensions.GetLocalizedValue("txterrmsgDefaultCostCode"), ResourceExtensions.GetLocalizedValue(AppConstants.btnOk));
+            }
+            else if (costcode.ToLower() == "nonbillable")
+            {
+                CostCodeSQL costCodeSQL1 = new CostCodeSQL();
+                List<CostCode> costCodelst = costCodeSQL1.FetchCostCode(job, costcode);
+                if (costCodelst != null && costCodelst.Count > 0)
+                {
+                    txtJobCategoryLAbor.Text = costCodelst[0]?.category ?? "";
+                }
+            }
+            else
+            {
+                CostCodeSQL costCodeSQL = new CostCodeSQL();
+                List<CostCode> costCodelst = costCodeSQL.FetchCostCode(job, costcode);
+                if (costCodelst != null && costCodelst.Count > 0)
+                {
+                    txtJobCostCodeLAbor.Text = costCodelst[0]?.costcode ?? "";
+                    txtJobCategoryLAbor.Text = costCodelst[0]?.category ?? "";
+                }
+            }
+        }
+
+        private async void FromCameraprofileimg(object sender, EventArgs e)
+        {
+            try
+            {
+                await CrossMedia.Current.Initialize();
+                var file = await CrossMedia.Current.TakePhotoAsync(new Plugin.Media.Abstractions.StoreCameraMediaOptions
+                {
+                    PhotoSize = Plugin.Media.Abstractions.PhotoSize.Custom,
+                    CustomPhotoSize = 50,
+                    Directory = "Sample",
+                    Name = "sample_img.jpg",
+                    SaveToAlbum = true
+                });
+                if (file != null)
+                {
+                    Stream stream = file.GetStream();
+                    attachsignaturebinaryObj = AttachSignaturesBinary(stream, (int)stream.Length);
+                    List<attachsignaturelst> photo = new List<attachsignaturelst>()
+                    {
+                      new attachsignaturelst(){ picName =DateTime.Now.ToShortDateString( ) + "_img.jpg", photoid =0, image =Utils.ImageFileToString(file.Path) }
+                    };
+                    List<attachsignaturelst> attachsignaturelstPhoto = new List<attachsignaturelst>();
+
+                    if (schDetails[9] != null)
+                    {
+                        attachsignaturelstPhoto.Add(new attachsignaturelst()
+                        {
+                            picName = DateTime.Now.ToShortDateString() + "_img.jpg",
+                            photoid = ((attachsignaturelst)schDetails[9]).photoid,
+                            image = Utils.ImageFileToString(file.Path)
+                        });
+                    }
+                    else
+                    {
+                        attachsignaturelstPhoto.Add(new attachsignaturelst()
+                        {
+                            picName = DateTime.Now.ToShortDateString() + "_img.jpg",
+                            photoid = 0,
+                            image = Utils.ImageFileToString(file.Path)
+                        });
+                    }
+                    schDetails[9] = photo;
+                    photoname = DateTime.Now.ToShortDateString() + "_img.jpg";
+                    FormsToolkit.MessagingCenter.Send(this, Constants.Constants.FormsCameraImageResult, file);
+                    ImgDamage.Source = Utils.ImageFileToString(file.Path);
+                }
+            }
+            catch (Exception ex)
+            {
+                await AppLogger.Log(ex, "pgAddTask", 4100, "");
+            }
+        }
+    }
+}

@@ -1,0 +1,109 @@
+using BRILARIA.RFS.ClientLib.ClientSDK.BaseClient.Helpers;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.ClientLib.ClientSDK.Models;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Util;
+using BRILARIA.RFS.Util.Extensions;
+using BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Navigation;
+using BRILARIA.RFS.Util.Native;
+using BRILARIA.RFS.XForms.Helpers;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using Newtonsoft.Json;
+using Rg.Plugins.Popup.Extensions;
+using Rg.Plugins.Popup.Pages;
+using System;
+using System.Threading.Tasks;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace BRILARIA.RFS.XForms.Pages
+{
+    public partial class pgAddUpdatePOLine : PopupPage
+    {
+        #region Browse Button Events
+        private async void Image_Tapped(object sender, EventArgs e)
+        {
+            try
+            {
+                switch (((Image)sender).ClassId.ToString())
+                {
+                    case "brwsSchedNo":
+                        await LoadCommonBrowse(PopCommonBrowseType.POSchedNO, "POSchedNO", null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        break;
+                    case "brwsJobAssoc":
+                        await ShowJobAssocBudgetBrowse(isLarge: false, key: BrowseKeyType.PLJobAssociation.ToString());
+                        break;
+                    case "brwsJobOrder":
+                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobLeadCode, BrowseKeyType.PLOrderNo.ToString());
+                        break;
+                    case "brwsJobLine":
+                        int _pos = 0;
+                        using (JobLineSQL jsql = new JobLineSQL())
+                        {
+                            await LoadCommonBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobLine, BrowseKeyType.PLLineNo.ToString(), jsql.JobLineBrowseList(_jobNo, txtJobOrder.Text.ConvertToInt(), ref _pos), _pos);
+                        }
+                        break;
+                    case "brwsJobPhase":
+                        await LoadCommonBrowse(PopCommonBrowseType.JobPhase, BrowseKeyType.PLJobPhase.ToString(), null, null, _jobNo, "JOB");
+                        break;
+                    case "brwsJobCategory":
+                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobCategory, BrowseKeyType.PLCategory.ToString());
+                        break;
+                    case "brwsJobCostcode":
+                        await LoadCommonBrowse(PopCommonBrowseType.JobCostcode, BrowseKeyType.PLCostCodeBrowse.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        break;
+                    case "brwsItemNo":
+                        ItemBrowsePopup();
+                        break;
+                    case "brwsWhsCode":
+                        await LoadCommonBrowse(PopCommonBrowseType.Department, BrowseKeyType.POLineWhs.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        break;
+                    default:
+                        break;
+                }
+            }
+            catch (Exception ex)
+            {
+                DisplayAlertMessage(ex);
+                multiClick = false;
+            }
+            finally
+            {
+                imgItemNo.InputTransparent = false;
+                multiClick = false;
+            }
+        }
+        #endregion
+
+        #region Common Methods
+        public async Task GetPartCalcValsAsync(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.PoLine poline, decimal Qty, decimal cost, decimal price)
+        {
+            try
+            {
+                using (var client = new ClientLib.ClientService())
+                {
+                    await client.GetItemOnlinePrice(GetItem(poline.itemno, Qty: Qty, cost: cost)).ContinueWith((x) =>
+                    {
+                        if (DependencyService.Get<IAlertProcess>() is IAlertProcess alretPRocess) alretPRocess.HideAlertLoading();
+                        if (x.Result == null)
+                        {
+                            price = 0;
+                        }
+                        else
+                        {
+                            price = x.Result.grossprice;
+                        }
+                        GetPartPrice(poline, Qty, cost, price);
+                        MessagingCenter.Send(this, $"{MessageCenterKeys.CloseLoadingCircle}");
+                    });
+                }
+            }
+            catch (Exception e)
+            {
+                throw e;
+            }
+        }
+        #endregion
+    }
+}

@@ -1,0 +1,15 @@
+using BRILARIA.RFS.XForms.Classes;
+using BRILARIA.RFS.XForms.Helpers;
+using BRILARIA.RFS.XForms.Models;
+using BRILARIA.RFS.XForms.Utility;
+using Xamarin.Essentials;
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+
+namespace BRILARIA.RFS.XForms.Pages
+{
+    [XamlCompilation(XamlCompilationOptions.Compile)]
+    public partial class pgPartnerRequirements : ContentPage
+    {
+    }
+}

@@ -1,0 +1,15 @@
+using Xamarin.Forms;
+using Xamarin.Forms.Xaml;
+using BRILARIA.RFS.ClientLib;
+using BRILARIA.RFS.Common.Models;
+using BRILARIA.RFS.XForms.Helpers;
+using Xamarin.Essentials;
+using Rg.Plugins.Popup.Services;
+
+namespace BRILARIA.RFS.XForms.Pages
+{
+	[XamlCompilation(XamlCompilationOptions.Compile)]
+	public partial class pgScheduleDetails : CarouselPage
+	{
+	}
+}

@@ -1,0 +1,21 @@
+#pragma warning disable 1591
+
+namespace BRILARIA.EVTATRO.XForms.Droid
+{
+	public partial class Resource
+	{
+		/// <summary>Resource strings.</summary>
+		public partial class String
+		{
+			static String()
+			{
+				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
+			}
+			
+			private String()
+			{
+			}
+		}
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,17 @@
+using Android.Runtime;
+
+namespace Org.Bouncycastle.Operator {
+	[global::Android.Runtime.Register ("org/bouncycastle/operator/InputExpander", "", "Org.Bouncycastle.Operator.IInputExpanderInvoker")]
+	public interface IInputExpander : global::Android.Runtime.IJavaObject {
+
+		global::Org.Bouncycastle.Asn1.X509.AlgorithmIdentifier AlgorithmIdentifier {
+			[global::Android.Runtime.Register ("getAlgorithmIdentifier", "()Lorg/bouncycastle/asn1/x509/AlgorithmIdentifier;", "GetGetAlgorithmIdentifierHandler:Org.Bouncycastle.Operator.IInputExpanderInvoker, LorveNia")] get;
+		}
+
+
+
+		[global::Android.Runtime.Register ("getInputStream", "(Ljava/io/InputStream;)Ljava/io/InputStream;", "GetGetInputStream_Ljava_io_InputStream_Handler:Org.Bouncycastle.Operator.IInputExpanderInvoker, LorveNia")]
+		global::System.IO.Stream GetInputStream (global::System.IO.Stream p0);
+
+	}
+}
