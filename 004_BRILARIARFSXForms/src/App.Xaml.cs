@@ -5,7 +5,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.XForms.Pages;
-using BRILARIA.RFS.XForms.Services.MediaHelper;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Extensions;

@@ -1,12 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using ALNOVIA.RFS.Mobile.Services.Common.Configuration;
-using ALNOVIA.RFS.Mobile.Services.Common.Database;
-using ALNOVIA.RFS.Mobile.Services.Common.DomainModel.App.Engagement;
-using ALNOVIA.RFS.Mobile.Services.Common.Transaction;
-using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
-using ALNOVIA.RFS.Mobile.Services.Common.Utils;
 using ALNOVIA.RFS.Mobile.Services.Common.WebServices;
 
 namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel

@@ -1,10 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
-using ALNOVIA.RFS.Mobile.Services.Common.Database;
-using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
-using ALNOVIA.RFS.Mobile.Services.Common.Utils;
-
 namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
 {
 	public class TurboEquipmentHistory : DomainObject

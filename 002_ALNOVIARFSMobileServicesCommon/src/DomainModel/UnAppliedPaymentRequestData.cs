@@ -1,7 +1,4 @@
 using System;
-using System.Data.SqlClient;
-using ALNOVIA.RFS.Mobile.Services.Common.Database;
-
 namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
 {
 	public class UnAppliedPaymentRequestData

@@ -1,8 +1,3 @@
-using System.Data.SqlClient;
-using ALNOVIA.RFS.Mobile.Services.Common.Database;
-using ALNOVIA.RFS.Mobile.Services.Common.TransactionConfiguration;
-using ALNOVIA.RFS.Mobile.Services.Common.Utils;
-
 namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
 {
     public class UnScheduleCall : DomainObject

@@ -10,7 +10,7 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.Extensions
             return new ReferenceObject(obj.Metadata.Type, obj.Id, obj.Descriptor);
         }
 
-        public static string GetPath(string type, string id)
+        public static string GetPath(this string type, string id)
         {
             type = type.ToLower();
             switch (type.ToLower())

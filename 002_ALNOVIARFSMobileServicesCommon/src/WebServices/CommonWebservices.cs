@@ -226,7 +226,7 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.WebServices
     [ServiceStack.Route("/UpdateOrderSummaryDetails/{TechnicianCode}/{TechnicianPin}", "GET")]
     public class UpdateOrderSummaryDetailsRequest : TechnicianServiceRequest, ServiceStack.IReturn<PagedServiceResponse<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateOrderSummaryDetails>>
     {
-        public ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateOrderSummary orderSummary { get; set; }
+        public ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateOrderSummaryDetails orderSummary { get; set; }
     }
 
     [ServiceStack.Route("/UpdatePartnerCheckIn/{TechnicianCode}/{TechnicianPin}", "POST")]
@@ -281,7 +281,7 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.WebServices
     [ServiceStack.Route("/UpdateSoSummaryDetails/{TechnicianCode}/{TechnicianPin}", "GET")]
     public class UpdateSoSummaryDetailsRequest : TechnicianServiceRequest, ServiceStack.IReturn<PagedServiceResponse<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateSoSummary>>
     {
-        public ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateSoSummaryDetails updatesosummarydetails { get; set; }
+        public ALNOVIA.RFS.Mobile.Services.Common.DomainModel.UpdateSoSummary updatesosummarydetails { get; set; }
     }
 
     [ServiceStack.Route("/UpdateWorkDoneEquipment/{TechnicianCode}/{TechnicianPin}", "POST")]

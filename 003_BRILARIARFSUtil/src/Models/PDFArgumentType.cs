@@ -6,6 +6,27 @@ namespace BRILARIA.RFS.Util.Models
         Equipment,
         TaskLists,
         Saveforms,
-        SheetRprt
+        SheetRprt,
+        ChecklistPdf,
+        Default,
+        DocType,
+        DoneForm,
+        FILEPATH,
+        filepath,
+        IsMasterForm,
+        Manual,
+        MasterForm,
+        MasterForms,
+        Masterform,
+        NotesLog,
+        PDF,
+        PRQUOTE,
+        SAVEDFORMS,
+        SOScheduleEquipment,
+        SingleData,
+        TECHTIMESHEET,
+        TaskForms,
+        TaskList,
+        TimeSheet
     }
 }

@@ -1,11 +1,6 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Global;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.CommonResponse;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.DB;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.StaticModel;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.UIModel;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util.Extensions;
 using Newtonsoft.Json;
@@ -18,7 +13,6 @@ using Device = Xamarin.Forms.Device;
 using Rg.Plugins.Popup.Services;
 using Rg.Plugins.Popup.Extensions;
 using FormsToolkit;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.RequestModel;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

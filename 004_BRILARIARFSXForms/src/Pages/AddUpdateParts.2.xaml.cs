@@ -1,14 +1,10 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Line;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using BRILARIA.RFS.ClientLib.ClientSDK.ServerCalls;
-using BRILARIA.RFS.ClientLib.ClientSDK.ServerCalls.Licensing;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using ALNOVIA.RFS.Mobile.Services.Common.BusinessModel;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;
 using Newtonsoft.Json;

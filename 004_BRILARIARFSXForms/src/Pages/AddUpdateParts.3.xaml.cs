@@ -1,31 +1,15 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Common;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using BRILARIA.RFS.ClientLib.ClientSDK.Profile;
-using BRILARIA.RFS.ClientLib.Common;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Models.Companies;
-using BRILARIA.RFS.ClientLib.ServiceConnector.Models;
-using BRILARIA.RFS.ClientLib.SLEngine;
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.DB;
-using BRILARIA.RFS.Util.Clients;
-using BRILARIA.RFS.Util.Common;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Util.Logging;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.Util.Storages;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Pages.Popups;
-using BRILARIA.RFS.XForms.Utill;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.ViewModels.FieldSettingViewModels;
-using BRILARIA.RFS.XForms.ViewModels.FSSettingViewModels.FieldSettingViewModels;
-using BRILARIA.RFS.XForms.ViewModels.PartsViewModels;
 using FormsToolkit;
 
 using ServiceStack.Text;
@@ -37,12 +21,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using DateTime = System.DateTime;
-using BRILARIA.RFS.XForms.ViewModels.ClientModels;
-using BRILARIA.RFS.Util.Storages.EncryptedStorage;
-using BRILARIA.RFS.Common.Models.AppSettings;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.OnlineModels;
 using ServiceStack.Messaging;
-using BRILARIA.RFS.XForms.ViewModels.CompanyModels;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -3,29 +3,18 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
-using BRILARIA.RFS.Pages.Interface;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Pages;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.XMLData;
-using BRILARIA.RFS.ServiceReference;
-using BRILARIA.RFS.XForms.Pages.Controls;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.ClientLib.ClientSDK.Transaction;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.Util;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Xamarin.Essentials;
-using BRILARIA.RFS.ClientLib.ClientSDK.Interface;
-using BRILARIA.RFS.XForms.Interface;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.RFS.Abstract;
-using BRILARIA.RFS.XForms.Pages.Controls.Popups;
-using BRILARIA.RFS.XForms.ViewModel;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

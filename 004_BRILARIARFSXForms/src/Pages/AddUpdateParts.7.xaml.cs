@@ -1,23 +1,11 @@
 using Rg.Plugins.Popup.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.ClientSDK.Aggregates.Filters.DbExMcodeFilters;
-using BRILARIA.RFS.ClientLib.ClientSDK.Config;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Flows;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using BRILARIA.RFS.ClientLib.Common.SQLiteBase;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.Common.DomainModels;
-using BRILARIA.RFS.Common.DomainModels.Others;
-using BRILARIA.RFS.Common.Enums;
-using BRILARIA.RFS.Core.Services;
-using BRILARIA.RFS.Util.Constants;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Util.Resources;
-using BRILARIA.RFS.XForms.UserHelpers;
-using BRILARIA.RFS.XForms.Utils;
 using FormsToolkit;
 using System;
 using System.Collections.Generic;
@@ -28,7 +16,6 @@ using Xamarin.Forms.Xaml;
 using SError = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FStatus.SError;
 using SSaveType = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FParts.SSaveType;
 using SValidationError = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FParts.SValidationError;
-using BRILARIA.RFS.XForms.UserHelpers.FieldValidation;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

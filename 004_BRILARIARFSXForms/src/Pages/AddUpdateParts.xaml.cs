@@ -1,7 +1,5 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Helper;
-using BRILARIA.RFS.ClientLib.ClientSDK.Inquiry;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.ClientLib.Data;    
@@ -15,8 +13,6 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;  
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.ClientSDK.Globaltrade;
-using BRILARIA.RFS.ClientLib.ClientSDK.Quotes;
  using Xamarin.Forms; 
 
 namespace BRILARIA.RFS.XForms.Pages

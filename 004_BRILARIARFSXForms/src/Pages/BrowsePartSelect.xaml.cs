@@ -5,9 +5,6 @@ using BRILARIA.RFS.Common;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using BRILARIA.RFS.XForms.Controls;
-using BRILARIA.RFS.Common.Utility;
-using BRILARIA.RFS.XForms.Resx;
-using BRILARIA.RFS.Common.Classes.LineItem;
 using BRILARIA.RFS.XForms.Pages;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -2,8 +2,6 @@ using BRILARIA.RFS.XForms.Views;
 using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
-using BRILARIA.RFS.XForms.CommonElements;
-using BRILARIA.RFS.XForms.Common;
 using BRILARIA.RFS.XForms.ViewModels;
 using ZXing.Net.Mobile.Forms;
 using System.Text.RegularExpressions;

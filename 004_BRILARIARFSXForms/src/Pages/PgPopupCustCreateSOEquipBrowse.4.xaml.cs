@@ -3,10 +3,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using BRILARIA.RFS.ClientLib;
     using BRILARIA.RFS.Util.Extensions;
     using BRILARIA.RFS.Util.Native;
-    using BRILARIA.RFS.XForms.Controls.DynamicForms;
-    using BRILARIA.RFS.XForms.IServices;
-    using BRILARIA.RFS.XForms.Models;
-    using BRILARIA.RFS.XForms.ModelViews;
     using BRILARIA.RFS.XForms.Services;
     using BRILARIA.RFS.XForms.Views;
     using Plugin.Media;

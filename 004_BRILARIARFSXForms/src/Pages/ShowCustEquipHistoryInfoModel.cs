@@ -3,12 +3,8 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using DgControls = BRILARIA.XForms.DataGrid.Controls;
 
-using BRILARIA.XForms;
 using ALNOVIA.RFS.Mobile.Services;
-using ALNOVIA.RFS.Mobile.Services.Common.Contract;
-using ALNOVIA.RFS.Mobile.Services.Common.Contract.Inventory;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.Entities;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -6,7 +6,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.BusinessLogic;
 using BRILARIA.RFS.ClientLib;
 
 namespace BRILARIA.RFS.XForms.Pages

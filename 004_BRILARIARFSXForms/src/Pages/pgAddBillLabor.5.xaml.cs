@@ -5,7 +5,6 @@ using System.Linq;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Pages;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;

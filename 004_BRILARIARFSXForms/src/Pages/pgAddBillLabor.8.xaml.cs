@@ -1,6 +1,4 @@
-using BRILARIA.RFS.Common.treeData;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Handlers;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 

@@ -2,13 +2,11 @@ using Acr.UserDialogs;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Controllers;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.ViewModel;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;
 using Plugin.Media;
@@ -18,8 +16,6 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.RFS.XForms.Pages.BillSummary;
-using BRILARIA.RFS.ClientLib.ClientSDK.Repos;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

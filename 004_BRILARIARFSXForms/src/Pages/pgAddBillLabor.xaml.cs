@@ -3,23 +3,17 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.XForms.Themes;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.Common.Constants;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.XForms.Common;
-using BRILARIA.RFS.XForms.Validators;
-using BRILARIA.RFS.Util.Constants;
 using BRILARIA.RFS.Util;
 
 using ZXing.Net.Mobile.Forms;
 using static BRILARIA.RFS.XForms.pgPopCommonMeterBrowse;
 
-using BRILARIA.RFS.ClientLib.Data.Query;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

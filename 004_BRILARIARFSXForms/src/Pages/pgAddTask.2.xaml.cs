@@ -4,15 +4,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.Common.Helpers;
-using BRILARIA.RFS.Common.Interfaces;
-using BRILARIA.RFS.XForms.BusinessLogic;
-using BRILARIA.RFS.XForms.Common;
-using BRILARIA.RFS.XForms.Common.ImageUpload;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.XForms.Pages;
-using BRILARIA.RFS.XForms.Sync;
-using decisionsvc;
 using AppState = BRILARIA.RFS.XForms.Common.AppState;
 using AppResources = BRILARIA.RFS.XForms.Resources.AppResources;
 using BRILARIA.RFS.XForms.Controls;
@@ -27,15 +19,10 @@ using Xamarin.Essentials;
 using BRILARIA.RFS.ClientLib.Data;
 using SaveAttachmentsSDK = ALNOVIA.RFS.Mobile.Services.ModuleSDK.SaveAttachmentsSDK;
 using GetMobileCostCodesResponse = ALNOVIA.RFS.Mobile.Services.ModuleSDK.GetMobileCostCodesResponse;
-using ALNOVIA.RFS.Mobile.Services.Modules.UpdateThirdPartyServices;
-using ALNOVIA.RFS.Mobile.Services.Common.ServicePutDB;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using ALNOVIA.RFS.Mobile.Services.ModuleSDK;
-using ALNOVIA.RFS.Mobile.Services.ModuleSDK.Models;
 using Device = Xamarin.Forms.Device;
 using Color = System.Drawing.Color;
-using BRILARIA.RFS.XForms.CustomControls;
-using BRILARIA.RFS.XForms.Pages.OrdersData;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

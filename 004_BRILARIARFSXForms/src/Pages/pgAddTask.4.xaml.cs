@@ -1,17 +1,14 @@
 namespace BRILARIA.RFS.XForms.Pages
 {
-    using BRILARIA.RFS.XForms.Logic;
     using FormsToolkit;
     using System;
     using Xamarin.Forms.Xaml;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-    using BRILARIA.RFS.Common.Utility;
     using Rg.Plugins.Popup.Pages;
     using System.Collections.Generic;
     using Xamarin.Forms;
     using BRILARIA.RFS.ClientLib.Data.SQLData;
     using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-    using BRILARIA.RFS.ClientLib.Data.DomainEntities;
     using Plugin.Media;
     using System.IO;
 

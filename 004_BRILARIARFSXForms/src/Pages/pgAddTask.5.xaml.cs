@@ -1,11 +1,7 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.ClientLib.DataModels.OutgoingModels.SyncModels;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.Entities.Models;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.CustomControls;
-using BRILARIA.RFS.XForms.CustomControls.DCUIControls;
 using FormsToolkit;
 using Rg.Plugins.Popup.Services;
 using System;

@@ -1,7 +1,5 @@
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.Util.CommonClass;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Util.XtraClass;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
@@ -16,7 +14,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using BRILARIA.RFS.ClientLib.DomainModel;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -4,8 +4,6 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services;
-using ALNOVIA.Mobile.XForms.DataList;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;

@@ -1,10 +1,7 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.Utils;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
-using BRILARIA.RFS.XForms.Constants;
-using BRILARIA.RFS.XForms.DataSource;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -1,8 +1,6 @@
 using System;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.Common.Model;
-using BRILARIA.RFS.ServiceRefs;
 using BRILARIA.RFS.Util.Extensions;
 using FormsToolkit;
 using Plugin.Media;

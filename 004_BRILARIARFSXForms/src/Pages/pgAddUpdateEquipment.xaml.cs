@@ -5,7 +5,6 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Util.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.XForms.Util;
 using BRILARIA.RFS.XForms.Services;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
@@ -13,12 +12,9 @@ using Plugin.Media.Abstractions;
 using ZXing.Mobile;
 using ZXing.Net.Mobile.Forms;
 using BRILARIA.RFS.Util;
-using ALNOVIA.RFS.Mobile.Services.Common.Access;
 using System.Globalization;
 
 using Xamarin.Essentials;
-using BRILARIA.RFS.ClientLib.Rest.RESTClient;
-using BRILARIA.RFS.ClientLib.WOSync;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

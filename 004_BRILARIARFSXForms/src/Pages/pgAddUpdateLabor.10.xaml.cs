@@ -3,7 +3,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Constants;
 using Rg.Plugins.Popup.Extensions;
 using System;
 using System.Collections.Generic;

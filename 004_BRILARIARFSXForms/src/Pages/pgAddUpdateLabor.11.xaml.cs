@@ -1,6 +1,5 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Models;
 using BRILARIA.RFS.Util;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;
@@ -12,19 +11,14 @@ using System.Security.Cryptography;
 using System.Collections.Generic;
 using System;
 using System.Linq;
-using BRILARIA.RFS.UtilWorkOrder;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.XForms.ViewModels;
 using Plugin.Media;
-using BRILARIA.RFS.ClientLib.Media;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.ClientLib.ViewModels;
-using BRILARIA.RFS.ClientLib.ClientSDK.Enums;
 using BRILARIA.RFS.XForms.Resources;
-using BRILARIA.RFS.ClientLib.ClientSDK.Interfaces;
 using Rg.Plugins.Popup.Services;
 
 namespace BRILARIA.RFS.XForms.Pages

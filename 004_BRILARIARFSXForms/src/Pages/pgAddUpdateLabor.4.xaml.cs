@@ -7,7 +7,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.Data.CommonData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.XForms.DataGrid;

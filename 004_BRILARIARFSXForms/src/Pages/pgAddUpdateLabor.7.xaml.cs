@@ -1,22 +1,16 @@
 using System;
 using Xamarin.Forms;
 using System.Collections.Generic;
-using BRILARIA.RFS.ClientLib.Data.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using Rg.Plugins.Popup.Services;
 using System.Linq;
 using BRILARIA.RFS.Common.Models;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.XForms.DynamicFields;
-using BRILARIA.RFS.XForms.Validations;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.Interfaces;
-using BRILARIA.RFS.XForms.Pages.BasePageModel;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.ClientLib.Configuration;
-using BRILARIA.XForms.DataGrid.ExtensionMethods;
 
 
 namespace BRILARIA.RFS.XForms.Pages

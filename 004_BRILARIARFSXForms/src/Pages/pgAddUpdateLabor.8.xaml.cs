@@ -1,17 +1,10 @@
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Database.SQLite.Mobile;
-using BRILARIA.RFS.Dal.Interface;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Constants;
-using BRILARIA.RFS.XForms.GlobalResources;
 using BRILARIA.RFS.XForms.ViewModels;
-using ALNOVIA.RFS.Mobile.Services.Common.DB;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Model.Common;
-using EstimateResource;
 using FormsToolkit;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;

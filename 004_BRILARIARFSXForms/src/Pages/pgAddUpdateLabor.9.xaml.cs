@@ -8,13 +8,11 @@ using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.DataAccess.BusinessLogic.Helper;
 using Xamarin.Forms.Xaml;
 using Enums = BRILARIA.RFS.Util.Enums;
 using System.Linq;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.ClientLib.Util;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -7,10 +7,8 @@ using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.XForms.Utils;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;
 

@@ -11,9 +11,7 @@ using BRILARIA.RFS.Util.Extensions;
 using System.Linq;
 using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.XForms.Constants;
 using Rg.Plugins.Popup.Pages;
-using BRILARIA.RFS.ClientLib.ClientSDK.BusinessLogic;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

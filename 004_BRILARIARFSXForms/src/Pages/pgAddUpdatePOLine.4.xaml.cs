@@ -7,7 +7,6 @@ using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Pages;
-using BRILARIA.RFS.XForms.PopupViewModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.Data;

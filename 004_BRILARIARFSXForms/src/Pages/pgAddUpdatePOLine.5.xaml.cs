@@ -1,11 +1,9 @@
-using BRILARIA.RFS.ClientLib.ClientSDK.BaseClient.Helpers;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
-using BRILARIA.RFS.Util.Navigation;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.XForms.Helpers;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

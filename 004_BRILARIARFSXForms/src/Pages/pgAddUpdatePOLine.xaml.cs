@@ -1,13 +1,9 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.JobsDatabase;
-using BRILARIA.RFS.ClientLib.JobsManager.CommonServices;
-using BRILARIA.RFS.Common.Messages;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Common;
 using BRILARIA.RFS.XForms.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Newtonsoft.Json;

@@ -2,8 +2,6 @@ using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.ScanBarcode;
-using BRILARIA.RFS.Util.ClientSDK.Models;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;

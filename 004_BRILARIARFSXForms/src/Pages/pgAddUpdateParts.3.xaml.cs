@@ -11,7 +11,6 @@ using System;
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.ClientLib.ClientSDK.Common;
 using BRILARIA.RFS.ClientLib;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -4,13 +4,10 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.SQLData.MetaDataMapper;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
-using BRILARIA.RFS.XForms.Attributes;
 using BRILARIA.RFS.XForms;
-using BRILARIA.RFS.XForms.Pages.AddUpdatePartsFiles;
 
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 

@@ -1,17 +1,11 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using BRILARIA.RFS.ClientLib.ClientSDK.Places;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Common;
-using BRILARIA.RFS.XForms.Common.Constants;
-using BRILARIA.RFS.XForms.Common.Services;
-using BRILARIA.RFS.XForms.XUtil;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.DomainModel.TypedViews;
 using FormsToolkit;
 using SQLite;
 using System;

@@ -3,17 +3,13 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.ClientLib.Data.DataAccessObjects;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.Util.GlobalQueries;
 using BRILARIA.RFS.XForms.CustControls;
 using BRILARIA.RFS.XForms.Helpers;
-using BRILARIA.RFS.XForms.Localize;
 using BRILARIA.RFS.XForms.ViewModels;
-using ALNOVIA.RFS.Mobile.Services.Common.DataModel;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
 using System;
@@ -22,9 +18,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.XForms.DependencyInterface;
 using Xamarin.Essentials;
-using BRILARIA.RFS.XForms.CustomAttachment;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

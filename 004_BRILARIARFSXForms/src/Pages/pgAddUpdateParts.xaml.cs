@@ -2,7 +2,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Utils;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

@@ -13,10 +13,8 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.XForms.Popups;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Labour;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 

@@ -19,13 +19,10 @@ using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.ClientSDK.Connection;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.Util.Messages;
 using System.Linq;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.Util.Enum;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 

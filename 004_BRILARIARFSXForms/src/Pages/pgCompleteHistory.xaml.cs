@@ -4,7 +4,6 @@ using System.Linq;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.DomainTypes;
 using BRILARIA.RFS.Util.Models;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.XForms.Services;

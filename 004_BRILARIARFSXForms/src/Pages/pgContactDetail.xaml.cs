@@ -6,7 +6,6 @@
  */
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.Data.Interface;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util;

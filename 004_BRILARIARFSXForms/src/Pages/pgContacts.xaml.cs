@@ -7,7 +7,6 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.XForms.Services;
 using System.Threading.Tasks;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.ClientLib;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -1,10 +1,8 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.ClientSDK.Enums;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.Util.Native;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Interfaces;
 using Rg.Plugins.Popup.Extensions;
 using System;
 using System.Collections.Generic;
@@ -12,14 +10,11 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.ClientLib.ClientSDK.AppProperties;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.EditControl;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 
-using ALNOVIA.RFS.Mobile.Services.ViewModels.SOCreate;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -10,8 +10,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.RFS.XForms.Utils;
-using BRILARIA.RFS.Utils;
 using BRILARIA.RFS.Common;
 
 

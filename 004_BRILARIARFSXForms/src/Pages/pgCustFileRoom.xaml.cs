@@ -10,7 +10,6 @@ using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Models;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Newtonsoft.Json;

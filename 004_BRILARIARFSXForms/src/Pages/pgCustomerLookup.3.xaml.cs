@@ -6,13 +6,9 @@ using FormsToolkit;
 using MvvmHelpers;
 using MvvmHelpers.Commands;
 
-using BRILARIA.RFS.Common.Objects;
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.XForms.Objects;
-using BRILARIA.RFS.XForms.Classes;
 using BRILARIA.RFS.XForms.Interfaces;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.Config;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

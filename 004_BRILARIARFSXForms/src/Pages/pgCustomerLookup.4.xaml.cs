@@ -2,8 +2,6 @@ using System;
 using System.Collections.ObjectModel;
 
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.Common.dsRest;
-using BRILARIA.RFS.Mobile.Util;
 
 using Rg.Plugins.Popup.Extensions;
 

@@ -6,7 +6,6 @@ using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;

@@ -6,7 +6,6 @@
  */
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.Common.Constants;
 using BRILARIA.RFS.XForms.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using ServiceStack.Text;

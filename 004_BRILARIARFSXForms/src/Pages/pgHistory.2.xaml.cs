@@ -1,12 +1,9 @@
-using CarouselView.FormsPlugin.Abstractions;
 
 using FormsToolkit;
 
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.Common.Models;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.XForms.Popups;
-using BRILARIA.RFS.XForms.Tools;
 
 using Rg.Plugins.Popup.Services;
 

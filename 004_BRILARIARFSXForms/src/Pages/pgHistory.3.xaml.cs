@@ -1,5 +1,4 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.XForms.Helper;
 using FormsToolkit;
 using System;
 using Xamarin.Forms;

@@ -6,13 +6,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.MasterModel;
-using BRILARIA.RFS.ClientLib.Scanner;
-using BRILARIA.RFS.ClientLib.Services;
-using BRILARIA.RFS.PopupPages;
 using ZXing.Net.Mobile.Forms;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.XForms.Services;
@@ -20,9 +15,6 @@ using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.ClientLib.PhotoTypeLibrary;
-using BRILARIA.RFS.Common.BaseModel;
-using BRILARIA.RFS.ClientLib.CompressService;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 
 namespace BRILARIA.RFS.XForms.Pages

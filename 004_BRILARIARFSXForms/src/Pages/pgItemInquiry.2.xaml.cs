@@ -3,7 +3,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.XForms.Views;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using BRILARIA.RFS.XForms.CustomControls;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.Data.SQLData;

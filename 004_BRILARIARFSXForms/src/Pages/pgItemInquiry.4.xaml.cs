@@ -2,7 +2,6 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     using BRILARIA.RFS.POSModels;
     using FormsToolkit;
-    using Resx;
     using System;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;

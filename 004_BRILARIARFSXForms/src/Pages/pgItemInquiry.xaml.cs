@@ -1,7 +1,6 @@
 using BRILARIA.RFS.Common.DomainModel;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using Rg.Plugins.Popup.Extensions;
 using System;
 using System.Collections.Generic;
@@ -10,7 +9,6 @@ using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.ClientLib.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK;

@@ -1,7 +1,6 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using Newtonsoft.Json;

@@ -4,10 +4,8 @@ using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.ClientLib.ClientSDK.AppCode;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.ClientLib.ClientSDK.Syncholder;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
@@ -15,12 +13,6 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.ClientLib.ClientSDK.ClientData.CQDataExtn;
-using BRILARIA.RFS.ClientLib.ClientSDK.ClientData.CQData;
-using BRILARIA.RFS.ClientLib.ClientSDK.DI;
-using BRILARIA.RFS.ClientLib.ClientSDK.ShowMessage;
-using BRILARIA.RFS.ClientLib.ClientSDK.ClientData.CQMission;
-using BRILARIA.RFS.Util.Settings;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -1,6 +1,4 @@
-using BRILARIA.RFS.XForms.Classes;
 using BRILARIA.RFS.XForms.Helpers;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.XForms.Utility;
 using Xamarin.Essentials;
 using Xamarin.Forms;

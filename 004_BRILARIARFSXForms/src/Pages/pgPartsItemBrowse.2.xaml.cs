@@ -4,7 +4,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Logging;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

@@ -12,13 +12,10 @@ using ZXing.Mobile;
 using ZXing.Net.Mobile.Forms;
 using ServiceStack.Text;
 using Newtonsoft.Json;
-using BRILARIA.RFS.XForms.Common;
-using BRILARIA.XForms.Core.Controls;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.XForms.Converters;
 using Xamarin.Forms.Internals;
 using Xamarin.Essentials;
-using BRILARIA.XForms.Core;
 namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPartsItemBrowse : PopupPage

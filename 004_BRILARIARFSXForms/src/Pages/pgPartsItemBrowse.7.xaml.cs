@@ -1,5 +1,4 @@
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.Util.PicketTools;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using System;

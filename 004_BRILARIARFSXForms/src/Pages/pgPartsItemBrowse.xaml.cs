@@ -9,7 +9,6 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.RESTData;
 using Rg.Plugins.Popup.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages

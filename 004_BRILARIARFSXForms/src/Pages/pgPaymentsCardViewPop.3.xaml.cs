@@ -4,7 +4,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Models;
-using BRILARIA.RFS.XForms.Helper;
 using Rg.Plugins.Popup.Events;
 using Rg.Plugins.Popup.Pages;
 using System;

@@ -3,19 +3,15 @@ namespace BRILARIA.RFS.XForms.Pages
 	using System;
 	using System.Collections.Generic;
 	using System.Threading.Tasks;
-	using ClientLib.ClientSDK;
 	using ClientLib.ClientSDK.Payments;
 	using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	using BRILARIA.RFS.ClientLib.Data.SQLData;
 	using BRILARIA.RFS.Util.Extensions;
 	using BRILARIA.RFS.Util.Messages;
 	using BRILARIA.RFS.Util.Native;
-	using BRILARIA.RFS.XForms.Components;
-	using BRILARIA.RFS.XForms.Pages.DebitPayments;
 	using Rg.Plugins.Popup.Extensions;
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;
-	using ClientLib;
 	using static ClientLib.ClientSDK.Payments.PrismpayResponse;
 
 	public partial class pgPaymentsCardViewPop

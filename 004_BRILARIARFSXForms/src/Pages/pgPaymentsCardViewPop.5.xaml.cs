@@ -12,17 +12,11 @@ using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.ClientLib.Data.Base;
-using BRILARIA.RFS.ClientLib.Data.Ex;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-using BRILARIA.RFS.Common.ClientFunctions;
-using BRILARIA.RFS.XForms.Extensions.Offline;
-using BRILARIA.RFS.XForms.Extensions;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.XForms.Extensions.Invoice;
 using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages

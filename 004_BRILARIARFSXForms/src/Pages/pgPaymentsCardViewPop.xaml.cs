@@ -1,9 +1,6 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services;
-using BRILARIA.RFS.ClientLib.ClientSDK.Utility;
-using BRILARIA.RFS.Common.Logger;
 using BRILARIA.RFS.UI.DataModel.EntryScreen;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
@@ -17,8 +14,6 @@ using System;
 using System.Collections.Generic;
 using ExpirationDate = BRILARIA.RFS.Common.Payments.ExpirationDate;
 using Environment = BRILARIA.RFS.UI.DataModel.EntryScreen.Environment;
-using BRILARIA.RFS.ClientLib.ClientSDK.Web.Request;
-using BRILARIA.RFS.UI.DataModel.PayloadRequestMOdel.WorkOrder;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

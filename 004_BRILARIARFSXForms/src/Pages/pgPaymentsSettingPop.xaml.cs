@@ -2,7 +2,6 @@ using System;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.ClientLib.ClientSDK.Helpers;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;

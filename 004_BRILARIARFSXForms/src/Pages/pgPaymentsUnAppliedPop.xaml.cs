@@ -3,15 +3,11 @@ namespace BRILARIA.RFS.XForms.Pages
     using System;
     using BRILARIA.RFS.ClientLib.ClientSDK;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-    using BRILARIA.RFS.ClientLib.ClientSDK.DDL;
-    using BRILARIA.RFS.ClientLib.ClientSDK.Masters;
     using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-    using BRILARIA.RFS.ClientLib.ClientSDK.WorkOrders;
     using BRILARIA.RFS.Util;
     using BRILARIA.RFS.Util.Extensions;
     using BRILARIA.RFS.Util.Messages;
     using BRILARIA.RFS.XForms.Services;
-    using BRILARIA.RFS.XForms.WorkOrder;
     using Rg.Plugins.Popup.Extensions;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;

@@ -6,7 +6,6 @@ using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.XForms.CustomControls;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;

@@ -1,7 +1,5 @@
-using BRILARIA.RFS.ClientLib.JobBudget;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.XForms.Code;
 using BRILARIA.RFS.XForms.Popups;
 using FormsToolkit;
 using Rg.Plugins.Popup.Pages;

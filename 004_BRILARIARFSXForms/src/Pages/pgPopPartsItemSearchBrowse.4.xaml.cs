@@ -1,6 +1,4 @@
-using BRILARIA.RFS.XForms.Dialog;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.ViewModels.Parts;
 using FormsToolkit;
 using System;
 using System.Collections.Generic;

@@ -2,7 +2,6 @@ using Rg.Plugins.Popup.Animations;
 using Rg.Plugins.Popup.Enums;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.XForms.Converters;
-using BRILARIA.RFS.ClientLib.Models;
 using BRILARIA.RFS.XForms.Views;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

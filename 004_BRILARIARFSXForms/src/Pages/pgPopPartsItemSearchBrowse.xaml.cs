@@ -7,8 +7,6 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.ClientSDK.Common;
-using BRILARIA.RFS.ClientLib.ClientSDK.Order;
 using BRILARIA.RFS.Util.Extensions;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -5,7 +5,6 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.DBManager;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.XForms.DataGrid;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

@@ -8,7 +8,6 @@ using Rg.Plugins.Popup.Extensions;
 using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -5,7 +5,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using BRILARIA.RFS.ClientLib;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     using BRILARIA.RFS.ClientLib.Data.SQLData;
-    using BRILARIA.RFS.Common.Utilities;
     using BRILARIA.RFS.Util;
     using BRILARIA.RFS.Util.Extensions;
     using BRILARIA.RFS.XForms.Services;

@@ -1,6 +1,4 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.XForms.Constants;
-using BRILARIA.RFS.XForms.Methods;
 using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup.Extensions;
 using System;

@@ -2,8 +2,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Pages;
-using BRILARIA.RFS.MObjects;
-using BRILARIA.RFS.DB;
 using BRILARIA.RFS.XForms.Views;
 using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 

@@ -10,7 +10,6 @@ using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Models;
-using BRILARIA.RFS.XForms.Features;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using Xamarin.Essentials;

@@ -3,12 +3,10 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.Common;
-using DataGrid;
 using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.UserControls;
 using System.Threading.Tasks;
 using BRILARIA.RFS.XForms.Views;
 namespace BRILARIA.RFS.XForms.Pages

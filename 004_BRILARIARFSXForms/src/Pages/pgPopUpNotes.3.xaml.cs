@@ -1,4 +1,3 @@
-using BRILARIA.RFS.LibMobile.Common;
 using BRILARIA.RFS.XForms.ViewModels;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

@@ -8,9 +8,6 @@ namespace BRILARIA.RFS.XForms.Pages {
     using BRILARIA.RFS.ClientLib;
     using BRILARIA.RFS.ClientLib.ClientSDK;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-    using BRILARIA.RFS.ClientLib.ClientSDK.DomainModels;
-    using BRILARIA.RFS.ClientLib.ClientSDK.Enums;
-    using BRILARIA.RFS.ClientLib.ClientSDK.FileManager;
     using BRILARIA.RFS.Common;
     using BRILARIA.RFS.XForms.Services;
     using BRILARIA.RFS.Util;

@@ -6,7 +6,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Linq;

@@ -8,7 +8,6 @@ using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Interface;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.XForms.Services;

@@ -1,5 +1,4 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.XForms.bll;
 using FormsToolkit;
 using Plugin.Media;
 using Rg.Plugins.Popup.Pages;

@@ -1,10 +1,8 @@
-using BRILARIA.RFS.XForms.CommonUtil;
 using BRILARIA.Licensing;
 using Rg.Plugins.Popup.Pages;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.XForms.Util;
 using BRILARIA.RFS.XForms.Controls;
 using BRILARIA.RFS.Util.Extensions;
 using ZXing.Net.Mobile.Forms;

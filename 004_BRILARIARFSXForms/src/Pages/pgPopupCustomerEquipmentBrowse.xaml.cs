@@ -1,7 +1,6 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Model;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.Util.Native;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

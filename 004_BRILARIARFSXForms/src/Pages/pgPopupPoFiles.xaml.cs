@@ -6,7 +6,6 @@
  * hides the loading indicator it showed, and errors are logged and shown through
  * DisplayAlertMessage.
  */
-using CarouselView.FormsPlugin.Abstractions;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.Data.SQLData;

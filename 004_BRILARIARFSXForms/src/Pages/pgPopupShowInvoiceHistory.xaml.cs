@@ -5,14 +5,11 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.Common.DAO;
 using BRILARIA.XForms.DataGrid;
-using BRILARIA.XForms.DataGrid.Renderers;
 using BRILARIA.RFS.Util.Native;
 using System.Linq;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
-using BRILARIA.RFS.Common.Interfaces;
 using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK.ClientSDK;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 

@@ -5,12 +5,9 @@ using Rg.Plugins.Popup.Extensions;
 using System.Collections.Generic;
 
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.Common;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.XForms.Services;
 using System.Threading.Tasks;
-using BRILARIA.RFS.ClientLib.ActionProcess.SimpleSelection;
-using BRILARIA.RFS.XForms.Models;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -3,7 +3,6 @@ using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.XForms.Models;
 using FormsToolkit;
 using BRILARIA.RFS.XForms.ViewModels;
 

@@ -11,18 +11,13 @@ namespace BRILARIA.RFS.XForms.Pages
     using BRILARIA.RFS.ClientLib;
     using BRILARIA.RFS.ClientLib.ClientSDK;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-    using BRILARIA.RFS.ClientLib.ClientSDK.Database;
-    using BRILARIA.RFS.ClientLib.ClientSDK.Labour;
-    using BRILARIA.RFS.ClientLib.Common;
     using BRILARIA.RFS.ClientLib.Data;
     using BRILARIA.RFS.ClientLib.Data.SQLData;
     using BRILARIA.RFS.Util;
     using BRILARIA.RFS.Util.Extensions;
     using BRILARIA.RFS.Util.Messages;
     using BRILARIA.RFS.Util.Native;
-    using BRILARIA.RFS.XForms.Constants;
     using BRILARIA.RFS.XForms.Helpers;
-    using BRILARIA.RFS.XForms.UI;
     using BRILARIA.RFS.XForms.ViewModels;
     using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
     using Rg.Plugins.Popup.Extensions;

@@ -1,14 +1,11 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services.Sync;
-using BRILARIA.RFS.ClientLib.Custom;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

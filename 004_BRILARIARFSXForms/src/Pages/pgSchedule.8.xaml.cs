@@ -1,5 +1,4 @@
 using Xamarin.Forms;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.ClientLib;
 using Plugin.Media;
 using Plugin.Media.Abstractions;

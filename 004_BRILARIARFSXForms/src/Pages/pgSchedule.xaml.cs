@@ -10,7 +10,6 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

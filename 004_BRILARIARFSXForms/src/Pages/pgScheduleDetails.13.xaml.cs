@@ -7,7 +7,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Models;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Pages.Popup;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.Views;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

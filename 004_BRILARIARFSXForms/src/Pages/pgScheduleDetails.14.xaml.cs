@@ -18,18 +18,13 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.XForms.Pages;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.ClientLib.ClientSDK.PDFService;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.XForms.Views;
 using System.Diagnostics;
 using ZXing;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.ClientLib.Data.View;
-using ALNOVIA.RFS.Mobile.Services.Common.ViewModels;
-using BRILARIA.RFS.XForms.RFSWebService;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 

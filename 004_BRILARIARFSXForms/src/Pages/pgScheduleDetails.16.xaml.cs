@@ -1,7 +1,4 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.DataHelper;
-using BRILARIA.RFS.ClientLib.Data.BL;
-using BRILARIA.RFS.XForms.Views.Popup;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using FormsToolkit;
@@ -10,7 +7,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.XForms.Controls;
-using BRILARIA.RFS.ClientLib.ClientSDK.Managers;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

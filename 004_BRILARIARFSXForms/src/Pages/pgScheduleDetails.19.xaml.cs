@@ -3,7 +3,6 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.Util.Native;
 using System.Linq;
 

@@ -1,16 +1,8 @@
-using BRILARIA.RFS.Common.Content;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.ClientLib.Portable.DataModel;
-using BRILARIA.RFS.Util.Portable;
 using BRILARIA.RFS.Util.Native;
 using FormsToolkit;
-using BRILARIA.RFS.DataFactory;
-using BRILARIA.RFS.DataFactory.ServiceModels;
-using BRILARIA.RFS.ClientLib.Portable;
-using BRILARIA.RFS.XForms.SignaturePad;
 using Page = Xamarin.Forms.Page;
-using BRILARIA.RFS.XForms.DataProvider;
 using BRILARIA.RFS.Common;
 using Xamarin.Essentials;
 

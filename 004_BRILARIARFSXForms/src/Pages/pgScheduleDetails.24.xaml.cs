@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.ClientLib.ClientSDK.Tractors;
 using BRILARIA.RFS.Util.Extensions;
 using System.Linq;
 using SignaturePad.Forms;
@@ -15,14 +14,11 @@ using BRILARIA.RFS.XForms.Pages.Popups;
 using Rg.Plugins.Popup.Services;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.XForms.Resources.LanguageConstants;
 using Xamarin.Essentials;
 using System.Collections.ObjectModel;
-using BRILARIA.RFS.Util.Messaging;
 using ServiceStack.Text;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using ALNOVIA.RFS.Mobile.Services.Common.ServiceModel;
-using BRILARIA.RFS.XForms.Common;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -6,33 +6,24 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using FormsToolkit;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.Util.Enums;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.Util.Log;
 using LabelDisplay = BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.SODetailsLabel;
-using BRILARIA.RFS.Util.Helpers;
-using BRILARIA.RFS.ClientLib.Delegation;
-using BRILARIA.RFS.Util.Common;
 using ServiceStack;
-using BRILARIA.RFS.ClientLib.AppSettings;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using BRILARIA.RFS.ClientLib.Data.ClientObjects;
 using ClientDL = BRILARIA.RFS.ClientLib.Data.DLLite;
 using ClientModel = BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.XForms.Views;
 using BRILARIA.RFS.XForms.Controls;
-using BRILARIA.RFS.Common.Enums;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

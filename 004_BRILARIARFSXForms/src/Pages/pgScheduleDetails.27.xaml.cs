@@ -9,17 +9,10 @@ using Xamarin.Forms.Xaml;
 using ZXing;
 using ZXing.Net.Mobile.Forms;
 
-using BRILARIA.RFS.ClientLib.ClientModels.Extensions;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Data.RestData;
-using BRILARIA.RFS.ClientLib.ClientSDK.Services.RestServices.WebServices;
-using BRILARIA.RFS.ClientLib.ClientSDK.Util;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.SQLData.Tables;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.CommonMethods;
-using BRILARIA.RFS.XForms.Pages.ContractExpenses;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -1,11 +1,7 @@
-using AppStateLib;
-using CarouselView.FormsPlugin.Abstractions;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.Controls;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
@@ -19,10 +15,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
-using BRILARIA.RFS.XForms.Constants;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.XForms.Model;
 using BRILARIA.RFS.XForms.Pages;
 using Xamarin.Forms.Internals;
 

@@ -1,6 +1,5 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.Logic;
 using BRILARIA.Licensing;
 using BRILARIA.RFS.ClientLib;
 

@@ -1,12 +1,9 @@
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.Model;
 using System.Threading.Tasks;
 using BRILARIA.RFS.XForms.Views;
-using BRILARIA.RFS.XForms.Model;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.RFS.XForms.Cells;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

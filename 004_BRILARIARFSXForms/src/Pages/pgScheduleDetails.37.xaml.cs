@@ -1,9 +1,7 @@
 using System.Xml.XPath;
 using Xamarin.Forms;
-using BRILARIA.RFS.ExtensionMethods;
 using BRILARIA.RFS.Common;
 using FormsToolkit;
-using BRILARIA.RFS.ClientAPI;
 namespace BRILARIA.RFS.XForms.Pages
 {
 	public partial class pgScheduleDetails : CarouselPage

@@ -3,8 +3,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.DevInfo;
-using BRILARIA.RFS.ClientLib.Model;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
@@ -18,12 +16,10 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.XForms.Common;
 using BRILARIA.RFS.Util.Native;
 using Xamarin.Forms.Internals;
 using ServiceStack.Text;
 using ServiceStack;
-using PlatformDependency;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -17,7 +17,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.Common.DTO;
 using BRILARIA.RFS.XForms.Utility;
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -1,24 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRILARIA.RFS.ClientLib.Application;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.ClientLib.ClientSDK.APIClient;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.Tables;
-using BRILARIA.RFS.ClientLib.Utils;
-using BRILARIA.RFS.Common.Utils;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Util.IoC;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.Request;
-using ALNOVIA.RFS.Mobile.Services.Common.Response;
-using ALNOVIA.RFS.Mobile.Services.Common.TabletRequestResponse;
-using ALNOVIA.RFS.Mobile.Services.Common.TabletRequestResponse.ServiceAction;
 using Newtonsoft.Json;
 using Plugin.Media.Abstractions;
 using Rg.Plugins.Popup.Pages;
@@ -26,9 +15,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-using BRILARIA.RFS.XForms.DataHelpers;
-using BRILARIA.RFS.XForms.Overrides;
-using BRILARIA.RFS.XForms.Pages.POCPages;
 using ServiceStack;
 using StringExtensions = BRILARIA.RFS.Util.Extensions.StringExtensions;
 

@@ -8,7 +8,6 @@ namespace BRILARIA.RFS.XForms.Pages
 	using BRILARIA.RFS.Util.Extensions;
 	using BRILARIA.RFS.XForms.ViewModels;
 	using BRILARIA.RFS.Util.Native;
-	using BRILARIA.RFS.XForms.Common;
 	using BRILARIA.RFS.ClientLib;
 	using Xamarin.Forms;
 	using Xamarin.Forms.Xaml;

@@ -1,27 +1,10 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.ClientSDK.Cache;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.Connect.ReadConstants;
-using BRILARIA.RFS.ClientLib.Connect.ReadData.RFSObjects;
-using BRILARIA.RFS.ClientLib.Connect.SendData.Constants;
-using BRILARIA.RFS.ClientLib.Connect.SendData.DataObjects;
-using BRILARIA.RFS.ClientLib.Control;
-using BRILARIA.RFS.ClientLib.Control.Media;
-using BRILARIA.RFS.ClientLib.Control.Mobile;
-using BRILARIA.RFS.ClientLib.Control.Posting;
-using BRILARIA.RFS.ClientLib.Control.SourceFromDevice;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.SQLData.TransactionBOs;
-using BRILARIA.RFS.RFSFramework.SimpleInjector;
-using BRILARIA.RFS.RFSFramework.SimpleInjector.Interface;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.Util.Domain;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.XForms.Controls;
-using BRILARIA.RFS.XForms.Controls.BackDialog;
-using BRILARIA.RFS.XForms.Controls.Toast;
-using BRILARIA.RFS.XForms.Utils;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using FormsToolkit;
@@ -39,7 +22,6 @@ using Xamarin.Essentials;
 using Plugin.Media;
 using Plugin.Media.Abstractions;
 using Xamarin.Forms.Maps;
-using BRILARIA.RFS.XForms.DataCapturePlugin;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

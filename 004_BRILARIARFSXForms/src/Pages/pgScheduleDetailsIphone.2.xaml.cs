@@ -4,19 +4,13 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Net;
 using System.Threading.Tasks;
-using CarouselView.FormsPlugin.Abstractions;
-using BRILARIA.RFS.Services.Common.DomainModel;
-using BRILARIA.RFS.Util.Utilities;
-using BRILARIA.RFS.XForms.Constants;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Extensions;
-using XFClient.Core.Constants;
 using ZXing.Net.Mobile.Forms;
 using IAlertProcess = BRILARIA.RFS.Util.Native.IAlertProcess;
 using System.Timers;
 using BRILARIA.RFS.Util.Messages;
 #pragma warning restore Xamarin.Forms.Xaml.XamlTypeResolver
-using BRILARIA.RFS.Util.Utilities;
 using BRILARIA.RFS.Util.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
@@ -30,7 +24,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Popups;
 
 

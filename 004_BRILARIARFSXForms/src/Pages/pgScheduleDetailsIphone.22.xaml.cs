@@ -7,41 +7,26 @@ using System.Timers;
 using Xamarin.Forms;
 
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Dto;
-using ALNOVIA.RFS.Mobile.Services.Dto.Helper;
 
 using FormsToolkit;
 
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.ClientSDK.CustomEntityData;
-using BRILARIA.RFS.ClientLib.ClientSDK.Classes;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Data.Request;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util.Messages;
-using BRILARIA.RFS.XForms.Native.Controls;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.XForms.Services.API;
-using BRILARIA.RFS.XForms.Utils;
 
-using AppResources;
 using ServiceStack.Text;
-using BRILARIA.RFS.Common.Utils.ErrorHandling;
 using BRILARIA.XForms.DataGrid;
 using ServiceStack;
 using BRILARIA.RFS.XForms.Pages.Popups;
 using Xamarin.Essentials;
-using CarouselView.FormsPlugin.Abstractions;
 using MvvmHelpers;
-using BRILARIA.RFS.XForms.Pages.WOLog;
-using BRILARIA.RFS.ClientLib.ClientSDK.CustomListing;
 using Xamarin.Forms.Maps;
 using BRILARIA.RFS.XForms.Controls;
-using BRILARIA.RFS.ClientLib.ClientSDK.Classes.DomainModel.Helper;
-using BRILARIA.RFS.XForms.Pages.WOForms;
 using Rg.Plugins.Popup.Extensions;
 using System.Security.Cryptography.X509Certificates;
 

@@ -9,28 +9,17 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.XForms.Pages.BasePages;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.ViewModels.BasePages;
 
-using ALNOVIA.RFS.Mobile.Services.Common.Classes;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.Enums;
-using ALNOVIA.RFS.Mobile.Services.Common.ViewModels;
-using BRILARIA.RFS.XForms.Pages.PopUps;
 
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-using BRILARIA.RFS.ClientLib.ClientSDK.Equipment;
-using BRILARIA.RFS.ClientLib.ClientSDK.Timer;
 
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
 using FilterItem = ALNOVIA.RFS.Mobile.Services.Common.DomainModel.FilterItem;
 using ValueList = BRILARIA.RFS.ClientLib.ClientSDK.Models.ValueList;
-using BRILARIA.RFS.ClientLib.ClientSDK.Helpers;
-using BRILARIA.XForms.Core.Enums;
-using BRILARIA.RFS.ClientLib.ClientSDK.Parts.ServiceRequests;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
 

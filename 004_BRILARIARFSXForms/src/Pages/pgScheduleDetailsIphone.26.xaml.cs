@@ -9,7 +9,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
 using ServiceStack.Text;
 using Xamarin.Essentials;
@@ -23,15 +22,8 @@ using System.Collections;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using BRILARIA.XForms.DataGrid;
-using BRILARIA.RFS.ClientLib.Data.ClientSDKData;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.Inputs;
 using ZXing.Net.Mobile.Forms;
 using ZXing.Common;
-using CarouselView.FormsPlugin.Abstractions;
-using BRILARIA.RFS.ClientLib.ClientSDK.Helpers;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.DispatchingModels;
-using BRILARIA.RFS.Common.Native;
-using BRILARIA.XForms.DataGrid.Events;
 using Newtonsoft.Json;
 
 namespace BRILARIA.RFS.XForms.Pages

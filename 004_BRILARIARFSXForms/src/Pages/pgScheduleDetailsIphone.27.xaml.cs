@@ -25,7 +25,6 @@ using Plugin.Media;
 using SignaturePad.Forms;
 using ServiceStack;
 using ServiceStack.Text;
-using XFormsApp;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -17,11 +17,9 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.WSController;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.XForms.Views;
@@ -34,7 +32,6 @@ using BRILARIA.RFS.ClientLib;
 
 using ClientConstants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using ClientModel = BRILARIA.RFS.ClientLib.ClientSDK.Models;
-using BRILARIA.RFS.XForms.PrintService;
 using ALNOVIA.RFS.Mobile.Services.Common;
 using BRILARIA.RFS.ClientLib.Data;
 

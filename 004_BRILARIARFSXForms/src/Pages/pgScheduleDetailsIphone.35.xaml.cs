@@ -8,11 +8,7 @@ using Rg.Plugins.Popup.Services;
 using System.Collections.Generic;
 
 
-using WorkflowManager;
-using BRILARIA.RFS.XForms.Tools;
 using System.Linq;
-using BRILARIA.RFS.XForms.Pages.SubPages;
-using BRILARIA.RFS.XForms.Tools.Objects;
 using ServiceStack.Text;
 using static BRILARIA.RFS.XForms.Service.ServicesInterfaces;
 using BRILARIA.RFS.XForms.Converters;
@@ -20,8 +16,6 @@ using BRILARIA.RFS.XForms.Service;
 using BRILARIA.RFS.Util;
 using System.Net.Http;
 using System.Net.Http.Headers;
-using BRILARIA.RFS.XForms.SupportObjects;
-using BRILARIA.RFS.Common.enums;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -8,18 +8,14 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.XForms.Image;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.XForms;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.Common;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.XForms.Pages;
-using ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Collection;
-using ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Companion;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.XForms.Messages;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util.Messages;
@@ -27,12 +23,9 @@ using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.Util.Extensions;
 using ServiceStack;
 using ServiceStack.Text;
-using BRILARIA.RFS.XForms.Dialogs;
 using System.Linq;
 using Xamarin.Essentials;
 using System.Runtime.ExceptionServices;
-using BRILARIA.RFS.XForms.Repository;
-using DataSyncProject.ApplicationServices.SynchronizationService;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -8,20 +8,13 @@ using ServiceStack;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.ClientLib.Data.DomainModel.Entities;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.ClientLib.ClientSDK.XPI;
-using BRILARIA.RFS.ClientLib.Data.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.ClientLib.Processor.DomainModel;
-using BRILARIA.RFS.Util.Helpers;
-using BRILARIA.RFS.ClientLib.Processor;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

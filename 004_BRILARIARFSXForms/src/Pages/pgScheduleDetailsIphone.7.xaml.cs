@@ -11,7 +11,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using global::BRILARIA.RFS.Util.Extensions;
     using global::BRILARIA.RFS.Util.Messages;
     using global::BRILARIA.RFS.Util.Native;
-    using global::BRILARIA.RFS.XForms.Constants;
     using Rg.Plugins.Popup.Extensions;
     using System;
     using System.Linq;

@@ -9,26 +9,19 @@ using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.XForms.Util;
 
 
 
-using ALNOVIA.RFS.Mobile.Services.Common.Enums;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using ServiceStack;
-using BRILARIA.RFS.ClientLib.Constants;
-using ALNOVIA.RFS.Mobile.Services.Common.DTO;
 using MvvmHelpers;
 using Xamarin.Essentials;
 using Rg.Plugins.Popup.Extensions;
 using System.Threading.Tasks;
 using ZXing.Net.Mobile.Forms;
-using BRILARIA.RFS.Util.Enums;
 using ZXing;
-using BRILARIA.RFS.Util.Common;
-using BRILARIA.RFS.Util.Classes;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -4,26 +4,19 @@ using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;
-using BRILARIA.RFS.XForms.Controllers;
-using BRILARIA.RFS.Util.Enums;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using Xamarin.Forms;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.Util.Constants;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.XForms.Controls;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.XForms.Pages;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.ClientLib.DataAccess;
 using BRILARIA.RFS.Util.Models;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.BusinessClasses;
-using BRILARIA.RFS.XForms.Extensions;
 using Rg.Plugins.Popup.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages

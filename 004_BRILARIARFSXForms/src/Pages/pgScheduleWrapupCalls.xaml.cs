@@ -19,7 +19,6 @@ using BRILARIA.RFS.Util.Models;
 using BRILARIA.RFS.XForms.Services;
 
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Models.REST;
 
 using Rg.Plugins.Popup;
 using Rg.Plugins.Popup.Extensions;

@@ -13,7 +13,6 @@ using BRILARIA.RFS.Util;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.XForms.ViewModels;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using ALNOVIA.RFS.Mobile.Services.Common.RESTModel;
 using BRILARIA.XForms.DataGrid;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -13,9 +13,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.ClientLib.ClientSDK.Enums;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

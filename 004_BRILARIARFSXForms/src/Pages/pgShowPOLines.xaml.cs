@@ -6,18 +6,11 @@ using Xamarin.Forms.Xaml;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
-using ALNOVIA.RFS.Mobile.Services.Common.Enumerations;
 using ALNOVIA.RFS.Mobile.Services.Common.ServiceModel;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.Common.Request;
-using ALNOVIA.RFS.Mobile.Services.Common.Response;
-using BRILARIA.RFS.Util.Http;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.Exceptions;
-using BRILARIA.RFS.Util.Helpers;
-using BRILARIA.RFS.ClientLib.ClientSDK.Cacheing;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.Util.Messages;
 

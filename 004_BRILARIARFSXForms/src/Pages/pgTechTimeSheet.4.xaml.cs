@@ -1,7 +1,4 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.ClientLib.Utility;
-using BRILARIA.RFS.Common.Data;
-using BRILARIA.RFS.XForms.DependencyInterfaces;
 using BRILARIA.RFS.XForms.PageModel;
 using BRILARIA.RFS.XForms.Services;
 using FormsToolkit;

@@ -7,14 +7,7 @@ using Xamarin.Forms;
 using System;
 
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Classes.Business;
-using BRILARIA.RFS.ClientLib.ClientSDK.Enums;
-using BRILARIA.RFS.Common.DTO;
-using BRILARIA.RFS.XForms.ViewModelBase;
-using BRILARIA.RFS.XForms.Services.Shared_Interface;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.ClientLib.Utility;
-using BRILARIA.RFS.XForms.Pages.Popup_Page;
 
 using BRILARIA.RFS.Util;
 using Xamarin.Forms.Xaml;

@@ -1,5 +1,4 @@
 using System;
-using BRILARIA.RFS.XForms.DTO;
 using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 

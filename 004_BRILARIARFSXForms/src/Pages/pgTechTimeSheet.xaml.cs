@@ -14,7 +14,6 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Forms;

@@ -5,7 +5,6 @@ using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup.Extensions;
 using System;

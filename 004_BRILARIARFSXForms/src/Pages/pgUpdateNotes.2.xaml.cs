@@ -1,5 +1,4 @@
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.Common.RFSObjects;
 using BRILARIA.RFS.Util.Native;
 using System;
 using Xamarin.Forms;

@@ -1,5 +1,3 @@
-using BRILARIA.RFS.XForms.Library;
-using BRILARIA.RFS.XForms.Models;
 using BRILARIA.RFS.XForms.Views;
 using FormsToolkit;
 using Rg.Plugins.Popup.Extensions;

@@ -9,7 +9,6 @@ using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.Util.Extensions.StringExtensions;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -7,7 +7,6 @@
 using System;
 using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.Common.ServiceOrder;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Pages;

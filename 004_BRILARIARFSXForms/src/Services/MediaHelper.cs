@@ -7,7 +7,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util;
-using BRILARIA.RFS.Util.Diagnostics;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.Data.SQLData;

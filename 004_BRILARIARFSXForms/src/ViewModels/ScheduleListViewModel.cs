@@ -4,9 +4,7 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.XForms.Views;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.LocationService;
 using Xamarin.Forms;
-using BRILARIA.RFS.XForms.Constants;
 using BRILARIA.RFS.Util.Extensions;
 namespace BRILARIA.RFS.XForms.ViewModels
 {

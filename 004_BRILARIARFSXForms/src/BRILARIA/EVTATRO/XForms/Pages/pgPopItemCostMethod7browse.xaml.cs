@@ -1,15 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRILARIA.EVTATRO.ClientLib.Data.SQLData;
 using BRILARIA.EVTATRO.XForms.Services;
-using BRILARIA.EVTATRO.Util.Extensions;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Models;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK;
 
 namespace BRILARIA.EVTATRO.XForms.Pages
 {

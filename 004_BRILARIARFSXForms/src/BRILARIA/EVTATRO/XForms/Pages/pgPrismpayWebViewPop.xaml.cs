@@ -1,9 +1,6 @@
 using System;
 using System.Threading.Tasks;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK;
 using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Payments;
-using BRILARIA.EVTATRO.ClientLib.Data.SQLData;
 using BRILARIA.EVTATRO.XForms.Services;
 using BRILARIA.EVTATRO.Util.Messages;
 using BRILARIA.EVTATRO.Util.Models;

@@ -1,16 +1,6 @@
-using BRILARIA.CommonLib.Util;
-using BRILARIA.EVTATRO.ClientLib;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK;
 using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.Common;
-using BRILARIA.EVTATRO.Common.Interface;
-using BRILARIA.EVTATRO.Common.ReqRes;
-using BRILARIA.EVTATRO.Common.Util;
 using BRILARIA.EVTATRO.Util;
 using BRILARIA.EVTATRO.Util.Messages;
-using BRILARIA.EVTATRO.XForms.Constants;
-using BRILARIA.EVTATRO.XForms.Resources;
-using BRILARIA.EVTATRO.XForms.UITemplate;
 using BRILARIA.EVTATRO.XForms.ViewModels;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
@@ -19,17 +9,13 @@ using System.Collections.Generic;
 using System.Linq;
 using Xamarin.Forms;
 using XDGrid = BRILARIA.XForms.DataGrid;
-using BRILARIA.EVTATRO.ClientLib.Data;
-using BRILARIA.EVTATRO.ClientLib.Data.SQLData;
 using System.Runtime.CompilerServices;
 using SignaturePad.Forms;
 using BRILARIA.EVTATRO.XForms.Views;
 using BRILARIA.EVTATRO.XForms.Services;
 using FormsToolkit;
 using static BRILARIA.EVTATRO.XForms.Pages.pgPopUpProfitRhinoData;
-using BRILARIA.EVTATRO.XForms.Helpers;
 using Xamarin.Essentials;
-using BRILARIA.EVTATRO.ClientLib.Data.SQLData.Document;
 
 namespace BRILARIA.EVTATRO.XForms.Pages
 {

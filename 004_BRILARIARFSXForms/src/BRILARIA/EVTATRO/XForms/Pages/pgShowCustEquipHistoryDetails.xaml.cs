@@ -1,7 +1,5 @@
-using CarouselView.FormsPlugin.Abstractions;
 using BRILARIA.EVTATRO.XForms.CustomViews;
 using BRILARIA.EVTATRO.XForms.Models;
-using BRILARIA.EVTATRO.XForms.Singletons;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using System;

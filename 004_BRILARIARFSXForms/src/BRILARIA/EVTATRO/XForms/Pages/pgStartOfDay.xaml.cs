@@ -1,4 +1,3 @@
-using BRILARIA.EVTATRO.ClientLib.ClientSDK;
 using BRILARIA.EVTATRO.XForms.ViewModels;
 using BRILARIA.EVTATRO.XForms.Views;
 using System;

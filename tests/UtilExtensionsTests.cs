@@ -1,0 +1,33 @@
+using BRILARIA.RFS.Util.Extensions;
+using Xunit;
+
+namespace BRILARIA.RFS.Tests
+{
+    // Rules of 003's extensions that the labor, time sheet and payment pages rest on
+    public class UtilExtensionsTests
+    {
+        [Theory]
+        [InlineData("01:30", 90)]
+        [InlineData("2.15", 135)]
+        [InlineData("0245", 165)]
+        [InlineData("", 0)]
+        public void GetTimeinMin_turns_hours_and_minutes_into_minutes(string time, int minutes)
+        {
+            Assert.Equal(minutes, time.GetTimeinMin());
+        }
+
+        [Fact]
+        public void Payment_amount_below_one_cent_is_not_acceptable()
+        {
+            Assert.False(0m.IsAcceptableAmount());
+            Assert.True(0.01m.IsAcceptableAmount());
+        }
+
+        [Fact]
+        public void ConvertToDecimal_reads_a_time_with_colon_and_gives_zero_for_text()
+        {
+            Assert.Equal(1.45m, "1:45".ConvertToDecimal());
+            Assert.Equal(0m, "abc".ConvertToDecimal());
+        }
+    }
+}
