@@ -8,6 +8,11 @@ namespace BRILARIA.RFS.Util.Extensions
 {
     public static class StringExtensions
     {
+        /// <summary>
+        /// The app's date format (schedule, sheet and transaction dates)
+        /// </summary>
+        public const string DateFormatMonthFirst = "MM/dd/yyyy";
+
         public static bool IsNullString(this string value)
         {
             return string.IsNullOrWhiteSpace(value);

@@ -22,6 +22,7 @@ namespace BRILARIA.RFS.Util.Models
         PDF,
         PRQUOTE,
         SAVEDFORMS,
+        SAVEDFORMS_FILE,
         SOScheduleEquipment,
         SingleData,
         TECHTIMESHEET,
