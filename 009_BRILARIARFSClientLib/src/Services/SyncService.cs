@@ -1,0 +1,80 @@
+using System;
+using System.Linq;
+using System.Threading;
+using System.Threading.Tasks;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
+
+namespace BRILARIA.RFS.ClientLib.ClientSDK
+{
+    /// <summary>
+    /// Pushes the transaction queue (TransactionSQL) to the web service: every minute from pgMenu's timer and
+    /// after most actions. One push runs at a time; a push asked for meanwhile waits and then sends what is
+    /// still pending. All pending rows go, in the order they were queued, whatever page asked.
+    /// </summary>
+    public static class SyncService
+    {
+        private static IProperties _prop;
+        private static readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);
+
+        /// <summary>Sets the login the pushes are made with (pgMenu, after login).</summary>
+        public static void Instance(IProperties prop)
+        {
+            _prop = prop;
+        }
+
+        /// <summary>Pushes the pending transactions; wono names the call the asking page works on (logged).</summary>
+        public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
+        {
+            return Task.Run(() => Push(enmDataSyncType, wono));
+        }
+
+        /// <summary>As SyncTransactionData; the caller continues once the push is over.</summary>
+        public static Task SyncTransactionDataV3(SyncCallType enmDataSyncType, string wono)
+        {
+            return Task.Run(() => Push(enmDataSyncType, wono));
+        }
+
+        /// <summary>Pushes the pending transactions before a work order is read again.</summary>
+        public static Task SyncWorkOrderData(SyncCallType enmDataSyncType)
+        {
+            return Task.Run(() => Push(enmDataSyncType, ""));
+        }
+
+        /// <summary>Posts the pending rows; returns how many the service accepted.</summary>
+        private static async Task<int> Push(SyncCallType type, string wono)
+        {
+            await _gate.WaitAsync().ConfigureAwait(false);
+            try
+            {
+                var prop = _prop ?? AppConstants.Prop;
+                if (!AppConstants.CanSyncData || prop == null || string.IsNullOrWhiteSpace(prop.urlHost))
+                    return 0;
+
+                System.Collections.Generic.List<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.TransactionItem> pending;
+                using (var sql = TransactionSQL.Instance())
+                    pending = sql.GetSyncTransactionList(true);
+                if (pending == null || pending.Count == 0)
+                    return 0;
+
+                using (var client = new SyncTransactionServiceClient(prop))
+                {
+                    var results = client.PostTransactionItems(pending);
+                    int accepted = results.Count(r => r.Status);
+                    LoggingService.Log($"SyncService {type}{(string.IsNullOrEmpty(wono) ? "" : " " + wono)}: posted {pending.Count}, accepted {accepted}"
+                        + (string.IsNullOrEmpty(client._StrErrorMsg) ? "" : ", " + client._StrErrorMsg));
+                    return accepted;
+                }
+            }
+            catch (Exception ex)
+            {
+                LoggingService.ErrorLog(ex, "SyncService.SyncTransactionData " + type);
+                return 0;
+            }
+            finally
+            {
+                _gate.Release();
+            }
+        }
+    }
+}

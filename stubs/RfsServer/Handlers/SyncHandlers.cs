@@ -1,0 +1,165 @@
+// Stands in for the company's RFS web service: /SyncTransaction, applying the device's queued transactions to the store.
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using ALNOVIA.RFS.Mobile.Services.Common.WebServices;
+using SQLite;
+
+namespace RfsServer.Handlers
+{
+    /// <summary>What applying one transaction gave: whether it took effect, and the message sent back.</summary>
+    public class ApplyResult
+    {
+        public bool Applied { get; set; }
+        public string Message { get; set; }
+
+        public static ApplyResult Ok(string message) => new ApplyResult { Applied = true, Message = message };
+        public static ApplyResult Refused(string message) => new ApplyResult { Applied = false, Message = message };
+    }
+
+    public static class SyncHandlers
+    {
+        /// <summary>
+        /// One apply step per TransactionType (TransactionSQL.SaveTransaction's third argument). To handle a new
+        /// type, add an entry here (or from another file: SyncHandlers.Appliers["Type"] = ...) that changes the
+        /// store as the transaction says. A type with no entry is answered Status = false and stays queued on the device.
+        /// </summary>
+        public static readonly Dictionary<string, Func<SQLiteConnection, TransactionItem, ApplyResult>> Appliers =
+            new Dictionary<string, Func<SQLiteConnection, TransactionItem, ApplyResult>>(StringComparer.OrdinalIgnoreCase)
+            {
+                ["SO"] = ApplySoStatus,
+                ["CallNotes"] = ApplyCallNote,
+                ["Other"] = (db, item) => ApplyResult.Ok("Logged."),
+            };
+
+        /// <summary>
+        /// SO status modes (TransactionMode) -> what they change on the schedule line: the new statuscall (null keeps
+        /// it) and the time field stamped.
+        /// </summary>
+        public static readonly Dictionary<string, (string Status, string TimeField)> SoStatusModes =
+            new Dictionary<string, (string, string)>(StringComparer.OrdinalIgnoreCase)
+            {
+                ["TSNOTIFY"] = (null, "notify"),
+                ["ACKNOWLEDGE"] = (null, "acknowledged"),
+                ["TRAVELING"] = ("TRAVELING", "traveldate"),
+                ["STARTED"] = ("STARTED", "arrived"),
+                ["DONE"] = ("DONE", "done"),
+                ["SUSPEND"] = ("SUSPENDED", null),
+                ["SUSPENDED"] = ("SUSPENDED", null),
+            };
+
+        public static void Map(DtoRoutes routes)
+        {
+            routes.Map<SyncTransactionRequest>(Sync);
+        }
+
+        /// <summary>Applies each item in order and answers one TransactionResult per item.</summary>
+        private static object Sync(SyncTransactionRequest request, RouteCall call)
+        {
+            var results = new List<TransactionResult>();
+            foreach (var item in request.TransctionItems ?? new List<TransactionItem>())
+            {
+                ApplyResult applied;
+                int serverRowId = 0;
+                call.Store.Use(db =>
+                {
+                    db.BeginTransaction();
+                    try
+                    {
+                        applied = Appliers.TryGetValue(item.TransactionType ?? "", out var apply)
+                            ? apply(db, item)
+                            : ApplyResult.Refused($"Transaction type {item.TransactionType} is not handled by the service.");
+                        if (applied.Applied)
+                            db.Commit();
+                        else
+                            db.Rollback();
+                    }
+                    catch (Exception ex)
+                    {
+                        db.Rollback();
+                        applied = ApplyResult.Refused(ex.Message);
+                    }
+                    var received = new ReceivedTransaction
+                    {
+                        TechnicianCode = call.Technician.TechnicianCode,
+                        TransactionId = item.TransactionId,
+                        ClientRowId = item.ClientRowId,
+                        TransactionType = item.TransactionType,
+                        TransactionMode = item.TransactionMode,
+                        WoNo = item.WoNo,
+                        ScheduleLineNo = item.ScheduleLineNo,
+                        WOType = item.WOType,
+                        SalesPersonCode = item.SalesPersonCode,
+                        ScheduledDate = item.ScheduledDate,
+                        TransData = item.TransData,
+                        Applied = applied.Applied,
+                        Message = applied.Message,
+                        ReceivedAt = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
+                    };
+                    db.Insert(received);
+                    serverRowId = received.Id;
+                    results.Add(new TransactionResult
+                    {
+                        Id = serverRowId.ToString(CultureInfo.InvariantCulture),
+                        TransactionMode = item.TransactionMode,
+                        ClientRowId = item.ClientRowId,
+                        ServerRowId = serverRowId.ToString(CultureInfo.InvariantCulture),
+                        Message = applied.Message,
+                        Status = applied.Applied
+                    });
+                });
+            }
+            return DtoRoutes.Paged(results);
+        }
+
+        /// <summary>SO/&lt;mode&gt;: moves the schedule line (wono, line, type) to the status the mode names.</summary>
+        private static ApplyResult ApplySoStatus(SQLiteConnection db, TransactionItem item)
+        {
+            if (!SoStatusModes.TryGetValue(item.TransactionMode ?? "", out var change))
+                return ApplyResult.Refused($"SO transaction mode {item.TransactionMode} is not handled by the service.");
+
+            var line = db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", item.WoNo, item.ScheduleLineNo)
+                .FirstOrDefault(s => string.IsNullOrEmpty(item.WOType) || string.Equals(s.type, item.WOType, StringComparison.OrdinalIgnoreCase));
+            if (line == null)
+                return ApplyResult.Refused($"Service order {item.WoNo} line {item.ScheduleLineNo} is not scheduled.");
+
+            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            var sets = new List<string>();
+            var args = new List<object>();
+            if (change.Status != null)
+            {
+                sets.Add("statuscall = ?");
+                args.Add(change.Status);
+            }
+            if (change.TimeField != null)
+            {
+                sets.Add($"\"{change.TimeField}\" = ?");
+                args.Add(now);
+            }
+            args.Add(item.WoNo);
+            args.Add(item.ScheduleLineNo);
+            db.Execute($"update SOSchedule set {string.Join(", ", sets)} where wono = ? and lineno = ?", args.ToArray());
+            if (change.Status != null)
+                db.Execute("update SoDetail set statuscall = ? where wono = ?", change.Status, item.WoNo);
+            return ApplyResult.Ok($"{item.WoNo} {item.TransactionMode}.");
+        }
+
+        /// <summary>CallNotes/Add: the note (TransData) is added to the call.</summary>
+        private static ApplyResult ApplyCallNote(SQLiteConnection db, TransactionItem item)
+        {
+            if (!string.Equals(item.TransactionMode, "Add", StringComparison.OrdinalIgnoreCase))
+                return ApplyResult.Refused($"CallNotes mode {item.TransactionMode} is not handled by the service.");
+            db.Insert(new CallNote
+            {
+                wono = item.WoNo,
+                lineno = item.ScheduleLineNo,
+                slspncode = item.SalesPersonCode,
+                note = item.TransData,
+                addedat = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture)
+            });
+            return ApplyResult.Ok("Note added.");
+        }
+    }
+}

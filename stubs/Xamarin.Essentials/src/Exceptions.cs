@@ -1,0 +1,15 @@
+// Stand-in for Xamarin.Essentials FeatureNotSupportedException / FeatureNotEnabledException (caught by 004/005).
+using System;
+
+namespace Xamarin.Essentials
+{
+    public class FeatureNotSupportedException : NotSupportedException
+    {
+        public FeatureNotSupportedException(string message) : base(message) { }
+    }
+
+    public class FeatureNotEnabledException : InvalidOperationException
+    {
+        public FeatureNotEnabledException(string message) : base(message) { }
+    }
+}
