@@ -4,8 +4,6 @@ using Android.Runtime;
 using Android.Views;
 using Android.Widget;
 using Java.Interop;
-using Java.Nio;
-using Java.Nio.Channels;
 using Com.Evviria.Sdk.Pdf;
 
 namespace Com.Evviria.Sdk.Pdf {

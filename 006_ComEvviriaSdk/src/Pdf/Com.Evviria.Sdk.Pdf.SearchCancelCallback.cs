@@ -13,7 +13,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='SearchCancelCallback']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/SearchCancelCallback", DoNotGenerateAcw=true)]
-	public class SearchCancelCallback : global::Java.Lang.Object {
+	public unsafe class SearchCancelCallback : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Each field caches the bridge delegate for one overridable Java method. It stays null

@@ -12,7 +12,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='SecurityCallback']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/SecurityCallback", DoNotGenerateAcw=true)]
-	public class SecurityCallback : global::Java.Lang.Object {
+	public unsafe class SecurityCallback : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Bridge delegates, one per Java method that a subclass may override. Each is created on

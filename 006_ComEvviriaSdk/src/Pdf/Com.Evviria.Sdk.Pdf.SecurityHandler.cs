@@ -13,7 +13,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='SecurityHandler']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/SecurityHandler", DoNotGenerateAcw=true)]
-	public class SecurityHandler : global::Com.Evviria.Sdk.Common.Base {
+	public unsafe class SecurityHandler : global::Com.Evviria.Sdk.Common.Base {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='SecurityHandler']/field[@name='e_CipherAES']"
 		[Register ("e_CipherAES")]

@@ -9,7 +9,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='SecurityModule']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/SecurityModule", DoNotGenerateAcw=true)]
-	public class SecurityModule : global::Java.Lang.Object {
+	public unsafe class SecurityModule : global::Java.Lang.Object {
 
 		/// <summary>
 		/// Binds this wrapper to the Java SecurityModule class; the constructor below is found in

@@ -20,7 +20,7 @@ namespace Com.Evviria.Sdk.Pdf
 	/// and that wrapper is what the handler methods below serve.
 	/// </summary>
 	[global::Android.Runtime.Register("com/evviria/sdk/pdf/LayerNode", DoNotGenerateAcw=true)]
-	public class LayerNode : global::Com.Evviria.Sdk.Common.Base
+	public unsafe class LayerNode : global::Com.Evviria.Sdk.Common.Base
 	{
 		/// <summary>
 		/// Raw JNI class handle of the Java class, for code in this assembly that needs a jclass.

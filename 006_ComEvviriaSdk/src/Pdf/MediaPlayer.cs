@@ -15,7 +15,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='MediaPlayer']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/MediaPlayer", DoNotGenerateAcw=true)]
-	public class MediaPlayer : global::Com.Evviria.Sdk.Common.Base {
+	public unsafe class MediaPlayer : global::Com.Evviria.Sdk.Common.Base {
 		/// <summary>
 		/// Reads of _members here rely on the static initializer at the end of the class, which C#
 		/// runs before any static member is first used.

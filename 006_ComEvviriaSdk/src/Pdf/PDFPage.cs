@@ -17,7 +17,7 @@ using Java.Interop;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']"
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/PDFPage", DoNotGenerateAcw=true)]
-	public class PDFPage : global::Com.Evviria.Sdk.Pdf.GraphicsObjects {
+	public unsafe class PDFPage : global::Com.Evviria.Sdk.Pdf.GraphicsObjects {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_ArtBox']"
 		[Register ("e_ArtBox")]
 		public const int EArtBox = (int) 3;

@@ -9,7 +9,7 @@ using Class = Java.Lang.Class;
 namespace Com.Evviria.Sdk.Pdf {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='WatermarkModule']"
 	[Register ("com/evviria/sdk/pdf/WatermarkModule", DoNotGenerateAcw=true)]
-	public class WatermarkModule : global::Java.Lang.Object {
+	public unsafe class WatermarkModule : global::Java.Lang.Object {
 
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("com/evviria/sdk/pdf/WatermarkModule", typeof (WatermarkModule));
 

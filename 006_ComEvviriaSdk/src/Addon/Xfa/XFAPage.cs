@@ -87,7 +87,7 @@ namespace Com.Evviria.Sdk.Addon.Xfa {
 		}
 #pragma warning restore 0169
 
-		public override IJniPeerMembers JniPeerMembers {
+		public override JniPeerMembers JniPeerMembers {
 			get { return _members; }
 		}
 

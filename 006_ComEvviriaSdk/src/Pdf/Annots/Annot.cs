@@ -20,7 +20,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 	/// Register attribute must match that Java class exactly.
 	/// </summary>
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/annots/Annot", DoNotGenerateAcw=true)]
-	public class Annot : global::Com.Evviria.Sdk.Common.Base
+	public unsafe class Annot : global::Com.Evviria.Sdk.Common.Base
 	{
 		/// <summary>
 		/// Each constant copies a static int field of the Java class, named in its Register

@@ -43,12 +43,12 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 			get { return _members; }
 		}
 
-		[global::System.Runtime.CompilerServices.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected override IntPtr ThresholdClass {
 			get { return _members.JniPeerType.PeerReference.Handle; }
 		}
 
-		[global::System.Runtime.CompilerServices.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected override global::System.Type ThresholdType {
 			get { return _members.ManagedPeerType; }
 		}
@@ -57,7 +57,7 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// Wraps an existing Java object; transfer tells the wrapper whether it takes over the
 		/// given JNI reference or leaves it to the caller.
 		/// </summary>
-		[global::System.Runtime.CompilerServices.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
+		[global::System.ComponentModel.EditorBrowsable (global::System.ComponentModel.EditorBrowsableState.Advanced)]
 		protected Link (IntPtr javaReference, global::Android.Runtime.JniHandleOwnership transfer) : base (javaReference, transfer) {}
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Link']/constructor[@name='Link' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]

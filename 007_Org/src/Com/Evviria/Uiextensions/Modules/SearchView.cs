@@ -5,7 +5,6 @@ using Android.Views;
 using Com.Evviria.Sdk;
 using Java.Interop;
 using Java.Lang;
-using Java.Util.Concurrent.Atomic;
 
 namespace Com.Evviria.Uiextensions.Modules
 {

@@ -4,7 +4,7 @@ using Java.Interop;
 
 namespace Org.Bouncycastle.Math.EC {
 	[global::Android.Runtime.Register ("org/bouncycastle/math/ec/ECPoint", DoNotGenerateAcw=true)]
-	internal class ECPointInvoker : global::Org.Bouncycastle.Math.EC.ECPoint {
+	internal unsafe class ECPointInvoker : global::Org.Bouncycastle.Math.EC.ECPoint {
 		public   ECPointInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
 		{
 		}

@@ -6,7 +6,7 @@ namespace Org.Bouncycastle.Math.Field {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.math.field']/class[@name='FiniteFields']"
 	[global::Android.Runtime.Register ("org/bouncycastle/math/field/FiniteFields", DoNotGenerateAcw=true)]
-	public abstract partial class FiniteFields : global::Java.Lang.Object {
+	public abstract unsafe partial class FiniteFields : global::Java.Lang.Object {
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("org/bouncycastle/math/field/FiniteFields", typeof (FiniteFields));
 
 		internal static new IntPtr class_ref {

@@ -6,7 +6,7 @@ namespace Org.Bouncycastle.Math.Raw {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='org.bouncycastle.math.raw']/class[@name='Nat576']"
 	[global::Android.Runtime.Register ("org/bouncycastle/math/raw/Nat576", DoNotGenerateAcw=true)]
-	public abstract partial class Nat576 : global::Java.Lang.Object {
+	public abstract unsafe partial class Nat576 : global::Java.Lang.Object {
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new global::Android.Runtime.XAPeerMembers ("org/bouncycastle/math/raw/Nat576", typeof (Nat576));
 
 		internal static new IntPtr class_ref {

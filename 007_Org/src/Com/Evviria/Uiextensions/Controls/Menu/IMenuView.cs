@@ -3,6 +3,7 @@ using Java.Interop;
 using System;
 
 namespace Com.Evviria.Uiextensions.Controls.Menu {
+#if false // repeats the declaration of IMenuView in Controls/Menu/Com.Evviria.Uiextensions.Controls.Menu.cs, which is the one built
 	/// <summary>
 	/// <para>The interface defining what functions tool bars should implement. </para>
 	/// </summary>
@@ -77,6 +78,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 		void SetItemVisibility (int p0, int p1, int p2);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/controls/menu/IMenuView", DoNotGenerateAcw=true)]
 	internal class IMenuViewInvoker : global::Java.Lang.Object, IMenuView {

@@ -3,6 +3,7 @@ using Java.Interop;
 using System;
 
 namespace Com.Evviria.Uiextensions.Controls.Menu {
+#if false // repeats the declaration of IMenuViewCallback in Controls/Menu/Com.Evviria.Uiextensions.Controls.Menu.cs, which is the one built
 	/// <summary>
 	/// <para>The interface defining callback handler functions. Which are called when some tool items are clicked. </para>
 	/// </summary>
@@ -18,6 +19,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 		void OnClick (global::Com.Evviria.Uiextensions.Controls.Menu.MenuItemImpl p0);
 
 	}
+#endif
 
 	[global::Android.Runtime.Register ("com/evviria/uiextensions/controls/menu/MenuViewCallback", DoNotGenerateAcw=true)]
 	internal class IMenuViewCallbackInvoker : global::Java.Lang.Object, IMenuViewCallback {

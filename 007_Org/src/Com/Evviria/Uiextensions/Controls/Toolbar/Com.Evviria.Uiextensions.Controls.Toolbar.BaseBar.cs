@@ -18,7 +18,7 @@ namespace Com.Evviria.Uiextensions.Controls.Toolbar {
 		static IntPtr Validate (IntPtr handle)
 		{
 			if (!global::Android.Runtime.JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException ($"Unable to convert instance of type '{global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle)}' to type '{"com.evviria.uiextensions.controls.toolbar.BaseBar"}'.");
+				throw new InvalidCastException ($"Unable to convert instance of type '{(global::Android.Runtime.JNIEnv.GetClassNameFromInstance (handle))}' to type '{"com.evviria.uiextensions.controls.toolbar.BaseBar"}'.");
 			return handle;
 		}
 

@@ -5,6 +5,7 @@ using Java.Interop;
 
 namespace Com.Evviria.Uiextensions.Modules.Print
 {
+#if false // repeats the declaration of IPrintResultCallback in Controls/Toolbar/LorveNia.cs, which is the one built
     [Register ("com/evviria/uiextensions/modules/print/IPrintResultCallback", "", "Com.Evviria.Uiextensions.Modules.Print.IPrintResultCallbackInvoker")]
     public interface IPrintResultCallback : IJavaObject
     {
@@ -20,6 +21,7 @@ namespace Com.Evviria.Uiextensions.Modules.Print
         [Register ("printFinished", "()V", "GetPrintFinishedHandler:Com.Evviria.Uiextensions.Modules.Print.IPrintResultCallbackInvoker, EvviriaUIExtensions, Version=1.0.0.0, Culture=neutral, PublicKeyToken=null")]
         void PrintFinished ();
     }
+#endif
 
     [global::Android.Runtime.Register ("com/evviria/uiextensions/modules/print/IPrintResultCallback", DoNotGenerateAcw=true)]
     internal class IPrintResultCallbackInvoker : global::Java.Lang.Object, IPrintResultCallback {

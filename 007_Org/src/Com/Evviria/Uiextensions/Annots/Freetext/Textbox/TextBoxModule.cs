@@ -412,7 +412,7 @@ namespace Com.Evviria.Uiextensions.Annots.Freetext.Textbox
 		/// otherwise creates a wrapper for IToolHandler. In both cases it frees the local
 		/// reference.
 		/// </summary>
-		public virtual unsafe IToolHandler ToolHandler {
+		public virtual unsafe global::Com.Evviria.Uiextensions.IToolHandler ToolHandler {
 			[Register ("getToolHandler", "()Lcom/evviria/uiextensions/ToolHandler;", "GetGetToolHandlerHandler")]
 			get {
 				const string __id = "getToolHandler.()Lcom/evviria/uiextensions/ToolHandler;";

@@ -1,0 +1,12 @@
+// Stands in for Android.Runtime.InputStreamAdapter (Mono.Android): hands a .NET Stream to Java as a java.io.InputStream.
+// No Java VM stands behind the stand-in, so the stream becomes a null handle.
+using System;
+using System.IO;
+
+namespace Android.Runtime
+{
+	public partial class InputStreamAdapter
+	{
+		public static IntPtr ToLocalJniHandle (Stream value) => IntPtr.Zero;
+	}
+}
