@@ -42,6 +42,7 @@ namespace RfsServer
             using (var stream = typeof(RfsStore).Assembly.GetManifestResourceStream("RfsServer.seed.json"))
             using (var reader = new StreamReader(stream))
                 store.LoadSeed(JObject.Parse(reader.ReadToEnd()), DateTime.Today);
+            Handlers.MasterDataHandlers.EnsureSeed(store);
             return store;
         }
 

@@ -1,0 +1,48 @@
+namespace BRILARIA.RFS.ClientLib
+{
+    /// <summary>Which list pgPopMultiSelectionBrowse shows (rows the technician toggles).</summary>
+    public enum PopMultyBrowseType
+    {
+        AddBillLabourComments,
+        AddBillLabourEquipmentCode,
+        BillComments,
+        BillNewEquipNo,
+        BrowseEquipComment,
+        CustEquipmentBrowse,
+        CustomerEquipment,
+        EquipCode,
+        Equipment,
+        EquipmentMultiSelect,
+        EquipmentOnlyMultiSelect,
+        FlItem,
+        FlatItemBrowse,
+        FlatItems,
+        GoBoxWarehouse,
+        GoBoxWarehouseList,
+        KitBrowse,
+        KitItems,
+        KitItemsSelect,
+        Memo,
+        Memo2,
+        PartsEquipBrowse,
+        PoMemo,
+        Request,
+        SOComments,
+        SOCommentsSoScreen,
+        SOEquipment,
+        SalesPersonEmail,
+        SoClstrLink,
+        SoEquip,
+        SoMemo,
+        SoPartsLink,
+        SoSoftwareLink,
+        StaticDataMultiSelect,
+        ToGroup,
+        WOEquipment,
+        WhsBrowse,
+        WoLaborComments,
+        pmtEquipment,
+        pmtEquipmentCustomer,
+        pmtRequestCode
+    }
+}

@@ -1,0 +1,19 @@
+namespace BRILARIA.RFS.ClientLib.ClientSDK.Models
+{
+    /// <summary>
+    /// A value the call page keeps between its steps (table TempData), e.g. the done form signed before the
+    /// payment: the call line, what kind of data (DataType) and up to five text columns.
+    /// </summary>
+    public class TempData
+    {
+        public string Wono { get; set; }
+        public int LineNo { get; set; }
+        public string WoType { get; set; }
+        public string DataType { get; set; }
+        public string Column1 { get; set; }
+        public string Column2 { get; set; }
+        public string Column3 { get; set; }
+        public string Column4 { get; set; }
+        public string Column5 { get; set; }
+    }
+}

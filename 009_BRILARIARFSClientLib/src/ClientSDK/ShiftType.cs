@@ -1,0 +1,10 @@
+namespace BRILARIA.RFS.ClientLib.ClientSDK
+{
+    public enum ShiftType
+    {
+        BeforeShift,
+        DuringShift,
+        AfterShift,
+        After
+    }
+}
