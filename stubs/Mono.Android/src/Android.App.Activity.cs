@@ -104,11 +104,22 @@ namespace Android.App
             IsFinishing = true;
             OnPause();
             OnStop();
-            lock (stack) stack.Remove(this);
-            OnDestroy();
-            IsDestroyed = true;
+            Activity below;
+            lock (stack)
+            {
+                var wasShown = stack.Count > 0 && stack[stack.Count - 1] == this;
+                stack.Remove(this);
+                below = wasShown && stack.Count > 0 ? stack[stack.Count - 1] : null;
+            }
             if (caller != null && callerRequestCode >= 0 && !caller.IsDestroyed)
                 caller.OnActivityResult(callerRequestCode, resultCode, resultData);
+            if (below != null)
+            {
+                below.OnStart();
+                below.OnResume();
+            }
+            OnDestroy();
+            IsDestroyed = true;
         }
 
         public void SetResult(Result resultCode)
@@ -165,11 +176,14 @@ namespace Android.App
             if (type != null && typeof(Activity).IsAssignableFrom(type) && !type.IsAbstract)
             {
                 Android.Internal.DeviceOutput.Print("start activity: " + type.Name);
+                var below = Shown;
+                below?.OnPause();
                 var activity = (Activity)Activator.CreateInstance(type);
                 activity.Intent = intent;
                 activity.caller = caller;
                 activity.callerRequestCode = requestCode;
                 activity.PerformCreate(null);
+                below?.OnStop();
                 return;
             }
             if (type != null && typeof(Service).IsAssignableFrom(type))

@@ -1,6 +1,6 @@
-// Stands in for Android.App.DatePickerDialog (Mono.Android): a dialog to choose a date. Answering with a date
-// (e.g. 2026-12-18) sets it and presses OK (the date-set callback runs, then the dialog is dismissed);
-// answering with a button's label presses that button.
+// Stands in for Android.App.DatePickerDialog (Mono.Android): a dialog to choose a date, with OK and Cancel.
+// Answering with a date (e.g. 2026-12-18) sets it and presses OK (the date-set callback runs, then the dialog
+// is dismissed); "OK" keeps the shown date; "Cancel" cancels; another button's label presses that button.
 using System;
 using System.Globalization;
 using Android.Content;
@@ -22,10 +22,17 @@ namespace Android.App
 
         public override bool IsAnswerable => true;
 
-        public override string Describe() => "date: " + DatePicker.DateTime.ToString("yyyy-MM-dd") + "  " + base.Describe() + " (answer a date yyyy-MM-dd)";
+        public override string Describe() => "date: " + DatePicker.DateTime.ToString("yyyy-MM-dd") + "  " + base.Describe() + " [OK] [Cancel] (or answer a date yyyy-MM-dd)";
 
         public override bool Answer(string text)
         {
+            if (string.Equals(text, "Cancel", StringComparison.OrdinalIgnoreCase))
+            {
+                Cancel();
+                return true;
+            }
+            if (string.Equals(text, "OK", StringComparison.OrdinalIgnoreCase))
+                text = DatePicker.DateTime.ToString("yyyy-MM-dd");
             if (DateTime.TryParse(text, CultureInfo.InvariantCulture, DateTimeStyles.None, out var date))
             {
                 DatePicker.DateTime = date.Date;

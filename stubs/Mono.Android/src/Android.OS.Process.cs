@@ -1,4 +1,5 @@
-// Stands in for Android.OS.Process (Mono.Android): the app's process. Killing it ends the stand-in phone.
+// Stands in for Android.OS.Process (Mono.Android): the app's process. Killing it ends the stand-in phone's
+// app (Android.Internal.DeviceProcess.Exit).
 namespace Android.OS
 {
     public partial class Process : Java.Lang.Object
@@ -9,7 +10,7 @@ namespace Android.OS
         {
             Android.Internal.DeviceOutput.Print("process " + pid + " killed");
             if (pid == MyPid())
-                System.Environment.Exit(0);
+                Android.Internal.DeviceProcess.Exit?.Invoke();
         }
     }
 }

@@ -6,7 +6,7 @@ using Android.App;
 using Android.OS;
 using Android.Widget;
 
-namespace BRILARIA.EVTATRO.XForms.Droid
+namespace BRILARIA.RFS.XForms.Droid
 {
     [Activity(Label = "Notification Activity")]
     public class NotificationActivity : Activity

@@ -12,12 +12,12 @@ using Android.App;
 using Android.Content;
 using Android.OS;
 using Android.Util;
-using BRILARIA.EVTATRO.Util.Messages;
+using BRILARIA.RFS.Util.Messages;
 using Firebase.Iid;
 using Firebase.Messaging;
 using Xamarin.Forms;
 
-namespace BRILARIA.EVTATRO.XForms.Droid
+namespace BRILARIA.RFS.XForms.Droid
 {
     [Service(Exported = true)]
     [IntentFilter(new[] { "com.google.firebase.MESSAGING_EVENT" })]

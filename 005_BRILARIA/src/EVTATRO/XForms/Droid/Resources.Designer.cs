@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace BRILARIA.EVTATRO.XForms.Droid {
+namespace BRILARIA.RFS.XForms.Droid {
 	public partial class Resource {
 
 		public partial class Dimension {

@@ -9,14 +9,15 @@ using System;
 using Android.Content;
 using Android.Views;
 using Android.Widget;
-using BRILARIA.EVTATRO.XForms;
-using BRILARIA.EVTATRO.XForms.Droid;
+using BRILARIA.RFS.XForms;
+using BRILARIA.RFS.XForms.Droid;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
 using Application = Android.App.Application;
+using RadioButton = Android.Widget.RadioButton;
 
 [assembly: ExportRenderer(typeof(SegmentControl), typeof(SegmentControlRenderer))]
-namespace BRILARIA.EVTATRO.XForms.Droid
+namespace BRILARIA.RFS.XForms.Droid
 {
     /// <summary>
     /// Represents a native Android renderer for the segment control, based on a RadioGroup

@@ -6,7 +6,6 @@ namespace BRILARIA.RFS.XForms.Droid {
 	/// <summary>
 	///  Resource Designer class.
 	/// </summary>
-	[System.CodeDom.Compiler.GeneratedCodeAttribute("Xamarin.Android.Build.Tasks", "13.1.0.5")]
 	public partial class Resource {
 		public partial class Drawable {
 			public const int abc_ab_share_pack_mtrl_alpha = 2131230792;

@@ -11,6 +11,7 @@ using Com.Evviria.Sdk.Pdf;
 using Com.Evviria.Sdk.Pdf.Annots;
 using Com.Evviria.Sdk.Pdf.Interform;
 using System;
+using DateTime = System.DateTime;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;

@@ -7,7 +7,6 @@ using Xamarin.Forms;
 using BRILARIA.RFS.XForms;
 using BRILARIA.RFS.XForms.Droid.Views;
 using BRILARIA.RFS.Util.Models;
-using BRILARIA.RFS.Util.Converters;
 using BRILARIA.RFS.XForms.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Common.DomainModel;

@@ -17,7 +17,6 @@ using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using Task = System.Threading.Tasks.Task;
 using Timer = System.Timers.Timer;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Util.Interfaces;
 
 namespace BRILARIA.RFS.XForms.Droid.Services
 {
@@ -123,7 +122,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                     System.Console.WriteLine($"Latitue and Longitude values : {latitude} & {longitude}");
 
 
-                    SyncService syncService = SyncService.Instance(Constants.AppConstants.Prop);
+                    SyncService syncService = SyncService.Instance(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.Prop);
                     var ssResult = await syncService.SyncSELRIVANLocation(_techCode, latitude, longitude,
                         transactionDate.DateTimeOffSetWithTimeZone(), speed, accuracy, chargeLevel, _deviceId,
                         _woNo, _schLineNo, _woStatus, "");
@@ -144,7 +143,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
             }
         }
 
-        async Task<Location> GetLocation()
+        async System.Threading.Tasks.Task<Location> GetLocation()
         {
             // Asks for a fresh medium-accuracy fix within 30 seconds and otherwise falls back to
             // the last known one; the result can still be null.

@@ -18,7 +18,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
         {
             try
             {
-                Activity act = (Activity)Android.App.Application.Context;
+                Activity act = (Activity)Xamarin.Forms.Forms.Context;
                 this.intent = new Intent(Intent.ActionSend);
                 // The JSON goes both into the intent data and into the "E2Manualskey" extra; the
                 // request code is 786.

@@ -5,7 +5,6 @@ using Android.Net;
 using Xamarin.Forms;
 using BRILARIA.RFS.XForms.Droid.Services;
 using BRILARIA.RFS.XForms.Droid.Native;
-using Plugin.CurrentActivity;
 
 [assembly : Xamarin.Forms.Dependency(typeof(XOIHelper))]
 namespace BRILARIA.RFS.XForms.Droid.Services{

@@ -31,7 +31,6 @@ using BRILARIA.RFS.XForms.Droid.PDF;
 using BRILARIA.RFS.XForms.Droid.Services;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Models;
-using Plugin.CurrentActivity;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Platform.Android;
@@ -42,6 +41,7 @@ using Debug = System.Diagnostics.Debug;
 using File = System.IO.File;
 using Resource = BRILARIA.RFS.XForms.Droid.Resource;
 using Task = System.Threading.Tasks.Task;
+using DeviceInfo = Xamarin.Essentials.DeviceInfo;
 
 namespace BRILARIA.RFS.XForms.Droid.Views
 {
@@ -383,7 +383,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                 PDFService obj = new PDFService();
                 bool signature_page_exists = false;
                 bool isExists = false;
-                isExists = obj.SignExists(_filename, out signature_page_exists);
+                isExists = obj.SignExists(_filename, ref signature_page_exists);
 
                 if (AppConstants.CurrentWo != null & isExists && _issigned)
                 {
