@@ -1,4 +1,4 @@
-using System; using System.CodeDom.Compiler; using System.Collections.Generic; using System.ComponentModel; using Xamarin.Forms; using Xamarin.Forms.Xaml; using BRILARIA.RFS.ClientLib; using BRILARIA.RFS.ClientLib.ClientSDK; using BRILARIA.RFS.ClientLib.ClientSDK.Constants; using FormsToolkit; using System.Timers; using BRILARIA.RFS.Util.Extensions; using BRILARIA.RFS.ClientLib.Data; using System.Linq; using System.Threading.Tasks;using Rg.Plugins.Popup; using Rg.Plugins.Popup.Extensions;
+using System; using System.CodeDom.Compiler; using System.Collections.Generic; using System.ComponentModel; using Xamarin.Forms; using Xamarin.Forms.Xaml; using BRILARIA.RFS.ClientLib; using BRILARIA.RFS.ClientLib.ClientSDK; using BRILARIA.RFS.ClientLib.ClientSDK.Constants; using FormsToolkit; using System.Timers; using BRILARIA.RFS.Util.Extensions; using BRILARIA.RFS.ClientLib.Data; using System.Linq; using System.Threading.Tasks; using Rg.Plugins.Popup.Extensions;
 namespace BRILARIA.RFS.XForms.Pages { 
 public partial class AddUpdateParts : ContentPage { 
     private void DisplayAlertMessage(Exception ex) { 

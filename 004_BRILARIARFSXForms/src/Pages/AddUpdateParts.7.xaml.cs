@@ -13,13 +13,9 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using SError = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FStatus.SError;
-using SSaveType = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FParts.SSaveType;
-using SValidationError = BRILARIA.RFS.ClientLib.ClientSDK.Flows.FParts.SValidationError;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddUpdateParts : ContentPage
     {
         #region request Data

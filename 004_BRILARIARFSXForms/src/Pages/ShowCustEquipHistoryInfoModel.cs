@@ -1,7 +1,6 @@
 using System;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using DgControls = BRILARIA.XForms.DataGrid.Controls;
 
 using ALNOVIA.RFS.Mobile.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

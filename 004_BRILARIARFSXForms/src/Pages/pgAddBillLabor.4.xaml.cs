@@ -5,7 +5,6 @@ using BRILARIA.RFS.Util.Extensions;
 namespace BRILARIA.RFS.XForms.Pages
 {
     /// <seealso cref="Xamarin.Forms.ContentPage" />
-    [Xamarin.Forms.Xaml.XamlCompilation(Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class pgAddBillLabor : Xamarin.Forms.ContentPage
     {
         /// <summary>

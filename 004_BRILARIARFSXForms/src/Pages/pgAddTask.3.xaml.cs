@@ -18,7 +18,6 @@ using Rg.Plugins.Popup.Pages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgAddTask : PopupPage
     {
         //-------------Submit Task

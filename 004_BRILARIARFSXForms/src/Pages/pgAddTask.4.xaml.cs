@@ -201,57 +201,5 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
-        private async void FromCameraprofileimg(object sender, EventArgs e)
-        {
-            try
-            {
-                await CrossMedia.Current.Initialize();
-                var file = await CrossMedia.Current.TakePhotoAsync(new Plugin.Media.Abstractions.StoreCameraMediaOptions
-                {
-                    PhotoSize = Plugin.Media.Abstractions.PhotoSize.Custom,
-                    CustomPhotoSize = 50,
-                    Directory = "Sample",
-                    Name = "sample_img.jpg",
-                    SaveToAlbum = true
-                });
-                if (file != null)
-                {
-                    Stream stream = file.GetStream();
-                    attachsignaturebinaryObj = AttachSignaturesBinary(stream, (int)stream.Length);
-                    List<attachsignaturelst> photo = new List<attachsignaturelst>()
-                    {
-                      new attachsignaturelst(){ picName =DateTime.Now.ToShortDateString( ) + "_img.jpg", photoid =0, image =Utils.ImageFileToString(file.Path) }
-                    };
-                    List<attachsignaturelst> attachsignaturelstPhoto = new List<attachsignaturelst>();
-
-                    if (schDetails[9] != null)
-                    {
-                        attachsignaturelstPhoto.Add(new attachsignaturelst()
-                        {
-                            picName = DateTime.Now.ToShortDateString() + "_img.jpg",
-                            photoid = ((attachsignaturelst)schDetails[9]).photoid,
-                            image = Utils.ImageFileToString(file.Path)
-                        });
-                    }
-                    else
-                    {
-                        attachsignaturelstPhoto.Add(new attachsignaturelst()
-                        {
-                            picName = DateTime.Now.ToShortDateString() + "_img.jpg",
-                            photoid = 0,
-                            image = Utils.ImageFileToString(file.Path)
-                        });
-                    }
-                    schDetails[9] = photo;
-                    photoname = DateTime.Now.ToShortDateString() + "_img.jpg";
-                    FormsToolkit.MessagingCenter.Send(this, Constants.Constants.FormsCameraImageResult, file);
-                    ImgDamage.Source = Utils.ImageFileToString(file.Path);
-                }
-            }
-            catch (Exception ex)
-            {
-                await AppLogger.Log(ex, "pgAddTask", 4100, "");
-            }
-        }
     }
 }

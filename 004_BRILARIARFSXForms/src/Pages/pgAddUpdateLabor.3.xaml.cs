@@ -17,7 +17,7 @@ using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Messages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -18,7 +18,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddUpdateLabor : ContentPage
     {
         #region [Private methods]

@@ -9,7 +9,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using Xamarin.Forms.Xaml;
-using Enums = BRILARIA.RFS.Util.Enums;
 using System.Linq;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.ViewModels;

@@ -14,7 +14,6 @@ using BRILARIA.RFS.Util.Messages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddUpdateLabor : ContentPage
     {
         private ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Timeline editTimeLine;

@@ -12,7 +12,6 @@ using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.Data;
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgAddUpdatePOLine : PopupPage
     {
         public void InitChangeOrder(bool isEdit, string poNo, string poLineNo)

@@ -18,7 +18,6 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using FormField = BRILARIA.RFS.ClientLib.ClientSDK.Constants.FormField;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -15,7 +15,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddUpdateParts : ContentPage
     {
 		private int AddItem(string itemno, decimal flatItemQty, int sortNo, bool isFlatItem)

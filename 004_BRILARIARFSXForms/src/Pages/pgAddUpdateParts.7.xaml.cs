@@ -24,7 +24,6 @@ using Common = ALNOVIA.RFS.Mobile.Services.Common;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class AddUpdateParts : ContentPage
     {
         private void OpenItemBrowse(bool IsFromItemSearchEntry = false)
@@ -810,27 +809,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     DisplayAlertMessage(ex);
                 }
             }
-        }
-
-        private void btnCustItem_Clicked(object sender, EventArgs e)
-        {
-            if (!btnCustItem.IsEnabled) 
-                return;
-            
-            Task.Run(() =>
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    pgOosCustomerItem objPgOosCustomerItem = new pgOosCustomerItem()
-                    {
-                        custitemcode = txtCustItemNo.Text,
-                        custitemitemno = txtItemNo.Text,
-                        IsFromAddPart = true
-                    };
-
-                    this.Navigation.PushAsync(objPgOosCustomerItem);
-                });
-            });
         }
 
         private void PurchaseCodeValue_changed(object sender, EventArgs e)

@@ -14,7 +14,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgAddUpdateTechTimeSheet : PopupPage
     {
         async void SaveTechTimeSheet(Object sender, EventArgs e)

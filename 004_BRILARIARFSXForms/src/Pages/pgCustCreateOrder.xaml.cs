@@ -95,6 +95,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    btnOK_Clicked(sender, e);
                 });
             });
         }

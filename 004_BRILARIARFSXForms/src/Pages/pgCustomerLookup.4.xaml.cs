@@ -10,18 +10,12 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgCustomerLookup : ContentPage
     {
         public event EventHandler<ItemTappedEventArgs> ItemTapped;
 
          ObservableCollection<model_LookUpItem> items   = new ObservableCollection<model_LookUpItem>();
         
-        public pgCustomerLookup()
-        {
-            InitializeComponent();
-        }
-
         DataTemplate LoadDataTemplate()
         {
 

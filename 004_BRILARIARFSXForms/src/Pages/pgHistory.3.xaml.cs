@@ -6,29 +6,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgHistory : ContentPage
     {
-        public pgHistory()
-        {
-            InitializeComponent();
-
-            NavigationPage.SetHasNavigationBar(this, false);
-
-            #region HasUnevenRows and Setup TapGestureRecognizer in ListView
-            lsxsodetail.ItemTemplate = new DataTemplate(CreateHistoryCell);
-            lsxsodetail.HasUnevenRows = true;
-            lsxsodetail.ItemTapped += ToggleRowHeight;
-
-            void ToggleRowHeight(object sender, ItemTappedEventArgs e)
-            {
-                var ls = (XFListView)sender;
-
-                if (ls.RowHeight != 50) ls.RowHeight = 50;
-                else ls.RowHeight = 190;
-            }
-            #endregion
-        }
 
         #region History item template
         ViewCell CreateHistoryCell()

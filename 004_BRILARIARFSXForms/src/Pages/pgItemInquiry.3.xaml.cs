@@ -15,15 +15,9 @@ using BRILARIA.RFS.Common;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgItemInquiry : ContentPage
     {
         List<Models.IconKeyValuedType> _lItemType;
-
-        public pgItemInquiry()
-        {
-            InitializeComponent();
-        }
 
         void OnButtonClicked(object sender, EventArgs args)
         {

@@ -5,7 +5,6 @@ using Newtonsoft.Json;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgMasterForms : ContentPage
     {
         private ViewCell CreateFormItemCell()

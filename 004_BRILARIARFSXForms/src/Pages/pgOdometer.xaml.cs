@@ -14,7 +14,7 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Messages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

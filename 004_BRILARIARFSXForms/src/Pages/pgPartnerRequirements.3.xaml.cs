@@ -6,7 +6,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using BRILARIA.RFS.Common.Models;
     using FormsToolkit;
 
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPartnerRequirements : ContentPage
     {
         private DataTemplate CreateRequirementItemTemplate()

@@ -11,23 +11,6 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             InitializeComponent();
         }
-        private void cmdSaveProgram_OnClicked(object sender, EventArgs e)
-        {
-            Models.PartnerProgramW9 objRec = new Models.PartnerProgramW9();
-            objRec.FormRecordUID = App.CurrentFormRecordUID;
-            objRec.PartnerName = txtPartnerName.Text;
-            objRec.BusinessLegalName = this.txtBusinessLegalName.Text;
-            objRec.BusinessDBA = this.txtBusinessDBA.Text;
-            objRec.FederalEmployerID_EIN = txtFederalEmployer.Text;
-            objRec.SocialSecurityNumber = txtSocialSecurity.Text;
-
-            objRec.PartnerSignatureDate = DateTime.Today.ToString("MM/dd/yyyy");
-
-            objRec.SaveToSqlite();
-
-            App.Misc.ResetContentPages(true);
-            Navigation.PopToRootAsync();
-        }
 
         private object FindResource(string key)
         {

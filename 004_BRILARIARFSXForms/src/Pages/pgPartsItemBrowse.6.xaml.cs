@@ -7,7 +7,6 @@ using Xamarin.Forms.Xaml;
 namespace BRILARIA.RFS.XForms.Pages
 {
     [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Pages\\pgPartsItemBrowse.xaml")]
-    [global::Xamarin.Forms.Xaml.XamlCompilationAttribute(global::Xamarin.Forms.Xaml.XamlCompilationOptions.Compile)]
     public partial class pgPartsItemBrowse : global::Rg.Plugins.Popup.Pages.PopupPage
     {		
         private static readonly Color SeparatorColor = Color.FromRgb(230, 230, 230);

@@ -4,16 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsCardViewPop : Rg.Plugins.Popup.Pages.PopupPage
     {
-        public pgPaymentsCardViewPop ()
-		{
-			InitializeComponent ();
-
-            SetValue(Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);
-
-        }
 
         private void InitializeComponent()
         {

@@ -17,7 +17,6 @@ using System.Dynamic;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsCardViewPop
     {
         // =================== Browse Custom Token Number ==================

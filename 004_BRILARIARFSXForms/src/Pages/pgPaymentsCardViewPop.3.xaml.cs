@@ -14,7 +14,6 @@ using static BRILARIA.RFS.ClientLib.ClientSDK.Payments.PaymentsCommon;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsCardViewPop : PopupPage
     {
         private async System.Threading.Tasks.Task Done_Clicked(PaymentGateWayHelperData data, bool isDepart, bool isUnapplied, string status, bool isOneTimeCharge)

@@ -21,7 +21,6 @@ using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsCardViewPop : PopupPage
     {
         private async Task BtnPinOkClicked(string urlResponse, PaymentGateWayHelperData data, bool isDepart, string paytype, bool isEmail, string status, bool isunapplied, bool isOneTimeCharge)

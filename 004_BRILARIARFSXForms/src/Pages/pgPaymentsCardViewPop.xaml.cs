@@ -12,8 +12,6 @@ using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using System;
 using System.Collections.Generic;
-using ExpirationDate = BRILARIA.RFS.Common.Payments.ExpirationDate;
-using Environment = BRILARIA.RFS.UI.DataModel.EntryScreen.Environment;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -27,16 +27,6 @@ namespace BRILARIA.RFS.XForms.Pages
         private Button btnOk;
         private Button btnClose;
 
-		public pgPopJobBudgetBrowse()
-		{
-			InitializeComponent();
-        }
-
-		async void btnClose_Click(object sender, EventArgs e)
-		{
-			await PopupNavigation.Instance.PopAsync();
-		}
-
 
         private void HorSetScroll(double Scroll)
 		{

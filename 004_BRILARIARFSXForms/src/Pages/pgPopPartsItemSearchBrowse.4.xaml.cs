@@ -12,7 +12,6 @@ using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 namespace BRILARIA.RFS.XForms.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopPartsItemSearchBrowse : PopupPage
     {
 		public pgPopPartsItemSearchBrowse()

@@ -1,5 +1,3 @@
-using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Enums;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.XForms.Converters;
 using BRILARIA.RFS.XForms.Views;
@@ -8,7 +6,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopPartsItemSearchBrowse : Rg.Plugins.Popup.Pages.PopupPage
     {
     }

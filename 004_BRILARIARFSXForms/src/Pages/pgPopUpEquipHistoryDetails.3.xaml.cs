@@ -4,7 +4,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.Util;
 using FormsToolkit;
 using Rg.Plugins.Popup.Pages;
-using RG_DataGrid.Classes;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 

@@ -7,7 +7,6 @@ using Xamarin.Forms.PlatformConfiguration.iOSSpecific;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopUpJobItemLotInfo : PopupPage
     {
         BRILARIA.RFS.XForms.Controls.ModalPopUpBase modalPresenter;
@@ -20,33 +19,6 @@ namespace BRILARIA.RFS.XForms.Pages
             mainList.ItemsSource = jiltlist;
 
             switchSelect.Toggled += switchSelect_Toogled;
-        }
-
-        private void switchSelect_Toogled(object sender, ToggledEventArgs e)
-        {
-            if(mainList.ItemsSource != null)
-            {
-                if(e.Value)
-                {
-                    List<cJobItemLots> jiltlist = (List<cJobItemLots>)mainList.ItemsSource;
-                    foreach(cJobItemLots ojiltlist in jiltlist)
-                    {
-                        ojiltlist.isselected = "Y";
-                    }
-                    mainList.ItemsSource = null;
-                    mainList.ItemsSource = jiltlist;
-                }
-                else
-                {
-                    List<cJobItemLots> jiltlist = (List<cJobItemLots>)mainList.ItemsSource;
-                    foreach (cJobItemLots ojiltlist in jiltlist)
-                    {
-                        ojiltlist.isselected = "N";
-                    }
-                    mainList.ItemsSource = null;
-                    mainList.ItemsSource = jiltlist;
-                }
-            }
         }
 
         protected override void OnDisappearing()

@@ -4,7 +4,6 @@ using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.XForms.Services;
-using Rg.Plugins.Popup;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.XForms.ViewModels;
 using System.Threading.Tasks;
@@ -34,11 +33,6 @@ namespace BRILARIA.RFS.XForms.Pages
         private Button btnTaskNotes;
         private Button btnClose;
         private Image btnXOI;
-
-        public pgPopUpNotes()
-        {
-            InitializeComponent();
-        }
 
         private void InitializeComponent()
         {

@@ -4,15 +4,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopUpNotes : ContentPage
     {
-
-        public pgPopUpNotes()
-        {
-            InitializeComponent();
-            ApplyBindings();
-        }
 
         // Bindings against SoNotesData, the page's binding context.
         private void ApplyBindings()

@@ -31,6 +31,7 @@ namespace BRILARIA.RFS.XForms.Pages
             _objDetails = new ScheduleDetailsViewModel();
             _pageFactory = PageFactory.Instance();
             InitializeComponent();
+            ApplyBindings();
             MessagingCenterSubscribeNotesEdit();
 
         }

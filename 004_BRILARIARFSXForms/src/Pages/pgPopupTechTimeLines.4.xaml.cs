@@ -5,8 +5,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
 using Rg.Plugins.Popup.Pages;
-using Rg.Plugins.Popup.Animations;
-using Rg.Plugins.Popup.Enums;
 
 using FormsToolkit;
 

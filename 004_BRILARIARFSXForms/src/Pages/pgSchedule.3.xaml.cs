@@ -51,24 +51,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
-        private async Task OnReviseCallClick(ScheduleListViewData seldata, int iresult)
-        {
-            if (seldata.shipname == FieldServiceMessage.NonSchedule)
-            {
-                await Navigation.PushAsync(new pgPepServiceOrder(new List<ServiceOrderLine>(), seldata.wono, seldata.lineno));
-            }
-            else if (seldata.sostatus.ToUpper().Trim() == "OPEN")
-            {
-                //revise the service orders
-                if (iresult > 0) await Navigation.PushAsync(new ServiceOrderTabbedPage(seldata))
-                                            .ConfigureAwait(false);
-            }
-            else
-            {
-                //view the service orders
-                if (iresult > 0) await Navigation.PushAsync(new ServiceOrderViewTabbedPage(seldata));
-            }
-        }
+        private Task OnReviseCallClick(ScheduleListViewData seldata, int iresult) => ReviseCall(seldata, iresult);
 
         private Dictionary<string, string> PrepareDictionary(ScheduleListViewData objSo)
         {

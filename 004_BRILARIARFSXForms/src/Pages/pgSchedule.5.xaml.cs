@@ -12,7 +12,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Color = Xamarin.Forms.Color;
 using PopupPage = Rg.Plugins.Popup.Pages.PopupPage;
-using Constants = BRILARIA.RFS.XForms.Constants.Constants;
 using ToolbarItem = Xamarin.Forms.ToolbarItem;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -20,7 +20,6 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgSchedule : ContentPage
     {
-        bool _detailsClick = false;
 
         public async void SetData(bool wrapSetData = false)
         {

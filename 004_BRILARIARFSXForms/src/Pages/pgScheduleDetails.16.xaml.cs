@@ -10,7 +10,6 @@ using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         private void ValidateAmountSetTotal()

@@ -8,7 +8,6 @@ using System.Linq;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         #region Events

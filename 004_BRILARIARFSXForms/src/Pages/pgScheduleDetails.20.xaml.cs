@@ -8,7 +8,6 @@ using Xamarin.Essentials;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         void SignCurrentSchedule()

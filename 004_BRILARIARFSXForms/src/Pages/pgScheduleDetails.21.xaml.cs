@@ -24,7 +24,6 @@ using XZingOptions = ZXing.Net.Mobile.Forms.ZXingScannerPage;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         #region Mobile Track

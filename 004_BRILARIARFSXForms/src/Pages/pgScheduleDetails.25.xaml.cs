@@ -14,11 +14,9 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using LabelDisplay = BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.SODetailsLabel;
 using ServiceStack;
 using System.Collections.Generic;
 using Newtonsoft.Json;
-using ClientDL = BRILARIA.RFS.ClientLib.Data.DLLite;
 using ClientModel = BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.Data;
@@ -27,7 +25,6 @@ using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         async Task DelayPaymentStatus(bool isNotupdatePayments)

@@ -16,7 +16,6 @@ using BRILARIA.RFS.Util.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetails : CarouselPage
     {
         private async void GetPaymentsData()

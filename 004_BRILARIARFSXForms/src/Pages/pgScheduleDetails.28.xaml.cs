@@ -18,15 +18,13 @@ using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using i = BRILARIA.RFS.XForms.Images.Images;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants;
 using static BRILARIA.RFS.XForms.Collections.FormSignDotNet;
 using System.Net.Http;
-using Rg.Plugins.Popup.Popups;
 using Rg.Plugins.Popup.Pages;
-using Rg.Plugins.Popup.Contracts;
 using Rg.Plugins.Popup.Extensions;
+using Rg.Plugins.Popup.Contracts;
 using System.Diagnostics;
 using Newtonsoft.Json;
 using static BRILARIA.RFS.ClientLib.HttpRestData;
@@ -34,7 +32,6 @@ using Xamarin.Forms.Internals;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
 
     public partial class pgScheduleDetails : CarouselPage
     {

@@ -18,7 +18,6 @@ using Xamarin.Forms.Maps;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pgScheduleDetails : CarouselPage
 	{
 		// Row template for the list of revised calls: description with a delete icon, then the ship name.

@@ -8,7 +8,6 @@ using Rg.Plugins.Popup.Services;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pgScheduleDetails : CarouselPage
 	{
 	}

@@ -25,6 +25,7 @@ using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Utilities;
 using BRILARIA.RFS.Util.Extensions;
+using Location = Xamarin.Essentials.Location;
 using static BRILARIA.RFS.XForms.Services.MediaHelper;
 
 namespace BRILARIA.RFS.XForms.Pages
@@ -277,57 +278,6 @@ namespace BRILARIA.RFS.XForms.Pages
                         });
                 }
             });
-        }
-
-        private void ReviseSplitDocSO(bool toRevise)
-        {
-            try
-            {
-                List<WoDetails> revisedWos = (List<WoDetails>)listRevisedSO.ItemsSource;
-                WoDetails revised = revisedWos.Where(rw => rw.type.Equals(AppConstants.CurrentWo.type) && rw.lineno.Equals(AppConstants.CurrentWo.lineno)
-                                            && rw.siteno.Equals(AppConstants.CurrentWo.siteno) && rw.prefix.Equals(AppConstants.CurrentWo.prefix)).FirstOrDefault();
-                
-                revisedWos = null;
-
-                if (revised != null)
-                {
-                    if (toRevise)
-                    {
-                        ReviseSplitSO(revised);
-                    }
-
-                    return;
-                }
-
-                Task<int> reviseTask = null;
-                using (ClientService clientService = new ClientService())
-                {
-                    reviseTask = clientService.GetScheduleDetails(_SplitDoc, 0,
-                                             DateFormatter.ToDateString(DateTime.Now), "WO");
-                }
-                reviseTask.ContinueWith(rT =>
-               {
-                   switch (rT.Result)
-                   {
-                       case 0:
-                           Device.BeginInvokeOnMainThread(async () =>
-                           {
-                               DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                               await DisplayAlert(Constants.AppTitle, Constants.validateFalse, Constants.AlertOK);
-                           });
-                           break;
-                       case 1:
-                           break;
-                       default:
-                           break;
-                   }
-               });
-
-            }
-            catch
-            {
-                DependencyService.Get<IAlertProcess>().HideAlertLoading();
-            }
         }
 
         private List<WoDetails> revisedWoswithWrapCalls(List<WoDetails> revisedWos)

@@ -6,7 +6,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
-using FFImageLoading.Forms;
 using SignaturePad.Forms;
 using System;
 using System.Collections.Generic;

@@ -33,7 +33,6 @@ using Xamarin.Essentials;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
 
     public partial class pgScheduleDetailsIphone : ContentPage
     {

@@ -19,7 +19,6 @@ using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Maps;
 using Xamarin.Forms.Xaml;
-using XForms.DataGrid;
 using Newtonsoft.Json;
 using BRILARIA.RFS.XForms.ViewModels;
 using FormsToolkit;

@@ -18,7 +18,6 @@ using Xamarin.Forms.Maps;
 using Xamarin.Forms.Xaml;
 using AppConstants = BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 using UserConstants = BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants;
-using AppUtils = BRILARIA.RFS.ClientLib.ClientSDK.Utilities.AppUtils;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;

@@ -24,8 +24,6 @@ using Color = Xamarin.Forms.Color;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("Pages\\pgScheduleDetailsIphone.xaml")]
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         private async void BtnMapRoot_Clicked(object sender, EventArgs e)

@@ -19,7 +19,6 @@ using Environment = System.Environment;
 using BRILARIA.RFS.Util.Messages;
 using File = System.IO.File;
 using Rg.Plugins.Popup.Extensions;
-using Message = BRILARIA.RFS.Util.Messages.Message;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 
 namespace BRILARIA.RFS.XForms.Pages

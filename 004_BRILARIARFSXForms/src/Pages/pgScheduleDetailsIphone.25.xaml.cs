@@ -18,8 +18,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib.ClientSDK.Parts;
-using FilterItem = ALNOVIA.RFS.Mobile.Services.Common.DomainModel.FilterItem;
-using ValueList = BRILARIA.RFS.ClientLib.ClientSDK.Models.ValueList;
 using Plugin.Media.Abstractions;
 using Plugin.Media;
 

@@ -16,7 +16,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static System.FormattableString;
 using Device = Xamarin.Forms.Device;
-using Constants = BRILARIA.RFS.XForms.Constants.Constants;
 using FormsToolkit;
 using System.Collections;
 using Rg.Plugins.Popup.Extensions;
@@ -28,7 +27,6 @@ using Newtonsoft.Json;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         async void LoadPaymentDetails(bool isUpdatePaymets)

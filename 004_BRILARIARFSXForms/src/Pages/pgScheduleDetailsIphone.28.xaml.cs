@@ -8,7 +8,6 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         private async void AreYounotPresentOnSite_OnClicked(object sender, EventArgs e)

@@ -17,13 +17,8 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleDetailsIphone : ContentPage
     {
-        public pgScheduleDetailsIphone()
-        {
-            InitializeComponent();
-        }
 
         private ViewCell CreateEquipmentCell()
         {

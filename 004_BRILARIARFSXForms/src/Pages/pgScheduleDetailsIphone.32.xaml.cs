@@ -3,13 +3,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-  [XamlCompilation(XamlCompilationOptions.Compile)]
   public partial class pgScheduleDetailsIphone : ContentPage
   {
-    public pgScheduleDetailsIphone()
-    {
-      InitializeComponent();
-    }
 
     private DataTemplate CreateScheduleLineTemplate()
     {

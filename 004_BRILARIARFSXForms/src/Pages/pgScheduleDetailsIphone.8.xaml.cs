@@ -221,63 +221,6 @@ namespace BRILARIA.RFS.XForms.Pages
             }));
         }
 
-        private void ReviseSplitDocSO(bool toRevise)
-        {
-            try
-            {
-                var revisedWos = (List<WoDetails>)listRevisedSO.ItemsSource;
-                var revised = revisedWos.Where(x => Int32.Parse(x.seqno) == pgAppointmentDetails._viewData.Seqno).FirstOrDefault();
-                revisedWos = null;
-
-                if (revised != null)
-                {
-                    if (toRevise)
-                    {
-                        ReviseSplitSO(revised);
-                    }
-
-                    return;
-                }
-
-                Task<int> taskHandle = null;
-
-                using (var clienService = new ClientService())
-                {
-                    taskHandle = clienService.GetScheduleDetails(_SplitDoc, 0,
-                        Util.DateFormatter.ToDateString(DateTime.Now), "WO");
-                }
-                taskHandle.ContinueWith((task) =>
-                {
-                    if (task.Result > 0)
-                    {
-                        revisedWos = revisedWoswithWrapCalls(revisedWos);
-
-                        Device.BeginInvokeOnMainThread(() =>
-                        {
-                            listRevisedSO.ItemsSource = revisedWos;
-
-                            if (!_isShown && revisedWos.Count(x => !x.wraped) == 1)
-                            {
-                                revised = revisedWos.Where(x => !x.wraped).FirstOrDefault();
-
-                                ReviseSplitSO(revised);
-                                return;
-                            }
-
-                            _isShown = true;
-                            listRevisedSO.IsVisible = true;
-
-                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                        });
-                    }
-                });
-            }
-            catch
-            {
-                DependencyService.Get<IAlertProcess>().HideAlertLoading();
-            }
-        }
-
         private List<WoDetails> revisedWoswithWrapCalls(List<WoDetails> revisedWos)
         {
             using (var objWrapListSql = new WrapListSQL())

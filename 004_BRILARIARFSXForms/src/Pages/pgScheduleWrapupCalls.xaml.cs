@@ -20,7 +20,6 @@ using BRILARIA.RFS.XForms.Services;
 
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 
-using Rg.Plugins.Popup;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using BRILARIA.RFS.ClientLib.Data.SQLData;

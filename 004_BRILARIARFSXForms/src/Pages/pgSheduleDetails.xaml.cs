@@ -19,7 +19,6 @@ using Device = Xamarin.Forms.Device;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pgScheduleDetails : CarouselPage
 	{
 		private async System.Threading.Tasks.Task RefreshStatusToolBarItem(ClientService clientService, string strBuffer)

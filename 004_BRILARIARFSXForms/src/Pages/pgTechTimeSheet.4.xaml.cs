@@ -1,5 +1,4 @@
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.XForms.PageModel;
 using BRILARIA.RFS.XForms.Services;
 using FormsToolkit;
 using System.Collections.Generic;
@@ -252,65 +251,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 SeparatorVisibility = SeparatorVisibility.None,
                 SeparatorColor = new Color(0.2666667f, 0.4431373f, 0.6039216f, 1d),
                 IsPullToRefreshEnabled = false,
-                ItemTemplate = new DataTemplate(() =>
-                {
-                    // Column Headings 1st Line
-                    Label lblTechNotEn = new Label() { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Start };
-                    lblTechNotEn.SetBinding(Label.TextProperty, new Binding() { Path = "tech_ot_notes_en" });
-                    lblTechNotEn.SetBinding(Label.TextColorProperty, new Binding("is_tagged", BindingMode.Default, stringFormat: "{0}", converter: new TagColorValueConverter()));
-
-                    // 2nd Line
-                    Label lblPaySum = new Label() { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Start, TextColor = Color.FromHex(Constants.Colors.SubText) };
-                    lblPaySum.SetBinding(Label.TextProperty, new Binding() { Path = "pay_sum", StringFormat = "Pay: {0}" });
-                    lblPaySum.SetBinding(Label.TextColorProperty, new Binding("is_tagged", BindingMode.Default, stringFormat: "{0}", converter: new TagColorValueConverter()));
-
-                    // 2nd Line Empty
-                    Label lblBillSumLbl = new Label() { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.StartAndExpand, TextColor = Color.FromHex(Constants.Colors.SubText) };
-                    lblBillSumLbl.SetBinding(Label.TextColorProperty, new Binding("is_tagged", BindingMode.Default, stringFormat: "{0}", converter: new TagColorValueConverter()));
-
-                    Label lblBillSum = new Label() { VerticalOptions = LayoutOptions.Center, HorizontalOptions = LayoutOptions.Start, TextColor = Color.FromHex(Constants.Colors.SubText) };
-                    lblBillSum.SetBinding(Label.TextProperty, new Binding() { Path = "final_bill_sum", StringFormat = "Bill: {0}" });
-                    lblBillSum.SetBinding(Label.TextColorProperty, new Binding("is_tagged", BindingMode.Default, stringFormat: "{0}", converter: new TagColorValueConverter()));
-
-                    var edit = new MenuItem { Text = "Edit" };
-                    edit.SetBinding(MenuItem.CommandParameterProperty, new global::Xamarin.Forms.Binding("."));
-                    edit.Clicked += (sender, e) => Navigation.PushAsync(new pgTechTimeSheetIntl((BRILARIA.RFS.XForms.PageModel.TechTimeSheetRow)(((MenuItem)sender).CommandParameter)));
-                    var delete = new MenuItem { Text = "Delete", IsDestructive = true };
-                    delete.SetBinding(MenuItem.CommandParameterProperty, new global::Xamarin.Forms.Binding("."));
-                    delete.Clicked += (sender, e) => Delete((BRILARIA.RFS.XForms.PageModel.TechTimeSheetRow)(((MenuItem)sender).CommandParameter));
-                    ViewCell viewCell = new ViewCell
-                    {
-                        View = new StackLayout()
-                        {
-                            Padding = new Thickness(0, 4, 0, 4),
-                            BackgroundColor = Color.FromHex(Constants.Colors.Grid),
-                            Children = {
-                                new StackLayout() {
-                                    Orientation = StackOrientation.Horizontal,
-                                    BackgroundColor = (Color)Resources["colorBackground"],
-                                    Padding = new Thickness(0, 4, 0, 4),
-                                    Children = {
-                                        lblTechNotEn
-                                    }
-                                },
-                                new StackLayout() {
-                                    Orientation = StackOrientation.Horizontal,
-                                    BackgroundColor = (Color)Resources["colorText"],
-                                    Padding = new Thickness(5, 1, 0, 1),
-                                    Children = {
-                                        lblPaySum,
-                                        lblBillSumLbl,
-                                        lblBillSum,
-                                    }
-                                }
-                            },
-                        },
-                        ContextActions = {
-                            edit, delete
-                        }
-                    };
-                    return viewCell;
-                }),
+                ItemTemplate = LoadDataTemplate(new object[] { this }),
             };
             listTechTimeSheet.ItemTapped += listTechTimeSheet_ItemTapped;
 

@@ -23,7 +23,6 @@ using BRILARIA.RFS.Util.Models;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgTechTimeSheet : ContentPage
     {
         /// <summary>

@@ -13,7 +13,6 @@ using Xamarin.Forms.Xaml;
 namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\pgXOiJobsAlert.xaml")]
     public partial class pgXOiJobsAlert : Rg.Plugins.Popup.Pages.PopupPage
     {
         List<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.XOiJobs> _xOiJobs;

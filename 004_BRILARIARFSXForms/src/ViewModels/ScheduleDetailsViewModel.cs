@@ -16,7 +16,7 @@ using Xamarin.Essentials;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util;
 using System.Globalization;
-using Attachment = ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Attachment;
+using Location = Xamarin.Essentials.Location;
 
 namespace BRILARIA.RFS.XForms.ViewModels
 {

@@ -3,18 +3,23 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.Util;
-using BRILARIA.EVTATRO.Util.Messages;
-using BRILARIA.EVTATRO.Util.Models;
-using BRILARIA.EVTATRO.Util.Native;
-using BRILARIA.EVTATRO.XForms.Services;
-using ALNOVIA.EVTATRO.Mobile.Services.Common.DomainModel;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.Util;
+using BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Models;
+using BRILARIA.RFS.Util.Native;
+using BRILARIA.RFS.XForms.Services;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
+using BRILARIA.RFS.ClientLib;
+using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Models;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Util.Extensions;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgFileRoom : ContentPage
     {
@@ -357,7 +362,7 @@ namespace BRILARIA.EVTATRO.XForms.Pages
         {
             try
             {
-                string fileRefStr = await DisplayPromptAsync("EVTATRO", "Enter Reference File Name ?", "Ok", "Cancel", initialValue: _woNo + "-" + _lineNo);
+                string fileRefStr = await DisplayPromptAsync("RFS", "Enter Reference File Name ?", "Ok", "Cancel", initialValue: _woNo + "-" + _lineNo);
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
 
                 if (fileRefStr.IsNotNullString())
@@ -586,7 +591,7 @@ namespace BRILARIA.EVTATRO.XForms.Pages
 
                     if (securityPIN.IsNotNullString())
                     {
-                        pgUpdateAdminServiceUrl OtpAuth = new pgUpdateAdminServiceUrl(EVTATROAuthenticationCodes.FileRoomSettings, _SelectedItem.docfilename, securityPIN)
+                        pgUpdateAdminServiceUrl OtpAuth = new pgUpdateAdminServiceUrl(RFSAuthenticationCodes.FileRoomSettings, _SelectedItem.docfilename, securityPIN)
                         {
                             CloseWhenBackgroundIsClicked = false
                         };

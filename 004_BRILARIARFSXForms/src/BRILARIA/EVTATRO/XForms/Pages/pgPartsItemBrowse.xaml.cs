@@ -1,6 +1,6 @@
 using Xamarin.Forms;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPartsItemBrowse : Rg.Plugins.Popup.Pages.PopupPage
     {

@@ -1,21 +1,22 @@
 using System;
 using System.Diagnostics;
 using System.Threading.Tasks;
-using BRILARIA.EVTATRO.Util;
-using BRILARIA.EVTATRO.Util.Messages;
-using BRILARIA.EVTATRO.Util.Native;
-using BRILARIA.EVTATRO.XForms.Pages;
+using BRILARIA.RFS.Util;
+using BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Native;
+using BRILARIA.RFS.XForms.Pages;
 using FormsToolkit;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using PaymentType = BRILARIA.EVTATRO.Util.PaymentType;
+using BRILARIA.RFS.ClientLib;
+using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsCardViewPop : PopupPage
     {
         private void OnPrismpayResponse(PrismpayWebViewMessage respObject, TokenData tokendata)

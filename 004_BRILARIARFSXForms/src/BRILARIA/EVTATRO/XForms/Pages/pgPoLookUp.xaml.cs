@@ -2,7 +2,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
 	public partial class pgPoLookUp : ContentPage
 	{

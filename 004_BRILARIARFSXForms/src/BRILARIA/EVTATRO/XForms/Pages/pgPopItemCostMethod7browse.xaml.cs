@@ -1,13 +1,17 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
-using BRILARIA.EVTATRO.XForms.Services;
+using BRILARIA.RFS.XForms.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Util.Extensions;
+using BRILARIA.RFS.ClientLib.ClientSDK.Models;
+using BRILARIA.RFS.ClientLib.ClientSDK;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopItemCostMethod7browse : Rg.Plugins.Popup.Pages.PopupPage
@@ -105,7 +109,7 @@ namespace BRILARIA.EVTATRO.XForms.Pages
                         {
                             db.UpdateCostItemWhsServ(itemNo, item.serialno, costDiff);
                         }
-                        ALNOVIA.EVTATRO.Mobile.Services.Common.DomainModel.Servcost objServCost = new ALNOVIA.EVTATRO.Mobile.Services.Common.DomainModel.Servcost();
+                        ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Servcost objServCost = new ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Servcost();
                         objServCost.serialno = item.serialno;
                         objServCost.wono = AppConstants.CurrentWo.wono;
                         objServCost.qtytd = item.qtyonhand.ConvertToDecimal();
@@ -114,7 +118,7 @@ namespace BRILARIA.EVTATRO.XForms.Pages
                         objServCost.lineno = lineNo.ConvertToInt();
                         using (ServCostSQL db = new ServCostSQL())
                         {
-                            ALNOVIA.EVTATRO.Mobile.Services.Common.DomainModel.Servcost objData = db.GetServCostListDetails(item.serialno, itemNo);
+                            ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Servcost objData = db.GetServCostListDetails(item.serialno, itemNo);
                             if (!isAdd && objData != null)
                             {                             
                                 db.UpdateCostServCost(itemNo, item.serialno, costDiff);

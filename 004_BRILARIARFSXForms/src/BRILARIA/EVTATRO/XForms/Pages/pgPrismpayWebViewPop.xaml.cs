@@ -1,9 +1,9 @@
 using System;
 using System.Threading.Tasks;
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.XForms.Services;
-using BRILARIA.EVTATRO.Util.Messages;
-using BRILARIA.EVTATRO.Util.Models;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.XForms.Services;
+using BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.Util.Models;
 using System.IO;
 using System.Xml;
 
@@ -11,8 +11,11 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
+using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pgPrismpayWebViewPop : PopupPage

@@ -1,7 +1,7 @@
-using BRILARIA.EVTATRO.ClientLib.ClientSDK.Constants;
-using BRILARIA.EVTATRO.Util;
-using BRILARIA.EVTATRO.Util.Messages;
-using BRILARIA.EVTATRO.XForms.ViewModels;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.Util;
+using BRILARIA.RFS.Util.Messages;
+using BRILARIA.RFS.XForms.ViewModels;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Services;
 using System;
@@ -11,19 +11,22 @@ using Xamarin.Forms;
 using XDGrid = BRILARIA.XForms.DataGrid;
 using System.Runtime.CompilerServices;
 using SignaturePad.Forms;
-using BRILARIA.EVTATRO.XForms.Views;
-using BRILARIA.EVTATRO.XForms.Services;
+using BRILARIA.RFS.XForms.Views;
+using BRILARIA.RFS.XForms.Services;
 using FormsToolkit;
-using static BRILARIA.EVTATRO.XForms.Pages.pgPopUpProfitRhinoData;
+using static BRILARIA.RFS.XForms.Pages.pgPopUpProfitRhinoData;
 using Xamarin.Essentials;
+using BRILARIA.RFS.ClientLib;
+using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.Common;
+using BRILARIA.RFS.ClientLib.Data;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgScheduleDetails : CarouselPage
     {
-        private bool _isDetails = true;
 
-        private string _strBuffer = string.Empty;
         private string _SplitDoc = string.Empty;
 
         public pgScheduleDetails()

@@ -1,7 +1,7 @@
 using Xamarin.Forms;
 
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
 	public partial class pgScheduleDetailsIphone : ContentPage
 	{

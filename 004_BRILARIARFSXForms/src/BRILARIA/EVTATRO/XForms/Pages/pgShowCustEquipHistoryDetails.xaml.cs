@@ -1,5 +1,3 @@
-using BRILARIA.EVTATRO.XForms.CustomViews;
-using BRILARIA.EVTATRO.XForms.Models;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using System;
@@ -7,29 +5,12 @@ using System.Linq;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
-    [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgShowCustEquipHistoryDetails : PopupPage
     {
         private Label lblRecordsCount;
-        private CarouselViewControl carouselView;
-
-        public pgShowCustEquipHistoryDetails()
-        {
-            Title = "History";
-            InitializeComponent();
-            carouselView.ItemsSource = HistoryEquipDetailsPageViewModel.Instance().ToList();
-            lblRecordsCount.Text = $"( 1 / {HistoryEquipDetailsPageViewModel.Instance().Count} )";
-
-            if (LabelUserControl.mArrayIndex >= 0)
-                carouselView.Position = LabelUserControl.mArrayIndex;
-
-            carouselView.PositionSelected += (sender, e) =>
-            {
-                lblRecordsCount.Text = $"( {e.NewValue + 1} / {HistoryEquipDetailsPageViewModel.Instance().Count} )";
-            };
-        }
+        private global::CarouselView.FormsPlugin.Abstractions.CarouselViewControl carouselView;
 
         private void InitializeComponent()
         {
@@ -104,7 +85,7 @@ namespace BRILARIA.EVTATRO.XForms.Pages
                 Spacing = 0
             };
 
-            carouselView = new CarouselViewControl
+            carouselView = new global::CarouselView.FormsPlugin.Abstractions.CarouselViewControl
             {
                 StyleId = "carouselView",
                 HorizontalOptions = LayoutOptions.FillAndExpand,
@@ -124,9 +105,5 @@ namespace BRILARIA.EVTATRO.XForms.Pages
             Content = rootLayout;
         }
 
-        private void Close_Clicked(object sender, EventArgs e)
-        {
-            Navigation.PopPopupAsync();
-        }
     }
 }

@@ -1,10 +1,11 @@
-using BRILARIA.EVTATRO.XForms.ViewModels;
-using BRILARIA.EVTATRO.XForms.Views;
+using BRILARIA.RFS.XForms.ViewModels;
+using BRILARIA.RFS.XForms.Views;
 using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
+using BRILARIA.RFS.ClientLib.ClientSDK;
 
-namespace BRILARIA.EVTATRO.XForms.Pages
+namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgStartOfDay : ContentPage

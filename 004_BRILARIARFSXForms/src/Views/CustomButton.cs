@@ -1,0 +1,11 @@
+/*
+ * The Button the pages' xaml names under BRILARIA.RFS.XForms.Views.
+ */
+using Xamarin.Forms;
+
+namespace BRILARIA.RFS.XForms.Views
+{
+    public class CustomButton : Button
+    {
+    }
+}
