@@ -114,6 +114,9 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             string what = kind == "travel" ? "Travel" : kind == "equip" ? "Equipment" : "Work";
             if (string.IsNullOrWhiteSpace(actcode))
                 return what + " labor line not created: no " + what.ToLower() + " activity is set up.";
+            // Status times are kept to the minute: so are the lines.
+            start = start.AddTicks(-(start.Ticks % TimeSpan.TicksPerMinute));
+            stop = stop.AddTicks(-(stop.Ticks % TimeSpan.TicksPerMinute));
             if (stop <= start)
                 return "";
 

@@ -176,22 +176,13 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                    (act.travelact ? "Travel" : "Work") + " Round Value : " + Format(roundValue);
         }
 
-        /// <summary>
-        /// Bill hours raised to the call's minimum time for the bill hours type (SOInitialServLabourDetails
-        /// minTime1 regular, minTime2 overtime, minTime3 double) when min time is on.
-        /// </summary>
+        /// <summary>Bill hours raised to the call's minimum time for the activity and bill hours type when min time is on (LaborRateRules.GetMinTime).</summary>
         public static string CheckMinTimeWithBillHours(bool minTimeApply, string billHours, string billHrsType, string wono, string actcode, string wotype)
         {
             decimal hours = Parse(billHours);
             if (!minTimeApply)
                 return Format(hours);
-            SOInitialServLabourDetails details;
-            using (var sql = new ServLaborDetailsSQL())
-                details = sql.GetServLaborDetails(wono);
-            if (details == null)
-                return Format(hours);
-            string type = GetHrsType(billHrsType);
-            decimal minTime = type == "Regular" ? details.minTime1 : type == "Overtime" ? details.minTime2 : details.minTime3;
+            decimal minTime = LaborRateRules.GetMinTime(wono, actcode, billHrsType);
             return Format(hours < minTime ? minTime : hours);
         }
 

@@ -4,16 +4,18 @@ using System.Linq;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
 
 namespace BRILARIA.RFS.ClientLib.ClientSDK
 {
     /// <summary>
     /// The unit price of a part line worked out on the device from the downloaded master tables, in this order:
     /// a held price stays; parts the call's agreement does not charge (SOInitialServLabourDetails.chargeParts off)
-    /// are free; a customer price of the item (CustPricing: markup on cost, fixed price or price level, less the
-    /// dollar/percent off, capped at maxprice); else the call's markup table on cost, or the item's list price of
-    /// the call's price level (ItemMaster price..price10); then the item's price break for the quantity
-    /// (BreakCodeDetails: discount percent, or cost plus an amount), for customer prices only where they allow it.
+    /// are free; a customer price of the item in force (CustPricing: the markup table of its order type on cost,
+    /// a fixed price, or a price level, less the dollar/percent off, capped at maxprice); else the call's markup
+    /// table on cost, or the item's list price of the call's price level (ItemMaster price..price10); then the
+    /// price break of the quantity (BreakCodeDetails: discount percent, or cost plus an amount), for customer
+    /// prices only where they allow breaks.
     /// </summary>
     public static class OfflinePriceCalculation
     {
@@ -38,9 +40,10 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 if (labour != null && !labour.chargeParts)
                     return 0;
 
-                var item = isNonMasterItem ? null
-                    : conn.Query<ItemMaster>("SELECT * FROM [ItemMaster] WHERE UPPER([itemno]) = ? ORDER BY CASE WHEN [whscode] = ? THEN 0 ELSE 1 END",
-                        (itemno ?? "").ToUpper(), UserConstants.userid?.whscode ?? "").FirstOrDefault();
+                ItemMaster item = null;
+                if (!isNonMasterItem)
+                    using (var items = new ItemMasterSQL())
+                        item = items.GetItemDetails(itemno);
 
                 var detail = conn.Query<SoDetail>("SELECT * FROM [SoDetail] WHERE [wono] = ?", wono).FirstOrDefault();
                 var custPrice = FindCustomerPricing(itemno, detail);
@@ -79,7 +82,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     breakCode = item?.breakcode;
                 }
 
-                price = PriceBreak(conn, breakCode, qty, price, cost);
+                price = PriceBreak(breakCode, qty, price, cost);
                 return Math.Round(Math.Max(price, 0), Decimals);
             }
             catch (Exception ex)
@@ -179,11 +182,14 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         }
 
         /// <summary>The price after the break code's step for the quantity (the largest volume not above it).</summary>
-        public static decimal PriceBreak(SQLite.SQLiteConnection conn, string breakCode, decimal qty, decimal price, decimal cost)
+        public static decimal PriceBreak(string breakCode, decimal qty, decimal price, decimal cost)
         {
             if (string.IsNullOrWhiteSpace(breakCode))
                 return price;
-            var step = conn.Query<BreakCodeDetails>("SELECT * FROM [BreakCodeDetails] WHERE UPPER([breakCode]) = ?", breakCode.Trim().ToUpper())
+            List<BreakCodeDetails> steps;
+            using (var breaks = new PriceBreakCodeDetailsSQL())
+                steps = breaks.GetBreakCodeDetailsList(breakCode);
+            var step = steps
                 .Where(b => b.volume <= qty)
                 .OrderByDescending(b => b.volume)
                 .FirstOrDefault();

@@ -14,3 +14,13 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Models
     {
     }
 }
+
+namespace BRILARIA.RFS.ClientLib.ClientSDK.Models
+{
+    /// <summary>A flat rate book offered for a flat rate number.</summary>
+    public class FlatRateBookViewModel
+    {
+        public string bookcode { get; set; }
+        public string bookdesc { get; set; }
+    }
+}

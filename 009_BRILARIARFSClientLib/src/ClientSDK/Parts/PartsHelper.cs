@@ -5,6 +5,7 @@ using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
 
 namespace BRILARIA.RFS.ClientLib.ClientSDK.Parts
 {
@@ -14,10 +15,11 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Parts
         public const string PartTypeStock = "Stock";
         public const string PartTypeRequest = "Send Purchase Request";
 
-        private ItemMaster FindItem(string itemno, string whscode)
+        /// <summary>The item in the warehouse, else in the technician's or the first that has it; null when not in the master.</summary>
+        private static ItemMaster FindItem(string itemno, string whscode)
         {
-            return Connection.Query<ItemMaster>("SELECT * FROM [ItemMaster] WHERE UPPER([itemno]) = ? ORDER BY CASE WHEN UPPER([whscode]) = ? THEN 0 ELSE 1 END",
-                (itemno ?? "").Trim().ToUpper(), (whscode ?? "").Trim().ToUpper()).FirstOrDefault();
+            using (var items = new ItemMasterSQL())
+                return items.GetItemWithWhsCode(itemno, whscode) ?? items.GetItemDetails(itemno);
         }
 
         /// <summary>The item is in the item master (of the warehouse when given) or was found online.</summary>

@@ -104,12 +104,16 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return Select("[wono] = ? AND [dispatched] = 1 AND UPPER([statuscall]) = 'TRAVELING'", wono ?? "");
         }
 
-        /// <summary>The line the technician dispatched (travelling or started) on the day for this call, or null.</summary>
+        /// <summary>
+        /// Another line of the day the technician has dispatched (travelling or started) and not finished, or
+        /// null: a second call can't be dispatched meanwhile.
+        /// </summary>
         public SOSchedule CheckDispatchedCall(string wono, int lineno, string date)
         {
-            return Select("[wono] = ? AND [lineno] = ? AND [dispatched] = 1 AND UPPER([statuscall]) IN ('TRAVELING', 'STARTED')", wono ?? "", lineno)
-                .FirstOrDefault(s => string.IsNullOrWhiteSpace(s.sdate) || string.IsNullOrWhiteSpace(date) || SameDay(s.sdate, date)
-                                     || SameDay(s.traveldate, date));
+            string slspncode = BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.Prop?.salesPersonCode;
+            return Select("NOT ([wono] = ? AND [lineno] = ?) AND [dispatched] = 1 AND UPPER([statuscall]) IN ('TRAVELING', 'STARTED')", wono ?? "", lineno)
+                .Where(s => string.IsNullOrEmpty(slspncode) || string.IsNullOrEmpty(s.slspncode) || string.Equals(s.slspncode, slspncode, StringComparison.OrdinalIgnoreCase))
+                .FirstOrDefault(s => string.IsNullOrWhiteSpace(date) || SameDay(s.sdate, date) || SameDay(s.traveldate, date));
         }
 
         /// <summary>Whether a call was dispatched (1/0) and whether it is completed (1/0).</summary>
@@ -125,10 +129,14 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             isCompleted = IsClosed(line.statuscall) ? 1 : 0;
         }
 
-        /// <summary>The lunch line of the day still open (not done), or null when the technician has had no lunch yet.</summary>
+        /// <summary>
+        /// Today's lunch line (a Float line scheduled as LUNCH) not done yet, or null when the technician has none
+        /// ("Lunch" is offered then, else "Break For Lunch").
+        /// </summary>
         public SOSchedule FetchLunchCall()
         {
-            return Select("UPPER([type]) = 'LUNCH'").FirstOrDefault(s => !IsClosed(s.statuscall) && SameDay(s.sdate, DateTime.Today.ToString("yyyy-MM-dd")));
+            return Select("UPPER([type]) = 'FLOAT' AND (UPPER([schedulecode]) = 'LUNCH' OR UPPER([shipname]) = 'LUNCH')")
+                .FirstOrDefault(s => !IsClosed(s.statuscall) && SameDay(s.sdate, DateTime.Today.ToString("yyyy-MM-dd")));
         }
 
         /// <summary>The next free line number of a service order (suspended calls continue on a new line).</summary>
@@ -284,7 +292,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         }
 
         /// <summary>Adds a call to the revised list (at its end); with isCurrent it becomes the open call.</summary>
-        public int SetReviseSOSchedule(string wono, int lineno, string type, bool isCurrent)
+        public int SetReviseSOSchedule(string wono, int lineno, string type, bool isCurrent = false)
         {
             return Write(() =>
             {

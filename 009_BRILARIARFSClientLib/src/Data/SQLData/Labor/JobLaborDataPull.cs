@@ -2,7 +2,7 @@ using System;
 
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
-    /// <summary>A job labor line as the add/update labor page is filled from it (employee, sheet, hours, times, rate and amount).</summary>
+    /// <summary>A job labor line as the add/update labor page is filled from it (employee, sheet, hours, times, rate and amount; bltype / wrtype are the bill / work hours type picker indexes).</summary>
     public class JobLaborDataPull
     {
         public int tmplineno { get; set; }
@@ -14,7 +14,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         public string phase { get; set; }
         public string costcode { get; set; }
         public string category { get; set; }
-        public int? chgordno { get; set; }
+        public int chgordno { get; set; }
         public int sheetno { get; set; }
         public DateTime? sheetdate { get; set; }
         public string equipcode { get; set; }
@@ -29,8 +29,8 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         public decimal amt { get; set; }
         public string comments { get; set; }
         public string constnt { get; set; }
-        public string bltype { get; set; }
-        public string wrtype { get; set; }
+        public int bltype { get; set; }
+        public int wrtype { get; set; }
         public DateTime? pickdate { get; set; }
         public DateTime? billstp { get; set; }
         public DateTime? pckwork { get; set; }
