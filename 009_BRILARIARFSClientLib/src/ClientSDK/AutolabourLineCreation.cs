@@ -372,61 +372,13 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         #region Price
 
         /// <summary>
-        /// The offline price of labour: the rate of the hours type (1 regular, 2 overtime, 3 double) from the
-        /// call's employee/activity rates, else its activity rates, else the technician's charge rate, else the
-        /// activity's; charge = rate x bill hours (minimum time applied when asked). Answers the text kept in
+        /// The offline price of labour, by the labor rate rules (LaborRateRules); answers the text kept in
         /// ChargeAmtDetails.
         /// </summary>
         public string GetLaborOffLinePrice(string wono, string type, string empid, bool mintimeapply, string hrstype, decimal hours, string actcode,
             bool isBill, ref decimal rate, ref decimal chargeamt)
         {
-            try
-            {
-                string hoursType = LaborLineMethods.GetHrsType(hrstype);
-                int level = hoursType == "Overtime" ? 2 : hoursType == "Double" ? 3 : 1;
-                string source;
-                var emp = Conn.Query<SOInitialLaborEMPActRate>("SELECT * FROM [SOInitialLaborEMPActRate] WHERE [wono] = ? AND UPPER([actCode]) = ? AND UPPER([slspnCode]) = ?",
-                    wono ?? "", (actcode ?? "").ToUpper(), (empid ?? "").ToUpper()).FirstOrDefault();
-                var act = emp == null
-                    ? Conn.Query<SOInitialLaborActRates>("SELECT * FROM [SOInitialLaborActRates] WHERE [wono] = ? AND UPPER([actCode]) = ?", wono ?? "", (actcode ?? "").ToUpper()).FirstOrDefault()
-                    : null;
-                if (emp != null)
-                {
-                    rate = level == 2 ? emp.chargeRate2 : level == 3 ? emp.chargeRate3 : emp.chargeRate1;
-                    source = "Employee Activity Rate";
-                }
-                else if (act != null)
-                {
-                    rate = level == 2 ? act.rate2 : level == 3 ? act.rate3 : act.rate1;
-                    source = "Activity Rate";
-                }
-                else
-                {
-                    var user = Conn.Query<Userid>("SELECT * FROM [Userid] WHERE UPPER([slspncode]) = ?", (empid ?? "").ToUpper()).FirstOrDefault();
-                    var code = Conn.Query<ActivityCode>("SELECT * FROM [ActivityCode] WHERE UPPER([actcode]) = ?", (actcode ?? "").ToUpper()).FirstOrDefault();
-                    if (user != null && user.chargerate != 0)
-                    {
-                        rate = level == 1 ? user.chargerate : user.chargerate1;
-                        source = "Technician Charge Rate";
-                    }
-                    else
-                    {
-                        rate = code?.chargerate ?? 0;
-                        source = "Activity Charge Rate";
-                    }
-                }
-                decimal billed = LaborLineMethods.CheckMinTimeWithBillHours(mintimeapply, hours.ToString(CultureInfo.InvariantCulture), hrstype, wono, actcode, type).ConvertToDecimal();
-                chargeamt = Math.Round(rate * billed, 2);
-                return source + " : " + rate.ToString("F2", CultureInfo.InvariantCulture) + Environment.NewLine +
-                       "Hours Type : " + hoursType + Environment.NewLine +
-                       "Bill Hrs : " + billed.ToString(CultureInfo.InvariantCulture) + Environment.NewLine +
-                       "Charge Amount : " + chargeamt.ToString("F2", CultureInfo.InvariantCulture);
-            }
-            catch (Exception ex)
-            {
-                LoggingService.ErrorLog(ex, "AutolabourLineCreation.GetLaborOffLinePrice");
-                return "";
-            }
+            return LaborRateRules.GetLaborPrice(wono, empid, mintimeapply, hrstype, hours, actcode, ref rate, ref chargeamt);
         }
 
         #endregion

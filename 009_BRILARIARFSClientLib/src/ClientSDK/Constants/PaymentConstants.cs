@@ -46,27 +46,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Constants
         public string ACHTransactionId { get; set; }
     }
 
-    /// <summary>A stored card (card on file) as the card gateway keeps it for a customer.</summary>
-    public class TokenData
-    {
-        public string Token { get; set; }
-        public int TokenType { get; set; }
-        public string CardType { get; set; }
-        public int ExpirationMonth { get; set; }
-        public int ExpirationYear { get; set; }
-        public string NickName { get; set; }
-        public string FirstName { get; set; }
-        public string LastName { get; set; }
-        public string StreetAddress { get; set; }
-        public string City { get; set; }
-        public string State { get; set; }
-        public string ZipCode { get; set; }
-        public string Country { get; set; }
-        public string Phone { get; set; }
-        public string EmailAddress { get; set; }
-        public string DateOfBirth { get; set; }
-    }
-
     /// <summary>The deposit / pre-authorization of a call (reference number, amount, division).</summary>
     public class PaymentDetails
     {

@@ -116,10 +116,14 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Parts
             };
         }
 
-        /// <summary>The item from the local item master (technician's warehouse first), or null.</summary>
-        public Task<ItemMaster> GetSpecificOfflineItemAsync(string itemno)
+        /// <summary>The item's rows of the local item master (one a warehouse that keeps it).</summary>
+        public Task<List<ItemMaster>> GetSpecificOfflineItemAsync(string itemno)
         {
-            return Task.Run(() => FindItem(itemno, UserConstants.userid?.whscode));
+            return Task.Run(() =>
+            {
+                using (var items = new ItemMasterSQL())
+                    return items.GetItemDetailsList(itemno);
+            });
         }
 
         /// <summary>The warehouses the technician may take parts from: his own, the main one, his list, and those of the item master.</summary>

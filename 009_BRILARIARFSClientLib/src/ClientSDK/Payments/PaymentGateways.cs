@@ -116,9 +116,25 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
             }
         }
 
-        /// <summary>A card on file as the Prismpay gateway answers it.</summary>
-        public class TokenData : Constants.TokenData
+        /// <summary>A stored card (card on file) as the card gateway keeps it for a customer.</summary>
+        public class TokenData
         {
+            public string Token { get; set; }
+            public int TokenType { get; set; }
+            public string CardType { get; set; }
+            public int ExpirationMonth { get; set; }
+            public int ExpirationYear { get; set; }
+            public string NickName { get; set; }
+            public string FirstName { get; set; }
+            public string LastName { get; set; }
+            public string StreetAddress { get; set; }
+            public string City { get; set; }
+            public string State { get; set; }
+            public string ZipCode { get; set; }
+            public string Country { get; set; }
+            public string Phone { get; set; }
+            public string EmailAddress { get; set; }
+            public string DateOfBirth { get; set; }
         }
     }
 }
@@ -146,7 +162,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         public static bool IsProcessing { get; set; }
 
         /// <summary>Calls a gateway operation (sale, authorization, card on file, sessions): declined.</summary>
-        public Task<string> WebserviceCall(string operation, string responseType, ClientSDK.Constants.TokenData data, string reference, string ccCustNo, string sessionId)
+        public Task<string> WebserviceCall(string operation, string responseType, PrismpayResponse.TokenData data, string reference, string ccCustNo, string sessionId)
         {
             return Task.FromResult(PaymentsGatewayHelper.Declined(Gateway, operation));
         }
@@ -176,7 +192,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         }
 
         public bool HandleResponse(IProperties prop, WoDetails wo, string response, bool isDepart, string paytype, bool isEmail, string status,
-            ref string result, bool isUnapplied, ClientSDK.Constants.TokenData data = null, bool isSavedCard = false, bool isOneTimeCharge = false)
+            ref string result, bool isUnapplied, PrismpayResponse.TokenData data = null, bool isSavedCard = false, bool isOneTimeCharge = false)
         {
             var helper = data == null ? null : new PaymentGateWayHelperData
             {
