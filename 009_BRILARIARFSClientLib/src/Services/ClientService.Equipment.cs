@@ -9,7 +9,7 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 
 namespace BRILARIA.RFS.ClientLib
 {
-    /// <summary>The equipment calls: the customer's units, and the files of a unit, its model and its manufacturer.</summary>
+    /// <summary>The equipment calls: the customer's units, a unit's history, and the files of a unit, its model and its manufacturer.</summary>
     public partial class ClientService
     {
         /// <summary>
@@ -41,6 +41,32 @@ namespace BRILARIA.RFS.ClientLib
             catch (Exception ex)
             {
                 LoggingService.ErrorLog(ex, "ClientService.GetCustomerEquipments");
+                _StrErrorMsg = ex.Message;
+                return null;
+            }
+        }
+
+        /// <summary>
+        /// The history of the customer's unit (equipment id, else unit number) from the service: the readings taken
+        /// on it, one row per order. Null when the call failed (_StrErrorMsg says why).
+        /// </summary>
+        public async Task<EquipHistAndInvEquipHist> GetEquipHistAndInvEquipHistServices(string custno, string equipid, string unitno)
+        {
+            try
+            {
+                var answer = await Call(ServiceUrl, Technician(new EquipHistAndInvEquipHistRequest { custno = custno ?? "", equipid = equipid ?? "", unitno = unitno ?? "" })).ConfigureAwait(false);
+                if (answer == null || (answer.trans != null && !answer.trans.IsSuccess))
+                {
+                    if (answer?.trans != null)
+                        _StrErrorMsg = answer.trans.ErrorMessage;
+                    return null;
+                }
+                answer.equipHistAndInvEquipHistlist = answer.equipHistAndInvEquipHistlist ?? new List<EquipHistAndInvEquipHistDetails>();
+                return answer;
+            }
+            catch (Exception ex)
+            {
+                LoggingService.ErrorLog(ex, "ClientService.GetEquipHistAndInvEquipHistServices");
                 _StrErrorMsg = ex.Message;
                 return null;
             }

@@ -1,6 +1,6 @@
 // Stands in for the company's RFS web service: the customers' equipment (/CustomerEquipments), units added or
 // edited on a call (/AddUpdateEquipmantDetails, transaction Equip), readings (/AddUpdateEquipmentHistory,
-// transaction Equip_History), work done on units (/UpdateWorkDoneEquipment, transaction WorkDoneEquip) and the
+// transaction Equip_History) and a unit's history (/HistoryEquipmentAndInvoiceHistoryEquipment), work done on units (/UpdateWorkDoneEquipment, transaction WorkDoneEquip) and the
 // files of a unit, its model and its manufacturer (/EquipmentModelMfgCodeImages).
 using System;
 using System.Collections.Generic;
@@ -39,6 +39,7 @@ namespace RfsServer.Handlers
             routes.Map<AddUpdateEquipmentHistoryRequest>(AddUpdateHistory);
             routes.Map<UpdateWorkDoneEquipmentRequest>(UpdateWorkDone);
             routes.Map<EquipModelMfgCodeImagesRequest>(ModelImages);
+            routes.Map<EquipHistAndInvEquipHistRequest>(UnitHistory);
 
             SyncHandlers.Appliers["Equip"] = ApplyEquip;
             SyncHandlers.Appliers["Equip_History"] = ApplyHistory;
@@ -319,6 +320,47 @@ namespace RfsServer.Handlers
         }
 
         #endregion
+
+        /// <summary>
+        /// /HistoryEquipmentAndInvoiceHistoryEquipment: the readings taken on the customer's unit (equipid, else
+        /// unitno), newest order first, with the order's call type and bill type; refused for an unknown unit.
+        /// </summary>
+        private static object UnitHistory(EquipHistAndInvEquipHistRequest request, RouteCall call)
+        {
+            return call.Store.Use(db =>
+            {
+                EnsureTables(db);
+                var unit = UnitsOf(db, request.custno).FirstOrDefault(u => !string.IsNullOrWhiteSpace(request.equipid) ? Same(u.equipid, request.equipid)
+                    : Same(u.unitno, request.unitno) || Same(u.equipcode, request.unitno));
+                if (unit == null)
+                    return DtoRoutes.Paged(new EquipHistAndInvEquipHist(request.unitno)
+                    {
+                        equipHistAndInvEquipHistlist = new List<EquipHistAndInvEquipHistDetails>(),
+                        trans = DtoRoutes.Failure("1", $"Equipment {request.equipid}{request.unitno} does not exist for customer {request.custno}.")
+                    });
+                var keys = new[] { unit.unitno, unit.equipcode }.Where(k => !string.IsNullOrWhiteSpace(k)).Select(k => k.Trim().ToUpper()).ToList();
+                var rows = db.Query<EquipmentHistory>("select * from EquipmentHistory where upper(custno) = ?", (request.custno ?? "").Trim().ToUpper())
+                    .Where(h => keys.Contains((h.unitno ?? "").Trim().ToUpper()))
+                    .OrderByDescending(h => h.wono)
+                    .Select(h =>
+                    {
+                        var order = db.Query<SoDetail>("select * from SoDetail where wono = ?", h.wono ?? "").FirstOrDefault();
+                        var d = new EquipHistAndInvEquipHistDetails { referenceno = h.wono, workid = h.workid, calltype = order?.calltype, billtype = order?.servcode, fromtype = "History" };
+                        for (int i = 1; i <= 20; i++)
+                        {
+                            string value = (string)typeof(EquipmentHistory).GetProperty("extrafield" + i).GetValue(h);
+                            typeof(EquipHistAndInvEquipHistDetails).GetProperty("extrafield" + i).SetValue(d, value);
+                            typeof(EquipHistAndInvEquipHistDetails).GetProperty("isfieldenable" + i).SetValue(d, !string.IsNullOrWhiteSpace(value));
+                        }
+                        return d;
+                    }).ToList();
+                return DtoRoutes.Paged(new EquipHistAndInvEquipHist(unit.equipcode)
+                {
+                    equipHistAndInvEquipHistlist = rows,
+                    trans = DtoRoutes.Success(rows.Count.ToString(CultureInfo.InvariantCulture))
+                });
+            });
+        }
 
         #region Work done
 
