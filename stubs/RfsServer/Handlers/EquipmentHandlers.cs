@@ -1,7 +1,8 @@
 // Stands in for the company's RFS web service: the customers' equipment (/CustomerEquipments), units added or
 // edited on a call (/AddUpdateEquipmantDetails, transaction Equip), readings (/AddUpdateEquipmentHistory,
-// transaction Equip_History) and a unit's history (/HistoryEquipmentAndInvoiceHistoryEquipment), work done on units (/UpdateWorkDoneEquipment, transaction WorkDoneEquip) and the
-// files of a unit, its model and its manufacturer (/EquipmentModelMfgCodeImages).
+// transaction Equip_History), a unit's history (/HistoryEquipmentAndInvoiceHistoryEquipment), work done on
+// units (/UpdateWorkDoneEquipment, transaction WorkDoneEquip) and the files of a unit, its model and its
+// manufacturer (/EquipmentModelMfgCodeImages).
 using System;
 using System.Collections.Generic;
 using System.Globalization;

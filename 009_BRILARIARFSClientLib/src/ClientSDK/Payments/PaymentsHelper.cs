@@ -458,11 +458,17 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
             return rows.FirstOrDefault(c => string.Equals(c.divcode, divCode, StringComparison.OrdinalIgnoreCase)) ?? rows.FirstOrDefault();
         }
 
-        /// <summary>The gateway address of the division (the ACH one with isACH), from its merchant settings.</summary>
+        /// <summary>
+        /// The gateway the division charges through (the ACH one with isACH), as the payment log names it: the
+        /// gateways are stand-ins without an address here, so the log names the environment the merchant settings choose.
+        /// </summary>
         public static string GetUrl(string enterBy, string divCode, bool isACH)
         {
             var company = GetPayDetails(enterBy, divCode);
-            return company?.location ?? "";
+            if (company == null)
+                return "";
+            bool sandbox = isACH ? company.UseACHSandbox : company.usesandbox;
+            return (isACH ? "ACH gateway " : "Card gateway ") + (sandbox ? "(sandbox)" : "(live)");
         }
 
         private static readonly string[] CardTypes = { "Other", "Visa", "MasterCard", "American Express", "Discover" };
