@@ -75,9 +75,8 @@ namespace RfsServer.Handlers
             }
             if (!string.IsNullOrWhiteSpace(request.UnitId))
             {
-                var unitOrders = call.Store.Use(db => db.Query<Equipment>("select * from Equipment"))
-                    .Where(e => Same(e.unitid, request.UnitId) || Same(e.unitno, request.UnitId)).Select(e => e.wono).ToList();
-                var owners = orders.Where(o => unitOrders.Any(w => Same(w, o.wono))).Select(o => o.custno).ToList();
+                var owners = call.Store.Use(db => db.Query<CustomerUnit>("select * from CustomerUnit"))
+                    .Where(u => Same(u.unitid, request.UnitId) || Same(u.unitno, request.UnitId)).Select(u => u.custno).ToList();
                 customers = customers.Where(c => owners.Any(o => Same(o, c.custno))).ToList();
             }
             if (!string.IsNullOrWhiteSpace(request.StoreNo))
@@ -453,12 +452,11 @@ namespace RfsServer.Handlers
             return DtoRoutes.Paged(new NewServiceOrderDetails(o.wono) { solist = new List<SO> { so }, trans = DtoRoutes.Success() });
         }
 
-        /// <summary>/CheckWarrantyFlag: whether the customer's equipment unit is still under warranty (warranty date not passed).</summary>
+        /// <summary>/CheckWarrantyFlag: whether the customer's unit (CustomerUnit) is still under warranty (warranty date not passed).</summary>
         private static object WarrantyFlag(CheckWarrantyFlagRequest request, RouteCall call)
         {
-            var custOrders = call.Store.Use(db => db.Query<SoDetail>("select * from SoDetail")).Where(o => Same(o.custno, request.CustNo)).Select(o => o.wono).ToList();
-            var unit = call.Store.Use(db => db.Query<Equipment>("select * from Equipment"))
-                .FirstOrDefault(eq => custOrders.Any(w => Same(w, eq.wono)) && (Same(eq.unitid, request.UnitNo) || Same(eq.unitno, request.UnitNo) || Same(eq.equipcode, request.UnitNo)));
+            var unit = call.Store.Use(db => db.Query<CustomerUnit>("select * from CustomerUnit"))
+                .FirstOrDefault(u => Same(u.custno, request.CustNo) && (Same(u.unitid, request.UnitNo) || Same(u.unitno, request.UnitNo) || Same(u.equipcode, request.UnitNo)));
             if (unit == null)
                 return DtoRoutes.Paged(new CheckWarrantyFlag(request.UnitNo) { trans = DtoRoutes.Failure("1", $"Equipment {request.UnitNo} of customer {request.CustNo} was not found.") });
             var until = RfsStore.ParseDate(unit.warrdate);

@@ -53,13 +53,15 @@ namespace RfsServer.Handlers
     public static class NotesHandlers
     {
         /// <summary>The CallNotes/Add step SyncHandlers already has (it keeps the note); ours also applies it to the order.</summary>
-        private static readonly Func<SQLiteConnection, TransactionItem, ApplyResult> KeepCallNote = SyncHandlers.Appliers["CallNotes"];
+        private static Func<SQLiteConnection, TransactionItem, ApplyResult> KeepCallNote;
 
         public static void Map(DtoRoutes routes)
         {
             routes.Map<StartOfDayAnswersRequest>(StartOfDay);
             routes.Map<WoTasksRequest>(Tasks);
             routes.Map<SurveySquareUrlRequest>(SurveyUrl);
+            if (KeepCallNote == null)
+                KeepCallNote = SyncHandlers.Appliers["CallNotes"];
             SyncHandlers.Appliers["CallNotes"] = ApplyCallNotes;
             SyncHandlers.Appliers["Contact"] = ApplyContact;
             SyncHandlers.Appliers["Script"] = ApplyScript;

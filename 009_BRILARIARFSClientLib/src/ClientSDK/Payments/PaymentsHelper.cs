@@ -179,13 +179,13 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
 
         /// <summary>Logs a card charge keyed in manual mode (approval number from the terminal) for the service.</summary>
         public static int WriteManualModeTransLog(SoDetail workOrder, PaymentGateWayHelperData gatewayData, PaymentsCardViewData card,
-            string cardNo, decimal amount, string paytype, string approvalNo, string transactionId, string mode, string transType,
+            string cardNo, string amount, string paytype, string approvalNo, string transactionId, string mode, string transType,
             string referenceNo, WoDetails wo, IProperties prop, bool isUnapplied)
         {
             string data = string.Join("|", new[]
             {
                 mode, transType, wo?.wono ?? workOrder?.wono ?? "", (wo?.lineno ?? 0).ToString(Inv), paytype ?? "",
-                LastDigits(cardNo), amount.ToString("0.00", Inv), approvalNo ?? "", referenceNo ?? "", transactionId ?? "",
+                LastDigits(cardNo), amount ?? "", approvalNo ?? "", referenceNo ?? "", transactionId ?? "",
                 card?.cardcustname ?? gatewayData?.name ?? "", card?.cardcustno ?? gatewayData?.cardCustNo ?? "",
                 isUnapplied ? "Unapplied" : "Applied"
             });
