@@ -118,6 +118,24 @@ namespace BRILARIA.RFS.ClientLib
             }
         }
 
+        /// <summary>The contacts of the customer and of its charge customer (new SO contact browse); null when the call failed.</summary>
+        public async Task<ContactsByCustNo> GetContactsByCustNo(string custNo, string chargeCustNo)
+        {
+            try
+            {
+                var answer = await Call(ServiceUrl, Technician(new ContactsByCustNoRequest { CustNo = custNo ?? "", ChargeCustNo = chargeCustNo ?? "" })).ConfigureAwait(false);
+                if (answer == null || Refused(answer.trans))
+                    return null;
+                return answer;
+            }
+            catch (Exception ex)
+            {
+                LoggingService.ErrorLog(ex, "ClientService.GetContactsByCustNo");
+                _StrErrorMsg = ex.Message;
+                return null;
+            }
+        }
+
         /// <summary>Adds a customer on the service (pgAddCustomer); Trans.ReturnValue is the new customer number. Null when the call failed.</summary>
         public async Task<CreateNewCustomers> CreateNewCustomer(NewCustomer customer)
         {

@@ -21,6 +21,7 @@ namespace RfsServer.Handlers
             routes.Map<CustomersRequest>(SearchCustomers);
             routes.Map<CustomerDetailsRequest>(CustomerDetailsFor);
             routes.Map<CreateNewCustomersRequest>(CreateCustomer);
+            routes.Map<ContactsByCustNoRequest>(Contacts);
             routes.Map<CustomerSODetailsRequest>(OpenOrders);
             routes.Map<CustomerServiceAgreementsRequest>(CustomerAgreements);
             routes.Map<CustSoHistoryDetailsRequest>(CustomerHistory);
@@ -156,6 +157,16 @@ namespace RfsServer.Handlers
                 return no;
             });
             return DtoRoutes.Paged(new CreateNewCustomers(custNo) { trans = DtoRoutes.Success(custNo, "CustNo") });
+        }
+
+        /// <summary>/GetContactsByCustNo: the contacts of the customer, then those of its charge customer.</summary>
+        private static object Contacts(ContactsByCustNoRequest request, RouteCall call)
+        {
+            var all = call.Store.Use(db => db.Query<ContactByCustNo>("select * from ContactByCustNo"));
+            var list = all.Where(c => Same(c.CustNo, request.CustNo)).ToList();
+            if (!string.IsNullOrWhiteSpace(request.ChargeCustNo) && !Same(request.ChargeCustNo, request.CustNo))
+                list.AddRange(all.Where(c => Same(c.CustNo, request.ChargeCustNo)));
+            return DtoRoutes.Paged(new ContactsByCustNo(request.CustNo) { contactlist = list, trans = DtoRoutes.Success(list.Count.ToString(CultureInfo.InvariantCulture)) });
         }
 
         /// <summary>/CustomerServiceOrderDetails: the customer's service orders and customer orders that are not closed.</summary>

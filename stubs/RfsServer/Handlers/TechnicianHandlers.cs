@@ -41,8 +41,11 @@ namespace RfsServer.Handlers
                     sdcontrol = db.Table<Sdcontrol>().FirstOrDefault(),
                     stcontrol = db.Table<StControl>().FirstOrDefault(),
                     syscontrol = db.Table<Syscontrol>().FirstOrDefault(),
-                    scriptQuestions = new List<ScriptQuestion>(),
-                    scriptMessagingRulesList = new List<ScriptMessagingRule>(),
+                    // the start-of-day questions: the scripts that belong to no call
+                    scriptQuestions = db.GetTableInfo(nameof(ScriptQuestion)).Count > 0
+                        ? db.Query<ScriptQuestion>("select * from ScriptQuestion where ifnull(wono, '') = ''") : new List<ScriptQuestion>(),
+                    scriptMessagingRulesList = db.GetTableInfo(nameof(ScriptMessagingRule)).Count > 0
+                        ? db.Query<ScriptMessagingRule>("select * from ScriptMessagingRule") : new List<ScriptMessagingRule>(),
                     trans = DtoRoutes.Success(tech.slspncode)
                 });
             });

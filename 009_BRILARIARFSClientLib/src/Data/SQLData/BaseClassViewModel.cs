@@ -12,6 +12,11 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
     {
         public event PropertyChangedEventHandler PropertyChanged;
 
+        /// <summary>Loads what the screen shows; each view model fills its own lists and values here.</summary>
+        public virtual void Initialize()
+        {
+        }
+
         protected void OnPropertyChanged([CallerMemberName] string propertyName = "")
         {
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));

@@ -15,12 +15,6 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return All<ScriptAnswer>("wono, scriptno, scriptlineno");
         }
 
-        /// <summary>The answers kept for a call (work order), in script order.</summary>
-        public List<ScriptAnswer> GetScriptAnswerList(string wono)
-        {
-            return Rows<ScriptAnswer>("SELECT * FROM [ScriptAnswer] WHERE [wono] = ? ORDER BY [scriptno], [scriptlineno]", Key(wono));
-        }
-
         /// <summary>Keeps a new answer of the call; its reference type is the call's type. 1, or -1 on error.</summary>
         public int SaveScriptAnswerData(ScriptAnswer answer, string wono, string type)
         {
