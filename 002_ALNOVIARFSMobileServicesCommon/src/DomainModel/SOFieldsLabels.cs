@@ -22,16 +22,16 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel
         public string label8 { get; set; }
         public string label9 { get; set; }
         public string label10 { get; set; }
-        public string browse1 { get; set; }
-        public string browse2 { get; set; }
-        public string browse3 { get; set; }
-        public string browse4 { get; set; }
-        public string browse5 { get; set; }
-        public string browse6 { get; set; }
-        public string browse7 { get; set; }
-        public string browse8 { get; set; }
-        public string browse9 { get; set; }
-        public string browse10 { get; set; }
+        public bool browse1 { get; set; }
+        public bool browse2 { get; set; }
+        public bool browse3 { get; set; }
+        public bool browse4 { get; set; }
+        public bool browse5 { get; set; }
+        public bool browse6 { get; set; }
+        public bool browse7 { get; set; }
+        public bool browse8 { get; set; }
+        public bool browse9 { get; set; }
+        public bool browse10 { get; set; }
         public bool validate1 { get; set; }
         public bool validate2 { get; set; }
         public bool validate3 { get; set; }

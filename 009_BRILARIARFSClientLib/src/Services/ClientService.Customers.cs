@@ -214,6 +214,25 @@ namespace BRILARIA.RFS.ClientLib
             }
         }
 
+        /// <summary>The invoices of a past service order (history invoice tab); null when the call failed.</summary>
+        public async Task<InvoicesBySoNo> GetInvoiceBySoNoDetails(string woNo)
+        {
+            try
+            {
+                var answer = await Call(ServiceUrl, Technician(new InvoicesBySoNoRequest { woNo = woNo ?? "" })).ConfigureAwait(false);
+                if (answer == null || Refused(answer.trans))
+                    return null;
+                answer.soInvoicelist = answer.soInvoicelist ?? new List<SoInvoice>();
+                return answer;
+            }
+            catch (Exception ex)
+            {
+                LoggingService.ErrorLog(ex, "ClientService.GetInvoiceBySoNoDetails");
+                _StrErrorMsg = ex.Message;
+                return null;
+            }
+        }
+
         #endregion
 
         #region Service agreements

@@ -12,7 +12,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
     /// after most actions. One push runs at a time; a push asked for meanwhile waits and then sends what is
     /// still pending. All pending rows go, in the order they were queued, whatever page asked.
     /// </summary>
-    public static class SyncService
+    public class SyncService
     {
         private static IProperties _prop;
         private static readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);

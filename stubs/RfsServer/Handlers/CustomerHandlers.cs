@@ -27,6 +27,7 @@ namespace RfsServer.Handlers
             routes.Map<CustSoHistoryDetailsRequest>(CustomerHistory);
             routes.Map<ServiceOrderHistoryRequest>(OrderHistory);
             routes.Map<ServiceOrderHistoryDetailsRequest>(HistoryDetails);
+            routes.Map<InvoicesBySoNoRequest>(OrderInvoices);
             routes.Map<SADetailsRequest>(AgreementDetails);
             routes.Map<SACallDetailsRequest>(AgreementCalls);
             routes.Map<AddSoEntryRequest>(AddServiceOrder);
@@ -269,6 +270,13 @@ namespace RfsServer.Handlers
                 trans = DtoRoutes.Success()
             };
             return DtoRoutes.Paged(details);
+        }
+
+        /// <summary>/GetInvoicesBySoNo: the invoices of a (past) service order, by their dispatch number.</summary>
+        private static object OrderInvoices(InvoicesBySoNoRequest request, RouteCall call)
+        {
+            var invoices = call.Store.Use(db => db.Query<SoInvoice>("select * from SoInvoice where dispno = ?", request.woNo ?? ""));
+            return DtoRoutes.Paged(new InvoicesBySoNo(request.woNo) { soInvoicelist = invoices, trans = DtoRoutes.Success(invoices.Count.ToString(CultureInfo.InvariantCulture)) });
         }
 
         #endregion

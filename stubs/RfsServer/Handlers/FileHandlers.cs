@@ -29,6 +29,14 @@ namespace RfsServer
         public string receivedat { get; set; }
     }
 
+    /// <summary>The PDF template of a master form (by its file name), sent with the form when its row has none.</summary>
+    public class FormTemplate
+    {
+        [PrimaryKey]
+        public string filename { get; set; }
+        public byte[] pdf { get; set; }
+    }
+
     /// <summary>UploadFilesRequest with the file's bytes (the "File" part of the upload).</summary>
     public class UploadFilesWithFileRequest : UploadFilesRequest
     {
@@ -74,6 +82,7 @@ namespace RfsServer.Handlers
             db.CreateTable<ServiceOrderImage>();
             db.CreateTable<OutgoingEmail>();
             db.CreateTable<GetScreenImageDetail>();
+            db.CreateTable<FormTemplate>();
         }
 
         /// <summary>The service's data folder for file bytes, beside its store.</summary>
@@ -93,15 +102,22 @@ namespace RfsServer.Handlers
 
         #region Master forms
 
-        /// <summary>/ScreenImageDetails: the master form(s) of the name (every form without one) with their PDFs.</summary>
+        /// <summary>
+        /// /ScreenImageDetails: the master form(s) of the name (every form without one) with their PDFs (a form's
+        /// template by its file name when its row holds none).
+        /// </summary>
         private static object MasterForms(ScreenImageDetailsRequest request, RouteCall call)
         {
             MasterDataHandlers.EnsureSeed(call.Store);
             var forms = call.Store.Use(db =>
             {
                 EnsureTables(db);
-                return db.Table<GetScreenImageDetail>().ToList()
+                var templates = db.Table<FormTemplate>().ToList();
+                var rows = db.Table<GetScreenImageDetail>().ToList()
                     .Where(f => string.IsNullOrWhiteSpace(request.ScreenName) || Same(f.screenname, request.ScreenName)).ToList();
+                foreach (var form in rows.Where(f => f.orgpdfimage == null || f.orgpdfimage.Length == 0))
+                    form.orgpdfimage = templates.FirstOrDefault(t => Same(t.filename, form.filename))?.pdf;
+                return rows;
             });
             var answer = new ScreenImageDetails(request.TechnicianCode) { screenImageDetailslist = forms };
             answer.trans = forms.Count == 0 && !string.IsNullOrWhiteSpace(request.ScreenName)
