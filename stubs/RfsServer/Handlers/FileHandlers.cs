@@ -69,6 +69,7 @@ namespace RfsServer.Handlers
             routes.Map<SendMailSavedFormWithFileRequest>(MailSavedForm);
             foreach (var type in UploadTypes)
                 SyncHandlers.Appliers[type] = ApplyUpload;
+            SyncHandlers.Appliers["XOEye"] = ApplyXOEye;
         }
 
         private static string Now => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
@@ -344,6 +345,47 @@ namespace RfsServer.Handlers
             int seqno = KeepFile(db, null, item.WoNo ?? "", item.ScheduleLineNo, item.WOType, F(0).Length > 0 ? F(0) : item.WOType, F(1),
                 F(2), F(8), item.TransactionType, item.UserId, item.ScheduledDate, null);
             return ApplyResult.Ok($"{F(1)} listed as file {seqno}.");
+        }
+
+        /// <summary>
+        /// XOEye/Add (activity URL|XOi message|reference): what the technician shared on XOi is listed in the call's File
+        /// Room as "reference.RX" (type RX) linking to the XOi activity page.
+        /// </summary>
+        private static ApplyResult ApplyXOEye(SQLiteConnection db, TransactionItem item)
+        {
+            if (!Same(item.TransactionMode, "Add"))
+                return ApplyResult.Refused($"XOEye mode {item.TransactionMode} is not handled by the service.");
+            var f = (item.TransData ?? "").Split('|');
+            string F(int i) => i < f.Length ? f[i].Trim() : "";
+            if (F(0).Length == 0)
+                return ApplyResult.Refused("The XOi entry has no activity link.");
+            string reference = F(2).Length > 0 ? F(2) : item.WoNo;
+            EnsureTables(db);
+            string name = reference + ".RX";
+            var row = db.Table<ServiceOrderImage>().ToList().FirstOrDefault(i => Same(i.wono, item.WoNo) && Same(i.docfilename, name));
+            if (row != null)
+            {
+                db.Execute("update ServiceOrderImage set xoeyeresponse = ? where imageseqno = ?", F(0), row.imageseqno);
+                return ApplyResult.Ok($"{name} updated.");
+            }
+            int next = db.Table<ServiceOrderImage>().ToList().Select(i => i.imageseqno).DefaultIfEmpty(1000).Max() + 1;
+            db.Insert(new ServiceOrderImage
+            {
+                docfilename = name,
+                imageseqno = next,
+                pageno = 1,
+                wono = item.WoNo,
+                woType = item.WOType,
+                linkedto = item.WoNo,
+                imagetype = "RX",
+                description = "XOI",
+                reference = reference,
+                createdatetime = item.ScheduledDate,
+                userid = item.UserId,
+                securityipin = "",
+                xoeyeresponse = F(0)
+            });
+            return ApplyResult.Ok($"{name} listed as file {next}.");
         }
 
         #endregion

@@ -161,7 +161,7 @@ namespace RfsServer.Handlers
             });
         }
 
-        /// <summary>/PoAndPolinesByWhsCode: the purchase orders delivering to the warehouse (and their lines).</summary>
+        /// <summary>/PoAndPolinesByWhsCode: the truck purchase orders (no service order) delivering to the warehouse, and their lines.</summary>
         private static object PosOfWarehouse(PoAndPolinesByWhsCodeRequest request, RouteCall call)
         {
             EnsureTables(call.Store);
@@ -169,7 +169,7 @@ namespace RfsServer.Handlers
             {
                 if (FindWarehouse(db, request.WhsCode) == null)
                     return DtoRoutes.Paged(new PoAndPolinesByWhsCode(request.WhsCode) { trans = DtoRoutes.Failure("1", $"Warehouse {request.WhsCode} does not exist.") });
-                var pos = db.Table<PurchaseOrder>().ToList().Where(p => Same(p.whscode, request.WhsCode)).OrderBy(p => p.pono).ToList();
+                var pos = db.Table<PurchaseOrder>().ToList().Where(p => Same(p.whscode, request.WhsCode) && string.IsNullOrWhiteSpace(p.wono)).OrderBy(p => p.pono).ToList();
                 pos.ForEach(p => p.istruck = true);
                 var lines = LinesOf(db, pos);
                 lines.ForEach(l => l.istruck = true);

@@ -135,6 +135,11 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
             public string Phone { get; set; }
             public string EmailAddress { get; set; }
             public string DateOfBirth { get; set; }
+            /// <summary>The card's token and details as the card screen keeps them after a charge.</summary>
+            public string CardToken { get; set; }
+            public string CardRefNumber { get; set; }
+            public string ExpireMonth { get; set; }
+            public string ExpireYear { get; set; }
         }
     }
 }
@@ -161,7 +166,20 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         public static bool IsPrismPaySwipeCard { get; set; }
         public static bool IsProcessing { get; set; }
 
-        /// <summary>Calls a gateway operation (sale, authorization, card on file, sessions): declined.</summary>
+        /// <summary>The charge this gateway call is made for (amount, card, customer), when the caller gives one.</summary>
+        public PaymentGateWayHelperData HelperData { get; }
+
+        public PrismpayPaymentMethod()
+        {
+        }
+
+        public PrismpayPaymentMethod(PaymentGateWayHelperData data)
+        {
+            HelperData = data;
+        }
+
+        /// <summary>Calls a gateway operation (sale, authorization, card on file, sessions) for the card data, or without it for the
+        /// charge given to the constructor: declined.</summary>
         public Task<string> WebserviceCall(string operation, string responseType, PrismpayResponse.TokenData data, string reference, string ccCustNo, string sessionId)
         {
             return Task.FromResult(PaymentsGatewayHelper.Declined(Gateway, operation));

@@ -30,6 +30,12 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return new TransactionSQL();
         }
 
+        /// <summary>Queues a change of a call known by its number, type and schedule line (the schedule list).</summary>
+        public int SaveTransaction(string wono, string type, int lineno, IProperties prop, string transType, string transMode, string transData, int isUpdate = 0)
+        {
+            return SaveTransaction(new WoDetails { wono = wono, type = type, lineno = lineno }, prop, transType, transMode, transData, isUpdate);
+        }
+
         /// <summary>
         /// Queues a change of the call. isUpdate = 1 records a row that is not to be sent (already known to the
         /// server, e.g. an error it answered). Returns 1, or -1 on error.
