@@ -109,6 +109,29 @@ namespace BRILARIA.RFS.ClientLib.Data
             }
         }
 
+        /// <summary>
+        /// Starts the numbering of table's AUTOINCREMENT key again (its sqlite_sequence row is removed), as the part
+        /// screens do when the table holds no line. 1, or -1 on error.
+        /// </summary>
+        public int ClearAutoIncrement(string table)
+        {
+            try
+            {
+                lock (DLSQLUtil.DbLock)
+                {
+                    if (Connection.ExecuteScalar<int>("SELECT COUNT(*) FROM sqlite_master WHERE type = 'table' AND name = 'sqlite_sequence'") > 0)
+                        Connection.Execute("DELETE FROM sqlite_sequence WHERE name = ?", table);
+                }
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                _StrErrorBuff = ex.Message;
+                LoggingService.ErrorLog(ex, "DLSQLCommon.ClearAutoIncrement " + table);
+                return -1;
+            }
+        }
+
         /// <summary>Runs a query and keeps the first column of the first row in ResultString; returns Enums.SelectStatement.</summary>
         public int GetValue(string sql)
         {

@@ -12,15 +12,16 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
     /// after most actions. One push runs at a time; a push asked for meanwhile waits and then sends what is
     /// still pending. All pending rows go, in the order they were queued, whatever page asked.
     /// </summary>
-    public class SyncService
+    public partial class SyncService
     {
         private static IProperties _prop;
         private static readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);
 
-        /// <summary>Sets the login the pushes are made with (pgMenu, after login).</summary>
-        public static void Instance(IProperties prop)
+        /// <summary>Sets the login the pushes are made with (pgMenu, after login); the service for the calls made with it.</summary>
+        public static SyncService Instance(IProperties prop)
         {
             _prop = prop;
+            return new SyncService();
         }
 
         /// <summary>Pushes the pending transactions; wono names the call the asking page works on (logged).</summary>

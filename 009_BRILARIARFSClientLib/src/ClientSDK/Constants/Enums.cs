@@ -61,10 +61,10 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Constants
         V2ENDPOINT = 2
     }
 
-    /// <summary>Orientation values of App.CurrentOrientation (0 = portrait, the start value).</summary>
+    /// <summary>Orientation values of App.CurrentOrientation as the pages set it (1 landscape, 2 portrait; 0 before any page is sized).</summary>
     public static class ScreenOrientation
     {
-        public const int Portrait = 0;
+        public const int Portrait = 2;
         public const int Landscape = 1;
     }
 }

@@ -9,7 +9,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
     public partial class WrapListSQL : DLSQLBase
     {
         /// <summary>A call of the wrap-up list.</summary>
-        public class WrapListTrans
+        public partial class WrapListTrans
         {
             public string WoNo { get; set; }
             public string LineNo { get; set; }
