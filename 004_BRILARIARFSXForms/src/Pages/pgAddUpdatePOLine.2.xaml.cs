@@ -15,6 +15,9 @@ using Rg.Plugins.Popup.Pages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib.Data;
+    using BRILARIA.RFS.ClientLib;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     /// <summary>
     /// Popup page to add or update a purchase order line
     /// </summary>

@@ -5,7 +5,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Helpers;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Newtonsoft.Json;
 using Rg.Plugins.Popup.Extensions;
@@ -17,6 +16,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib;
     public partial class pgAddUpdatePOLine : PopupPage
     {
         #region Browse Button Events
