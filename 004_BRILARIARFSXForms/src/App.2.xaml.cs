@@ -12,7 +12,6 @@ namespace BRILARIA.RFS.XForms
     using Xamarin.Forms.Xaml;
     
     
-    [global::Xamarin.Forms.Xaml.XamlFilePathAttribute("App.xaml")]
     public partial class App : global::Xamarin.Forms.Application
     {
         

@@ -208,15 +208,15 @@ namespace BRILARIA.RFS.Tests.Files
         [Fact]
         public async Task A_file_whose_bytes_never_came_cannot_be_downloaded_and_a_missing_file_is_not_uploaded()
         {
-            AddPicture("pump.jpg", new byte[] { 1 });
+            File.Delete(AddPicture("pump.jpg", new byte[] { 1 }));
             await Sync();
-            int seqno = _store.Use(db => db.Table<ServiceOrderImage>().ToList().Single().imageseqno);
+            Assert.Equal(0, _store.Use(db => db.GetTableInfo(nameof(ServiceOrderImage)).Count));
+            using (var sql = TransactionSQL.Instance())
+                Assert.Single(sql.GetSyncTransactionList(true));
             using (var client = new ClientService(_prop))
             {
-                Assert.Null(await client.GetImageFileList(seqno, false));
+                Assert.Null(await client.GetImageFileList(4711, false));
                 Assert.Contains("not found", client._StrErrorMsg);
-                var gone = new TransactionItem { WoNo = "W5001", ScheduleLineNo = 1, TransData = "Service Order|gone.jpg|||W5001|FileRoom|false||ref|False|False|False||" + Path.Combine(_folder, "gone.jpg") };
-                Assert.Equal(0, await client.UploadFile(gone));
             }
         }
 

@@ -13,7 +13,6 @@ using Domain = ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static BRILARIA.RFS.ClientLib.ClientWebService;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

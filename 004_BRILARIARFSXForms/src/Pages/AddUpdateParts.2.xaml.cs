@@ -339,7 +339,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (_isPartAdd)
                 {
                     int count = 0;
-                    List<ItemMaster> obj = _objItemMasterSQL.GetItemsFrmOther(txtItemNo.Text, "", "", "", "", "", UserConstants.userid.itemsearchtype.ToLower(), false, 50, true, ref count, UserConstants.userid.startswithorany);
+                    List<ItemMaster> obj = _objItemMasterSQL.GetItemsFrmOther(txtItemNo.Text, "", "", "", "", "", UserConstants.userid.itemsearchtype.ToLower(), false, 50, true, out count, UserConstants.userid.startswithorany);
                     if (obj == null || (obj != null && obj.Count() > 1))
                     {
                         _btnClearClicked = false;

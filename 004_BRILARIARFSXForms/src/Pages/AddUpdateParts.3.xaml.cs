@@ -8,7 +8,6 @@ using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Pages.Popups;
 using BRILARIA.RFS.XForms.ViewModels;
 using FormsToolkit;
 

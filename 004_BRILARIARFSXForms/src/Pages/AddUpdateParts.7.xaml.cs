@@ -118,9 +118,9 @@ namespace BRILARIA.RFS.XForms.Pages
                 decimal Quantity = txtQuantity.Text.ConvertToDecimal();
 
                 if (AppConstants.CurrentWo.type.ToLower().Equals(Constants.JOB))
-                    _iRet = _objSlSQLCommon.GetValue(@"SELECT MAX(seqno) FROM JobPart", out max_seqno);
+                    _iRet = _objSlSQLCommon.GetValue(@"SELECT MAX(seqno) FROM JobPart", ref max_seqno);
                 else
-                    _iRet = _objSlSQLCommon.GetValue(@"SELECT MAX(seqno) FROM SOParts", out max_seqno);
+                    _iRet = _objSlSQLCommon.GetValue(@"SELECT MAX(seqno) FROM SOParts", ref max_seqno);
 
                 if (max_seqno.ConvertToInt() == 0)
                 {

@@ -13,6 +13,8 @@ using BRILARIA.RFS.XForms.Services;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 
+using static BRILARIA.RFS.ClientLib.ClientSDK.Payments.PrismpayResponse;
+
 namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

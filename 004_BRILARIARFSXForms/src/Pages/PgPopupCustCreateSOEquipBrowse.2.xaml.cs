@@ -1,6 +1,5 @@
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
-using BRILARIA.RFS.XForms.Resources;
 using FormsToolkit;
 using Plugin.Media;
 using Plugin.Media.Abstractions;

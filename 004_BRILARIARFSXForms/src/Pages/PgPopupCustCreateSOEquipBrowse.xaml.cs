@@ -17,6 +17,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class PgPopupCustCreateSOEquipBrowse : ContentPage
     {

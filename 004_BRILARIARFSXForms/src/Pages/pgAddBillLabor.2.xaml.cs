@@ -1,4 +1,3 @@
-using ALNOVIA.RFS.Mobile.Services.Common.Constants;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;

@@ -17,11 +17,8 @@ using Rg.Plugins.Popup.Extensions;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using static ALNOVIA.RFS.Mobile.Services.Common.Constants;
 using FormsToolkit;
 using BRILARIA.RFS.ClientLib;
-using static BRILARIA.RFS.ClientLib.InvoiceHdrMethods;
-using static ALNOVIA.RFS.Mobile.Services.Common.Constants.Enums;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

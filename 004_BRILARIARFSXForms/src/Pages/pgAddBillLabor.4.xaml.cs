@@ -340,7 +340,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
 
 
-                        using (var _jobOrderSQL = new BRILARIA.RFS.ClientLib.Data.SQLData.JobOrderSQL())
+                        using (var _jobOrderSQL = new BRILARIA.RFS.ClientLib.Data.JobOrderSQL())
                         {
                             var joborder = _jobOrderSQL.GetJobOrder().Where(x => x.jobno == _jobno);
                             if (joborder != null && joborder.Count() > 0)

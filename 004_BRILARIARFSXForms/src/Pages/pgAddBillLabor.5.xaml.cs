@@ -14,6 +14,7 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgAddBillLabor : ContentPage
     {
         #region

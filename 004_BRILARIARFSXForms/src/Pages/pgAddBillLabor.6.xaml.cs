@@ -3,7 +3,6 @@ using System;
 using System.Linq;
 using Xamarin.Forms;
 using FormsToolkit;
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;

@@ -6,13 +6,11 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.Util;
 
 using ZXing.Net.Mobile.Forms;
-using static BRILARIA.RFS.XForms.pgPopCommonMeterBrowse;
 
 
 namespace BRILARIA.RFS.XForms.Pages

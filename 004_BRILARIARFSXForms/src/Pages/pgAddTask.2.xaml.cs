@@ -13,7 +13,6 @@ using Rg.Plugins.Popup.Pages;
 using Xamarin.Essentials;
 using BRILARIA.RFS.ClientLib.Data;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using ALNOVIA.RFS.Mobile.Services.ModuleSDK;
 using Device = Xamarin.Forms.Device;
 using Color = System.Drawing.Color;
 

@@ -1,5 +1,6 @@
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Rg.Plugins.Popup.Extensions;
     using FormsToolkit;
     using System;
     using Xamarin.Forms.Xaml;

@@ -17,6 +17,8 @@ using System.Threading.Tasks;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Common = BRILARIA.RFS.Common.Common;
+    using Messages = BRILARIA.RFS.Util.Messages;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgAddTask : Rg.Plugins.Popup.Pages.PopupPage
     {

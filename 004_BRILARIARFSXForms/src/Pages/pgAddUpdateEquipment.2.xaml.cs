@@ -17,6 +17,7 @@ using AppConstants = BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     /// <summary>
     /// Page to add/update equipment details
     /// </summary>

@@ -15,6 +15,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class AddUpdateLabor : ContentPage
     {
         private string RemoveRepeat(string codes)

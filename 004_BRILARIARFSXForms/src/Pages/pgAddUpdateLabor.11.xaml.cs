@@ -18,7 +18,6 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
-using BRILARIA.RFS.XForms.Resources;
 using Rg.Plugins.Popup.Services;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -2,8 +2,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Popups;
-using BRILARIA.RFS.XForms.Resources;
 using BRILARIA.RFS.XForms.Services;
 using System;
 using System.Collections.Generic;

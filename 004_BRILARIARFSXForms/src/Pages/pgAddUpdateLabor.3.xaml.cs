@@ -323,11 +323,11 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             if (!IsActivityNull())
                 return;
-            if ((!_isInitial && _isEdit) || (AppConstants.UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
+            if ((!_isInitial && _isEdit) || (UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
             {
                 CalculateChargeRate();
             }
-            if ((AppConstants.UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
+            if ((UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
             {
                 if (e.Value)
                 {
@@ -406,7 +406,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             _oldBillHours = (txtBillHours?.Text?.ConvertToDecimal()).GetValueOrDefault();
 
-            if ((!_isInitial && _isEdit) || (AppConstants.UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
+            if ((!_isInitial && _isEdit) || (UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
             {
                 CalculateChargeRate();
             }
@@ -533,7 +533,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     _isBillType = false;
 
-                    if ((_isEdit) || (AppConstants.UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
+                    if ((_isEdit) || (UserConstants.sysControl?.LaborEntryType ?? "").Contains("Manual"))
                     {
                         CalculateChargeRate();
                     }

@@ -16,7 +16,6 @@ using Newtonsoft.Json;
 using Xamarin.Essentials;
 using Xamarin.Forms;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
-using static AlnoviaFactory.Base.NetStandard.G;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -16,6 +16,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class AddUpdateLabor : ContentPage
     {
 

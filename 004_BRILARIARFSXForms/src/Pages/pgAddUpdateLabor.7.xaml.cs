@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using Rg.Plugins.Popup.Services;
 using System.Linq;
-using BRILARIA.RFS.Common.Models;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.XForms.Interfaces;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.ClientLib.Data;
 

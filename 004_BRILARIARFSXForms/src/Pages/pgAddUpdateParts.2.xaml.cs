@@ -1,4 +1,3 @@
-using ClassLibraryRfsMobile.APIModel;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
@@ -16,7 +15,6 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing;
 using ZXing.Mobile;
-using static ClassLibraryRfsMobile.APIModel.ClsCommon;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -15,6 +15,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class AddUpdateParts : ContentPage
     {
 		private int AddItem(string itemno, decimal flatItemQty, int sortNo, bool isFlatItem)

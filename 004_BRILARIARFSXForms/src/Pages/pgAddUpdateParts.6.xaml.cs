@@ -8,7 +8,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.XForms.CustControls;
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Extensions;
@@ -22,6 +21,7 @@ using Xamarin.Essentials;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class AddUpdateParts : ContentPage
     {
         #region PrivateFunctions
@@ -67,12 +67,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (AppConstants.CurrentWo.type.ToLower().Equals("job"))
                 {
-                    _iRet = _objSlSQLCommon.GetValue("SELECT MAX(seqno) FROM JobPart", out _strBuff);
+                    _iRet = _objSlSQLCommon.GetValue("SELECT MAX(seqno) FROM JobPart", ref _strBuff);
                 }
 
                 else
                 {
-                    _iRet = _objSlSQLCommon.GetValue("SELECT MAX(seqno) FROM SOParts", out _strBuff);
+                    _iRet = _objSlSQLCommon.GetValue("SELECT MAX(seqno) FROM SOParts", ref _strBuff);
                 }
 
                 var seqNo = Convert.ToInt32(_strBuff);

@@ -14,6 +14,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgAddUpdateTechTimeSheet : PopupPage
     {
         async void SaveTechTimeSheet(Object sender, EventArgs e)

@@ -10,8 +10,6 @@ using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using System.Threading.Tasks;
-using BRILARIA.RFS.XForms.Helpers;
-using BRILARIA.RFS.XForms.Popups;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants;

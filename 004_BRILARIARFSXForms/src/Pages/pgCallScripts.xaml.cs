@@ -101,7 +101,7 @@ namespace BRILARIA.RFS.XForms.Pages
             btnSubmit.IsEnabled = true;
             GetCallScriptData("CallComplete");
 
-            BRILARIA.RFS.XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title ?? "", lblCallScriptTitle);
+            BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title ?? "", lblCallScriptTitle);
 
 
 

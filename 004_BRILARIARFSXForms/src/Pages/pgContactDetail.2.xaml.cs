@@ -4,7 +4,6 @@ using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Services;
 using ZXing.Mobile;
-using BRILARIA.RFS.XForms.Helpers;
 using System.Collections.Concurrent;
 using System.Runtime.CompilerServices;
 using BRILARIA.RFS.XForms.Services;

@@ -7,7 +7,6 @@ using MvvmHelpers;
 using MvvmHelpers.Commands;
 
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.XForms.Interfaces;
 using BRILARIA.RFS.ClientLib;
 
 using Xamarin.Forms;

@@ -12,7 +12,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using ZXing;
 using ZXing.Net.Mobile.Forms;
-using Constants = BRILARIA.RFS.XForms.Constants.Constants;
+using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]

@@ -19,6 +19,7 @@ using BRILARIA.RFS.Util.Messages;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgGoBoxWareHouse : ContentPage
     {

@@ -2,8 +2,6 @@
 using FormsToolkit;
 
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.Common.Models;
-using BRILARIA.RFS.XForms.Popups;
 
 using Rg.Plugins.Popup.Services;
 

@@ -94,7 +94,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 return;
             }
 
-            BRILARIA.RFS.XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo.title, lblTitle);
+            BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo.title, lblTitle);
         }
 
         private void GetSoHistory(string typeValue, int iDays)

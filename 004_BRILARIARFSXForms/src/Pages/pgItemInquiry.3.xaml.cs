@@ -17,7 +17,6 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgItemInquiry : ContentPage
     {
-        List<Models.IconKeyValuedType> _lItemType;
 
         void OnButtonClicked(object sender, EventArgs args)
         {

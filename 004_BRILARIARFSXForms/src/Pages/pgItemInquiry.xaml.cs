@@ -16,6 +16,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgItemInquiry : ContentPage
     {

@@ -22,6 +22,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Messages = BRILARIA.RFS.Util.Messages;
     // Learn more about making custom code visible in the Xamarin.Forms previewer
     // by visiting https://aka.ms/xamarinforms-previewer
     [XamlCompilation(XamlCompilationOptions.Compile)]

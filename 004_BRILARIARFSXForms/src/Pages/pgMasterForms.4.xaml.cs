@@ -7,7 +7,7 @@ using BRILARIA.RFS.Util.Native;
 using Xamarin.Forms;
 
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
-using static BRILARIA.RFS.XForms.Constants.Constants;
+using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -32,6 +32,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using PageOrientation = BRILARIA.RFS.Util.Models.OrientationMode;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPOFileRoom : ContentPage
     {

@@ -1,4 +1,3 @@
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.XForms.Utility;
 using Xamarin.Essentials;
 using Xamarin.Forms;

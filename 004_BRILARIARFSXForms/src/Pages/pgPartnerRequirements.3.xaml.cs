@@ -3,7 +3,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
     using BRILARIA.RFS.Common;
-    using BRILARIA.RFS.Common.Models;
     using FormsToolkit;
 
     public partial class pgPartnerRequirements : ContentPage

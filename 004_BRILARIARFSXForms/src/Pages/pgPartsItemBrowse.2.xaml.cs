@@ -15,6 +15,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgPartsItemBrowse : PopupPage
     {
         private void SetData(PartsSort sortBy, bool isSort = false)

@@ -119,7 +119,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             Device.BeginInvokeOnMainThread(() =>
             {
-                var LogResponse = LoggingService.ErrorLog(Ex, App.NavigationQueue);
+                LoggingService.ErrorLog(Ex, App.NavigationQueue);
                 DisplayAlert("Field Service", Ex?.Message, "Ok");
             });
         }

@@ -10,7 +10,6 @@ using System;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
-using static BRILARIA.RFS.ClientLib.ClientSDK.Payments.PaymentsCommon;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -21,6 +21,8 @@ using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Rg.Plugins.Popup.Extensions;
+    using Messages = BRILARIA.RFS.Util.Messages;
     public partial class pgPaymentsCardViewPop : PopupPage
     {
         private async Task BtnPinOkClicked(string urlResponse, PaymentGateWayHelperData data, bool isDepart, string paytype, bool isEmail, string status, bool isunapplied, bool isOneTimeCharge)
@@ -98,8 +100,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 if (foo)
                 {
-                    MessagingCenter.Send(this, Constants.MessageCenterKeys.PaymentCardViewClosed.ToString(), true);
-                    IoCManager.Resolve<INavigationService>().PopPage(false);
+                    MessagingCenter.Send(this, Messages.MessageCenterKeys.PaymentCardViewClosed.ToString(), true);
+                    Navigation.PopPopupAsync(false);
                     return;
                 }
                 DisplayAlert("Error", "There was a problem processing your card." + Environment.NewLine + Message, "Ok").GetAwaiter().GetResult();

@@ -258,11 +258,11 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 if (data.chargeType.Equals("Sale", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    rtnResponse = await prismpay.WebserviceCall(PrismpayStrings.CreditSale_Token_Soap, PrismpayPaymentMethod.ResponseTypeCredit, data, "", "", PrismpayPaymentMethod.PrismPaySessionId);
+                    rtnResponse = await prismpay.WebserviceCall(PrismpayStrings.CreditSale_Token_Soap, PrismpayPaymentMethod.ResponseTypeCredit, null, "", "", PrismpayPaymentMethod.PrismPaySessionId);
                 }
                 else
                 {
-                    rtnResponse = await prismpay.WebserviceCall(PrismpayStrings.CreditAuth_Token_Soap, PrismpayPaymentMethod.ResponseTypeCredit, data, "", "", PrismpayPaymentMethod.PrismPaySessionId);
+                    rtnResponse = await prismpay.WebserviceCall(PrismpayStrings.CreditAuth_Token_Soap, PrismpayPaymentMethod.ResponseTypeCredit, null, "", "", PrismpayPaymentMethod.PrismPaySessionId);
                 }
                 if (PrismpayPaymentMethod.IsValidJSON(rtnResponse))
                 {

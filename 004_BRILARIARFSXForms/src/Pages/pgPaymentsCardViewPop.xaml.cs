@@ -1,7 +1,6 @@
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-using BRILARIA.RFS.UI.DataModel.EntryScreen;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.XForms.Services;

@@ -20,6 +20,8 @@ using System.Collections.Generic;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Orientation = BRILARIA.RFS.Util.Models.OrientationMode;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPaymentsMasterForms : ContentPage
     {

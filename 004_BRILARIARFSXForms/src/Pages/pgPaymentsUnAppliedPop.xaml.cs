@@ -1,5 +1,6 @@
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     using System;
     using BRILARIA.RFS.ClientLib.ClientSDK;
     using BRILARIA.RFS.ClientLib.ClientSDK.Constants;

@@ -19,6 +19,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Messages = BRILARIA.RFS.Util.Messages;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	[XamlCompilation(XamlCompilationOptions.Compile)]
 	public partial class pgPoLookUp : ContentPage
 	{

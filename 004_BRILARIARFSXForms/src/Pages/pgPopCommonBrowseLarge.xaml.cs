@@ -16,6 +16,7 @@ using BRILARIA.XForms.DataGrid;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib.Data;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopCommonBrowseLarge
     {

@@ -11,6 +11,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Rg.Plugins.Popup.Extensions;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopCommonListview : PopupPage
     {

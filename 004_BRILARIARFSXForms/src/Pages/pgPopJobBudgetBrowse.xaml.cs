@@ -44,7 +44,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 using (JobAssociationSQL pSQL = new JobAssociationSQL())
                 {
-                    _LS = pSQL.JobAssociationBrowseList(jobNo,ref iRecCount,isLabor);
+                    _LS = pSQL.JobAssociationBrowseList(jobNo,out iRecCount,isLabor)?.ToList();
                 }
             }
             lblTitle.Text = isJobAssocBrowse ? "Job Association Browse" : "Budget Browse";

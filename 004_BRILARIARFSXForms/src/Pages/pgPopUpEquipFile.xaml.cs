@@ -16,6 +16,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK;
     [XamlCompilation(XamlCompilationOptions.Compile)]
 
     public partial class pgPopUpEquipFile
@@ -249,11 +250,11 @@ namespace BRILARIA.RFS.XForms.Pages
             base.OnSizeAllocated(width, height);
             if (width > height) //Landscape
             {
-                App.CurrentOrientation = AppOrientation.LANDSCAPE;
+                App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Landscape;
             }
             else
             {
-                App.CurrentOrientation = AppOrientation.PORTRAIT;
+                App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Portrait;
             }
         }
     }

@@ -232,9 +232,9 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             base.OnSizeAllocated(width, height);
             if (width > height)
-                App.CurrentOrientation = (int)Properties.Orientation.Landscape;
+                App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Landscape;
             else
-                App.CurrentOrientation = (int)Properties.Orientation.Portrait;
+                App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Portrait;
         }
     }
 }

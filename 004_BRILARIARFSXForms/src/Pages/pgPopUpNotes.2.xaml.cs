@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.XForms.Services;
 using Rg.Plugins.Popup.Extensions;

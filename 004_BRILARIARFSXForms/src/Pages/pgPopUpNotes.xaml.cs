@@ -18,6 +18,7 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopUpNotes : ContentPage
     {

@@ -17,7 +17,7 @@ using System.Linq;
 using System.Threading.Tasks;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
-using Constants = BRILARIA.RFS.XForms.Constants.Constants;
+using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
@@ -715,7 +715,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 objPart.description2 = "";
                 objPart.wono = AppConstants.CurrentWo.wono;
                 objPart.schlinenumber = AppConstants.CurrentWo.lineno;
-                objPart.lineno = Convert.ToInt32(BRILARIA.RFS.XForms.Constants.Constants.getRandomNumber());
+                objPart.lineno = Convert.ToInt32(BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.getRandomNumber());
                 objPart.extended = 0;
                 objPart.qtyshipped = flatRate.Quantity * flat.Details.ConvertToDecimal();
                 objPart.cost = cost;

@@ -20,6 +20,7 @@ using Rg.Plugins.Popup.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopupInvoiceDetails
     {

@@ -25,6 +25,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using DeviceOrientation = BRILARIA.RFS.Util.Models.OrientationMode;
 
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgPopupPoFiles : Rg.Plugins.Popup.Pages.PopupPage

@@ -3,14 +3,13 @@ using System;
 using System.Threading.Tasks;
 using Xamarin.Essentials;
 using Xamarin.Forms;
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.XForms.DataGrid;
 using BRILARIA.RFS.Util.Native;
 using System.Linq;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
-using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK.ClientSDK;
+using ClientSDK = BRILARIA.RFS.ClientLib.ClientService;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 
 namespace BRILARIA.RFS.XForms.Pages

@@ -18,6 +18,7 @@ using Xamarin.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgPopupSoLog : Rg.Plugins.Popup.Pages.PopupPage
     {
         /// <summary>

@@ -1,5 +1,6 @@
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     #region Using Directives
 
     using System;
@@ -17,7 +18,6 @@ namespace BRILARIA.RFS.XForms.Pages
     using BRILARIA.RFS.Util.Extensions;
     using BRILARIA.RFS.Util.Messages;
     using BRILARIA.RFS.Util.Native;
-    using BRILARIA.RFS.XForms.Helpers;
     using BRILARIA.RFS.XForms.ViewModels;
     using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
     using Rg.Plugins.Popup.Extensions;

@@ -18,6 +18,7 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgSchedule : ContentPage
     {
 

@@ -4,11 +4,8 @@ using Plugin.Media;
 using Plugin.Media.Abstractions;
 using ZXing.Net.Mobile.Forms;
 using ZXing;
-using BRILARIA.RFS.XForms.CommonType;
 using BRILARIA.RFS.Common;
 using BRILARIA.RFS.Util;
-using static BRILARIA.RFS.XForms.Pages.AttachFilePopupPage;
-using static BRILARIA.RFS.XForms.CommonType.XCommon;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -20,6 +20,7 @@ using StackLayout = Xamarin.Forms.StackLayout;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	/// <summary>
 	/// Schedule list page.
 	/// </summary>

@@ -4,7 +4,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Newtonsoft.Json;

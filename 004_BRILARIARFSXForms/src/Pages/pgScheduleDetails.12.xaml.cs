@@ -5,7 +5,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Helpers;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
@@ -22,6 +21,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
         private void AddPRItem(decimal cost,

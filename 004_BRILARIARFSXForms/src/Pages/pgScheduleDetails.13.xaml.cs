@@ -653,7 +653,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (App.CardViewPop == null)
                         App.CardViewPop = new pgPaymentsCardViewPop();
-                    App.CardViewPop.InitializeForm(isDepart, amount, paytype, isEmail, status, gatewayName, totalLabour);
+                    App.CardViewPop.InitializeForm(isDepart, amount, paytype, isEmail, status, gatewayName, totalLabour, false);
                     App.CardViewPop.CloseWhenBackgroundIsClicked = false;
                     await Navigation.PushPopupAsync(App.CardViewPop, false);
                 }

@@ -157,7 +157,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (_isWotype && !await _objDetails.CheckSoAuthNumberExists())
                     return;
 
-                if (!OpenPartnerRequirements(isDone: true))
+                if (!OpenPartnerRequirements(isFromDone: true))
                     return;
 
                 if (!_objDetails.CheckMandatoryCallScripts())
@@ -251,8 +251,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         strLabourLineno = "";
                         if (item.done.IsNullOrEmpty())
                         {
-                            UpdateScheduleHelperStatus("DONE", "done", timeNow.ToString("HHmm"), isUpdateScheduleHelperTime: true,
-                            timeStr: timeStr + item.lineno + "|" + item.slspncode + "|" + timeNowOffSet + "||", lineno: item.lineno);
+                            UpdateScheduleHelperStatus("DONE", "done", timeNow.ToString("HHmm"), dispatched: true,
+                            transData: timeStr + item.lineno + "|" + item.slspncode + "|" + timeNowOffSet + "||", hlpLineNo: item.lineno);
 
                             using (var autolabourLineCreation = new AutolabourLineCreation(AppConstants.CurrentWo, AppConstants.Prop))
                             {

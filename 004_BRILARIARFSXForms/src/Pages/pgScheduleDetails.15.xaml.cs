@@ -23,7 +23,6 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
-using BRILARIA.RFS.XForms.Helpers;
 using Newtonsoft.Json;
 using BRILARIA.RFS.XForms.Views;
 using Xamarin.Essentials;

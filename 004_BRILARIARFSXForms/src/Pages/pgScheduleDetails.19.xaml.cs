@@ -8,6 +8,7 @@ using System.Linq;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
         #region Events

@@ -27,6 +27,7 @@ using Environment = System.Environment;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails
     {
 

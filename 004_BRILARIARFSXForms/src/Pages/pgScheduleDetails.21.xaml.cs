@@ -24,6 +24,7 @@ using XZingOptions = ZXing.Net.Mobile.Forms.ZXingScannerPage;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Location = Xamarin.Essentials.Location;
     public partial class pgScheduleDetails : CarouselPage
     {
         #region Mobile Track

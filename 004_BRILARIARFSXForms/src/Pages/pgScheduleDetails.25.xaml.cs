@@ -25,6 +25,7 @@ using BRILARIA.RFS.XForms.Controls;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
         async Task DelayPaymentStatus(bool isNotupdatePayments)

@@ -12,7 +12,6 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Collections;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Rg.Plugins.Popup.Services;
 using Xamarin.Essentials;
@@ -20,18 +19,17 @@ using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants;
-using static BRILARIA.RFS.XForms.Collections.FormSignDotNet;
 using System.Net.Http;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Contracts;
 using System.Diagnostics;
 using Newtonsoft.Json;
-using static BRILARIA.RFS.ClientLib.HttpRestData;
 using Xamarin.Forms.Internals;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 
     public partial class pgScheduleDetails : CarouselPage
     {
@@ -179,7 +177,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             return false;
                         }
                     }
-                    CreatetimelineonDone(sync: false, CheckPayments: true);
+                    CreatetimelineonDone(bDoTransactionLog: false, UpdateStatusCall: true);
                 }
                 PaymentsHelper.VerifyAddNonCheckoutFormsToTempTable();
                 var sLine = "";

@@ -22,6 +22,7 @@ using Xamarin.Forms.Internals;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
         private void LoadControlsBasedonPermisssion()
@@ -93,7 +94,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 result = AppConstants.CurrentWo.statuscall;
 
                 txtStatus.Text = AppConstants.CurrentWo.statuscall;
-                BRILARIA.RFS.XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
+                BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
                 if (isDispatched)
                 {
                     if (result.ToLower().Equals("traveling"))
@@ -289,7 +290,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         #region Reset Revenue Generating Signal if Release Started Call 
 
                         if (BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants.userid.allowsignal && BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.statuscall.ToUpper().Equals("STARTED") && App.Source.ToUpper() == "CUSTOMERSIDE"
-                            && !BRILARIA.RFS.XForms.Constants.Constants.IsRelatedWoWhiteFlag)
+                            && !Constants.Constants.IsRelatedWoWhiteFlag)
                         {
                             _revGenerating = false;
                             btnSignal.IsToggled = _revGenerating;

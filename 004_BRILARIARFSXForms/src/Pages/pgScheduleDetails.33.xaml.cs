@@ -1,8 +1,6 @@
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.ClientLib;
-using BRILARIA.RFS.Common.Models;
-using BRILARIA.RFS.XForms.Helpers;
 using Xamarin.Essentials;
 using Rg.Plugins.Popup.Services;
 

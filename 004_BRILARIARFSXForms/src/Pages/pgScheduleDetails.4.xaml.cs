@@ -12,7 +12,6 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Resources;
 using BRILARIA.RFS.XForms.ViewModels;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Plugin.Media;
@@ -26,6 +25,8 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constraint = Xamarin.Forms.Constraint;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
         #region EVENTS

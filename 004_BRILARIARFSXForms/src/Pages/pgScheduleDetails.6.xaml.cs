@@ -19,6 +19,7 @@ using Xamarin.Essentials;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	public partial class pgScheduleDetails : CarouselPage
 	{
 		#region Events Method

@@ -23,7 +23,6 @@ using System.Threading.Tasks;
 using System.Net;
 using Rg.Plugins.Popup.Extensions;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
-using BRILARIA.RFS.ClientLib.ClientSDK.Utilities;
 using BRILARIA.RFS.Util.Extensions;
 using Location = Xamarin.Essentials.Location;
 using static BRILARIA.RFS.XForms.Services.MediaHelper;

@@ -15,6 +15,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using ServiceStack;
     public partial class pgScheduleDetails : CarouselPage
     {
         private bool UpdateSAInfoToSoDetail(string SaNo, int SeqNo, int SubseqNo, string CallType, string LaborCode, ref string BillType)
@@ -198,7 +199,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 using (var objLabor = new AutolabourLineCreation(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.Prop))
                                 {
-                                    objLabor.GetLaborOffLinePrice(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.type, objTimeline.empid, objTimeline.mintimeapply, objTimeline.hrstypebill, objTimeline.hoursbill, objTimeline.actcode, false, out labourRate, out labourChargeAmt);
+                                    objLabor.GetLaborOffLinePrice(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.type, objTimeline.empid, objTimeline.mintimeapply, objTimeline.hrstypebill, objTimeline.hoursbill, objTimeline.actcode, false, ref labourRate, ref labourChargeAmt);
                                     objTimeline.rate = labourRate;
                                     objTimeline.chargeamt = labourChargeAmt;
                                     objTimelineSQL.UpdateTimeLine(objTimeline, objTimeline.wono, objTimeline.lineno, objTimeline.tmplineno.ConvertToInt());

@@ -12,6 +12,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails
     {
         private ScheduleDetailsViewModel _objDetails;

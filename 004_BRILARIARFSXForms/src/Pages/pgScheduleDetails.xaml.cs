@@ -11,6 +11,7 @@ using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetails : CarouselPage
     {
 

@@ -203,7 +203,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 {
                                     using (AutolabourLineCreation objAutolabourLineCreation = new AutolabourLineCreation(AppConstants.CurrentWo, AppConstants.Prop))
                                     {
-                                        objAutolabourLineCreation.GetLaborOffLinePrice(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, itme.empid, itme.mintimeapply, itme.hrstypebill, itme.hoursbill, itme.actcode, false, out rate, out chargeamt);
+                                        objAutolabourLineCreation.GetLaborOffLinePrice(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, itme.empid, itme.mintimeapply, itme.hrstypebill, itme.hoursbill, itme.actcode, false, ref rate, ref chargeamt);
                                         itme.rate = rate;
                                         itme.chargeamt = chargeamt;
                                         objTimelineSQL.UpdateTimeLine(itme, itme.wono, itme.lineno, itme.tmplineno.ConvertToInt());

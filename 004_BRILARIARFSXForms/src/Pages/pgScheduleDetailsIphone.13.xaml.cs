@@ -6,6 +6,7 @@ using Xamarin.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         private void AddPRItem(Decimal cost, pgPopUpProfitRhinoData.FlatItemsReturned flatRate, BRILARIA.RFS.ClientLib.PopMultyBrowseData flat, Decimal QTyonHand)

@@ -20,10 +20,8 @@ using Xamarin.Forms.Xaml;
 using BRILARIA.RFS.Util.Models;
 using Rg.Plugins.Popup.Extensions;
 using static BRILARIA.RFS.ClientLib.Data.SQLData.CallTypeSQL;
-using static BRILARIA.RFS.ClientLib.Data.SQLData.SODetailSQL;
 using Xamarin.Essentials;
 using static BRILARIA.RFS.Util.Extensions.StringExtensions;
-using static BRILARIA.RFS.ClientLib.Data.SQLData.WebServiceSQL;
 
 namespace BRILARIA.RFS.XForms.Pages
 {

@@ -23,11 +23,12 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.XForms.ViewModels;
-using BRILARIA.RFS.XForms.Popups;
 
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone
     {
         #region Events

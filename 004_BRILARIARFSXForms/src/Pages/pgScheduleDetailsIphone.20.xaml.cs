@@ -9,6 +9,7 @@ using Xamarin.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         private void ChangeCurrentPage(string ClassId)
@@ -54,7 +55,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 iconequip.BackgroundColor = iconparts.BackgroundColor = iconlabor.BackgroundColor = iconstatus.BackgroundColor = Color.FromHex("#C0C0C0");
             }
 
-            LoadPanelsAndData(isStatusChanged: false, isSyncRequired: false);
+            LoadPanelsAndData();
         }
 
         private void CalendarToolBarItemActivated(object sender, EventArgs e)

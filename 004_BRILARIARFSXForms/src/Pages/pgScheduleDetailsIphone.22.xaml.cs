@@ -22,7 +22,6 @@ using BRILARIA.RFS.XForms.Services;
 using ServiceStack.Text;
 using BRILARIA.XForms.DataGrid;
 using ServiceStack;
-using BRILARIA.RFS.XForms.Pages.Popups;
 using Xamarin.Essentials;
 using MvvmHelpers;
 using Xamarin.Forms.Maps;

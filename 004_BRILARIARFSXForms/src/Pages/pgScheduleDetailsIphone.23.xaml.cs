@@ -27,6 +27,7 @@ using BRILARIA.RFS.Common;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants;
 	public partial class pgScheduleDetailsIphone : ContentPage
     {
 		private async void OnClosedClicked(object sender, EventArgs e)

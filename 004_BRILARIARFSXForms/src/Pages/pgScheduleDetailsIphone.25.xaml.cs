@@ -3,7 +3,6 @@ using System.Linq;
 using System.Net.Http;
 
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.Common.Models;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;

@@ -37,7 +37,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (AppConstants.CurrentWo != null)
                 {
-                    BRILARIA.RFS.XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
+                    BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
 
                     // To popluate All Equipment Units
                     lblEquipDataSummary.Text = _objDetails.FetchEquipDetails(AppConstants.CurrentWo.wono);
@@ -47,9 +47,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         pnlPayments.BindingContext = null;
                         lblInvoiceEmail.Text = lblSoEmail.Text = "";
-                        lblSo.Text = $"{BRILARIA.RFS.XForms.Constants.Constants.CheckForWOType(AppConstants.CurrentWo.type)} :";
+                        lblSo.Text = $"{BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.CheckForWOType(AppConstants.CurrentWo.type)} :";
 
-                        if (BRILARIA.RFS.XForms.Constants.Constants.IsFloatTypeCall(AppConstants.CurrentWo.type))
+                        if (BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.IsFloatTypeCall(AppConstants.CurrentWo.type))
                         {
                             pnlPayments.IsVisible = false;
                             pnlPayments.BackgroundColor = Color.White;
@@ -318,7 +318,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         else if (_currentPage == DetailsTab.Labor)
                             pnlLabor.IsVisible = true;
                     }
-                    else if (BRILARIA.RFS.XForms.Constants.Constants.IsFloatTypeCall(AppConstants.CurrentWo.type))
+                    else if (BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.IsFloatTypeCall(AppConstants.CurrentWo.type))
                     {
                         btnUpdateDet.IsVisible = pnlPayments.IsVisible = pnlLabor.IsVisible = pnlParts.IsVisible = pnlEquip.IsVisible = false;
                         if (_currentPage == DetailsTab.Status)

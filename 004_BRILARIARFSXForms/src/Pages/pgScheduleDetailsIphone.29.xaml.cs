@@ -8,7 +8,6 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Popups;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using FormsToolkit;
 using Rg.Plugins.Popup.Extensions;
@@ -21,7 +20,7 @@ using Xamarin.Forms;
 using Xamarin.Forms.Internals;
 using Xamarin.Forms.Xaml;
 using ZXing.Net.Mobile.Forms;
-using static BRILARIA.RFS.XForms.Constants.Constants;
+using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants;
 
 namespace BRILARIA.RFS.XForms.Pages
 {    
@@ -207,7 +206,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         ShowLaborlineAlert(wolabinfo);
 
-                        BRILARIA.RFS.XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
+                        BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblTitle);
                         if (UserConstants.sdcontrol.rfslogtime)
                         {
                             _objTransSQL.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "TransTime", "Started", "Post Started|" + timeval.ToString("HHmmss"));

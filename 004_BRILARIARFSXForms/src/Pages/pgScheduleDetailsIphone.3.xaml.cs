@@ -37,6 +37,7 @@ using BRILARIA.RFS.ClientLib.Data;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	public partial class pgScheduleDetailsIphone : ContentPage
 	{
 		/// <summary>
@@ -555,7 +556,7 @@ namespace BRILARIA.RFS.XForms.Pages
 												var settingsPage = new pgSettings(false);
 												// The settings page is opened in main-sync-reset
 												// mode, and the reset itself happens there.
-												settingsPage.InitializeForm(isFromMainSyncReset: true);
+												settingsPage.InitializeForm(islogoffandresetdb: true);
 												await Navigation.PushAsync(settingsPage);
 											}
 										}
@@ -587,7 +588,7 @@ namespace BRILARIA.RFS.XForms.Pages
 											if (await DisplayAlert("Field Service", "There was a error downloading Activity records. Select OK to automatically be logout and database reset. Select Cancel to continue", "Ok", "Cancel"))
 											{
 												var settingsPage = new pgSettings(false);
-												settingsPage.InitializeForm(isFromMainSyncReset: true);
+												settingsPage.InitializeForm(islogoffandresetdb: true);
 												await Navigation.PushAsync(settingsPage);
 											}
 										}

@@ -1,5 +1,4 @@
 using BRILARIA.RFS.Common;
-using BRILARIA.RFS.XForms.Popups;
 using FormsToolkit;
 using Xamarin.Forms;
 using Xamarin.Forms.Xaml;

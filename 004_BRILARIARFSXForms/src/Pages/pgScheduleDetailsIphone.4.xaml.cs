@@ -24,6 +24,7 @@ using System.Runtime.CompilerServices;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         void LoadControlsBasedonPermisssion()

@@ -29,6 +29,7 @@ using System.Runtime.ExceptionServices;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         private async void BtnSuspend_Clicked(object sender, EventArgs e)

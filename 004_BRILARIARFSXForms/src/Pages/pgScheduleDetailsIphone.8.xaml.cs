@@ -11,7 +11,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Common.DomainModel;
-using BRILARIA.RFS.XForms.Resources;
 using BRILARIA.RFS.XForms.Services;
 using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;

@@ -80,7 +80,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     caltyp = _objDlSQLCommon.FetchTextFeild("CallType", "equiplaboract", new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>("UPPER(calltype)", soDetail.calltype.ToUpper()) });
                 }
-                if (AppConstants.UserConstants.userid.laborbyequip && !string.IsNullOrWhiteSpace(caltyp))
+                if (UserConstants.userid.laborbyequip && !string.IsNullOrWhiteSpace(caltyp))
                 {
                     List<Equipment> equips;
                     using (SOEquipmentSQL objEquipSQL = new SOEquipmentSQL())

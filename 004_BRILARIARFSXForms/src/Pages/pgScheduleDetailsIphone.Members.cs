@@ -16,6 +16,7 @@ using ZXing.Net.Mobile.Forms;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone
     {
         private DLSQLCommon _objDlSQLCommon;

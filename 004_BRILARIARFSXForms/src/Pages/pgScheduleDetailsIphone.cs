@@ -21,6 +21,7 @@ using Rg.Plugins.Popup.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgScheduleDetailsIphone : ContentPage
     {
         #region Refresh   	

@@ -21,6 +21,7 @@ using BRILARIA.RFS.Util.Native;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgScheduleHelper : ContentPage
     {

@@ -12,7 +12,6 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 namespace BRILARIA.RFS.XForms.Pages
 {
     [XamlCompilation(XamlCompilationOptions.Compile)]
-    [XamlFilePath("Pages\\pgServiceAgreementDetails.xaml")]
     public partial class pgServiceAgreementDetails : ContentPage
     {
         public pgServiceAgreementDetails()

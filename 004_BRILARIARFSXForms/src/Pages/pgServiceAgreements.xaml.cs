@@ -17,6 +17,8 @@ using BRILARIA.XForms.DataGrid;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Messages = BRILARIA.RFS.Util.Messages;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgServiceAgreements : ContentPage
     {

@@ -17,6 +17,7 @@ using BRILARIA.RFS.XForms.Services;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgServiceLog : ContentPage
     {
         // Create Objects on need to use basis and not while initializing
@@ -253,7 +254,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 if (t?.IsFaulted ?? false)
                                 {
-                                    var ex = t.Exception;
+                                    Exception ex = t.Exception;
                                     while (ex is AggregateException && ex?.InnerException != null)
                                         ex = ex?.InnerException;
                                     DisplayAlert("Field Service", "Error: " + ex?.Message, "Ok");

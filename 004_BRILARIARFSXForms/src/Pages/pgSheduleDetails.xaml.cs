@@ -19,6 +19,8 @@ using Device = Xamarin.Forms.Device;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using BRILARIA.RFS.ClientLib.ClientSDK;
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 	public partial class pgScheduleDetails : CarouselPage
 	{
 		private async System.Threading.Tasks.Task RefreshStatusToolBarItem(ClientService clientService, string strBuffer)

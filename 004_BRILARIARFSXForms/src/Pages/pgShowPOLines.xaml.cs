@@ -6,7 +6,6 @@ using Xamarin.Forms.Xaml;
 using System.Threading.Tasks;
 using Rg.Plugins.Popup.Pages;
 using Rg.Plugins.Popup.Extensions;
-using ALNOVIA.RFS.Mobile.Services.Common.ServiceModel;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.ClientLib.ClientSDK;

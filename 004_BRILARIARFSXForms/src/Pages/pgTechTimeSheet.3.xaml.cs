@@ -118,13 +118,13 @@ namespace BRILARIA.RFS.XForms.Pages {
             base.OnSizeAllocated(width, height);
             if (width > height)
             {
-                App.CurrentOrientation = App.DeviceOrientation.Landscape;
+                App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Landscape;
                 //Landscape
                 return;
             }
 
             //Portrait
-            App.CurrentOrientation = App.DeviceOrientation.Portrait;
+            App.CurrentOrientation = BRILARIA.RFS.Util.Models.OrientationMode.Portrait;
         }
     }
 

@@ -23,6 +23,7 @@ using BRILARIA.RFS.Util.Models;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgTechTimeSheet : ContentPage
     {
         /// <summary>
@@ -42,7 +43,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     var clientService = new ClientService(AppConstants.Prop);
 
-                    if (Constants.CheckNetwork() == true)
+                    if (Constants.Constants.CheckNetwork() == true)
                     {
                         // Loading alerts are UI calls, so they are dispatched to the main thread
                         // from this background task.

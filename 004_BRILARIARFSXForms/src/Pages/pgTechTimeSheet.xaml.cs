@@ -158,7 +158,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 btnCreateReport.InputTransparent = _fsSecurityList.Contains("Approve Report") ? false : true;
 
 
-                XForms.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title,
+                BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title,
                     lblTechTimeSheetTitle);
 
                 Device.BeginInvokeOnMainThread(() =>

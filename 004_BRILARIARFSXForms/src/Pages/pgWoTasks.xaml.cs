@@ -25,6 +25,7 @@ using System.Linq;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
       [XamlCompilation(XamlCompilationOptions.Compile)]
       public partial class pgWoTasks : ContentPage
       {

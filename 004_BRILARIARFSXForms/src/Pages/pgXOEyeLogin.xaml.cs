@@ -15,6 +15,7 @@ using Xamarin.Forms.Xaml;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using ClientSDK = BRILARIA.RFS.ClientLib.ClientSDK;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgXOEyeLogin : ContentPage
     {

@@ -12,6 +12,8 @@ using BRILARIA.RFS.XForms.Services;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using SQLData = BRILARIA.RFS.ClientLib.Data.SQLData;
+    using BRILARIA.RFS.Util.Extensions;
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgXOIJobReason : PopupPage
     {

@@ -2,7 +2,6 @@
  * Popup whose Retry button closes every open popup, then calls CreateXOIJobAutometically with two
  * empty strings.
  */
-using BRILARIA.RFS.XForms.Resources;
 using BRILARIA.RFS.XForms.ViewModels;
 using System;
 using Xamarin.Forms;

@@ -10,7 +10,7 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using static BRILARIA.RFS.XForms.Constants.Constants;
+using static BRILARIA.RFS.ClientLib.ClientSDK.Constants.Constants;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 
 namespace BRILARIA.RFS.XForms.Services

@@ -9,7 +9,6 @@ using BRILARIA.RFS.XForms.Pages;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util;
-using ALNOVIA.RFS.Mobile.Services.Common.Constants;
 using BRILARIA.RFS.Util.Native;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;

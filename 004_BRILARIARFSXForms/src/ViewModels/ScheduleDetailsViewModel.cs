@@ -20,6 +20,7 @@ using Location = Xamarin.Essentials.Location;
 
 namespace BRILARIA.RFS.XForms.ViewModels
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public class ScheduleDetailsViewModel : IDisposable
     {
         #region Constructor & Variables

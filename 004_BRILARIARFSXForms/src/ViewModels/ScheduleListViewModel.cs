@@ -8,6 +8,8 @@ using Xamarin.Forms;
 using BRILARIA.RFS.Util.Extensions;
 namespace BRILARIA.RFS.XForms.ViewModels
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+    using BaseNavigationViewModel = BRILARIA.RFS.ClientLib.Data.SQLData.BaseClassViewModel;
     public class ScheduleListViewModel : BaseNavigationViewModel
     {
         public ScheduleListViewModel()

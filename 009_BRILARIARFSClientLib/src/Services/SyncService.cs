@@ -58,6 +58,14 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 if (pending == null || pending.Count == 0)
                     return 0;
 
+                // a file's bytes go up first; its queued row then lists it in the file room (a file not sent stays queued)
+                using (var service = new ClientService(prop))
+                    foreach (var item in pending.Where(p => p.TransactionMode == TransactionSQL.UploadFileMode).ToList())
+                        if (await service.UploadFile(item).ConfigureAwait(false) != 1)
+                            pending.Remove(item);
+                if (pending.Count == 0)
+                    return 0;
+
                 using (var client = new SyncTransactionServiceClient(prop))
                 {
                     var results = client.PostTransactionItems(pending);

@@ -21,6 +21,7 @@ using BRILARIA.RFS.Util.Extensions;
 
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
     public partial class pgFileRoom : ContentPage
     {
         #region Fields

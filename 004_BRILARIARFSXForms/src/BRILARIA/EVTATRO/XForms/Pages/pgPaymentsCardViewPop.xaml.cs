@@ -15,8 +15,11 @@ using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 
+using static BRILARIA.RFS.ClientLib.ClientSDK.Payments.PrismpayResponse;
+
 namespace BRILARIA.RFS.XForms.Pages
 {
+    using Switch = Xamarin.Forms.Switch;
     public partial class pgPaymentsCardViewPop : PopupPage
     {
         private void OnPrismpayResponse(PrismpayWebViewMessage respObject, TokenData tokendata)

@@ -1,4 +1,4 @@
-using BRILARIA.RFS.XForms.Constants;
+using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using System;
 using System.IO;
 using Environment = System.Environment;

@@ -11,6 +11,8 @@ using System.Threading.Tasks;
 
 namespace BRILARIA.RFS.XForms.Droid.PDF
 {
+    using Constants = Com.Evviria.Sdk.Common.Constants;
+
     public class PDFCreation
     {
         private PDFPage _pDFPage;
@@ -32,14 +34,14 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
         private void CreatePDFCell(string title, string value, int alignment, int rowHeight, int leftPosition = 30, int rightPosition = 580, bool isBorder = false, bool isUpdatePosition = true)
         {
 
-            Control control = _pDFForm.AddControl(_pDFPage, title, Field.e_TypeTextField, new RectF(leftPosition, (_heightPosition - rowHeight), rightPosition, _heightPosition));
+            Control control = _pDFForm.AddControl(_pDFPage, title, Field.ETypeTextField, new RectF(leftPosition, (_heightPosition - rowHeight), rightPosition, _heightPosition));
             if (value == null || value == "")
             {
                 value = "  ";
             }
             control.Field.Value = value;
             control.Field.Alignment = alignment;
-            control.Field.Flags = Field.e_FlagReadOnly;
+            control.Field.Flags = Field.EFlagReadOnly;
             if (isBorder)
                 control.Widget.MKBorderColor = 0;
             control.Widget.ResetAppearanceStream();
@@ -81,7 +83,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 array.Add(new ChoiceOption(ReportData.TitleName, ReportData.TitleName, true, true));
 
 
-                var titleControl = _pDFForm.AddControl(_pDFPage, ReportData.TitleName, Field.e_TypeListBox, new RectF(rightPosition, _heightPosition - rowHeight, leftPosition, _heightPosition));
+                var titleControl = _pDFForm.AddControl(_pDFPage, ReportData.TitleName, Field.ETypeListBox, new RectF(rightPosition, _heightPosition - rowHeight, leftPosition, _heightPosition));
                 titleControl.Field.Options = array;
                 titleControl.Widget.Field.Alignment = Constants.e_AlignmentCenter;
                 titleControl.Widget.ResetAppearanceStream();
@@ -175,14 +177,14 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 if (_heightPosition <= 70)
                     CreateNextPage();
 
-                var signatureControl = _pDFForm.AddControl(_pDFPage, "Signature", Field.e_TypeTextField, new RectF(leftPosition, _heightPosition - 70, 130, _heightPosition));
+                var signatureControl = _pDFForm.AddControl(_pDFPage, "Signature", Field.ETypeTextField, new RectF(leftPosition, _heightPosition - 70, 130, _heightPosition));
                 var point = new PointF();
                 point.Add(signatureControl.Widget.Rect.Left, signatureControl.Widget.Rect.Bottom);
                 var pauseCallback = new PauseCallback(0, true);
-                _pDFPage.StartParse(PDFPage.e_ParseFlagsNormal, pauseCallback, true);
+                _pDFPage.StartParse(PDFPage.EParsePageNormal, pauseCallback, true);
                 signatureControl.Widget.ResetAppearanceStream();
 
-                _pDFDoc.SaveAs(filepath, PDFDoc.e_SaveFlagNormal);
+                _pDFDoc.SaveAs(filepath, PDFDoc.ESaveFlagNormal);
                 _pDFDoc.Dispose();
             }
             catch(Exception ex)

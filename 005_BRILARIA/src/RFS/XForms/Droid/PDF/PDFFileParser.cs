@@ -38,7 +38,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                              List<PDFKey> pDFMasterFormKeys,
                              string pdfDocPath)
         {
-            _pDFSql = new PDFFormKeysSQL(pDFArgs.WoType);
+            _pDFSql = new PDFFormKeysSQL();
             _pDFArgs = pDFArgs;
             _pDFMasterFormKeys = pDFMasterFormKeys;
             _pDFDocPath = pdfDocPath;
@@ -132,7 +132,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             for (int i = 0; i < keycount; i++)
             {
                 Field fieldValue = fSForm.GetField(i, "");
-                if (fieldValue.Type != Field.E_TYPE.E_TypeSignature && !fieldValue.Name.Contains("_EP"))
+                if (fieldValue.Type != Field.ETypeSignature && !fieldValue.Name.Contains("_EP"))
                 {
                     fSForm.RenameField(fieldValue, fieldValue.Name + "_EP" + DateTime.Now.Ticks);
                     i--;
@@ -152,7 +152,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 {
                     Console.WriteLine("Get Index : {0}, Key : {1}, Value : {2}", i, fieldValue.Name, datapoints[fieldValue.Name]);
 
-                    if (fieldValue.Type == Field.E_TYPE.E_TypeTextField)
+                    if (fieldValue.Type == Field.ETypeTextField)
                     {
                         if (fieldValue.Name == "Custphone")
                         {
@@ -163,11 +163,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                             fieldValue.Value = (IsDoubleParser(fieldValue.Name)) ? datapoints[fieldValue.Name].PDFToDecimalString() : datapoints[fieldValue.Name].IsNullString() ? " " : datapoints[fieldValue.Name];
                         }
                     }
-                    else if (fieldValue.Type == Field.E_TYPE.E_TypeRadioButton)
+                    else if (fieldValue.Type == Field.ETypeRadioButton)
                     {
                         fieldValue.Value = datapoints[fieldValue.Name].IsNotNullString() ? datapoints[fieldValue.Name] : "false";
                     }
-                    else if (fieldValue.Type == Field.E_TYPE.E_TypeCheckBox)
+                    else if (fieldValue.Type == Field.ETypeCheckBox)
                     {
                         fieldValue.Value = datapoints[fieldValue.Name].IsNotNullString() ? datapoints[fieldValue.Name] : "Off";
                     }
@@ -176,7 +176,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 if (pageDictionary?.ContainsKey(fieldValue.Name) == true) // or pagination Check 
                 {
                     Console.WriteLine("Get  Index : {0}, Key : {1}, Value : {2}", i, fieldValue.Name, pageDictionary[fieldValue.Name]);
-                    if (fieldValue.Type == Field.E_TYPE.E_TypeTextField)
+                    if (fieldValue.Type == Field.ETypeTextField)
                     {
                         if (fieldValue.Name == "Custphone")
                         {
@@ -187,11 +187,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                             fieldValue.Value = (IsDoubleParser(fieldValue.Name)) ? pageDictionary[fieldValue.Name].PDFToDecimalString() : pageDictionary[fieldValue.Name].IsNullString() ? " " : pageDictionary[fieldValue.Name];
                         }
                     }
-                    else if (fieldValue.Type == Field.E_TYPE.E_TypeRadioButton)
+                    else if (fieldValue.Type == Field.ETypeRadioButton)
                     {
                         fieldValue.Value = pageDictionary[fieldValue.Name].IsNotNullString() ? pageDictionary[fieldValue.Name] : "false";
                     }
-                    else if (fieldValue.Type == Field.E_TYPE.E_TypeCheckBox)
+                    else if (fieldValue.Type == Field.ETypeCheckBox)
                     {
                         fieldValue.Value = pageDictionary[fieldValue.Name].IsNotNullString() ? pageDictionary[fieldValue.Name] : "Off";
                     }
@@ -217,7 +217,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             {
                 Field fieldValue = fSForm.GetField(i, "");
                 if (fieldValue.Name.IsNotNullString())
-                    if (fieldValue.Type == Field.E_TYPE.E_TypeTextField || fieldValue.Type == Field.E_TYPE.E_TypeRadioButton || fieldValue.Type == Field.E_TYPE.E_TypeCheckBox)
+                    if (fieldValue.Type == Field.ETypeTextField || fieldValue.Type == Field.ETypeRadioButton || fieldValue.Type == Field.ETypeCheckBox)
                     {
                         if (fieldValue.Name.Contains('1') || fieldValue.Name.Contains('2') || fieldValue.Name.Contains('3') || fieldValue.Name.Contains('4') ||
                             fieldValue.Name.Contains('5') || fieldValue.Name.Contains('6') || fieldValue.Name.Contains('7') || fieldValue.Name.Contains('8') ||

@@ -6,20 +6,14 @@ using FxcrtPkg = Com.Evviria.Sdk.Common.Fxcrt;
 using PdfPkg = Com.Evviria.Sdk.Pdf;
 using PdfAnnotPkg = Com.Evviria.Sdk.Pdf.Annots;
 using PdfInformPkg = Com.Evviria.Sdk.Pdf.Interform;
-using BRILARIA.RFS.XForms.Constants;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.Util.Extensions;
-using BRILARIA.RFS.XForms.Printer;
 using BRILARIA.RFS.XForms.Services;
-using BRILARIA.RFS.ClientLib.ClientSDK.Customer;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
-using BRILARIA.RFS.ClientLib.ClientSDK.WorkOrder;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
-using BRILARIA.RFS.ClientLib.ClientSDK.Charges;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
-using BRILARIA.RFS.XForms.Model.Printer;
 
 namespace BRILARIA.RFS.XForms.Droid.PDF
 {
@@ -292,21 +286,21 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             if (_heightPosition <= 70)
                 CreateNextPage();
 
-            PdfInformPkg.Control control = _pDFForm.AddControl(_pDFPage, "Signature", PdfInformPkg.Field.e_TypeTextField, new FxcrtPkg.RectF(30, _heightPosition - 70, 130, _heightPosition));
+            PdfInformPkg.Control control = _pDFForm.AddControl(_pDFPage, "Signature", PdfInformPkg.Field.ETypeTextField, new FxcrtPkg.RectF(30, _heightPosition - 70, 130, _heightPosition));
 
             FxcrtPkg.PointF point = new FxcrtPkg.PointF();
             point.Add(control.Widget.Rect.Left, control.Widget.Rect.Bottom);
 
             FxcrtPkg.PauseCallback pauseCallback = new FxcrtPkg.PauseCallback(0, true);
             Task.Delay(2000);
-            _pDFPage.StartParse(PdfPkg.PDFPage.e_ParseNormal, pauseCallback, true);
+            _pDFPage.StartParse(PdfPkg.PDFPage.EParsePageNormal, pauseCallback, true);
             if (App.MyApplication.CustSign.Count != 0)
                 _pDFPage.AddImageFromFilePath(new BRILARIA.RFS.XForms.Droid.Native.FileSystemHelper().GetAbsolutePath(App.MyApplication.CustSign[AppConstants.CurrentWo.wono + "-" + AppConstants.CurrentWo.lineno]), point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
 
             control.Widget.ResetAppearanceStream();
             _heightPosition -= 70;
 
-            _pDFDoc.SaveAs(path, PdfPkg.PDFDoc.e_SaveFlagNormal);
+            _pDFDoc.SaveAs(path, PdfPkg.PDFDoc.ESaveFlagNormal);
             _pDFDoc.Dispose();
         }
 
@@ -321,14 +315,14 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
 
         private void CreatePDFCell(string title, string value, int alignment, int rowHeight, int leftPosition = 18, int rightPosition = 598, bool isBorder = false, bool isUpdatePosition = true)
         {
-            PdfInformPkg.Control control = _pDFForm.AddControl(_pDFPage, title, PdfInformPkg.Field.e_TypeTextField, new FxcrtPkg.RectF(leftPosition, _heightPosition - rowHeight, rightPosition, _heightPosition));
+            PdfInformPkg.Control control = _pDFForm.AddControl(_pDFPage, title, PdfInformPkg.Field.ETypeTextField, new FxcrtPkg.RectF(leftPosition, _heightPosition - rowHeight, rightPosition, _heightPosition));
 
             if (value == null || value == "")
                 value = "  ";
 
             control.Field.Value = value;
             control.Field.Alignment = alignment;
-            control.Field.Flags = PdfInformPkg.Field.e_FlagReadOnly;
+            control.Field.Flags = PdfInformPkg.Field.EFlagReadOnly;
 
             if (isBorder)
                 control.Widget.MKBorderColor = 0;
@@ -396,12 +390,12 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                     FxcrtPkg.PauseCallback pauseCallback = new FxcrtPkg.PauseCallback(0, true);
 
                     Task.Delay(2000);
-                    pdfpage.StartParse(PdfPkg.PDFPage.e_ParseNormal, pauseCallback, true);
+                    pdfpage.StartParse(PdfPkg.PDFPage.EParsePageNormal, pauseCallback, true);
                     pdfpage.AddImageFromFilePath(App.MyApplication.CustSign[AppConstants.CurrentWo.wono + "-" + AppConstants.CurrentWo.lineno],
                         point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
                 }
             }
-            pdfDocInput.SaveAs(_filePath, PdfPkg.PDFDoc.e_SaveFlagNormal);
+            pdfDocInput.SaveAs(_filePath, PdfPkg.PDFDoc.ESaveFlagNormal);
             pdfDocInput.Dispose();
         }
     }

@@ -10,7 +10,6 @@ using BRILARIA.RFS.Util.Models;
 using BRILARIA.RFS.XForms.Services;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.Common.DomainModel;
-using BRILARIA.RFS.ClientLib.DomainModel.SQLData;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;

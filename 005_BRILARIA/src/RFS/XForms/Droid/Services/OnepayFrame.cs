@@ -6,12 +6,14 @@
  */
 using Android.App;
 using BRILARIA.RFS.XForms.Services;
+using BRILARIA.RFS.XForms.Pages;
 using System;
 using AndroidX.Browser.CustomTabs;
 using Android.Content;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using Xamarin.Forms;
 
 namespace BRILARIA.RFS.XForms.Droid.Services

@@ -16,7 +16,7 @@ using System.Threading.Tasks;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.Util.Messages;
 using BRILARIA.RFS.Util.Native;
-using BRILARIA.RFS.XForms.Constants;
+using Constants = BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.XForms.Droid.Native;
 using BRILARIA.RFS.XForms.Droid.Services;
 using Java.IO;

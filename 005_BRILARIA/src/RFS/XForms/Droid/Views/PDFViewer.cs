@@ -194,7 +194,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             {
                 File.Delete(path);
             }
-            pdfViewCtrl.Doc.SaveAs(path, PDFDoc.e_SaveFlags.E_SaveFlagNormal);
+            pdfViewCtrl.Doc.SaveAs(path, PDFDoc.ESaveFlagNormal);
             var file = new ShareFile(path);
             var shareRequest = new ShareFileRequest { Title = "Select the Folder", File = file, PresentationSourceBounds = DeviceInfo.Platform == DevicePlatform.Android && DeviceInfo.Idiom == DeviceIdiom.Tablet ? new System.Drawing.Rectangle(0, 20, 0, 0) : System.Drawing.Rectangle.Empty };
             await Share.RequestAsync(shareRequest);
@@ -475,7 +475,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                         point.Add(control.Widget.Rect.Left, control.Widget.Rect.Bottom);
                         PauseCallback pauseCallback = new PauseCallback(0, true);
                         await Task.Delay(2000);
-                        page.StartParse((int)PDFPage.e_ParsePageNormal, pauseCallback, true);
+                        page.StartParse((int)PDFPage.EParsePageNormal, pauseCallback, true);
                         page.AddImageFromFilePath(imagePath, point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
                         isDefaultDisplay = false;
                     }
@@ -618,7 +618,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                         point.Add(control.Widget.Rect.Left, control.Widget.Rect.Bottom);
                         PauseCallback pauseCallback = new PauseCallback(0, true);
                         await Task.Delay(2000);
-                        page.StartParse((int)PDFPage.e_ParsePageNormal, pauseCallback, true);
+                        page.StartParse((int)PDFPage.EParsePageNormal, pauseCallback, true);
                         DeleteSignature(point, page);
                         page.AddImageFromFilePath(imagePath, point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
                     }
@@ -637,7 +637,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
         {
             try
             {
-                var graphicsObject = fSPDFPage.GetGraphicsObjectAtPoint(fSPointF, 1f, (int)GraphicsObject.e_TypeImage);
+                var graphicsObject = fSPDFPage.GetGraphicsObjectAtPoint(fSPointF, 1f, (int)GraphicsObject.ETypeImage);
                 if (graphicsObject != null)
                 {
                     fSPDFPage.RemoveGraphicsObject(graphicsObject);
@@ -710,7 +710,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             {
                 File.Delete(filePath);
             }
-            document.SaveAs(filePath, PDFDoc.e_SaveFlags.E_SaveFlagNormal);
+            document.SaveAs(filePath, PDFDoc.ESaveFlagNormal);
             document.Dispose();
         }
 
@@ -720,7 +720,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             {
                 File.Delete(_filepath);
             }
-            document.SaveAs(_filepath, PDFDoc.e_SaveFlags.E_SaveFlagNormal);
+            document.SaveAs(_filepath, PDFDoc.ESaveFlagNormal);
             document.Dispose();
         }
 
@@ -866,7 +866,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                                 {
                                     await Task.Delay(500);
                                     uiExtensionsManager.BackToNormalState();
-                                    pdfViewCtrl.Doc.SaveAs(filePath, PDFDoc.e_SaveFlags.E_SaveFlagNormal);
+                                    pdfViewCtrl.Doc.SaveAs(filePath, PDFDoc.ESaveFlagNormal);
                                     await Task.Delay(500);
                                 }
                                 else
@@ -955,7 +955,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                 await Task.Delay(500);
                 var VCFilePath = pdfViewCtrl.FilePath;
                 uiExtensionsManager.BackToNormalState();
-                pdfViewCtrl.Doc.SaveAs(temppath, PDFDoc.e_SaveFlags.E_SaveFlagNormal);
+                pdfViewCtrl.Doc.SaveAs(temppath, PDFDoc.ESaveFlagNormal);
                 await Task.Delay(500);
                 if (File.Exists(temppath))
                 {
