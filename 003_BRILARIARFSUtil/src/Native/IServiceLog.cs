@@ -5,7 +5,7 @@ namespace BRILARIA.RFS.Util.Native
 {
     public interface IServiceLog
     {
-		void Log (string filename, string message, string stacktrace, [CallerMemberName] string method = "", [CallerLineNumber] int line = 0);
+		void Log (string filename, string message, string stacktrace = "", [CallerMemberName] string method = "", [CallerLineNumber] int line = 0);
         void ErrorLog(Exception Ex, string strNavigationStack, string UserDetails);
 
         string GetLogFilePath();

@@ -228,7 +228,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     DiscountRate = 0,
                     CallbackUrl = "pr-invoicemaker-response://invoice-complete",
-                    IsMember = somodel?.sano?.IsNotNullString() ?? false ? 1 : 0,
+                    IsMember = somodel?.sano?.IsNotNullString() ?? false,
                     AppName = "RFS",
                     QuoteNumber = AppConstants.CurrentWo.wono,
                     TaxRate = 0,

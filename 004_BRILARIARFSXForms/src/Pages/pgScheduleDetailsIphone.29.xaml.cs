@@ -241,7 +241,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             pgACHPaymentsCardViewPopup showMediaPicker = new pgACHPaymentsCardViewPopup();
                             showMediaPicker.InitializeForm(true, txtAmount.Text.Replace(",", "").ConvertToDecimal(),
                                 paytype,
-                                isEmail, (pckPaymentStatus.Items[pckPaymentStatus.SelectedIndex]), "ACH", PaymentsviewDict.totallabor);
+                                isEmail, (pckPaymentStatus.Items[pckPaymentStatus.SelectedIndex]), "ACH", PaymentsviewDict.totallabor, false);
                             showMediaPicker.CloseWhenBackgroundIsClicked = false;
                             await Navigation.PushPopupAsync(showMediaPicker, false);
                         }

@@ -201,7 +201,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         listJobDeliveryParts.IsVisible = true;
                         listParts.IsVisible = false;
                         btnPartNew.IsVisible = false;
-                        var sodetailsList = _objDetails.FetchJobDeliveryParts(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type);
+                        var sodetailsList = _objDetails.FetchJobDeliveryParts(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, MessageCenterKeys.SerialNumberFrom);
                         listJobDelItem.ItemsSource = sodetailsList;
                         lblPartsRecordsCount.Text = (sodetailsList != null ? sodetailsList.Count() : 0).ToString() + " of " + totalCount.ToString();
                         btnPartsLoadMore.IsVisible = false;

@@ -10,8 +10,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         public string stoptime { get; set; }
         public string billstarttime { get; set; }
         public string billstoptime { get; set; }
-        public string starteddate { get; set; }
-        public string stoppeddate { get; set; }
+        public System.DateTime starteddate { get; set; }
+        public System.DateTime stoppeddate { get; set; }
         public string hrstype { get; set; }
         public string hrstypebill { get; set; }
         public string HoursDetail { get; set; }
