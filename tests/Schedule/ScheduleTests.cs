@@ -407,6 +407,20 @@ namespace BRILARIA.RFS.Tests.Schedule
             Assert.Equal("TRAVELING", soLog.serviceloglist.Single().statuscall);
         }
 
+        // J10/J11: the position reports of a travelling call (BackgroundService)
+        [Fact]
+        public async Task Position_reports_are_kept_while_the_call_travels_and_stop_once_it_does_not()
+        {
+            await LoginAndDownloadToday();
+            _store.Use(db => db.Execute("update SOSchedule set statuscall = 'TRAVELING' where wono = 'W5001' and lineno = 1"));
+            var sync = SyncService.Instance(_prop);
+            var going = await sync.SyncSELRIVANLocation("T100", 33.98m, -117.37m, "now", 12m, 5m, 80, "dev1", "W5001", 1, "TRAVELING", "");
+            Assert.Equal("0", going.ReturnValue);
+            Assert.Equal(1, Server<int>("select count(*) from CallLocation where wono = 'W5001'"));
+            var stop = await sync.SyncSELRIVANLocation("T100", 33.98m, -117.37m, "now", 12m, 5m, 80, "dev1", "W5002", 1, "", "");
+            Assert.Equal("1", stop.ReturnValue);
+        }
+
         // J06: tech's open calls, J10: unapproved time lines
         [Fact]
         public async Task Open_calls_of_other_days_are_downloaded_and_can_be_scheduled_today()
