@@ -15,6 +15,8 @@ using FormsToolkit;
 
 namespace BRILARIA.RFS.XForms
 {
+    using CameraMessage = BRILARIA.RFS.XForms.Services.MediaHelper.CameraMessage;
+
     public partial class App : Application
     {
         public static Queue<string> NavigationQueue { get; set; }
@@ -125,8 +127,8 @@ namespace BRILARIA.RFS.XForms
                     RelaunchAppOnLogOff(loginPage);
                 }
             });
-            MessagingCenter.Unsubscribe<CameraMessage>(this, $"{MessageCenterKeys.CameraAccessMsg}");
-            MessagingCenter.Subscribe<CameraMessage>(this, $"{MessageCenterKeys.CameraAccessMsg}", (CameraMessage result) =>
+            MessagingCenter.Unsubscribe<CameraMessage>(this, $"{MessageCenterKeys.DisplayAlertPermissionCamera}");
+            MessagingCenter.Subscribe<CameraMessage>(this, $"{MessageCenterKeys.DisplayAlertPermissionCamera}", (CameraMessage result) =>
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
