@@ -1,7 +1,7 @@
 namespace BRILARIA.RFS.ClientLib
 {
     /// <summary>A service call as the app keeps it open: work order number, schedule line and type.</summary>
-    public class WoDetails
+    public partial class WoDetails
     {
         public string wono { get; set; }
         public int lineno { get; set; }

@@ -139,7 +139,7 @@ namespace BRILARIA.RFS.Util.Messages
 
     }
 
-    public class PaymentsMasterFormsWrapListMessage
+    public partial class PaymentsMasterFormsWrapListMessage
     {
         public Boolean EventFired { get; set; }
         public String FileName { get; set; }

@@ -124,6 +124,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (strarr != null)
                     {
+                        // Another app's equipment-model and standard-code labor verification (EquipModel, OpenTimeVerificationPopup, Identifiers).
+#if OTHER_APP_CODE
                         if (browsetype.Equals("EquipmentType", StringComparison.CurrentCultureIgnoreCase))
                         {
                             _newequipmentmodelno = 0;
@@ -153,6 +155,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             });
                         }
                         else
+#endif
                         {
                             txtEntry.Text = strarr[0];
                         }
@@ -165,19 +168,23 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         if (browsetype.Equals("CostCode", StringComparison.CurrentCultureIgnoreCase))
                         {
-                            ((CompletableEntry)txtCostCode).Completed -= txtCostCode_Completed;
-                            ((CompletableEntry)txtCostCode).Completed += txtCostCode_Completed;
+                            txtCostCode.Completed -= txtCostCode_Completed;
+                            txtCostCode.Completed += txtCostCode_Completed;
                         }
+#if OTHER_APP_CODE
                         if (browsetype.Equals("StandardCodes", StringComparison.CurrentCultureIgnoreCase))
                         {
                             StandardCodeRColor();
                         }
+#endif
                     }
                 });
                 MessagingCenter.Subscribe<pgPopCommonBrowseLarge, string[]>(this, browsetype, async (sender, strarr) =>
                 {
                     if (strarr != null)
                     {
+                        // Another app's equipment-model and standard-code labor verification (EquipModel, OpenTimeVerificationPopup, Identifiers).
+#if OTHER_APP_CODE
                         if (browsetype.Equals("EquipmentType", StringComparison.CurrentCultureIgnoreCase))
                         {
                             _newequipmentmodelno = 0;
@@ -209,6 +216,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                         }
                         else
+#endif
                         {
                             txtEntry.Text = strarr[0];
                         }
@@ -221,13 +229,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         if (browsetype.Equals("CostCode", StringComparison.CurrentCultureIgnoreCase))
                         {
-                            ((CompletableEntry)txtCostCode).Completed -= txtCostCode_Completed;
-                            ((CompletableEntry)txtCostCode).Completed += txtCostCode_Completed;
+                            txtCostCode.Completed -= txtCostCode_Completed;
+                            txtCostCode.Completed += txtCostCode_Completed;
                         }
+#if OTHER_APP_CODE
                         if (browsetype.Equals("StandardCodes", StringComparison.CurrentCultureIgnoreCase))
                         {
                             StandardCodeRColor();
                         }
+#endif
                     }
                 });
             }

@@ -20,6 +20,9 @@ namespace BRILARIA.RFS.XForms.Pages
     
     public partial class PgPopupCustCreateSOEquipBrowse
     {
+#if OTHER_APP_CODE
+        // another app's equipment list (a DBService with GetCustomerEquipment(custEquipSearch) exists nowhere); nothing calls it:
+        // this app fills the list in GetCustomerEquipments (PgPopupCustCreateSOEquipBrowse.xaml.cs) through ClientService.GetCustomerEquipments
         private void PopulateEquipList()
         {
             bool isallSelected;
@@ -51,6 +54,7 @@ namespace BRILARIA.RFS.XForms.Pages
             });
         }
 
+#endif
         public void OpenBarCodeScanning(Xamarin.Forms.Entry field)
         {
             string scanResult = null;

@@ -139,12 +139,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 _objBrowseData = arg.Result.Select(x => new PopMultyBrowseData
                                 {
-                                    Code = x.equipno,
+                                    Code = x.equipcode,
                                     Description = "",
-                                    Details = x.Type,
+                                    Details = x.type,
                                     Others = x.mfg,
                                     Extra1 = x.model,
-                                    Extra2 = x.bill_flag,
+                                    Extra2 = x.serial,
                                     IsToggled = isallSelected,
                                 }).ToList();
 
@@ -437,7 +437,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     {
                                         if (result?.Text?.Length > 50)
                                         {
-                                            await DisplayAlertMessage("Warning", "Scan code lenght exceeds 50. Please rescan.");
+                                            await DisplayAlert("Warning", "Scan code lenght exceeds 50. Please rescan.", "Ok");
                                             return;
                                         }
 

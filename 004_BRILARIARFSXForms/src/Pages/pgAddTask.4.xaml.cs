@@ -15,6 +15,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
     public partial class pgAddTask : PopupPage
     {
+#if OTHER_APP_CODE
+        // another app's schedule-type browse (pgScheduleTypeBrowse exists nowhere); this app's goes through On_Browse SchTypeBrowse/SchTypeNoBrowse
         private void OnScheduleType(object sender, EventArgs e)
         {
             string browsetype = string.Empty;
@@ -106,6 +108,9 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Navigation.PushPopupAsync(schedulePopupbrowse);
         }
+#endif
+#if OTHER_APP_CODE
+        // another app's landmark / direct-bill browses (an 8-argument pgPopCommonBrowseLarge with fillData); this app's address browse is On_Browse AddressBrowse
         private void OnLandMarkBrowse(object sender, EventArgs e)
         {
             pgPopCommonBrowseLarge[] landMarkBrowsePopup = new pgPopCommonBrowseLarge[]
@@ -144,13 +149,14 @@ namespace BRILARIA.RFS.XForms.Pages
             Navigation.PushPopupAsync(landMarkBrowsePopup[0]);
         }
 
+#endif
         private async void OnPartsJobCostCodeBrowse(object sender, EventArgs e)
         {
             string costcode = txtJobCostCodeParts.Text;
             string job = $"{AppConstants.CurrentWo.wono}/{AppConstants.CurrentWo.lineno}";
             if (string.IsNullOrWhiteSpace(costcode))
             {
-                await Application.Current?.MainPage?.DisplayAlert(ResourceExtensions.GetLocalizedValue(AppConstants.appitemalert), ResourceExtensions.GetLocalizedValue("txterrmsgDefaultCostCode"), ResourceExtensions.GetLocalizedValue(AppConstants.btnOk));
+                await DisplayAlert("Field Service", "Please enter Cost Code.", "Ok");
             }
             else if (costcode.ToLower() == "nonbillable")
             {
@@ -179,7 +185,7 @@ namespace BRILARIA.RFS.XForms.Pages
             string job = $"{AppConstants.CurrentWo.wono}/{AppConstants.CurrentWo.lineno}";
             if (string.IsNullOrWhiteSpace(costcode))
             {
-                await Application.Current?.MainPage?.DisplayAlert(ResourceExtensions.GetLocalizedValue(AppConstants.appitemalert), ResourceExtensions.GetLocalizedValue("txterrmsgDefaultCostCode"), ResourceExtensions.GetLocalizedValue(AppConstants.btnOk));
+                await DisplayAlert("Field Service", "Please enter Cost Code.", "Ok");
             }
             else if (costcode.ToLower() == "nonbillable")
             {

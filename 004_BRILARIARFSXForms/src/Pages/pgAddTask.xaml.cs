@@ -78,8 +78,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (browsetype.Equals("ATPartJobAssoc"))
                     {
                         txtPartsJobAss.Text = args?.jobassociationname ?? "";
-                        txtJobOrderNoPart.Text = args?.changeorderno?.ToString().IsNullString() == true? "0" : args.changeorderno.ToString();
-                        txtJobLineNoPart.Text = args.chaordlineno?.ToString().IsNullString() == true ? "0" : args.chaordlineno.ToString();
+                        txtJobOrderNoPart.Text = args?.changeorderno.ToString().IsNullString() == true? "0" : args.changeorderno.ToString();
+                        txtJobLineNoPart.Text = args.chaordlineno.ToString().IsNullString() == true ? "0" : args.chaordlineno.ToString();
                         txtJobCategoryPart.Text = args?.jobcategory ?? "";
                         txtJobCostCodePart.Text = args?.costcode ?? "";
                         txtJobPhasePart.Text = args?.phase ?? "";
@@ -87,8 +87,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     else if (browsetype.Equals("ATLaborJobAssoc"))
                     {
                         txtlaborJobAss.Text = args?.jobassociationname ?? "";
-                        txtJobOrderNoLAbor.Text = args?.changeorderno?.ToString().IsNullString() == true ? "0" : args.changeorderno.ToString();
-                        txtJobLineNoLAbor.Text = args?.chaordlineno?.ToString().IsNullString() == true ? "0" : args.chaordlineno.ToString();
+                        txtJobOrderNoLAbor.Text = args?.changeorderno.ToString().IsNullString() == true ? "0" : args.changeorderno.ToString();
+                        txtJobLineNoLAbor.Text = args?.chaordlineno.ToString().IsNullString() == true ? "0" : args.chaordlineno.ToString();
                         txtJobCategoryLAbor.Text = args?.jobcategory ?? "";
                         txtJobCostCodeLAbor.Text = args?.costcode ?? "";
                         txtJobPhaseLAbor.Text = args?.phase ?? "";
@@ -105,9 +105,14 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (args != null)
                     {
+#if OTHER_APP_CODE
+                        // another app's profile defaults (App.ProfileList cfgscheduletime/cfgdefaulturgency exist nowhere in this app)
                         txttime.Text = ((string)App.ProfileList["cfgscheduletime"])?.IsNotNullString() == true ? ((string)App.ProfileList["cfgscheduletime"]).Split(';')[0] : "12:00";
+#endif
                         txtjobno.Text ="0";
+#if OTHER_APP_CODE
                         txturgency.Text = ((string)App.ProfileList["cfgdefaulturgency"])?.IsNotNullString() == true ? ((string)App.ProfileList["cfgdefaulturgency"]).Split(';')[0] : "5 - ROUTINE ";
+#endif
 
                         txtschcode.Text = args[0];
                         txtTypeNo.Text = args[1];
@@ -157,6 +162,9 @@ namespace BRILARIA.RFS.XForms.Pages
             }
 
         }
+#if OTHER_APP_CODE
+        // another app's task save (landmarks, TGlobalItems, App.ProfileList, batch time slots, WOHEADER/QUERYTABLE tables);
+        // this app saves the task in btnOk_Clicked (pgAddTask.3.xaml.cs), which the Ok button calls
         private void btnOK_Click(object sender, EventArgs e)
         {
             btnOk.IsEnabled = false;
@@ -1134,6 +1142,8 @@ namespace BRILARIA.RFS.XForms.Pages
             });
         }
 
+#endif
+
         private string CheckNullorEmpty(string value)
         {
             try
@@ -1365,7 +1375,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 if (commonData == null || commonData.Count == 0)
                                     await DisplayAlert("Field Service", "No Priority Data", "Ok");
                                 else
-                                    await LoadBrowseLarge(PopCommonBrowseTypeLarge.PopCommonBrowseTypePriority, "PriorityBrowse", 2, commonData);
+                                    await LoadBrowseLarge(PopCommonBrowseTypeLarge.PriorityBrowse, "PriorityBrowse", 2, commonData);
                             }
                         });
                     });

@@ -40,13 +40,27 @@ namespace BRILARIA.RFS.XForms.Pages
         private Entry[] PhoneEntries => new[] { txtPrimaryPhone1, txtPrimaryPhone2, txtPrimaryPhone3, txtPrimaryPhone4, txtAltPhone1, txtAltPhone2, txtAltPhone3, txtAltPhone4 };
 
         /// <summary>
-        /// The labels picked for the phone numbers that are filled in.
+        /// The labels picked for the phone numbers that are filled in; set, it picks the given labels,
+        /// in order, on the phone-label pickers.
         /// </summary>
-        private string[] selectedIndex => PhoneEntries
-            .Select((entry, i) => new { entry, picker = PhoneLabelPickers[i] })
-            .Where(x => x.entry.Text.IsNotNullString() && x.picker.SelectedIndex >= 0)
-            .Select(x => x.picker.Items[x.picker.SelectedIndex])
-            .ToArray();
+        private string[] selectedIndex
+        {
+            get => PhoneEntries
+                .Select((entry, i) => new { entry, picker = PhoneLabelPickers[i] })
+                .Where(x => x.entry.Text.IsNotNullString() && x.picker.SelectedIndex >= 0)
+                .Select(x => x.picker.Items[x.picker.SelectedIndex])
+                .ToArray();
+            set
+            {
+                var pickers = PhoneLabelPickers;
+                for (int i = 0; i < pickers.Length && i < value.Length; i++)
+                {
+                    int index = pickers[i].Items.IndexOf(value[i]);
+                    if (index >= 0)
+                        pickers[i].SelectedIndex = index;
+                }
+            }
+        }
 
         public void InitializeForm(bool isEdit, string custNo, string contactNo)
         {

@@ -305,6 +305,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             decimal price = 0M;
             DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+            // Another app's price call (APIProcesses, AppConstants.PriceObj, LoginProcess, compcode): this app asks ClientService.GetItemOnlinePrice.
+#if OTHER_APP_CODE
             await Task.Run(async () =>
             {
                 try
@@ -344,6 +346,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     });
                 }
             });
+#else
+            await GetPartCalcValsAsync(poline, Qty, cost, price);
+#endif
         }
 
         public ItemOnlinePrice GetItem(string ItemNo, decimal Qty, decimal cost)

@@ -30,7 +30,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         await LoadCommonBrowse(PopCommonBrowseType.POSchedNO, "POSchedNO", null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
                         break;
                     case "brwsJobAssoc":
-                        await ShowJobAssocBudgetBrowse(isLarge: false, key: BrowseKeyType.PLJobAssociation.ToString());
+                        await ShowJobAssocBudgetBrowse(false, BrowseKeyType.PLJobAssociation.ToString());
                         break;
                     case "brwsJobOrder":
                         await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobLeadCode, BrowseKeyType.PLOrderNo.ToString());

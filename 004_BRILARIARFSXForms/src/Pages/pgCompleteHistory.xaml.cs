@@ -198,7 +198,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             if (fileroomTask?.Result != null)
                             {
-                                gridFileroom.ItemsSource = fileroomTask?.Result?.serviceorderimagelist;
+                                gridFileroom.ItemsSource = fileroomTask?.Result?.serviceOrderImagelist;
                             }
                             else
                             {
@@ -274,6 +274,7 @@ namespace BRILARIA.RFS.XForms.Pages
             if (imageFiles != null)
             {
                 filePath = DependencyService.Get<IFileSystemHelper>().GetAbsolutePath(imageFiles.imagelist[0].docfilename);
+                AppConstants.DownloadedFiles.Add(new DownloadedFileData { imageId = filedetails.imageseqno, filepath = filePath });
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     DependencyService.Get<IPDFService>().OpenDocument(filePath, PDFArgumentType.filepath);

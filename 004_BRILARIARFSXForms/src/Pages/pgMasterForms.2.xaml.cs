@@ -47,6 +47,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 }
 
+                // Another app's mission upload (CQMission data, IHttpPRogressClient): no such data in this app.
+#if OTHER_APP_CODE
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     var mresult = clientService.GenerateLogUploadFromSQLite(true, AppConstants.CurrentWo.wono);
@@ -57,6 +59,10 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     });
                 });
+#else
+                Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
+                Task.Run(() => _viewModel.FetchMasterForms(_formsType));
+#endif
             }
         }
 

@@ -19,7 +19,7 @@ namespace BRILARIA.RFS.XForms.Pages
 		/// <summary>
 		/// Processes the card payment for the selected card type.
 		/// </summary>
-		private async Task SetDefaultViewHandler(PaymentDetails objPayments, string TransType, int cardType, bool isDepart, bool isOneTimeCharge, string salesPersonCode, string techCode)
+		private async Task SetDefaultViewHandler(ClientLib.ClientSDK.Models.PaymentsCardViewData objPayments, string TransType, int cardType, bool isDepart, bool isOneTimeCharge, string salesPersonCode, string techCode)
 		{
 			try
 			{

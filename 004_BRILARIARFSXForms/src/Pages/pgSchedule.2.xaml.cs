@@ -60,25 +60,25 @@ namespace BRILARIA.RFS.XForms.Pages
                         newSO = new SoDetail()
                         {
                             slspncode = so?.slspncode ?? "",
-                            ettc = so?.ettc ?? 0,
+                            ettc = (so?.ettc ?? "").ConvertToDouble(),
                             wono = so?.wono ?? "",
-                            comments = so?.comments ?? "",
-                            addr = so?.addr ?? "",
-                            name = so?.name ?? "",
-                            city = so?.city ?? "",
-                            shipst = so?.shipstate ?? "",
+                            comments = so?.wocomment ?? "",
+                            addr = so?.shipaddress_1 ?? "",
+                            name = so?.shipname ?? "",
+                            city = so?.shipcity ?? "",
+                            shipst = so?.shipst ?? "",
                             shipzip = so?.shipzip ?? "",
-                            latitude = so?.latitude ?? 0,
-                            longitude = so?.longitude ?? 0,
+                            latitude = (so?.numlat ?? "").ConvertToDouble(),
+                            longitude = (so?.numlong ?? "").ConvertToDouble(),
                             urgency = so?.urgency ?? "",
                             city1 = "",
-                            tjobassociationname = so?.jobassociationnamelab ?? "",
-                            tocategory = so?.categorylab ?? "",
-                            tochgordno = so?.chgordernolab ?? 0,
-                            tochglineno = so?.chglinenolab ?? 0,
-                            taskno = so?.tasknolab ?? "",
+                            tjobassociationname = so?.jobassociationname ?? "",
+                            tocategory = so?.category ?? "",
+                            tochgordno = so?.chgorderno ?? 0,
+                            tochglineno = so?.chglineno ?? 0,
+                            taskno = so?.phase ?? "",
                             jobno = so?.jobno ?? "",
-                            actcode = so?.costcodelab ?? ""
+                            actcode = so?.costcode ?? ""
                         };
                         so = null;
                     }

@@ -28,7 +28,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     ALNOVIA.RFS.Mobile.Services.Common.DomainModel.SoDetail soDetail = null;
                     DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().ShowAlertLoading();
-                    var task =  CSO.GetSODetailAsync(seldata.wono);
+                    var task =  new ClientLib.ClientService().GetServiceOrderDetails(seldata.wono);
                     task?.ContinueWith(c =>
                     {
                         soDetail = new ALNOVIA.RFS.Mobile.Services.Common.DomainModel.SoDetail()
@@ -89,7 +89,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 catch (Exception ex)
                 {
-                    _popup.Instance.DisplayError(ex.Message);
+                    DisplayAlertMessage(ex);
                 }
             }
             catch (Exception ex)

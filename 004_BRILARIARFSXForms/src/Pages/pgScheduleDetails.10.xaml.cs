@@ -574,6 +574,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                // a history view model (_EquipmentHistory, SetTypeSuccessHistory) that exists nowhere in this app; this app shows the history in ShowEquipHistory
+#if OTHER_APP_CODE
                 Task.Run(async () =>
                 {
                     if (swtViewDetails.IsToggled == false)
@@ -591,6 +593,9 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                     }
                 });
+#else
+                _ = ShowEquipHistory(custno, equipid, unitno, equipType);
+#endif
             }
             catch (Exception ex)
             {

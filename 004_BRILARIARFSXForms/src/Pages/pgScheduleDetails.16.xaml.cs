@@ -157,8 +157,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         txtpmnt7.Text.ConvertToDouble(), txtpmnt8.Text.ConvertToDouble(), txtpmnt9.Text.ConvertToDouble(), txtpmnt10.Text.ConvertToDouble(),
                         swt2.IsToggled, swt3.IsToggled, swt4.IsToggled, swt5.IsToggled, swt6.IsToggled, swt7.IsToggled, swt8.IsToggled, swt9.IsToggled, swt10.IsToggled);
 
+                    // another app's offline-change store (SyncManager, ServiceManagers) that exists nowhere here
+#if OTHER_APP_CODE
                     var offData = SyncManager.ExtractOfflineTransactionData();
                     await ServiceManagers.Instance().RemoveExtraChargeFromOfflineChange(AppConstants.CurrentWo.wono, offData);
+#endif
                 }
 
 

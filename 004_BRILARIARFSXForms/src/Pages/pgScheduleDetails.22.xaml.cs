@@ -22,7 +22,7 @@ namespace BRILARIA.RFS.XForms.Pages
     public partial class pgScheduleDetails : CarouselPage
     {
 
-        private async void btnCreateQuote_Clicked(object sender, EventArgs e)
+        private async void CreateQuote(string calltype, string billtype, string sano, int saseqno, int subseqno)
         {
             try
             {
@@ -236,7 +236,10 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void ScanHandHeld_Clicked(Xamarin.Forms.VisualElement sender, bool isSerialScan)
         {
+            // another app's hand-held scanner mode (App.SetScanStatus) that exists nowhere here
+#if OTHER_APP_CODE
             ((BRILARIA.RFS.XForms.App)App.Current).SetScanStatus(true, "ADD I");
+#endif
             this.scanView.IsScanning = true;
             this.scanView.OnScanResult += (ZXing.Result result) =>
             {
@@ -266,8 +269,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                string mfgId = pageChecklist.equipvalue.manufcode;
-                string modelNo = pageChecklist.equipvalue.modelno;
+                string mfgId = _objEquip?.mfg;
+                string modelNo = _objEquip?.model;
 
                 List<PopCommonBrowseData> objBrowseData = new List<PopCommonBrowseData>();
                 using (ClientService objcomm = new ClientService())

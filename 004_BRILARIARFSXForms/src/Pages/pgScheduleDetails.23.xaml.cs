@@ -71,12 +71,17 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             else
             {
+                // another app's permission service (GetPermissions); this app's permissions are the technician's downloaded security list
+#if OTHER_APP_CODE
                 ClientService clientService = new ClientService();
                 clientService.GetPermissions("OLDEQHIST");
+#endif
                 this.DisplayAlert("Error","No Access", "Ok");
             }
         }
 
+        // another version's flat-rate browse (FlatItemsReturned as a delegate, PartBrowseDataPopUpItemReturned) that exists nowhere here; nothing calls it
+#if OTHER_APP_CODE
         private void flatBrowserData_FlatItemTouched(object sender, BRILARIA.RFS.XForms.Controls.PopularBrowseItemControl.FlatMenuItemArgs e)
         {
             base.BindingContext = e.argItem;
@@ -129,6 +134,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 this.AddPRItem(0m, flatRate, flat, 0m);
             }
         }
+#endif
 
         async Task HandlePaymentsResult(string respObjectz)
         {

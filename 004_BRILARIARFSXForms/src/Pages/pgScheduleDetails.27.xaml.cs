@@ -70,6 +70,8 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
+        // another app's e-mail report (EmailUtil, projects' customer e-mail) that exists nowhere here; nothing calls it
+#if OTHER_APP_CODE
         private async Task<bool> SendHistoryReport(bool isEmail)
         {
             var isSent = false;
@@ -131,5 +133,6 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             return isSent;
         }
+#endif
     }
 }

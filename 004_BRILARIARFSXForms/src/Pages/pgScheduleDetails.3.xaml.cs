@@ -289,6 +289,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         _updatePayments = _updatePayments && !isNotupdatePayments;
                         #region Reset Revenue Generating Signal if Release Started Call 
 
+                        // another app's dispatch-side/customer-side modes (App.Source, allowsignal): nothing in this app has them
+#if OTHER_APP_CODE
                         if (BRILARIA.RFS.ClientLib.ClientSDK.Constants.UserConstants.userid.allowsignal && BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.statuscall.ToUpper().Equals("STARTED") && App.Source.ToUpper() == "CUSTOMERSIDE"
                             && !Constants.Constants.IsRelatedWoWhiteFlag)
                         {
@@ -296,10 +298,13 @@ namespace BRILARIA.RFS.XForms.Pages
                             btnSignal.IsToggled = _revGenerating;
 
                         }
+#endif
                         #endregion
                         
                         IsvsblLbrCalculationbutton();
 
+                        // another app's dispatch-side/customer-side payment panels (App.Source, TakedefaultPayment, EquiDisable); this app goes on with the else branch
+#if OTHER_APP_CODE
                         if ((!_isClicked && _updatePayments) && App.Source.ToUpper() == "DISPATCHSIDE" && !BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.IsincompleteCurrentCallOpened)
                         {
 
@@ -344,6 +349,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                         }
                         else
+#endif
                         {
                             ChangeCurrentPage("stk22");
                             DefaultSelectionOfOnAccount(_isAccount, _isAccountedit);

@@ -118,21 +118,23 @@ namespace BRILARIA.RFS.XForms.Pages
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                                DisplayAlert(Constant.ProductLongName, "Unable to get your Current Location,Please try again", "OK");
+                                DisplayAlert("Field Service", "Unable to get your Current Location,Please try again", "OK");
                             });
 
                             return;
                         }
 
-                        SaveLocation(_strLatitude, _strLongitude);
+                        SaveLocation(args, _strLatitude, _strLongitude);
                     }
+                    else
+                        isTravelling(args);
                 }
                 catch (FeatureNotSupportedException fnsEx)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                        DisplayAlert(Constant.ProductLongName, "Location service feature Not Supported In this device.", "Ok");
+                        DisplayAlert("Field Service", "Location service feature Not Supported In this device.", "Ok");
                         return;
                     });
 
@@ -142,7 +144,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                        DisplayAlert(Constant.ProductLongName, "Device Location services is not Enabled.", "Ok");
+                        DisplayAlert("Field Service", "Device Location services is not Enabled.", "Ok");
                         return;
                     });
 

@@ -190,6 +190,10 @@ namespace BRILARIA.RFS.XForms.Pages
         /// <param name="subseqno"></param>
         private void CreateQuoteCall(string calltype, string billtype, string sano, int saseqno, int subseqno)
         {
+            // this app's quote: an SO entry with status QUOTE (CreateQuote, pgScheduleDetails.22)
+            CreateQuote(calltype, billtype, sano, saseqno, subseqno);
+            // another app's quote path (schedule availability, machine credentials, SA info, wrap codes): types that exist nowhere here
+#if OTHER_APP_CODE
             Task.Run(() =>
             {
                 using (ClientService clientService = new ClientService())
@@ -277,6 +281,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         });
                 }
             });
+#endif
         }
 
         private List<WoDetails> revisedWoswithWrapCalls(List<WoDetails> revisedWos)
@@ -367,13 +372,13 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    SODetailsViewData view = (SODetailsViewData)BindingContext;
+                    WoDetails view = AppConstants.CurrentWo;
                     await Xamarin.Essentials.Map.OpenAsync(new Xamarin.Essentials.Placemark
                     {
-                        Thoroughfare = string.IsNullOrWhiteSpace(view.addr2) ? view.addr3 : view.addr2,
-                        Locality = view.city,
-                        AdminArea = view.state,
-                        PostalCode = view.zip
+                        Thoroughfare = string.IsNullOrWhiteSpace(view.siaddr1) ? view.siaddr2 : view.siaddr1,
+                        Locality = view.sicity,
+                        AdminArea = view.sistate,
+                        PostalCode = view.sizip
                     });
                 });
             }

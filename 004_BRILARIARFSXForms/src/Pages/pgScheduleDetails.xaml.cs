@@ -342,6 +342,8 @@ namespace BRILARIA.RFS.XForms.Pages
 					catch (Exception ex) { DisplayAlertMessage(ex); }
 				});
 
+				// another app's SA e-mail history (SOSAEmailHistory, SetEmailImageBtn, SetEmailSABtn) that exists nowhere here
+#if OTHER_APP_CODE
 				MessagingCenter.Subscribe<pgPopCommonBrowseLarge, string[]>(this, "EquipSelectSA", (center, args) =>
 				{
 					Device.BeginInvokeOnMainThread(() =>
@@ -362,6 +364,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						catch (Exception ex) { DisplayAlertMessage(ex); }
 					});
 				});
+#endif
 
 				MessagingCenter.Subscribe<pgUpdateNotes, bool>(this, "EditNote", (sender, args) =>
 				{

@@ -440,6 +440,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (objBrowseData != null && objBrowseData.Any(d => d.type.Contains("YY")))
                         {
                             string[] tagVals = objBrowseData.Where(d => d.type.Contains("YY")).Select(e => e.tag).ToArray();
+                            // another app's PM job models (JobModelSQL, its page names and progress); this app only closes the loading
+#if OTHER_APP_CODE
                             using (JobModelSQL _objModelsql = new JobModelSQL())
                             {
                                 await _objModelsql.SaveJobModelsAndMfrDataFromJson(tagVals);
@@ -449,10 +451,16 @@ namespace BRILARIA.RFS.XForms.Pages
                                     ServiceSchedule_Detailslv_CheckedChanged(null, null);
                                 }
                             }
+#else
+                            Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
+#endif
                         }
                         else
                         {
+                            // another app's download progress (CurrentProgress)
+#if OTHER_APP_CODE
                             CurrentProgress = 0;
+#endif
                             Device.BeginInvokeOnMainThread(() => { 
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading(); 
                                 if (objBrowseData != null)
@@ -479,6 +487,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 }
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                // another app's equipment history (XForms.Equipment, BrowseViewModel, DLData EquipInfo); this app shows it in ShowEquipHistory
+#if OTHER_APP_CODE
                 Task.Run(async () =>
                 {
                     BRILARIA.RFS.XForms.Equipment objEquipment = new BRILARIA.RFS.XForms.Equipment();
@@ -499,6 +509,9 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                     });
                 });
+#else
+                _ = ShowEquipHistory(custno, equipid, unitno, equipType);
+#endif
             }
             catch (Exception ex)
             {

@@ -406,7 +406,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         PaymentType = "SALE",
                         IsUnapplied = false,
                         Amount = ((txtAmount.Text)).ConvertToDecimal().ConvertToStringWithRound()
-                    }, $"{MessageCenterKeys.NSMessages.ScheduleRefreshEvent}");
+                    }, $"{MessageCenterKeys.PaymentsCardViewMessage}");
                     return;
                 }
                 else if (paymentType.Equals("Check", StringComparison.CurrentCultureIgnoreCase))
@@ -419,7 +419,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         PaymentType = "SALE",
                         IsUnapplied = false,
                         Amount = ((txtAmount.Text)).ConvertToDecimal().ConvertToStringWithRound()
-                    }, $"{MessageCenterKeys.NSMessages.ScheduleRefreshEvent}");
+                    }, $"{MessageCenterKeys.PaymentsCardViewMessage}");
                     return;
 
                 }

@@ -582,7 +582,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            var result = pgPopCommonBrowseLarge.SelectedItems;
+                            var result = args;
 
                             if (IsChanged(args[1]))
                             {

@@ -32,6 +32,8 @@ namespace BRILARIA.RFS.XForms.Pages
     {
 		private async void OnClosedClicked(object sender, EventArgs e)
 		{
+			// another app's safety/defect completion through its SOA service (GenericLines, IsOpenDefect, ClientSOAToFSService); this app completes the call with btnCompleteClicked
+#if OTHER_APP_CODE
 			var RJDesc = ((ClientLib.GenericLines)((Button)sender).BindingContext).linedescription.Split(new string[] { "-" }, StringSplitOptions.None)[1];
 
 			var swoStatus = await DisplayAlert("Field Service", "Are you sure you want to set this call as complete?", "Yes", "No");
@@ -80,6 +82,9 @@ namespace BRILARIA.RFS.XForms.Pages
 					});
 				}
 			}
+#else
+			btnCompleteClicked(sender, e);
+#endif
 		}
 
 		private void UpdateCompletedCallStatus(Task<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Trans> task, Action onFailed, Action onCompleted)

@@ -43,15 +43,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         objBrowseData = ltManualPDF.Select(s => new PopCommonBrowseData
                         {
-                            FileName = s.file_name,
-                            FilePath = s.manualfile,
-                            FilePathToStore = s.manualfile,
+                            FileName = s.pdfname,
+                            FilePath = s.pdfmanualfile,
+                            FilePathToStore = s.pdfmanualfile,
                             FileCategory = "MANUAL",
                             IsBrowseView = false,
                             IsEmailView = false,
                             IsClickPhoto = false,
-                            CachePath = FileUtils.GetLocalFilePath("MANUALS", s.file_name),
-                            FormId = s.manual_id
+                            CachePath = FileUtils.GetLocalFilePath("MANUALS", s.pdfname),
+                            FormId = s.manualid
                         }).ToList();
 
                         Device.BeginInvokeOnMainThread(async () =>

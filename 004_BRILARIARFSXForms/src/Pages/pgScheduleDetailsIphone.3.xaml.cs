@@ -217,11 +217,11 @@ namespace BRILARIA.RFS.XForms.Pages
 				{
 					if (task.Exception == null && task.Result != null && task.Result.Count > 0)
 					{
-						GetPartDetailsSuccessMethod(true, task.Result.FirstOrDefault());
+						GetPartDetailsSuccessMethod(true, task.Result.FirstOrDefault(), model);
 					}
 					else
 					{
-						GetPartDetailsSuccessMethod(false, null);
+						GetPartDetailsSuccessMethod(false, null, model);
 					}
 				});
 			}
@@ -280,6 +280,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
 			_iRet = _objTransSQL.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Item", "Add", strE2, 0);
 
+			// another app's sync controller (WSController, SyncController, SyncProcess, a sync box); here the Item/Add transaction stays queued for SyncService
+#if OTHER_APP_CODE
 			SyncCallType syncCallType = SyncCallType.ManualSyncActiveCall;
 			bool isClearActiveCall = false;
 			// The active call is cleared only when the work order's stored manual sync type equals
@@ -297,6 +299,7 @@ namespace BRILARIA.RFS.XForms.Pages
 					new SyncProcess().StartSyncProcess(syncCallType, null, isClearActiveCall, new SyncController().PrepareEvent(syncCallType, false, isClearActiveCall));
 				});
 			}
+#endif
 			// The parts list is refreshed on the main thread, because AddE2Item can be reached
 			// from the background continuation.
 			Device.BeginInvokeOnMainThread(() => { RefreshParts(true); });

@@ -309,18 +309,26 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     if (AppConstants.CurrentWo == null)
                     {
+                        // another app's business logic (businessLogic) clears its job number; this app just reloads the form
+#if OTHER_APP_CODE
                         await businessLogic.RemoveJobNo();
+#endif
                         LoadForm();
                         return;
                     }
 
+                    // another app's customer card panel (LoadCustomerCardInformation exists nowhere in this app)
+#if OTHER_APP_CODE
                     await LoadCustomerCardInformation();
+#endif
                     LoadForm();
                     LoadControlsBasedonPermisssion();
                     LoadonRevised();
                     IsvsblLbrCalculationbutton();
                     CheckSoDetailsExists();
 
+                    // another app's call data (businessLogic, SOMaster, CategorySQL, ReviewSitesSQL); this app's payments panel loads in LoadPaymentDetails
+#if OTHER_APP_CODE
                     businessLogic.SetCallData();
 
                     if (_isWotype)
@@ -430,6 +438,9 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                         }
                     }
+#else
+                    Device.BeginInvokeOnMainThread(() => LoadPaymentDetails(isUpdatePaymets));
+#endif
                 }
                 catch (Exception e)
                 {

@@ -327,6 +327,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     return;
                 }
+                // another app's odometer range check (Carheader trucks, Userid odometer limits) and view-model travel/start; this app goes on in OnOdometerValueReceived
+#if OTHER_APP_CODE
                 Device.BeginInvokeOnMainThread(async () =>
                 {
 
@@ -393,6 +395,9 @@ namespace BRILARIA.RFS.XForms.Pages
                          );
                     _objDetails.UpdateCallOdometerReading(AppConstants.CurrentWo, odo ?? decimal.Zero, false, true, isSuspendCall: false, isVerificationRequired: false);                    
                 });
+#else
+                Device.BeginInvokeOnMainThread(() => OnOdometerValueReceived(args));
+#endif
             }
             catch (Exception exe)
             {

@@ -391,7 +391,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
-                                if (lt.Result.EventID > 0)
+                                if (lt.Result?.IsSuccess == true)
                                 {
                                     // To Get Technnician Schedule
                                     await GetTechSchedules(isLunch);
@@ -434,7 +434,7 @@ namespace BRILARIA.RFS.XForms.Pages
                            );
                         await trans.ContinueWith(async (ltm) =>
                         {
-                            if (ltm.Result?.EventID > 0)
+                            if (ltm.Result?.IsSuccess == true)
                             {
                                 // To Get Technnician Schedule
                                 await GetTechSchedules(isLunch);

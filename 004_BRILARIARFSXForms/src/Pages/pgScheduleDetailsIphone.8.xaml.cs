@@ -212,12 +212,17 @@ namespace BRILARIA.RFS.XForms.Pages
         private void CreateQuoteCall(string calltype, string billtype, string sano, int saseqno, int subseqno)
         {
             // Task is run which proceeds with quote generation
+            // another app's quote view model (PRViewModels exists nowhere in this app); this app creates the quote in CreateQuote
+#if OTHER_APP_CODE
             Task.Run(new Action(()=>
             {
                 var quoteViewModel = new PRViewModels();
 
                 quoteViewModel.CreateQuoteCall(calltype, sano, saseqno, subseqno, billtype);
             }));
+#else
+            CreateQuote(calltype, billtype, sano, saseqno, subseqno);
+#endif
         }
 
         private List<WoDetails> revisedWoswithWrapCalls(List<WoDetails> revisedWos)
@@ -302,7 +307,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     try
                     {
                         var currentWo = AppConstants.CurrentWo;
-                        var address = $"{currentWo.siaddr1} {currentWo.siaddr2} {currentWo.sicity} {currentWo.sistate} {currentWo.sizip}";
+                        SoDetail site;
+                        using (var siteSql = new SODetailsSQL()) site = siteSql.FetchSOScheduleList(currentWo.wono, currentWo.type);
+                        var address = $"{site?.addr} {site?.addr1} {site?.city} {site?.shipst} {site?.shipzip}";
 
                         address = address.Trim();
 

@@ -25,7 +25,7 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {                
                 carouselView.ItemsSource = GetEquipData(equipType, data);
-                lblRecordsCount.Text = "#Records : " + (carouselView.ItemsSource == null ? "0" : carouselView.ItemsSource.Count.ToString());
+                lblRecordsCount.Text = "#Records : " + (carouselView.ItemsSource == null ? "0" : carouselView.ItemsSource.Cast<object>().Count().ToString());
             }
             catch (Exception ex)
             {
@@ -33,6 +33,9 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
+#if OTHER_APP_CODE
+        // another app's asset mapping (ROW_ID, SUB_SYSTEM_ID, X_HISTORY_COMMENTS, Resource contact, parent/child equipment types): the history rows have none of them;
+        // this app's GetEquipData (pgShowCustEquipHistoryDetails.History.cs) maps the fields the rows have through CreateHistoryInfoModel
         private List<ShowCustEquipHistoryInfoModel> GetEquipData(string sys, List<EquipHistAndInvEquipHistDetails> data)
         {
             EquipType equipType = new EquipType();
@@ -86,6 +89,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }).ToList();            
         }
 
+#endif
         async void Close_Clicked(object sender, System.EventArgs e)
         {            
             await Navigation.PopPopupAsync(false);

@@ -31,7 +31,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             // RefreshSO, which faults the awaited continuation.
                             Device.BeginInvokeOnMainThread(async () =>
                             {
-                                await this.DisplayAlert(Strings.ErrorMessageTitle, Strings.AlertNoNetworkConnection, "Ok");
+                                await this.DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                             });
                             // This return leaves only the continuation lambda, not the click
                             // handler.

@@ -57,7 +57,7 @@ namespace BRILARIA.RFS.XForms.Services
         private static string _imageDirectory = "PhotosRFS";
         private static string _videoDirectory = "VideosRFS";
 
-        public async static Task<Stream> CaptureImage(string filename, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode)
+        public async static Task<Stream> CaptureImage(string filename, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode = "")
         {
             Stream imageStream = null;
             if (await getPermissions(true))
@@ -170,7 +170,7 @@ namespace BRILARIA.RFS.XForms.Services
             return videoOptions;
         }
 
-        public async static Task<Stream> RecordVideo(string filename, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode)
+        public async static Task<Stream> RecordVideo(string filename, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode = "")
         {
             Stream videoStream = null;
             if (await getPermissions(true, true))
@@ -278,7 +278,7 @@ namespace BRILARIA.RFS.XForms.Services
             return filepath;
         }
 
-        public async static Task<Stream> PickPicture(string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode)
+        public async static Task<Stream> PickPicture(string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode = "")
         {
             Stream imageStream = null;
 
@@ -299,7 +299,7 @@ namespace BRILARIA.RFS.XForms.Services
             return imageStream;
         }
 
-        public async static Task<Stream> PickVideo(string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode)
+        public async static Task<Stream> PickVideo(string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode = "")
         {
             Stream videoStream = null;
             var video = await Xamarin.Essentials.MediaPicker.PickVideoAsync();
@@ -358,7 +358,7 @@ namespace BRILARIA.RFS.XForms.Services
             }
         }
 
-        public static void SaveRefreshCapturedFileDetails(string fileName, string filepath, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode)
+        public static void SaveRefreshCapturedFileDetails(string fileName, string filepath, string refstr, WoDetails wo, IProperties objProp, string type, string UnitNo, string Brand, string Model, string equipid, string equipcode = "")
         {
             string createdDateTime = DateTime.Now.ToString("MM/dd/yyyy hh:mm:ss tt");
             System.Random random = new System.Random();

@@ -48,6 +48,8 @@ namespace BRILARIA.RFS.XForms.ViewModels
                     if (soDetail != null)
                     {
                         CurrentWo.chargecust = soDetail.chargecust;
+                        CurrentWo.customer = soDetail.customer;
+                        CurrentWo.siaddr2 = soDetail.addr2;
                     }
                 }
             }

@@ -10,7 +10,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Constants
     /// The state the app keeps while it runs (the logged-in technician's properties, the current call,
     /// the device, the store versions) and the names the pages share (tables, columns, message keys).
     /// </summary>
-    public static class AppConstants
+    public static partial class AppConstants
     {
         #region Current state
 

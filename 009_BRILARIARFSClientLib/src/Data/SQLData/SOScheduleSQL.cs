@@ -181,6 +181,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
                 desc = string.IsNullOrWhiteSpace(s.alias) ? s.shipname : s.alias,
                 sdesc = s.sdesc,
                 sdate = s.sdate,
+                unitno = s.unitno, siaddr1 = s.shipaddress, sicity = s.shipcity, sistate = s.state, sizip = s.zip,
                 title = (s.type ?? "") + " " + s.wono + " - " + s.lineno,
                 IsCurrent = s.IsCurrent == 1
             };

@@ -9,7 +9,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
     /// <summary>The items of the technician's warehouses (table ItemMaster: one row per item and warehouse).</summary>
-    public class ItemMasterSQL : MasterSQLBase
+    public partial class ItemMasterSQL : MasterSQLBase
     {
         public List<ItemMaster> GetItemMasterList()
         {

@@ -1,0 +1,31 @@
+/*
+ * Lets an Entry take a whole number only (digits); a keystroke that breaks the rule is undone.
+ */
+using System.Linq;
+using Xamarin.Forms;
+
+namespace BRILARIA.RFS.XForms.Views
+{
+    public class EntryOnlyIntegerBehavior : Behavior<Entry>
+    {
+        protected override void OnAttachedTo(Entry entry)
+        {
+            base.OnAttachedTo(entry);
+            entry.TextChanged += OnTextChanged;
+        }
+
+        protected override void OnDetachingFrom(Entry entry)
+        {
+            entry.TextChanged -= OnTextChanged;
+            base.OnDetachingFrom(entry);
+        }
+
+        private void OnTextChanged(object sender, TextChangedEventArgs e)
+        {
+            if (string.IsNullOrEmpty(e.NewTextValue))
+                return;
+            if (!e.NewTextValue.All(char.IsDigit))
+                ((Entry)sender).Text = e.OldTextValue;
+        }
+    }
+}
