@@ -583,7 +583,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     PartItemFieldView objPart = (PartItemFieldView)this.BindingContext;
                     decimal enterdQty = txtQuantity.Text.ConvertToDecimal();
-                    KeyValuePair<int, decimal> resultFeild = _objSlSQLCommon.FetchDecimalResultFeild("SOParts", "soh", new List<KeyValuePair<string, string>> {
+                    var resultFeild = _objSlSQLCommon.FetchDecimalResultFeild("SOParts", "soh", new List<KeyValuePair<string, string>> {
                     new KeyValuePair<string, string>("wono", BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono),
                     new KeyValuePair<string, string>("UPPER(itemno)", txtItemNo.Text.ToUpper()),
                     new KeyValuePair<string, string>("lineno",objPart.lineno.ToString())

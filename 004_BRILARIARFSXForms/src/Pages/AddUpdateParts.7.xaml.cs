@@ -307,7 +307,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 await LoadCommonBrowse(PopCommonBrowseType.PartsItemNo, "PartsItemNo",
                     _objItemMasterSQL.ItemMasterBrowseList(txtItemNo.Text, out _iRet), _iRet,
-                    objRefSearchParam: null, objRefSearchParamNxt: null);
+                    AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
                 return false;
 
                 #endregion non-online item
@@ -342,7 +342,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     using (var objSql = new FlatRateItemSQL())
                     {
-                        _flatItemsPrice = objSql.GetFlatRateItem(txtFlatRateNo.Text, _FlatRateSeqNo);
+                        _flatItemsPrice = objSql.GetFlatRateItem(txtFlatRateNo.Text, _FlatRateSeqNo).FirstOrDefault();
                     }
 
                     List<PopCommonBrowseData> _lstFlatrateLabelPrice = new List<PopCommonBrowseData>

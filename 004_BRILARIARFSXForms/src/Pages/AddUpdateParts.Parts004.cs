@@ -15,6 +15,18 @@ namespace BRILARIA.RFS.XForms.Pages
             txtCostCode_Unfocused(sender, e);
         }
 
+        /// <summary>The pick main warehouse chosen for a job item: kept for the part line, then the item's lots are shown.</summary>
+        void BrowseSubscribe(string browsetype)
+        {
+            MessagingCenter.Subscribe<pgPopCommonBrowse, string[]>(this, browsetype, (sender, args) =>
+            {
+                if (args == null)
+                    return;
+                _JobPickMainWHsCode = args[0];
+                Device.BeginInvokeOnMainThread(async () => await ShowJObLotInfo());
+            });
+        }
+
         /// <summary>A numeric value changed (or a browse filled one): the price is worked out again, or only the extended price when it is held or flat rate.</summary>
         void NumericEntry_Completed(object sender, EventArgs e)
         {

@@ -27,7 +27,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 _currentSelectionTab = selection;
 
-                bool Value = selection.Equals(enmItemTypesForSelction.ITEMS.ToString(), StringComparison.CurrentCultureIgnoreCase) ? true : false;
+                bool Value = selection.Equals(Constants.ITEMS, StringComparison.CurrentCultureIgnoreCase) ? true : false;
 
                 this.RowItem.Height = Value ? GridLength.Auto : 0;
                 this.RowFlatRate.Height = Value ? 0 : GridLength.Auto;

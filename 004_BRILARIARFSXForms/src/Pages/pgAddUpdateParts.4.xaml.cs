@@ -124,7 +124,7 @@ namespace BRILARIA.RFS.XForms.Pages
                              new KeyValuePair<string,string>("lineno",part.lineno.ToString())
                             });
 
-                        var decQtyShipped = doubleResult1.Value.ConvertToDoubleToDecimal();
+                        var decQtyShipped = doubleResult1.Value;
 
                         var decResult1 = _objSlSQLCommon.FetchDecimalResultFeild("SOParts", "soh",
                             new List<KeyValuePair<string, string>>() {

@@ -343,7 +343,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                SetEditableFields(isEditable: false, forceFirstEnable: true);
+                SetEditableFields(false, true);
                 MessagingCenter.Send<AddUpdateParts, bool>(this, $"{Util.Messages.MessageCenterKeys.ReloadPartsSyncContent}", true);
 
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
@@ -434,7 +434,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 imgItem.IsVisible = !_isFlatRate;
                 imgFlatrate.IsVisible = _isFlatRate;
                 switchHoldPrice.IsToggled = _IsSerialInfoSelect = isOnlineItem = _IsJobLotinfoSelect = _IsKitItem = _IsFRBrowseClicked = _isFlatrateBrowse = blnMasterHoldPrice = false;
-                SetEditableFields(isEditable: false, forceFirstEnable: true);
+                SetEditableFields(false, true);
                 browseDataFlatItemPriceSave = new PopCommonBrowseData();
             }
             catch (Exception ex)
@@ -579,7 +579,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {   
-                                    await LoadCommonBrowse(PopCommonBrowseType.AllWhsDetailsList, "AllWhsDetails", data, 4); 
+                                    await LoadCommonBrowse(PopCommonBrowseType.AllWhsDetailsList, "AllWhsDetails", data, 4, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type); 
                                 });
                             });
                         }
@@ -648,6 +648,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Task.Run(() => {
 
+                // Another app's browse image (GernericId) and generic browse (OpenCommonBrowse): this app's browse image opens the item browse.
+#if OTHER_APP_CODE
                 switch ((sender as Image).GernericId)
                 {
                     case 0://Item
@@ -687,6 +689,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         OpenFlatRateBrowse();
                         break;
                 }
+
+#else
+                if (_isFlatRate) OpenFlatRateBrowse(); else OpenItemBrowse();
+#endif
 
                 multiClick = false;
             });

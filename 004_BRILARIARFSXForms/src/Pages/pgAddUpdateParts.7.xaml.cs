@@ -480,7 +480,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         else
                             usetax = (po?.lineusetax ?? false) && usetax && calltaxable;
 
-                        Common.DomainModel.ItemOnlinePrice value =
+                        ItemOnlinePrice value =
                             objPartsHelper.GetItem(txtItemNo.Text, txtCost.Text.ConvertToDecimal(),
                                 txtQuantity.Text.ConvertToDecimal(), usetax);
                         var result = await objClientService.GetItemOnlinePrice(value);
@@ -640,6 +640,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             
                             
                             _scanPage.Disappearing += _scanPage_Disappearing;
+                            // Another app's scan result (LoginViewModel messages, IsNotAPracItem, updateQuantity): this app's result goes to OnItemScanFinished.
+#if OTHER_APP_CODE
                             _scanPage.OnScanResult += (result) =>
                                 {
                                     if (_isScanning)
@@ -697,6 +699,17 @@ namespace BRILARIA.RFS.XForms.Pages
                                     }
                                 };
 
+#else
+                            _scanPage.OnScanResult += (result) =>
+                            {
+                                if (!_isScanning)
+                                    return;
+                                _isScanning = false;
+                                _scanPage = null;
+                                OnItemScanFinished(result, null);
+                            };
+
+#endif
                             await Navigation.PushAsync(_scanPage);
                         }
                         catch (Exception ex)
