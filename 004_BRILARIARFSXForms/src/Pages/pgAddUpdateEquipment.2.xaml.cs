@@ -319,6 +319,8 @@ namespace BRILARIA.RFS.XForms.Pages
         private string GetScanResult(Entry field)
         {
             var scanResult = string.Empty;
+            // Another app's scanner popup (pgPopupScanner, ConfigClient, DataDefinition): this app scans with ScanButtonTapped.
+#if OTHER_APP_CODE
             Task.Run(() =>
                         {
                         _scannerPage = new Pages.pgPopupScanner(ConfigClient.LoadObject(DataDefinition.HardwareTypeData.Scanner.ToString()));
@@ -331,6 +333,9 @@ namespace BRILARIA.RFS.XForms.Pages
                                 }
                             });
                         });
+#else
+            ScanButtonTapped(field);
+#endif
             return scanResult;
         }
 

@@ -300,6 +300,8 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (Exception ex) { DisplayAlertMessage(ex); }
         }
 
+        // Another app's labor entry popups (LaborServicesRx, WoDetails.invoicesent); nothing of this app calls them.
+#if OTHER_APP_CODE
         private async void ShowPopupLarge(object sender, EventArgs e)
         {
             if ((AppConstants.CurrentWo?.invoicesent ?? false)) return;
@@ -318,6 +320,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 await addUpdateLaborService.WOShowPopUp(this, (Entry)sender, e);
             });
         }
+#endif
 
         private void MinTime_Toggled(object sender, ToggledEventArgs e)
         {
@@ -379,7 +382,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void BillHours_Unfocused(object sender, EventArgs e)
         {
-            if ((!_isInitial && btnCancel.IsEnabled && !IsActivityNull()) || (droid.InitializeUIEvents.TS_JobControlStop && txtBillHours.Text != "0.00"))
+            // Another app's job-control stop flag (droid.InitializeUIEvents) is not part of this app.
+            if ((!_isInitial && btnCancel.IsEnabled && !IsActivityNull())
+#if OTHER_APP_CODE
+                || (droid.InitializeUIEvents.TS_JobControlStop && txtBillHours.Text != "0.00")
+#endif
+                )
                 return;
 
             if (txtBillHours?.Text.IsNullString() ?? true)
@@ -396,7 +404,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 var code = objSql.FetchActivityCode(txtActivity?.Text?.Trim());
                 if (code?.zeroworkhours != true && code?.roundhours != true)
-                    if ((txtBillHours?.Text.IsNotNullString() ?? false) && _objValidate.CheckWrkHrsDefault(false))
+                    if ((txtBillHours?.Text.IsNotNullString() ?? false) && LaborLineMethods.CheckWrkHrsDefault(false, _isEdit))
                     {
                         var workHours = (txtBillHours?.Text?.ConvertToDecimal()).GetValueOrDefault();
                         if (_oldBillHours != workHours)

@@ -480,7 +480,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         else
                             usetax = (po?.lineusetax ?? false) && usetax && calltaxable;
 
-                        ItemOnlinePrice value =
+                        var value =
                             objPartsHelper.GetItem(txtItemNo.Text, txtCost.Text.ConvertToDecimal(),
                                 txtQuantity.Text.ConvertToDecimal(), usetax);
                         var result = await objClientService.GetItemOnlinePrice(value);

@@ -11,6 +11,8 @@ using BRILARIA.RFS.Util;
 using BRILARIA.RFS.Util.Extensions;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using Xamarin.Forms;
+using Rg.Plugins.Popup.Extensions;
+using BRILARIA.RFS.ClientLib.ClientSDK.Models;
 using Device = Xamarin.Forms.Device;
 using NavigationPage = Xamarin.Forms.NavigationPage;
 
@@ -117,6 +119,8 @@ namespace BRILARIA.RFS.XForms.Pages
 			return false;
 		}
 
+		// Another app's warehouse browse (pgPopCommonBrowse built with a request code, OnFrequentWhcodeReturned); nothing of this app calls it.
+#if OTHER_APP_CODE
 		private void BtnBrowseWhs(object sender, EventArgs e)
 		{
 			int requestTypeGetWHName;
@@ -181,9 +185,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
 			};
 		}
+#endif
 
 		public async void BtnBrowsePartOrderNo(object sender, EventArgs e)
 		{
+			// Another app's order browse (CommonNavInfo, pgPopCommonBrowseLarge built with a request code, OnOrderNoReturned): this app's job order browse answers on "PartOrderNo" (BrowseSubscribe).
+#if OTHER_APP_CODE
 			try
 			{
 				string browsetype = "PartOrderNo";
@@ -287,6 +294,19 @@ namespace BRILARIA.RFS.XForms.Pages
                 string strMessageDtls = "Error closing Flatrate Browse";
 				_logger.Error(ex1 , strMessageDtls);
 			}
+#else
+			try
+			{
+				var browsePrompt = new pgPopCommonBrowseLarge();
+				browsePrompt.InitializeForm(_jobno, PopCommonBrowseTypeLarge.JobOrderBrowse, "PartOrderNo");
+				browsePrompt.CloseWhenBackgroundIsClicked = false;
+				await Navigation.PushPopupAsync(browsePrompt, false);
+			}
+			catch (Exception ex)
+			{
+				DisplayAlertMessage(ex);
+			}
+#endif
 		}
 
 		private async Task LoadCommonBrowseFRBook()
@@ -304,7 +324,7 @@ namespace BRILARIA.RFS.XForms.Pages
 				});
 			}
 			catch (Exception ex) { 
-            _logger.Error(ex, BrilariaConstants.CaptureUIMessage);
+            DisplayAlertMessage(ex);
 			}
 
 		}

@@ -386,6 +386,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         btnOK.IsEnabled = true;
                         return;
                     }
+                    // Another app's time sheet posting (OfflineDBQueries, DBSyncServices, WorkOrderLabTimeSheetManager, warranty/payroll fields): this app saves the line with SaveTechTimeSheet.
+#if OTHER_APP_CODE
                     this.CheckNetwork((connected) =>
                     {
                         ///MainThread
@@ -665,6 +667,9 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         });
                     });
+#else
+                    SaveTechTimeSheet(sender, e);
+#endif
                 });
             });
         }

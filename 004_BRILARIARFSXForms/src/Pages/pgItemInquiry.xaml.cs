@@ -434,7 +434,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     int isShowPrice = _priceLevel == null ? 0 : (_priceLevel.Length > 1 ? 0 : 1);
                     int pricelevel = _priceLevel == null ? 0 : _priceLevel[0].ConvertToInt();
-                    int averagecost = UserConstants.userid.averagecost.IsNotNullString() ? UserConstants.userid.averagecost.ConvertToInt() : 0;
+                    int averagecost = MainScreen.averagecost.IsNotNullString() ? MainScreen.averagecost.ConvertToInt() : 0;
 
                     var request = new OfflineItemRequest
                     {

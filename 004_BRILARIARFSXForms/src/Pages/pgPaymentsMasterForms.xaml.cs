@@ -276,7 +276,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void OpenEditFieldScreen(string screenName)
         {
-            List<MFEditableFieldsView> editFieldList = _objMFEditableFieldsViewModel.FetchFieldListOnScreenName(screenName, AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type, AppConstants.CurrentWo.unitno);
+            List<MFEditableFieldsView> editFieldList = _objMFEditableFieldsViewModel.FetchFieldListOnScreenName(screenName, AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type, "");
 
             listMFEditKeys.ItemsSource = editFieldList;
             listMasterForm.IsVisible = false;

@@ -147,7 +147,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         else if (lstSerialItemsCM7 != null)
                         {
-                            pgPopCM7.InitializeForm(itemNo, whsCode, sCost: cost.ToString().ConvertToDecimal(), cost: itemCost, isfromPartSales: isPartAdd, lineno: lineNo);
+                            pgPopCM7.InitializeForm(itemNo, whsCode, cost.ToString().ConvertToDecimal(), itemCost, isPartAdd, lineNo);
                             pgPopCM7.CloseWhenBackgroundIsClicked = false;
                             await Navigation.PopPopupAsync(false);
                             await Navigation.PushPopupAsync(pgPopCM7, false);

@@ -151,7 +151,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             if (this._objpgSendMail == null)
                                 this._objpgSendMail = new pgSendMail();
 
-                            this._objpgSendMail.InitializeForm(AppConstants.CurrentWo.custno, savedFormDetails != null ? savedFormDetails.filename : "", savedFormDetails != null ? savedFormDetails.imagepath : "", "SavedForms");
+                            this._objpgSendMail.InitializeForm(AppConstants.CurrentWo.custno, savedFormDetails != null ? savedFormDetails.filename : "", savedFormDetails != null ? savedFormDetails.imagepath : "", "SavedForms", 0);
 
                             await Navigation.PushAsync(this._objpgSendMail);
                         }

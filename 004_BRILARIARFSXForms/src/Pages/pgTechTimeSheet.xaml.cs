@@ -429,7 +429,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     try
                     {
                         string TechTimeToPDF = $"timetopdf={DateTime.Today.AddDays(DayOfWeek.Monday - DateTime.Today.DayOfWeek):yyyy-MM-dd};{DateTime.Today.AddDays(DayOfWeek.Friday - DateTime.Today.DayOfWeek):yyyy-MM-dd};{UserConstants.userid.slspncode}"; ;
-                        await Navigation.PushPopupAsync(new pgPDFFormPopup(true), false);
+                        await Navigation.PushPopupAsync(new pgPDFFormPopup(true, GetReportDate()), false);
 
                         Device.InvokeOnMainThreadAsync(() => {
                             DependencyService.Get<IAlertProcess>().ShowAlertLoading();
