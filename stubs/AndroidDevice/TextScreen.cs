@@ -629,6 +629,7 @@ namespace AndroidDevice
             return controls.FirstOrDefault(c => string.Equals(c.Name, name, StringComparison.Ordinal))
                 ?? controls.FirstOrDefault(c => string.Equals(c.Name, name, StringComparison.OrdinalIgnoreCase))
                 ?? controls.FirstOrDefault(c => string.Equals(c.Text?.Trim(), name, StringComparison.OrdinalIgnoreCase))
+                ?? controls.FirstOrDefault(c => c.Name == null && string.Equals(c.Kind, name, StringComparison.OrdinalIgnoreCase))
                 ?? throw new InvalidOperationException("no control named \"" + name + "\" on the screen");
         }
 

@@ -180,6 +180,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             _ = _objDlSQLCommon.UpdateRecord("AppSetting", "AdminServiceUrl", txtUrlHost.Text);
                             AppConstants.Prop.AdminUrlHost = txtUrlHost.Text;
                             await Navigation.PopPopupAsync(false);
+                            MessagingCenter.Send(this, $"{MessageCenterKeys.ADMIN_SERVICE}", true);
                         }
                     }
                     catch (Exception? ex)
