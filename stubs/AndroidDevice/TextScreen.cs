@@ -444,6 +444,8 @@ namespace AndroidDevice
                 {
                     var inner = control.Name ?? control.Text;
                     if (string.IsNullOrEmpty(inner))
+                        inner = control.Kind;
+                    if (string.IsNullOrEmpty(inner))
                         continue;
                     control.Name = listName + "[" + i + "]." + inner;
                     screen.Controls.Add(control);

@@ -24,7 +24,7 @@ namespace BRILARIA.RFS.XForms.Pages
 	/// <summary>
 	/// Schedule list page.
 	/// </summary>
-	[XamlCompilation (XamlCompilationOptions.Skip)]
+	[XamlCompilation (XamlCompilationOptions.Compile)]
 	public partial class pgSchedule : ContentPage
 	{
 		#region internal variables
