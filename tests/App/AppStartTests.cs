@@ -55,7 +55,8 @@ namespace BRILARIA.RFS.Tests.App
                 await screen.Run("answer Ok");
                 string schedule = screen.Show();
                 Assert.Contains("== pgSchedule", schedule);
-                Assert.Contains("Today's Schedule", schedule);
+                Assert.Contains("W5001 - 1 | Harbor Dental Clinic", schedule);
+                Assert.Contains("W5002 - 1 | Maple Street Bakery", schedule);
             }
             finally
             {

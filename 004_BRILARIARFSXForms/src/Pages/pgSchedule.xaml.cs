@@ -57,6 +57,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			try
 			{
 				InitializeComponent ();
+                listSchedule.ItemTemplate = CreateScheduleItemTemplate();
                 MessagingCenterUnSubscribe();
                 RegisterMasterService();
                 RefreshSubscribtion();

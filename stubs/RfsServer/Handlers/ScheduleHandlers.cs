@@ -397,7 +397,7 @@ namespace RfsServer.Handlers
                     schedulecode = string.Equals(type, "Float", StringComparison.OrdinalIgnoreCase) ? (request.shipname ?? "").ToUpperInvariant() : "",
                     statuscall = "",
                     wostatuscall = "OPEN",
-                    dispatched = true
+                    dispatched = false
                 };
                 db.Insert(line);
                 var answer = new AddTechScheduleResponse
