@@ -351,6 +351,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         else
 #endif
                         {
+                            Device.BeginInvokeOnMainThread(async () => await DelayPaymentStatus(isNotupdatePayments));
                             ChangeCurrentPage("stk22");
                             DefaultSelectionOfOnAccount(_isAccount, _isAccountedit);
                             _isClicked = false;

@@ -91,9 +91,9 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Constants
     /// <summary>The tabs of the call-details page.</summary>
     public enum DetailsTab
     {
-        Home,
         Details,
         Status,
+        Home = Status,
         Equipment,
         Parts,
         Labor,
