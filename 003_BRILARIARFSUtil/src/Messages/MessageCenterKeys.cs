@@ -254,7 +254,6 @@ namespace BRILARIA.RFS.Util.Messages
         refreshequipment,
         RefreshEquipmentCards,
         RefreshEquipmentHistData,
-        RefreshEquipmentScreen,
         REFRESHICHLABORLIST,
         RefreshLabor,
         refreshLabor,
@@ -349,5 +348,7 @@ namespace BRILARIA.RFS.Util.Messages
         XOiJobReasonDone,
         XOiJobStatus,
         XOiJobStatusDone,
+        // the equipment page sends EquipAdd when a unit is saved; the call page listens under this name
+        RefreshEquipmentScreen = EquipAdd,
     }
 }

@@ -59,6 +59,7 @@ namespace BRILARIA.RFS.XForms.Pages
             LoadAutoSearchGrid();
             LoadAutoSearchControls();
             LoadAutoSearchScanControls();
+            listEquip.ItemTemplate = new DataTemplate(LoadDataTemplate);
             listEquip.ItemsSource = _objBrowseData;
             lblCount.Text = $" #Records : {_objBrowseData?.Count()}";
             DependencyService.Get<IAlertProcess>().HideAlertLoading();
@@ -102,6 +103,8 @@ namespace BRILARIA.RFS.XForms.Pages
             switch (_popMultyBrowseType)
             {
                 case PopMultyBrowseType.SoEquip:
+                case PopMultyBrowseType.EquipCode:
+                case PopMultyBrowseType.Equipment:
                     lblTitle.Text = "Customer Equipment Browse";
                     using (var equipmentSdk = new EquipmentSdk(AppConstants.Prop, _objWo))
                         _objBrowseData = equipmentSdk.EquipmentListtoSelect(_objWo, _strSelectedItems, ref _browseColumnCount, ref blnChkedAll);
@@ -112,6 +115,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 case PopMultyBrowseType.SoSoftwareLink:
                 case PopMultyBrowseType.SoPartsLink:
                 case PopMultyBrowseType.SoClstrLink:
+                case PopMultyBrowseType.CustomerEquipment:
                     
                     if(_strMessage == "NewEquipNo")
                     {

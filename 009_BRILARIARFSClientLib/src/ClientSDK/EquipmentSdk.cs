@@ -87,6 +87,13 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
 
                 var unit = SOEquipmentSQL.ToRow(equipment);
                 unit.wono = _wo.wono;
+                // a date left empty is kept as NoDate, as the edit page reads it back
+                unit.instdate = OrNoDate(unit.instdate);
+                unit.warrdate = OrNoDate(unit.warrdate);
+                unit.warrantydate2 = OrNoDate(unit.warrantydate2);
+                unit.warrantydate3 = OrNoDate(unit.warrantydate3);
+                unit.warrantydate4 = OrNoDate(unit.warrantydate4);
+                unit.warrantydate5 = OrNoDate(unit.warrantydate5);
                 if (isAdd)
                 {
                     unit.equipid = string.IsNullOrWhiteSpace(unit.equipid) ? equipchgcd : unit.equipid;
@@ -206,6 +213,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     unit.equipcode, unit.equipcode, unit.equipid ?? "", unit.equipid ?? "", _wo.wono);
             }
         }
+
+        private static string OrNoDate(string date) => string.IsNullOrWhiteSpace(date) ? NoDate : date;
 
         private EquipmentDetail ToDetail(Equipment unit, bool isAdd, string equipchgcd)
         {
