@@ -113,7 +113,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (!isfromokadd)
                         await Navigation.PopAsync(false);
-                    MessagingCenter.Send<AddUpdateLabor, bool>(this, $"{MessageCenterKeys.TSJobServices}", true);
+                    MessagingCenter.Send<AddUpdateLabor, bool>(this, $"{MessageCenterKeys.RefreshTimeLinesListScreen}", true);
                 });
             }
             else
@@ -213,7 +213,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    MessagingCenter.Send<AddUpdateLabor, bool>(this, $"{MessageCenterKeys.TSJobServices}", true);
+                    MessagingCenter.Send<AddUpdateLabor, bool>(this, $"{MessageCenterKeys.RefreshTimeLinesListScreen}", true);
                     await Navigation.PopAsync(false);
                     btnCancel.IsEnabled = true;
                 });

@@ -36,11 +36,12 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             return hours.ToString("00", CultureInfo.InvariantCulture) + separator + minutes.ToString("00", CultureInfo.InvariantCulture);
         }
 
-        /// <summary>A time text ("8:05", "08.05") with the given separator: GetinTimeFormat("8:05", ".") = "08.05".</summary>
+        /// <summary>A time text kept with the given separator ("08.05", "8:05") as "HH:mm", the form the pages parse
+        /// with a date: GetinTimeFormat("08.05", ".") = "08:05".</summary>
         public static string GetinTimeFormat(string time, string separator)
         {
             SplitTime(time, out int hours, out int minutes);
-            return GetinTimeFormat(hours, minutes, separator);
+            return GetinTimeFormat(hours, minutes, ":");
         }
 
         /// <summary>A time "hh.mm" as decimal hours: "01.30" gives "1.50".</summary>

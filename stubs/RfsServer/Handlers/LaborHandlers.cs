@@ -1,5 +1,5 @@
 // Stands in for the company's RFS web service: labor lines and the tech time sheet (/TechTimeSheetByDates,
-// /ApprovedTechLines) and the transactions Time, TechTime and LaborUnitNo the device queues for them.
+// /ApprovedTechLines, the day's shift /ShiftCodeRequest) and the transactions Time, TechTime and LaborUnitNo the device queues for them.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -16,6 +16,7 @@ namespace RfsServer.Handlers
         {
             routes.Map<TechTimeSheetByDatesRequest>(TimeSheetByDates);
             routes.Map<ApprovedTechLinesRequest>(ApproveLines);
+            routes.Map<ShiftCodeRequest>(ShiftCodeOfDay);
             SyncHandlers.Appliers["Time"] = ApplyTime;
             SyncHandlers.Appliers["TechTime"] = ApplyTechTime;
             SyncHandlers.Appliers["LaborUnitNo"] = ApplyLaborUnitNo;
@@ -59,6 +60,15 @@ namespace RfsServer.Handlers
             if (approved == 0)
                 return DtoRoutes.Paged(new ApprovedTechLines(tech) { tran = DtoRoutes.Failure("2", $"There are no time lines on {request.sdate} to approve.") });
             return DtoRoutes.Paged(new ApprovedTechLines(tech) { tran = DtoRoutes.Success(approved.ToString(CultureInfo.InvariantCulture)) });
+        }
+
+        /// <summary>/ShiftCodeRequest: the shift the technician (slspncode) works on sheetdate, from TechDay ("" when none).</summary>
+        private static object ShiftCodeOfDay(ShiftCodeRequest request, RouteCall call)
+        {
+            string tech = string.IsNullOrWhiteSpace(request.slspncode) ? call.Technician.slspncode : request.slspncode.Trim();
+            string code = call.Store.Use(db => db.Table<TechDay>().ToList())
+                .FirstOrDefault(d => string.Equals(d.slspncode, tech, StringComparison.OrdinalIgnoreCase) && d.tday.Date == request.sheetdate.Date)?.dayshiftcode ?? "";
+            return DtoRoutes.Paged(new ShiftCode(tech) { TechShiftCode = code, trans = DtoRoutes.Success(code) });
         }
 
         /// <summary>

@@ -115,11 +115,14 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
     /// <summary>The budget lines of the technician's jobs (table JobBudget): what may be charged to a job.</summary>
     public class JobBudgetSQL : DLSQLBase
     {
-        /// <summary>The job has a budget line for the change order line, cost code, phase and category given.</summary>
+        /// <summary>The job has a budget line for the change order line, cost code, phase and category given; a line of
+        /// no job (a service order's labor) has no budget to keep to.</summary>
         public bool CheckJobBudgetRecord(JobBudget budget)
         {
             if (budget == null)
                 return false;
+            if (string.IsNullOrEmpty(budget.jobno))
+                return true;
             return Connection.ExecuteScalar<int>("SELECT COUNT(*) FROM [JobBudget] WHERE [jobno] = ? AND IFNULL([costcode], '') = ? AND [changeorderno] = ? AND [chaordlineno] = ?" +
                                                  " AND IFNULL([phase], '') = ? AND UPPER(IFNULL([jobcategory], '')) = ?",
                 budget.jobno ?? "", budget.costcode ?? "", budget.changeorderno, budget.chaordlineno, budget.phase ?? "", (budget.jobcategory ?? "").ToUpper()) > 0;
