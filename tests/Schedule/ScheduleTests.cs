@@ -483,7 +483,7 @@ namespace BRILARIA.RFS.Tests.Schedule
             await SyncService.SyncTransactionData(SyncCallType.Manual, "W5001");
 
             Assert.Equal("TRAVELING", Server<string>("SELECT statuscall FROM HelperSchedule WHERE wono = 'W5001' AND lineno = 2 AND slspncode = 'BL02'"));
-            Assert.Equal("", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1"));
+            Assert.Equal("OPEN", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1"));
 
             using (var helpers = new ScheduleHelperSQL())
             {

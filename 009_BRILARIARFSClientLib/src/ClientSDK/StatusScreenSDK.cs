@@ -241,7 +241,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                         originallineno = source.originallineno == 0 ? wo.lineno : source.originallineno,
                         type = string.IsNullOrEmpty(Field(f, 6)) ? wo.type : Field(f, 6),
                         slspncode = string.IsNullOrEmpty(Field(f, 5)) ? _prop.salesPersonCode : Field(f, 5),
-                        sdate = date.Value.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                        sdate = date.Value.ToDateString(),
                         stime = Math.Floor(hhmm / 100) + (hhmm % 100) / 60m,
                         ettc = ToDouble(Field(f, 4)),
                         wocomment = Field(f, 3),

@@ -324,6 +324,7 @@ namespace BRILARIA.RFS.ClientLib
                 {
                     conn.RunInTransaction(() =>
                     {
+                        KeepDeviceMarks(conn, calls.soScheduleList);
                         DeleteDayRows(conn, "SOSchedule", "sdate", "slspncode", _prop.salesPersonCode, day);
                         foreach (var line in calls.soScheduleList ?? new List<SOSchedule>())
                             DLSQLUtil.InsertRow(conn, line, "SOSchedule");
@@ -424,6 +425,7 @@ namespace BRILARIA.RFS.ClientLib
                     {
                         conn.RunInTransaction(() =>
                         {
+                            KeepDeviceMarks(conn, new List<SOSchedule> { line });
                             conn.Execute("DELETE FROM [SOSchedule] WHERE [wono] = ? AND [lineno] = ?", wono, lineno);
                             DLSQLUtil.InsertRow(conn, line, "SOSchedule");
                         });
@@ -471,6 +473,21 @@ namespace BRILARIA.RFS.ClientLib
             conn.Execute("DELETE FROM [" + table + "]");
             foreach (var row in rows)
                 DLSQLUtil.InsertRow(conn, row, table);
+        }
+
+        /// <summary>A line downloaded again keeps what only the device knows of it: revised (and its place), open.</summary>
+        private static void KeepDeviceMarks(SQLiteConnection conn, List<SOSchedule> lines)
+        {
+            var marked = conn.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [IsRevised] = 1 OR [IsCurrent] = 1");
+            foreach (var line in lines ?? new List<SOSchedule>())
+            {
+                var local = marked.FirstOrDefault(m => m.wono == line.wono && m.lineno == line.lineno);
+                if (local == null)
+                    continue;
+                line.IsRevised = local.IsRevised;
+                line.IsCurrent = local.IsCurrent;
+                line.reviseorder = local.reviseorder;
+            }
         }
 
         private class DayRow

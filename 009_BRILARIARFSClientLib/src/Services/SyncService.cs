@@ -4,6 +4,8 @@ using System.Threading;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Util.Messages;
+using Xamarin.Forms;
 
 namespace BRILARIA.RFS.ClientLib.ClientSDK
 {
@@ -24,10 +26,23 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             return new SyncService();
         }
 
-        /// <summary>Pushes the pending transactions; wono names the call the asking page works on (logged).</summary>
+        /// <summary>
+        /// Pushes the pending transactions; wono names the call the asking page works on (logged). Then tells the
+        /// pages the push is over (SyncFinished: the schedule loads its date; SyncSchedule: the helpers reload;
+        /// after a depart, SOCompleteSyncServiceRefreshNextCall: the call page goes on to the next call).
+        /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
         {
-            return Task.Run(() => Push(enmDataSyncType, wono));
+            return Task.Run(async () =>
+            {
+                await Push(enmDataSyncType, wono).ConfigureAwait(false);
+                var sender = new SyncService();
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncFinished.ToString());
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
+                if (enmDataSyncType == SyncCallType.DepartCall || enmDataSyncType == SyncCallType.sodepart
+                    || enmDataSyncType == SyncCallType.DepartAndEmail_Sync || enmDataSyncType == SyncCallType.SyncAndRevisecall)
+                    MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
+            });
         }
 
         /// <summary>As SyncTransactionData; the caller continues once the push is over.</summary>

@@ -51,6 +51,9 @@ namespace RfsServer.Handlers
             SyncHandlers.Appliers["SO"] = (db, item) => ApplySo(db, item, baseSo);
         }
 
+        /// <summary>Schedule dates (sdate, wodate) as the app keeps and compares them.</summary>
+        private const string SDate = "MM/dd/yyyy";
+
         private static string Now => DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
 
         private static bool SameDay(string stored, DateTime? day) => day != null && RfsStore.ParseDate(stored) == day;
@@ -157,7 +160,7 @@ namespace RfsServer.Handlers
         private static object TechStatus(TechStatusRequest request, RouteCall call)
         {
             string slspncode = call.Technician.slspncode;
-            string today = DateTime.Today.ToString(RfsStore.DateFormat, CultureInfo.InvariantCulture);
+            string today = DateTime.Today.ToString(SDate, CultureInfo.InvariantCulture);
             return call.Store.Use(db =>
             {
                 if (string.Equals(request.result, "Lunch", StringComparison.OrdinalIgnoreCase))
@@ -374,8 +377,8 @@ namespace RfsServer.Handlers
                     originallineno = request.MastTech && request.MastLineNo > 0 ? request.MastLineNo : lineno,
                     type = type,
                     slspncode = slspncode,
-                    sdate = day.Value.ToString(RfsStore.DateFormat, CultureInfo.InvariantCulture),
-                    wodate = DateTime.Today.ToString(RfsStore.DateFormat, CultureInfo.InvariantCulture),
+                    sdate = day.Value.ToString(SDate, CultureInfo.InvariantCulture),
+                    wodate = DateTime.Today.ToString(SDate, CultureInfo.InvariantCulture),
                     stime = ToHours(request.stime),
                     ettc = request.nettc,
                     wocomment = request.comments,
@@ -395,7 +398,7 @@ namespace RfsServer.Handlers
                     timeslotid = request.timeSlotId,
                     holdtime = request.holdtime ? 1 : 0,
                     schedulecode = string.Equals(type, "Float", StringComparison.OrdinalIgnoreCase) ? (request.shipname ?? "").ToUpperInvariant() : "",
-                    statuscall = "",
+                    statuscall = "OPEN",
                     wostatuscall = "OPEN",
                     dispatched = false
                 };
@@ -559,7 +562,7 @@ namespace RfsServer.Handlers
             if (Line(db, item.WoNo, newLine) != null)
                 newLine = db.ExecuteScalar<int>("select max(lineno) + 1 from SOSchedule where wono = ?", item.WoNo);
             source.lineno = newLine;
-            source.sdate = day.Value.ToString(RfsStore.DateFormat, CultureInfo.InvariantCulture);
+            source.sdate = day.Value.ToString(SDate, CultureInfo.InvariantCulture);
             source.stime = ToHours(Field(data, 3));
             source.wocomment = Field(data, 4);
             if (double.TryParse(Field(data, 5), NumberStyles.Any, CultureInfo.InvariantCulture, out double ettc))

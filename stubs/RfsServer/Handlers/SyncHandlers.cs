@@ -133,6 +133,8 @@ namespace RfsServer.Handlers
                 sets.Add("statuscall = ?");
                 args.Add(change.Status);
             }
+            if (change.Status == "TRAVELING")
+                sets.Add("dispatched = 1");
             if (change.TimeField != null)
             {
                 sets.Add($"\"{change.TimeField}\" = ?");

@@ -11,8 +11,8 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
     /// <summary>
     /// The technician's schedule lines (table SOSchedule): the day's list, the calls he revised (picked to
     /// work, in the order reviseorder gives; IsCurrent marks the one open), their status and status times.
-    /// Dates in sdate may be written as the service sends them (yyyy-MM-dd) or as the app does (MM/dd/yyyy):
-    /// days are compared after reading them.
+    /// Dates in sdate are MM/dd/yyyy (DateFormatter.ToDateString), as the service sends them and the pages
+    /// parse them; days are compared after reading them.
     /// </summary>
     public partial class SOScheduleSQL : DLSQLBase
     {
