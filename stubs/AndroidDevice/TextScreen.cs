@@ -341,6 +341,8 @@ namespace AndroidDevice
                         screen.Lines.Add(indent + "  ... " + (rows.Count - MaxRows) + " more");
                     if (element is ListView rowsList && !rowsList.IsGroupingEnabled)
                         RowControls(screen, rowsList, name ?? "list");
+                    else if (element is ItemsView rowsItems)
+                        ItemRowControls(screen, rowsItems, name ?? "list");
                 }
                 else if (kind != "tappable" || text?.Length > 0 || name != null)
                 {
@@ -450,6 +452,28 @@ namespace AndroidDevice
                     control.Name = listName + "[" + i + "]." + inner;
                     screen.Controls.Add(control);
                 }
+            }
+        }
+
+        // The controls inside a collection's items (e.g. a check box on each item), named as in RowControls; each
+        // item's content is made anew for the screen and bound to the item, so a control changes the item itself.
+        void ItemRowControls(Screen screen, ItemsView items, string listName)
+        {
+            int i = 0;
+            foreach (var item in items.ItemsSource?.Cast<object>().Take(MaxRows) ?? Enumerable.Empty<object>())
+            {
+                if (ItemContent(items, item) is Element content)
+                {
+                    content.Parent = items;
+                    var row = new Screen();
+                    Walk(row, content, "");
+                    foreach (var control in row.Controls.Where(c => !string.IsNullOrEmpty(c.Name ?? c.Text ?? c.Kind)))
+                    {
+                        control.Name = listName + "[" + i + "]." + (control.Name ?? (string.IsNullOrEmpty(control.Text) ? control.Kind : control.Text));
+                        screen.Controls.Add(control);
+                    }
+                }
+                i++;
             }
         }
 

@@ -189,7 +189,6 @@ namespace BRILARIA.RFS.Util.Messages
         onXOEyeLoginResponse,
         OPEN_TT_SHEET_PRINT,
         PART_BUDGETBROWSE,
-        PartnerAsset,
         PartsClearClicked,
         PartsCompleteId,
         PartsListUpdated,
@@ -350,5 +349,7 @@ namespace BRILARIA.RFS.Util.Messages
         XOiJobStatusDone,
         // the equipment page sends EquipAdd when a unit is saved; the call page listens under this name
         RefreshEquipmentScreen = EquipAdd,
+        // the partner equipment page sends its choice as PartnerAsset; the requirements page listens under SpineBackSync
+        PartnerAsset = SpineBackSync,
     }
 }

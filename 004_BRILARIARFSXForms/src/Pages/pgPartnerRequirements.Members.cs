@@ -10,7 +10,19 @@ namespace BRILARIA.RFS.XForms.Pages
     {
         public void InitializeForm(bool isFromDone)
         {
+            lstCustomFields.ItemTemplate = CreateFieldTemplate();
+            lstProcedureSteps.ItemTemplate = CreateRequirementItemTemplate();
             BindingContext = new PartnerRequirementsViewModel(Navigation, isFromDone);
         }
+
+        // the pickers' choices load what depends on them (extended statuses, repair codes, incomplete reason)
+        void pckPrimaryStatus_SelectedIndexChanged(object sender, System.EventArgs e) =>
+            (BindingContext as PartnerRequirementsViewModel)?.pckrPrimeSelectionChangedCommand.Execute(null);
+
+        void pckJobComplete_SelectedIndexChanged(object sender, System.EventArgs e) =>
+            (BindingContext as PartnerRequirementsViewModel)?.PickerSelectionChangeCommand.Execute(null);
+
+        void pckRepairCategory_SelectedIndexChanged(object sender, System.EventArgs e) =>
+            (BindingContext as PartnerRequirementsViewModel)?.pckRepairCategorySelectionChangedCommand.Execute(null);
     }
 }
