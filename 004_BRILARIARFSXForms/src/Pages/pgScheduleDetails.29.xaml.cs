@@ -133,7 +133,11 @@ namespace BRILARIA.RFS.XForms.Pages
                             await Navigation.PushAsync(popUpNonCheckoutForm, false);
                             break;
                         case "View E2 Manual":
-                            LoadE2Forms(_objEquip.mfg, _objEquip.model);
+                            // without the E2 app on the device the unit's manuals are listed from the E2 service
+                            if (_isE2AppExists)
+                                LoadE2Forms(_objEquip.mfg, _objEquip.model);
+                            else
+                                Equipmentsearch_E2Forms();
                             break;
                         case "Monitor":
                             pgPopupTurboHistoryDetails popup = _pageFactory.GetView<pgPopupTurboHistoryDetails>();
