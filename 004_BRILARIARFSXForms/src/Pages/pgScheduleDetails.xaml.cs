@@ -82,7 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
 					Device.BeginInvokeOnMainThread(() => { btnComplete.IsEnabled = true; });
 				});
 
-				MessagingCenter.Subscribe<AddUpdateParts, bool>(this, (MessageCenterKeys.RefreshPartsScreen) + "", (center, args) =>
+				MessagingCenter.Subscribe<AddUpdateParts, bool>(this, (MessageCenterKeys.UiUpdate) + "", (center, args) =>
 				{
 					isTapped = 0;
 					if (args)

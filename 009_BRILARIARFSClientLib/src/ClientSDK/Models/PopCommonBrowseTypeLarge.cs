@@ -21,8 +21,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Models
         EmployeeNoBrowse18,
         EquipSelectSA,
         FlatRate,
-        FlatRateBook,
-        FlatRateBookRate,
         FlatRateBrowse,
         FlatRateBrowseNew,
         JOB_POL_SO,
@@ -60,6 +58,9 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Models
         SAEmergCallsBrowse,
         SAEmergCallsListBrowse,
         SAList,
-        TimeSlotBrowse
+        TimeSlotBrowse,
+        // the part page's flat rate book browses are the popup's flat rate browses
+        FlatRateBook = FlatRateBrowse,
+        FlatRateBookRate = FlatRateBrowseNew
     }
 }

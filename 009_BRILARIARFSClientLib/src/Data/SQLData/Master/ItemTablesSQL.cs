@@ -254,7 +254,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
                     Col6 = Text(f.seqno),
                     Col7 = Text(f.prirepair),
                     Col8 = Text(f.time),
-                    Col9 = Text(f.flatrateid),
+                    Col9 = Text(f.itemno),
                     Col10 = Text(f.description2),
                     Col11 = Text(f.businesstype),
                     Col12 = Text(f.flatratenotes)
