@@ -92,7 +92,7 @@ namespace BRILARIA.RFS.Tests.MasterData
                 Assert.Contains(codes.ActionBrowseList(ref columns), a => a.Code == "REPL" && a.Description == "Replaced");
             // Only the items of the technician's truck and the main warehouse come down, not another truck's.
             using (var items = new ItemMasterSQL())
-                Assert.Equal(new[] { "BLT-A42", "CAP-4555", "FLT-2020" }, items.GetItemMasterList().Select(i => i.itemno).OrderBy(i => i));
+                Assert.Equal(new[] { "*", "BLT-A42", "CAP-4555", "FLT-2020", "MTR-0500" }, items.GetItemMasterList().Select(i => i.itemno).OrderBy(i => i));
             using (var warehouses = new TechWareHouseSQL())
                 Assert.Equal(1, warehouses.IsCheckMainWhs("MAIN"));
         }

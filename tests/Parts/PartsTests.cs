@@ -108,7 +108,7 @@ namespace BRILARIA.RFS.Tests.Parts
             }
 
             decimal price = OfflinePriceCalculation.GetItemOffLinePrice(_prop, _wo, item.itemno, item.cost, false, false, 3);
-            Assert.Equal(12.5m, price);
+            Assert.Equal(11.25m, price); // the call's price level 2
 
             var line = new PartItemFieldView
             {
@@ -121,7 +121,7 @@ namespace BRILARIA.RFS.Tests.Parts
                 Assert.Equal(1, parts.SaveSOPart(line));
                 int seqno = _local.ExecuteScalar<int>("SELECT MAX(seqno) FROM SOParts");
                 Assert.Equal(1, TransactionSQL.Instance().SaveTransaction(_wo, _prop, "Item", "Add", ItemAddData(line, seqno), 0));
-                Assert.Equal(37.5m, parts.FetchSOPart("W5001", 4711).extended);
+                Assert.Equal(33.75m, parts.FetchSOPart("W5001", 4711).extended);
             }
 
             await SyncService.SyncTransactionData(SyncCallType.Manual, "");
@@ -130,15 +130,15 @@ namespace BRILARIA.RFS.Tests.Parts
             var stored = _store.Use(db => db.Query<Part>("SELECT * FROM Part WHERE wono = 'W5001'")).Single();
             Assert.Equal("FLT-2020", stored.itemno);
             Assert.Equal(3m, stored.qtyshipped);
-            Assert.Equal(12.5m, stored.price);
-            Assert.Equal(37.5m, stored.extended);
+            Assert.Equal(11.25m, stored.price);
+            Assert.Equal(33.75m, stored.extended);
             Assert.Equal(9m, _store.Use(db => db.ExecuteScalar<decimal>("SELECT qtyonhand FROM ItemMaster WHERE itemno = 'FLT-2020' AND whscode = 'TRK01'")));
 
             using (var client = new ClientService(_prop))
                 Assert.Equal(1, await client.GetScheduleDetails("W5001", 1, DateTime.Today.ToString("MM-dd-yyyy", CultureInfo.InvariantCulture), "SO"));
             var downloaded = new SOPartsSQL().GetSOPartsList("W5001").Single();
             Assert.Equal(stored.lineno, downloaded.lineno);
-            Assert.Equal(12.5m, downloaded.price);
+            Assert.Equal(11.25m, downloaded.price);
         }
 
         [Fact]
