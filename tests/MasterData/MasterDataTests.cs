@@ -84,7 +84,7 @@ namespace BRILARIA.RFS.Tests.MasterData
             Assert.Empty(errors);
 
             using (var activities = new ActivityCodeSQL())
-                Assert.Equal(new[] { "OT", "REG", "TRV" }, activities.GetActivityCodeList().Select(a => a.actcode));
+                Assert.Equal(new[] { "OT", "REG", "SHOP", "TRV" }, activities.GetActivityCodeList().Select(a => a.actcode));
             using (var callTypes = new CallTypeSQL())
                 Assert.Equal("HVAC", callTypes.BrowseBasedonCalltype("service").Code);
             int columns = 0;

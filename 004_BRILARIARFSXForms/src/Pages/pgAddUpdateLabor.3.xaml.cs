@@ -246,6 +246,9 @@ namespace BRILARIA.RFS.XForms.Pages
                                   "AddLabourEquipmentCode", txtEquipCode?.Text ?? "");
                                 await Navigation.PushAsync(_objPopupBrowseEquipment, false);
                                 break;
+                            case "ActivityBrowse":
+                                await LoadBrowse(AppConstants.CurrentWo?.wono ?? "", AppConstants.CurrentWo?.type ?? "", PopCommonBrowseType.ActivityCodeLabor, "AddLabourActivity");
+                                break;
                             default:
                                 break;
                         }

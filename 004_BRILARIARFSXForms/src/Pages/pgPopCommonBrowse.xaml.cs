@@ -207,12 +207,15 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 switch (_objBrowseType)
                 {
+                    case PopCommonBrowseType.AddTimeSheetActivity:
+                    case PopCommonBrowseType.Activity:
                     case PopCommonBrowseType.ActivityCodeTechTimesheet:
                         using (var objActivityCodeSql = new ActivityCodeSQL())
                         {
                             _objBrowseData = objActivityCodeSql.ActivityCodeBrowseListTechTimesheet(ref _browseColumnCount);
                         }
                         break;
+                    case PopCommonBrowseType.PopWOActivity:
                     case PopCommonBrowseType.ActivityCodeLabor:
                         using (var objActivityCodeSql = new ActivityCodeSQL())
                         {
@@ -419,6 +422,9 @@ namespace BRILARIA.RFS.XForms.Pages
                 btnClr.IsVisible = false;
                 switch (_objBrowseType)
                 {
+                    case PopCommonBrowseType.AddTimeSheetActivity:
+                    case PopCommonBrowseType.Activity:
+                    case PopCommonBrowseType.PopWOActivity:
                     case PopCommonBrowseType.ActivityCodeTechTimesheet:
                     case PopCommonBrowseType.ActivityCodeLabor:
                         lblTitle.Text = "Activity Browse";

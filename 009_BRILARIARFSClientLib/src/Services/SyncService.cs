@@ -83,6 +83,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             finally
             {
                 _gate.Release();
+                // the pages that wait for the push (the time sheet reads its lines from the service again)
+                Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.SYNCCOMPLETED.ToString(), wono ?? "");
             }
         }
     }

@@ -37,11 +37,12 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return Scalar<int>("SELECT COUNT(*) FROM [" + table + "] WHERE UPPER(TRIM(" + DLSQLUtil.ColumnExpression(column) + ")) = ?", Key(value).ToUpper()) > 0;
         }
 
-        /// <summary>Activity browse of the time sheet: every activity (code, description, miles activity, travel activity).</summary>
+        /// <summary>Activity browse of the time sheet: the activities of unapplied time, type "0", the only ones its lines
+        /// take (code, description, miles activity, travel activity).</summary>
         public IEnumerable<PopCommonBrowseData> ActivityCodeBrowseListTechTimesheet(ref int columnCount)
         {
             columnCount = 4;
-            return GetActivityCodeList().Select(ToBrowse).ToList();
+            return GetActivityCodeList().Where(a => !a.type).Select(ToBrowse).ToList();
         }
 
         /// <summary>
