@@ -342,6 +342,18 @@ namespace BRILARIA.RFS.Tests.Labor
         }
 
         [Fact]
+        public async Task The_service_names_the_shift_of_the_technicians_day_and_a_lines_time_reads_as_hours_and_minutes()
+        {
+            using (var client = new ClientService(_prop))
+            {
+                Assert.Equal("DAY", (await client.GetShiftCode(DateTime.Today, "AC01")).TechShiftCode);
+                Assert.Equal("", (await client.GetShiftCode(DateTime.Today.AddDays(9), "AC01")).TechShiftCode);
+            }
+            // the labor page reads a line's day and time with "MM/dd/yyyy HH:mm"
+            Assert.Equal("08:05", LaborLineMethods.GetinTimeFormat("08.05", "."));
+        }
+
+        [Fact]
         public void Time_differences_cross_midnight_and_dates()
         {
             Assert.Equal("02.30", LaborLineMethods.GetStringTimeDifference("23.00", "01.30"));
