@@ -208,9 +208,11 @@ namespace BRILARIA.RFS.Tests.Inventory
 
                 Assert.Equal(1, await client.GetSaveGoBoxWarehouseList("MAIN,TRK02"));
                 Assert.Equal("MAIN,TRK02", _store.Use(db => db.ExecuteScalar<string>("SELECT goboxwarehouse FROM Userid WHERE slspncode = 'AC01'")));
+                using (var whs = new TechWareHouseSQL())   // the page's list: another truck's warehouse is shown too
+                    Assert.Equal(new[] { "MAIN", "TRK02" }, whs.GetMultiSelectedWhsCodeList(new List<string> { "MAIN", "TRK02" }).Select(w => w.whscode).OrderBy(w => w).ToArray());
 
                 var details = await client.GetGoboxwarehouseDetails("AC01", "TRK01");
-                Assert.Equal(new[] { "CAP-4555", "VLV-075" }, details.Select(d => d.itemno).OrderBy(i => i).ToArray());
+                Assert.Equal(new[] { "CAP-4555", "CMP-R410", "VLV-075" }, details.Select(d => d.itemno).OrderBy(i => i).ToArray());
             }
             Assert.Equal(20m, _local.ExecuteScalar<decimal>("SELECT qtyonhand FROM ItemMaster WHERE itemno = 'CAP-4555' AND whscode = 'MAIN'"));
         }
@@ -226,7 +228,7 @@ namespace BRILARIA.RFS.Tests.Inventory
                 Assert.Equal(1, await client.GetPoAndPolinesByWhsCode("", "TRK01"));
                 using (var pos = new PODetailsSQL())
                 {
-                    Assert.Equal(new[] { truck.pono }, pos.GetPODetailsBsedOnTruck(true).Select(p => p.pono).ToArray());
+                    Assert.Equal(new[] { truck.pono, "PO10002" }, pos.GetPODetailsBsedOnTruck(true).Select(p => p.pono).ToArray());
                     Assert.Equal(new[] { "PO10001" }, pos.GetPODetails("W5001").Select(p => p.pono).ToArray());
                 }
             }
@@ -260,7 +262,7 @@ namespace BRILARIA.RFS.Tests.Inventory
                 Assert.False(answer.status);
                 Assert.Contains("NOPE", client._StrErrorMsg);
             }
-            Assert.Equal(1, _store.Use(db => db.ExecuteScalar<int>("SELECT COUNT(*) FROM PurchaseOrder")));
+            Assert.Equal(2, _store.Use(db => db.ExecuteScalar<int>("SELECT COUNT(*) FROM PurchaseOrder")));
         }
 
         [Fact]
