@@ -193,6 +193,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         try
                         {
+                            InitChangeOrder(isEdit, poNo, poLineNo);
                         }
                         catch (Exception exp)
                         {

@@ -111,8 +111,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 }
                 line.IsToggled = true;
-                if (_objShowPOSerial == null)
-                    _objShowPOSerial = new pgPopupShowPOSerial();
+                _objShowPOSerial = new pgPopupShowPOSerial(); // its rows are added at each Initialize
                 _objShowPOSerial.Initialize(line, (int)line.reqqty);
                 _objShowPOSerial.CloseWhenBackgroundIsClicked = false;
                 await Navigation.PushPopupAsync(_objShowPOSerial, false);

@@ -83,6 +83,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             finally
             {
                 _gate.Release();
+                // the pages showing what was queued read it again (pgShowPOLines)
+                Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.Refresh.ToString());
             }
         }
     }
