@@ -1,14 +1,20 @@
 namespace BRILARIA.RFS.XForms.Pages
 {
+    // Another app's item inquiry (POS models, pgItemInquiryBindingModel, Translator) is left out; its row template is this app's.
+#if OTHER_APP_CODE
     using BRILARIA.RFS.POSModels;
     using FormsToolkit;
+#endif
     using System;
     using Xamarin.Forms;
     using Xamarin.Forms.Xaml;
 
+#if OTHER_APP_CODE
     [XamlCompilation(XamlCompilationOptions.Compile)]
+#endif
     public partial class pgItemInquiry : ContentPage
     {
+#if OTHER_APP_CODE
         pgItemInquiryBindingModel _thisBindingModel;
 
         public pgItemInquiry()
@@ -76,6 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
         }
+#endif
 
         // Item row template: item, warehouse, cost, description, product group, manufacturer and price level.
         DataTemplate CreateItemTemplate()

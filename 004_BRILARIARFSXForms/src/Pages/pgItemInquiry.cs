@@ -139,7 +139,7 @@ namespace BRILARIA.RFS.XForms.Pages
             grdButtons.Children.Add(PickerSort);
 
             //switches for online /offline and searching
-            swtSerach = new Switch { HorizontalOptions = LayoutOptions.EndAndExpand };
+            swtSerach = new Switch { StyleId = "swtSerach", HorizontalOptions = LayoutOptions.EndAndExpand };
             Grid.SetRow(swtSerach, 3);
             Grid.SetColumn(swtSerach, 4);
             swtSerach.Toggled += swtOnlineOffline_Toggled;
@@ -154,7 +154,7 @@ namespace BRILARIA.RFS.XForms.Pages
             grdButtons.Children.Add(lblOnlineOffline);
 
             //Add search icon for search
-            Image imgSearch = new Image { ClassId = "SearchItem", HeightRequest = (double)Application.Current.Resources["imageHeight"], Aspect = Aspect.AspectFit, Source = "search1.png", HorizontalOptions = LayoutOptions.Start };
+            Image imgSearch = new Image { StyleId = "imgSearch", ClassId = "SearchItem", HeightRequest = (double)Application.Current.Resources["imageHeight"], Aspect = Aspect.AspectFit, Source = "search1.png", HorizontalOptions = LayoutOptions.Start };
             Grid.SetRow(imgSearch, 3);
             Grid.SetColumn(imgSearch, 7);
             var tapGestureRecognizer = new TapGestureRecognizer() { NumberOfTapsRequired = 1 };
@@ -225,7 +225,7 @@ namespace BRILARIA.RFS.XForms.Pages
             });
 
             //Now set up the list wiew
-            listItemInquiry = new ListView(ListViewCachingStrategy.RecycleElement) { HasUnevenRows = true, RowHeight = -1, ItemTemplate = dtItemInquiry, SeparatorVisibility = SeparatorVisibility.None };
+            listItemInquiry = new ListView(ListViewCachingStrategy.RecycleElement) { HasUnevenRows = true, RowHeight = -1, ItemTemplate = CreateItemTemplate(), SeparatorVisibility = SeparatorVisibility.None };
             listItemInquiry.ItemTapped += OnItemInquiry_ItemTapped;
 
             btnLoadmore = new Button()

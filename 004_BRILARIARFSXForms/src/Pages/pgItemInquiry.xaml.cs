@@ -511,7 +511,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         isvisible = swtAltView.IsToggled,
                         isEstimate = x.isEstimate
                     }).ToList();
-                });
+                }).Wait(); // the rows are shown below only once they are read
                 iRet = 0;
                 Device.BeginInvokeOnMainThread(() =>
                 {
