@@ -18,7 +18,6 @@ namespace BRILARIA.RFS.ClientLib
         FlatItemBrowse,
         FlatItems,
         GoBoxWarehouse,
-        GoBoxWarehouseList,
         KitBrowse,
         KitItems,
         KitItemsSelect,
@@ -43,6 +42,8 @@ namespace BRILARIA.RFS.ClientLib
         WoLaborComments,
         pmtEquipment,
         pmtEquipmentCustomer,
-        pmtRequestCode
+        pmtRequestCode,
+        /// <summary>pgGoBoxWareHouse's choice of go-box warehouses: the popup's go-box warehouse browse.</summary>
+        GoBoxWarehouseList = WhsBrowse
     }
 }

@@ -26,11 +26,14 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return GetTechWareHouseList().Count(w => string.Equals(Key(w.whscode), Key(whscode), StringComparison.OrdinalIgnoreCase) && DLSQLCommon.ToBool(w.mainwhs));
         }
 
-        /// <summary>The technician's warehouses among the codes given.</summary>
+        /// <summary>The warehouses among the codes given: the technician's, then the go-box warehouses (GoBoxWarehouse) not his.</summary>
         public List<TechWhs> GetMultiSelectedWhsCodeList(List<string> whscodes)
         {
             var wanted = new HashSet<string>((whscodes ?? new List<string>()).Select(w => Key(w).ToUpper()));
-            return GetTechWareHouseList().Where(w => wanted.Contains(Key(w.whscode).ToUpper())).ToList();
+            var rows = GetTechWareHouseList().Where(w => wanted.Remove(Key(w.whscode).ToUpper())).ToList();
+            rows.AddRange(All<GoBoxWarehouse>("whscode").Where(g => wanted.Remove(Key(g.whscode).ToUpper()))
+                .Select(g => new TechWhs { whscode = g.whscode, name = g.name, mainwhs = g.mainwhs }));
+            return rows;
         }
 
         /// <summary>Warehouse browse (code, name).</summary>
