@@ -100,6 +100,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 _gate.Release();
                 // the pages that wait for the push (the time sheet reads its lines from the service again)
                 Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.SYNCCOMPLETED.ToString(), wono ?? "");
+                // the pages showing what was queued read it again (pgShowPOLines)
+                Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.Refresh.ToString());
             }
         }
     }
