@@ -117,6 +117,7 @@ namespace BRILARIA.RFS.Tests.Equipment
             {
                 var kept = soEquip.FetchSOEquipment("W5001", code);
                 Assert.Equal("48213", kept.equipid);
+                Assert.Equal(EquipmentSdk.NoDate, kept.warrantydate2);
                 Assert.Equal("48213", soEquip.GetEquipIds(code, "W5001"));
             }
             var queued = Pending().Single(t => t.TransactionType == "Equip");
