@@ -157,6 +157,20 @@ namespace BRILARIA.RFS.Tests.Parts
             Assert.Equal(3m, _store.Use(db => db.ExecuteScalar<decimal>("SELECT qtyonhand FROM ItemMaster WHERE itemno = 'BLT-A42' AND whscode = 'TRK01'")));
         }
 
+        [Fact]
+        public async Task The_serials_picked_for_a_serialized_part_stay_on_its_line_and_leave_the_truck()
+        {
+            await LoginAndDownload();
+            var line = new PartItemFieldView { wono = "W5001", itemno = "MTR-0500", description = "Condenser fan motor 1/2 HP", whscode = "TRK01", qtyshipped = 2, price = 130.5m, cost = 62m, purchasecode = "S", schlinenumber = 1 };
+            var data = ItemAddData(line, 1).Split('|');
+            data[5] = "SN-50001^1;SN-50002^1";
+            TransactionSQL.Instance().SaveTransaction(_wo, _prop, "Item", "Add", string.Join("|", data), 0);
+            await SyncService.SyncTransactionData(SyncCallType.Manual, "");
+
+            Assert.Equal(new[] { "SN-50001", "SN-50002" }, _store.Use(db => db.Query<Servcost>("SELECT * FROM Servcost WHERE wono = 'W5001' AND itemno = 'MTR-0500'")).Select(s => s.serialno).OrderBy(s => s));
+            Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("SELECT COUNT(*) FROM ItemWhsServe WHERE itemno = 'MTR-0500'")));
+        }
+
         private void LocalItem(string itemno, decimal cost, decimal price, decimal price3, string breakcode)
         {
             DLSQLUtil.InsertRow(new ItemMaster { itemno = itemno, whscode = "TRK01", cost = cost, price = price, price3 = price3, breakcode = breakcode, qtyonhand = 10 }, "ItemMaster");

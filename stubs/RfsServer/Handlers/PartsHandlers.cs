@@ -279,6 +279,12 @@ namespace RfsServer.Handlers
                 part.Sortno = sortno != 0 ? sortno : part.lineno;
                 db.Insert(part);
                 db.Insert(new PartLineLink { wono = item.WoNo, techcode = item.UserId ?? "", seqno = seqno, lineno = part.lineno });
+                // 5: the serials taken ("serial^qty;..."): kept on the line (Servcost), gone from the warehouse
+                foreach (var taken in At(f, 5).Split(new[] { ';' }, StringSplitOptions.RemoveEmptyEntries).Select(t => t.Split('^')))
+                {
+                    db.Insert(new Servcost { wono = item.WoNo, itemno = part.itemno, serialno = taken[0], qtytd = Dec(At(taken, 1)), cost = part.cost, lineno = part.lineno });
+                    db.Execute("delete from ItemWhsServe where upper(itemno) = ? and upper(whscode) = ? and serialno = ?", part.itemno.ToUpper(), (part.whscode ?? "").ToUpper(), taken[0]);
+                }
             }
             else
             {
