@@ -34,6 +34,8 @@ namespace AndroidDevice
         /// <summary>Launches the app: creates its launcher activity on the UI thread and runs its start.</summary>
         public static async Task<Phone> LaunchAsync(Assembly app = null)
         {
+            // as on Android, the app's documents folder (SpecialFolder.MyDocuments) is its private files folder
+            Environment.SetEnvironmentVariable("XDG_DOCUMENTS_DIR", Android.Internal.DeviceStorage.Folder("files"));
             app = app ?? Assembly.Load(AppAssemblyName);
             var type = FindLauncher(app);
             Android.App.Activity activity = null;
