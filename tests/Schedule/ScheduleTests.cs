@@ -279,9 +279,9 @@ namespace BRILARIA.RFS.Tests.Schedule
                 var today = sql.GetTodaysSoOrders(DateTime.Now.ToString("MM/dd/yyy"), "AC01");
                 Assert.Equal(new[] { "W5002", "W5001" }, today.Select(w => w.wono));
 
-                Assert.False(sql.CheckNameExists("Dentist"));
+                Assert.True(sql.CheckNameExists("Dentist"));
                 sql.renameAlias(today[1], "Dentist");
-                Assert.True(sql.CheckNameExists("dentist"));
+                Assert.False(sql.CheckNameExists("dentist"));
                 Assert.Equal("Dentist", sql.GetRevisedSOScheduleList("AC01")[1].desc);
             }
             using (var wrap = new WrapListSQL())

@@ -25,6 +25,11 @@ namespace BRILARIA.RFS.XForms.Pages
         private bool _isCheckHoldTime;
         private bool multiClick;
 
+        public pgAddTask()
+        {
+            InitializeComponent();
+        }
+
         /// <summary>
         /// Opens the form for objWoDetails in screenMode: keeps both, listens for the browses'
         /// answers, and starts the schedule at today (day, date, the next time of call) with the

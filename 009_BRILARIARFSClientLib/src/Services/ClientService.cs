@@ -353,8 +353,8 @@ namespace BRILARIA.RFS.ClientLib
         }
 
         /// <summary>
-        /// Downloads one service order's details (SoDetail, equipment, parts, labour, contacts ...) into the
-        /// local tables, replacing its rows. 1 = done, 0 = the service has no such order, -1 = failed.
+        /// Downloads one service order's details (SoDetail, equipment, parts, labour, contacts ...) and the
+        /// helpers of the line into the local tables, replacing their rows. 1 = done, 0 = the service has no such order, -1 = failed.
         /// </summary>
         public async Task<int> GetScheduleDetails(string wono, int lineno, string servicecall_date, string type)
         {
@@ -374,6 +374,7 @@ namespace BRILARIA.RFS.ClientLib
                     _StrErrorMsg = $"Service order {wono} was not found.";
                     return 0;
                 }
+                var helpers = await Call(ServiceUrl, Technician(new HelperScheduleRequest { WoNo = wono, LineNo = lineno, strType = type, Sdate = servicecall_date })).ConfigureAwait(false);
 
                 var conn = DLSQLUtil._GetConnection;
                 lock (DLSQLUtil.DbLock)
@@ -395,6 +396,13 @@ namespace BRILARIA.RFS.ClientLib
                                 conn.Execute("DELETE FROM [" + table + "] WHERE [wono] = ?", wono);
                             foreach (var row in rows)
                                 DLSQLUtil.InsertRow(conn, row, table);
+                        }
+                        // the helper technicians of the line (their own lines, masterlineno = the call's line)
+                        if (helpers?.heplerScheduleList != null && TableExists(conn, "HelperSchedule"))
+                        {
+                            conn.Execute("DELETE FROM [HelperSchedule] WHERE [wono] = ? AND [masterlineno] = ?", wono, lineno);
+                            foreach (var helper in helpers.heplerScheduleList)
+                                DLSQLUtil.InsertRow(conn, helper, "HelperSchedule");
                         }
                     });
                 }

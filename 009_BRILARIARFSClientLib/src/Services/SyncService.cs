@@ -27,18 +27,22 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         }
 
         /// <summary>
-        /// Pushes the pending transactions; wono names the call the asking page works on (logged). Then tells the
-        /// pages the push is over (SyncFinished: the schedule loads its date; SyncSchedule: the helpers reload;
-        /// after a depart, SOCompleteSyncServiceRefreshNextCall: the call page goes on to the next call).
+        /// Pushes the pending transactions; wono names the call the asking page works on (logged). A push a page
+        /// asked for (not the minute timer's) then tells the pages it is over (SyncFinished: the schedule loads its
+        /// date; SyncSchedule after the helpers' refresh: they reload; after a depart,
+        /// SOCompleteSyncServiceRefreshNextCall: the call page goes on to the next call).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
         {
             return Task.Run(async () =>
             {
                 await Push(enmDataSyncType, wono).ConfigureAwait(false);
+                if (enmDataSyncType == SyncCallType.Automatic)
+                    return;
                 var sender = new SyncService();
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncFinished.ToString());
-                MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
+                if (enmDataSyncType == SyncCallType.SyncHelperSchedule)
+                    MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
                 if (enmDataSyncType == SyncCallType.DepartCall || enmDataSyncType == SyncCallType.sodepart
                     || enmDataSyncType == SyncCallType.DepartAndEmail_Sync || enmDataSyncType == SyncCallType.SyncAndRevisecall)
                     MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());

@@ -1,5 +1,6 @@
 // Stands in for the company's RFS web service: the schedule area (open calls, reorder, dispatch notify, tech status /
-// lunch, time slots, scheduling a task, schedule lookups, job data, service logs, invoices, unapproved time lines)
+// lunch, time slots, scheduling a task, schedule lookups, job data, service logs, invoices, unapproved time lines,
+// a call's helpers)
 // and the call-status transactions the device queues (SO/COMPL, UNDO, LOCATION, NOTIFY, SUSPEND_CREATE, CS, Delete,
 // helper lines), with the service log they leave.
 using System;
@@ -44,6 +45,7 @@ namespace RfsServer.Handlers
             routes.Map<TechnicianServiceLogRequest>(TechnicianLog);
             routes.Map<AddTechScheduleRequest>(AddTechSchedule);
             routes.Map<CheckNonApprovedTechLinesRequest>(NonApprovedLines);
+            routes.Map<HelperScheduleRequest>(Helpers);
 
             SyncHandlers.SoStatusModes["COMPL"] = ("COMPL", "departed");
             SyncHandlers.SoStatusModes["NOTIFY"] = (null, "notify");
@@ -415,6 +417,17 @@ namespace RfsServer.Handlers
                     ScheduleSeqNo = lineno
                 };
                 return DtoRoutes.Paged(new AddTechSchedule(wono) { addTechScheduleResponselist = new List<AddTechScheduleResponse> { answer }, trans = DtoRoutes.Success(wono + "|" + lineno) });
+            });
+        }
+
+        /// <summary>/HelperSchedules: the helper technicians scheduled on a call line (their lines, masterlineno = the line).</summary>
+        private static object Helpers(HelperScheduleRequest request, RouteCall call)
+        {
+            return call.Store.Use(db =>
+            {
+                db.CreateTable<HelperSchedule>();
+                var helpers = db.Query<HelperSchedule>("select * from HelperSchedule where wono = ? and masterlineno = ?", request.WoNo ?? "", request.LineNo);
+                return DtoRoutes.Paged(new HelperSchedules(request.WoNo) { heplerScheduleList = helpers, trans = DtoRoutes.Success(helpers.Count.ToString()) });
             });
         }
 

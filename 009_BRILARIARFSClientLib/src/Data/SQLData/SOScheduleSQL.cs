@@ -152,10 +152,10 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
                 wono ?? "", lineno, (type ?? "").ToUpper()) > 0;
         }
 
-        /// <summary>Whether another call already carries this alias.</summary>
+        /// <summary>Checks a new alias: true when no call carries it yet (false: the name already exists).</summary>
         public bool CheckNameExists(string alias)
         {
-            return Connection.ExecuteScalar<int>("SELECT COUNT(*) FROM [" + TableName + "] WHERE UPPER([alias]) = ?", (alias ?? "").Trim().ToUpper()) > 0;
+            return Connection.ExecuteScalar<int>("SELECT COUNT(*) FROM [" + TableName + "] WHERE UPPER([alias]) = ?", (alias ?? "").Trim().ToUpper()) == 0;
         }
 
         #endregion
