@@ -404,7 +404,7 @@ namespace BRILARIA.RFS.Tests.Schedule
                 soLog = await client.GetServiceLogs("W5002", "SO");
             }
             Assert.False(string.IsNullOrEmpty(techLog.serviceloglist.Single(l => l.dispno == "W5002").received));
-            Assert.Equal("TRAVELING", soLog.serviceloglist.Single().statuscall);
+            Assert.Equal("TRAVELING", soLog.serviceloglist.Single(l => l.slspncode == "AC01").statuscall);
         }
 
         // J10/J11: the position reports of a travelling call (BackgroundService)

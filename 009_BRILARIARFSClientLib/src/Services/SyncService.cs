@@ -28,25 +28,40 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
 
         /// <summary>
         /// Pushes the pending transactions; wono names the call the asking page works on (logged). A push a page
-        /// asked for (not the minute timer's) then tells the pages it is over (SyncFinished: the schedule loads its
-        /// date; SyncSchedule after the helpers' refresh: they reload; after a depart,
-        /// SOCompleteSyncServiceRefreshNextCall: the call page goes on to the next call).
+        /// asked for (not the minute timer's) then tells the pages on the main thread it is over (SyncFinished: the
+        /// schedule loads its date; WOUploadDone / WOUploadNashType: the transaction log lists again; SyncSchedule
+        /// after the helpers' refresh: they reload; after a depart, SOCompleteSyncServiceRefreshNextCall: the call
+        /// page goes on to the next call).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
         {
             return Task.Run(async () =>
             {
                 await Push(enmDataSyncType, wono).ConfigureAwait(false);
-                if (enmDataSyncType == SyncCallType.Automatic)
-                    return;
-                var sender = new SyncService();
-                MessagingCenter.Send(sender, MessageCenterKeys.SyncFinished.ToString());
-                if (enmDataSyncType == SyncCallType.SyncHelperSchedule)
-                    MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
-                if (enmDataSyncType == SyncCallType.DepartCall || enmDataSyncType == SyncCallType.sodepart
-                    || enmDataSyncType == SyncCallType.DepartAndEmail_Sync || enmDataSyncType == SyncCallType.SyncAndRevisecall)
-                    MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
+                try
+                {
+                    if (enmDataSyncType != SyncCallType.Automatic)
+                        Device.BeginInvokeOnMainThread(() => Finished(enmDataSyncType, wono));
+                }
+                catch (Exception ex)
+                {
+                    LoggingService.ErrorLog(ex, "SyncService.SyncTransactionData " + enmDataSyncType);
+                }
             });
+        }
+
+        private static void Finished(SyncCallType type, string wono)
+        {
+            var sender = new SyncService();
+            MessagingCenter.Send(sender, MessageCenterKeys.SyncFinished.ToString());
+            MessagingCenter.Send(sender, MessageCenterKeys.WOUploadDone.ToString());
+            if (type == SyncCallType.FullSync)
+                MessagingCenter.Send(sender, MessageCenterKeys.WOUploadNashType.ToString());
+            if (type == SyncCallType.SyncHelperSchedule)
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
+            if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
+                || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SyncAndRevisecall)
+                MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
         }
 
         /// <summary>As SyncTransactionData; the caller continues once the push is over.</summary>

@@ -43,7 +43,7 @@ namespace RfsServer.Handlers
             {
                 ["TSNOTIFY"] = (null, "notify"),
                 ["ACKNOWLEDGE"] = (null, "acknowledged"),
-                ["TRAVELING"] = ("TRAVELING", "traveldate"),
+                ["TRAVELING"] = ("TRAVELING", "received"),
                 ["STARTED"] = ("STARTED", "arrived"),
                 ["DONE"] = ("DONE", "done"),
                 ["SUSPEND"] = ("SUSPENDED", null),
@@ -125,7 +125,8 @@ namespace RfsServer.Handlers
             if (line == null)
                 return ApplyResult.Refused($"Service order {item.WoNo} line {item.ScheduleLineNo} is not scheduled.");
 
-            string now = DateTime.Now.ToString("yyyy-MM-dd HH:mm:ss", CultureInfo.InvariantCulture);
+            // the status times as the app keeps them (HHmm); the travel date as yyyy-MM-dd
+            string now = DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
             var sets = new List<string>();
             var args = new List<object>();
             if (change.Status != null)
@@ -134,7 +135,10 @@ namespace RfsServer.Handlers
                 args.Add(change.Status);
             }
             if (change.Status == "TRAVELING")
-                sets.Add("dispatched = 1");
+            {
+                sets.Add("dispatched = 1, traveldate = ?");
+                args.Add(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
+            }
             if (change.TimeField != null)
             {
                 sets.Add($"\"{change.TimeField}\" = ?");
