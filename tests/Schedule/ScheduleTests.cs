@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
@@ -231,6 +232,24 @@ namespace BRILARIA.RFS.Tests.Schedule
             }
         }
 
+        // J10: depart (the line posted from the Payments tab)
+        [Fact]
+        public async Task Departing_a_call_closes_its_line_takes_it_off_the_revised_list_and_reaches_the_service()
+        {
+            await LoginAndDownloadToday();
+            var wo = Open("W5001");
+            Assert.Equal(1, PaymentsHelper.PostAllPaymentsDepart(_prop, wo, "Cash", false, false, 0m, true, false, "DONE"));
+
+            using (var sql = new SOScheduleSQL())
+            {
+                Assert.Equal("COMPL", sql.FetchSOSchedule("W5001", "1").statuscall);
+                Assert.Empty(sql.GetRevisedSOScheduleList("AC01"));
+            }
+            await SyncService.SyncTransactionData(SyncCallType.DepartCall, "W5001");
+            Assert.Equal("COMPL", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1"));
+            Assert.False(string.IsNullOrEmpty(Server<string>("SELECT departed FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1")));
+        }
+
         [Fact]
         public async Task Auto_revise_picks_the_next_open_call_of_the_day_and_downloads_it()
         {
@@ -243,7 +262,10 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Equal(1, await client.AutoReviseNextCall(Today));
 
             using (var sql = new SOScheduleSQL())
+            {
                 Assert.Equal(new[] { "W5002" }, sql.GetRevisedSOScheduleList("AC01").Select(r => r.wono));
+                Assert.Equal("W5002", sql.GetCurrentSOSchedule("AC01").Single().wono);
+            }
             using (var client = new ClientService(_prop))
                 Assert.Equal(0, await client.AutoReviseNextCall(Today));
         }

@@ -273,7 +273,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 if (ishelper)
                 {
                     var helper = Helper(shelperid);
-                    if (helper == null)
+                    // the helper's depart (schedule helper page: StartTime, not at his done) makes no second work line
+                    if (helper == null || (type == WorklineCreationType.StartTime && !iscreatedonCompletion && helper.worklineno > 0))
                         return "";
                     arrived = helper.arrived;
                     utc = helper.utcarrived;

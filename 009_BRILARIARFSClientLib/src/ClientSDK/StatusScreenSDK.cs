@@ -115,6 +115,39 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         }
 
         /// <summary>
+        /// The call departed (its line posted from the Payments tab): the line is COMPL with its depart time, leaves
+        /// the revised list (the next call is taken up), and SO/COMPL is queued for the service. 1, -1 on error.
+        /// </summary>
+        public int Depart()
+        {
+            var wo = _wo ?? AppConstants.CurrentWo;
+            if (wo == null)
+                return 0;
+            try
+            {
+                DateTime now = DateTime.Now;
+                string hhmm = now.ToString("HHmm", CultureInfo.InvariantCulture);
+                string utc = now.DateTimeOffSetWithTimeZone();
+                string line = wo.lineno.ToString(CultureInfo.InvariantCulture);
+                using (var schedule = new SOScheduleSQL())
+                {
+                    schedule.UpdateStatusCall(wo.wono, line, wo.type, "COMPL", null, hhmm, null, null, null, utc);
+                    schedule.RemoveRevisedStatus(wo.wono, wo.lineno, wo.type);
+                }
+                using (var trans = TransactionSQL.Instance())
+                    trans.SaveTransaction(wo, _prop, "SO", "COMPL", TimeIn100(now).ToString("F", CultureInfo.InvariantCulture) + "|" + hhmm + "|" +
+                        now.ToString("dd-MMMM-yyyy", CultureInfo.InvariantCulture) + "|" + wo.type + "|" + line + "|" + _prop.salesPersonCode + "|" + utc + "||||||||0", 0);
+                return 1;
+            }
+            catch (Exception ex)
+            {
+                _StrErrorMsg = ex.Message;
+                LoggingService.ErrorLog(ex, "StatusScreenSDK.Depart");
+                return -1;
+            }
+        }
+
+        /// <summary>
         /// The technician's time lines of earlier days that are not approved: "" when there are none (or the
         /// service can't be asked), otherwise the service's message.
         /// </summary>

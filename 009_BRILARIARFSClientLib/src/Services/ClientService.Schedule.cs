@@ -69,14 +69,14 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>
         /// After a call is completed with no revised call left: the technician's next open call of the day
-        /// (by start time) is downloaded and revised. 1 = a call was revised, 0 = none left, -1 = failed.
+        /// (by start time) is downloaded, revised and opened. 1 = a call was revised, 0 = none left, -1 = failed.
         /// </summary>
         public Task<int> AutoReviseNextCall(string date)
         {
             return AutoRevise(date, false);
         }
 
-        /// <summary>As AutoReviseNextCall, for every open call of the day, in start-time order.</summary>
+        /// <summary>As AutoReviseNextCall, for every open call of the day, in start-time order (the first is opened).</summary>
         public Task<int> AutoReviseAllCall(string date)
         {
             return AutoRevise(date, true);
@@ -98,7 +98,7 @@ namespace BRILARIA.RFS.ClientLib
                         && await GetScheduleDetails(call.wono, call.lineno, date, call.type).ConfigureAwait(false) < 0)
                         return -1;
                     using (var sql = new SOScheduleSQL())
-                        sql.SetReviseSOSchedule(call.wono, call.lineno, call.type, false);
+                        sql.SetReviseSOSchedule(call.wono, call.lineno, call.type, revised == 0);
                     revised++;
                     if (!all)
                         break;

@@ -63,7 +63,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
         /// <summary>
         /// Posts the call line (Done / Depart from the Payments tab): the payment taken now, if any and not on
         /// account, with the chosen completion status and whether the receipt is e-mailed; queued as
-        /// "Payments"/"Depart" (the service records the payment, the status and the e-mail). 1, -1 on error.
+        /// "Payments"/"Depart" (the service records the payment, the status and the e-mail); the call is then
+        /// departed (StatusScreenSDK.Depart). 1, -1 on error.
         /// </summary>
         public static int PostAllPaymentsDepart(IProperties prop, WoDetails wo, string paytype, bool isOnAccount, bool isEmail, decimal amount,
             bool isDeposit, bool isInvoice, string status, string cardNo = "", string expDate = "", string cardType = "",
@@ -92,7 +93,11 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK.Payments
                 }
                 row.strsubject = (isInvoice ? "Invoice " : "Receipt ") + wo?.wono;
             }
-            return SavePayment(prop, wo, row, "Depart");
+            int saved = SavePayment(prop, wo, row, "Depart");
+            if (saved == 1)
+                using (var screen = new StatusScreenSDK(wo, prop))
+                    screen.Depart();
+            return saved;
         }
 
         /// <summary>
