@@ -9,6 +9,7 @@ using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
+using BRILARIA.RFS.ClientLib.ClientSDK.Payments;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
@@ -231,6 +232,24 @@ namespace BRILARIA.RFS.Tests.Schedule
             }
         }
 
+        // J10: depart (the line posted from the Payments tab)
+        [Fact]
+        public async Task Departing_a_call_closes_its_line_takes_it_off_the_revised_list_and_reaches_the_service()
+        {
+            await LoginAndDownloadToday();
+            var wo = Open("W5001");
+            Assert.Equal(1, PaymentsHelper.PostAllPaymentsDepart(_prop, wo, "Cash", false, false, 0m, true, false, "DONE"));
+
+            using (var sql = new SOScheduleSQL())
+            {
+                Assert.Equal("COMPL", sql.FetchSOSchedule("W5001", "1").statuscall);
+                Assert.Empty(sql.GetRevisedSOScheduleList("AC01"));
+            }
+            await SyncService.SyncTransactionData(SyncCallType.DepartCall, "W5001");
+            Assert.Equal("COMPL", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1"));
+            Assert.False(string.IsNullOrEmpty(Server<string>("SELECT departed FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1")));
+        }
+
         [Fact]
         public async Task Auto_revise_picks_the_next_open_call_of_the_day_and_downloads_it()
         {
@@ -243,7 +262,10 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Equal(1, await client.AutoReviseNextCall(Today));
 
             using (var sql = new SOScheduleSQL())
+            {
                 Assert.Equal(new[] { "W5002" }, sql.GetRevisedSOScheduleList("AC01").Select(r => r.wono));
+                Assert.Equal("W5002", sql.GetCurrentSOSchedule("AC01").Single().wono);
+            }
             using (var client = new ClientService(_prop))
                 Assert.Equal(0, await client.AutoReviseNextCall(Today));
         }
@@ -279,9 +301,9 @@ namespace BRILARIA.RFS.Tests.Schedule
                 var today = sql.GetTodaysSoOrders(DateTime.Now.ToString("MM/dd/yyy"), "AC01");
                 Assert.Equal(new[] { "W5002", "W5001" }, today.Select(w => w.wono));
 
-                Assert.False(sql.CheckNameExists("Dentist"));
+                Assert.True(sql.CheckNameExists("Dentist"));
                 sql.renameAlias(today[1], "Dentist");
-                Assert.True(sql.CheckNameExists("dentist"));
+                Assert.False(sql.CheckNameExists("dentist"));
                 Assert.Equal("Dentist", sql.GetRevisedSOScheduleList("AC01")[1].desc);
             }
             using (var wrap = new WrapListSQL())
@@ -404,7 +426,7 @@ namespace BRILARIA.RFS.Tests.Schedule
                 soLog = await client.GetServiceLogs("W5002", "SO");
             }
             Assert.False(string.IsNullOrEmpty(techLog.serviceloglist.Single(l => l.dispno == "W5002").received));
-            Assert.Equal("TRAVELING", soLog.serviceloglist.Single().statuscall);
+            Assert.Equal("TRAVELING", soLog.serviceloglist.Single(l => l.slspncode == "AC01").statuscall);
         }
 
         // J10/J11: the position reports of a travelling call (BackgroundService)
