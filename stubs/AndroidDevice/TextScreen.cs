@@ -139,12 +139,15 @@ namespace AndroidDevice
             if (toolbar.Count > 0)
             {
                 var items = new List<string>();
+                Collect(screen, page);
                 foreach (var item in toolbar)
                 {
                     Collect(screen, item);
                     var name = NameOf(screen, item);
-                    items.Add("[" + (name ?? item.Text) + "]" + (name != null && item.Text != null ? " " + item.Text : ""));
-                    screen.Controls.Add(new Control { Element = item, Name = name, Kind = "toolbar", Text = item.Text });
+                    // An item drawn as an icon alone is shown (and tapped) by its icon's file name.
+                    var label = string.IsNullOrEmpty(item.Text) ? (item.IconImageSource as FileImageSource)?.File : item.Text;
+                    items.Add("[" + (name ?? label) + "]" + (name != null && label != null ? " " + label : ""));
+                    screen.Controls.Add(new Control { Element = item, Name = name, Kind = "toolbar", Text = label });
                 }
                 screen.Lines.Add("  toolbar: " + string.Join("  ", items));
             }
@@ -208,15 +211,19 @@ namespace AndroidDevice
             return null;
         }
 
-        // The x:Names of a name scope (a page's or a XAML view's).
+        // The x:Names of a name scope (a page's or a XAML view's); for a page or view of the app that builds its
+        // controls in code, the names of the fields that hold them.
         static void Collect(Screen screen, Element element)
         {
-            if (!(NameScope.GetNameScope(element) is NameScope scope) || nameScopeValues == null)
-                return;
-            if (nameScopeValues.GetValue(scope) is Dictionary<object, string> values)
+            if (NameScope.GetNameScope(element) is NameScope scope && nameScopeValues?.GetValue(scope) is Dictionary<object, string> values)
                 foreach (var pair in values)
                     if (!screen.Names.ContainsKey(pair.Key))
                         screen.Names[pair.Key] = pair.Value;
+            if ((element is Page || element is ContentView) && element.GetType().Assembly != typeof(Element).Assembly)
+                foreach (var field in element.GetType().GetFields(BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic))
+                    if (typeof(Element).IsAssignableFrom(field.FieldType) && field.GetValue(element) is Element held
+                        && held != element && !screen.Names.ContainsKey(held))
+                        screen.Names[held] = field.Name;
         }
 
         static string NameOf(Screen screen, object element)
@@ -236,9 +243,18 @@ namespace AndroidDevice
             if (element is VisualElement visual && !visual.IsVisible)
                 return;
             var name = NameOf(screen, element);
+            // A data grid (a layout of a library holding a header row of labels and a row list): its header is
+            // one line of the columns' titles, its row list goes by the grid's name.
+            if (name == null && element is ListView && IsDataGrid(element.Parent))
+                name = NameOf(screen, element.Parent);
+            if (element is Grid header && IsDataGrid(element.Parent) && header.Children.All(c => c is Label))
+            {
+                screen.Lines.Add(indent + "header: " + string.Join(" | ", header.Children.Where(c => c.IsVisible).Select(c => LabelText((Label)c))));
+                return;
+            }
             string kind = null, text = null, value = null;
             bool recurse = true;
-            var disabled = element is VisualElement v && !v.IsEnabled ? " [disabled]" : "";
+            var disabled = element is VisualElement v && !v.IsEnabled ? " [disabled]" : InputTransparent(element) ? " [untouchable]" : "";
 
             switch (element)
             {
@@ -407,14 +423,23 @@ namespace AndroidDevice
             }
         }
 
+        static bool IsDataGrid(Element element) => element is Layout layout && layout.GetType().Assembly != typeof(Element).Assembly
+            && layout.LogicalChildren.OfType<ListView>().Any() && layout.LogicalChildren.OfType<Grid>().Any();
+
+        // A data grid's row: each column's cell, empty ones too, on one line.
+        static string GridRowText(Cell cell) => cell is ViewCell vc && vc.View is Grid row
+            ? string.Join(" | ", row.Children.Where(c => c.IsVisible).Select(c => string.Join(" ", Texts(c)).Replace("\r", "").Replace("\n", " ")))
+            : CellText(cell);
+
         static List<KeyValuePair<string, string>> ListRows(ListView list)
         {
+            Func<Cell, string> text = IsDataGrid(list.Parent) ? GridRowText : (Func<Cell, string>)CellText;
             var rows = new List<KeyValuePair<string, string>>();
             var templated = ((ITemplatedItemsView<Cell>)list).TemplatedItems;
             if (!list.IsGroupingEnabled)
             {
                 for (int i = 0; i < ((IReadOnlyCollection<Cell>)templated).Count; i++)
-                    rows.Add(new KeyValuePair<string, string>(i.ToString(), CellText(((IReadOnlyList<Cell>)templated)[i])));
+                    rows.Add(new KeyValuePair<string, string>(i.ToString(), text(((IReadOnlyList<Cell>)templated)[i])));
                 return rows;
             }
             for (int g = 0; g < ((IReadOnlyCollection<Cell>)templated).Count; g++)
@@ -663,6 +688,8 @@ namespace AndroidDevice
                     radio.IsChecked = true;
                     return;
                 case View view when view.GestureRecognizers.OfType<TapGestureRecognizer>().Any():
+                    if (InputTransparent(view))
+                        throw new InvalidOperationException(control.Line + " lets touches through (InputTransparent)");
                     foreach (var tap in view.GestureRecognizers.OfType<TapGestureRecognizer>().ToList())
                         tap.SendTapped(view);
                     return;
@@ -678,6 +705,15 @@ namespace AndroidDevice
                 return;
             }
             throw new InvalidOperationException(control.Line + " cannot be tapped");
+        }
+
+        // A view that lets touches through, itself or inside a layout that does so for its children.
+        static bool InputTransparent(Element element)
+        {
+            for (var e = element; e != null; e = e.Parent)
+                if (e is VisualElement v && v.InputTransparent && (e == element || !(e is Layout layout) || layout.CascadeInputTransparent))
+                    return true;
+            return false;
         }
 
         static void CheckEnabled(VisualElement element, Control control)
