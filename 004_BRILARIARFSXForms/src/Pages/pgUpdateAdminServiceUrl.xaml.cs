@@ -112,7 +112,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     }
                                     else if (_isFrom is RFSAuthenticationCodes.MenuSettings)
                                     {
-                                        MessagingCenter.Send(this, $"{MessageCenterKeys.UpdateMenuSettingStatus}", true);
+                                        MessagingCenter.Send(this, $"{MessageCenterKeys.MenuSettings}", true);
                                         await Navigation.PopPopupAsync(false);
                                     }
                                     else
