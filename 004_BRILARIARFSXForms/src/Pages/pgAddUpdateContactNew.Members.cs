@@ -3,7 +3,7 @@
  * opens the form to add a contact to a customer or to edit one: the phone-label pickers get the
  * company's phone labels, an edited contact's values and labels are shown, a new one starts from
  * the default labels. selectedIndex is the labels chosen for the phone numbers entered, which
- * may not repeat.
+ * may not repeat. Save keeps a valid contact and queues it.
  */
 using System;
 using System.Collections.Generic;
@@ -14,6 +14,7 @@ using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
 using BRILARIA.RFS.Util.Extensions;
 using BRILARIA.RFS.XForms.Services;
+using Rg.Plugins.Popup.Extensions;
 using Rg.Plugins.Popup.Pages;
 using Xamarin.Forms;
 
@@ -99,6 +100,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     contact = objContact.FetchContact(_custNo, _contactNo, AppConstants.CurrentWo?.wono ?? "");
                 }
+                SetDefault();
                 BindingContext = contact;
                 _titleSeqno = contact.title_prefix.ConvertToInt();
                 txtTitle.Text = titleLabels.FirstOrDefault(x => x.SeqNo == _titleSeqno)?.PrimePhoneLabel ?? string.Empty;
@@ -107,7 +109,6 @@ namespace BRILARIA.RFS.XForms.Pages
                                     contact.alternatephone1, contact.alternatephone2, contact.alternatephone3, contact.alternatephone4 };
                 string[] labelCodes = { contact.primaryphoneLabel1, contact.primaryphoneLabel2, contact.primaryphoneLabel3, contact.primaryphoneLabel4,
                                         contact.alternatephoneLabel1, contact.alternatephoneLabel2, contact.alternatephoneLabel3, contact.alternatephoneLabel4 };
-                SetDefault();
                 for (int i = 0; i < phones.Length; i++)
                 {
                     PhoneEntries[i].Text = phones[i];
@@ -124,6 +125,16 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 DisplayAlertMessage(ex);
             }
+        }
+
+        /// <summary>Save: a valid contact is kept and queued, the contacts page reloads its list and the form closes.</summary>
+        private async void btnSaveClick_Cont(object sender, EventArgs e)
+        {
+            if (!await IsValidateContact())
+                return;
+            AddUpdateContact();
+            MessagingCenter.Send(this, "Contact", true);
+            await Navigation.PopPopupAsync(false);
         }
     }
 }
