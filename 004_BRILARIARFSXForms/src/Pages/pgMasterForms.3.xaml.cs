@@ -203,7 +203,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 HasUnevenRows = true,
                 SeparatorVisibility = SeparatorVisibility.None,
                 SeparatorColor = Color.FromHex("#44719A"),
-                IsPullToRefreshEnabled = true
+                IsPullToRefreshEnabled = true,
+                ItemTemplate = new DataTemplate(CreateFormItemCell)
             };
             listMasterForm.ItemTapped += listMasterForm_ItemTapped;
             listMasterForm.Refreshing += ListMasterForm_Refreshing;

@@ -717,6 +717,16 @@ namespace BRILARIA.RFS.XForms.Pages
                         new DataGrid.DataGridColumn { Title = "Main Whs ", PropertyName = "Details", Width = new GridLength(1.5,GridUnitType.Star) }
                         };
                         break;
+                    case PopCommonBrowseType.ToEmailList_ForSendMail:
+                        lblTitle.Text = "Email Browse";
+                        _placeHolder = new[] { "Email", "Name", "Cust No", " " };
+                        xGridView.Columns = new DataGrid.ColumnCollection
+                        {
+                            new DataGrid.DataGridColumn { Title = "Email", PropertyName = "Code", Width = new GridLength(2,GridUnitType.Star)},
+                            new DataGrid.DataGridColumn { Title = "Name", PropertyName = "Description", Width = new GridLength(1.5,GridUnitType.Star) },
+                            new DataGrid.DataGridColumn { Title = "Cust No", PropertyName = "Details", Width = new GridLength(1,GridUnitType.Star) }
+                        };
+                        break;
                     case PopCommonBrowseType.ContactsBrowse:
                         lblTitle.Text = "Contact Browse";
                         _placeHolder = new[] { "First Name", "Last Name", "Title", "Email" };
