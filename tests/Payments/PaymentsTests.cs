@@ -26,7 +26,7 @@ namespace BRILARIA.RFS.Tests.Payments
     /// The bill and payments of a call (J17) and the receipt e-mail (J18): PaymentsHelper, the gateways and the
     /// payment server calls against a fresh local database and the RFS web service stand-in on a free 127.0.0.1 port.
     /// Seed: W5001 (HVAC) has tax code rows (7.75 %, material taxable, extra charge 2 taxable) and a bill-type trip
-    /// charge of 25.00; W5002 has none.
+    /// charge of 25.00; W5002 has none, and comes with a part (1 x 38.00) and a labor line (142.50) on its first line.
     /// </summary>
     [Collection("LocalDatabase")]
     public class PaymentsTests : IAsyncLifetime
@@ -153,16 +153,15 @@ namespace BRILARIA.RFS.Tests.Payments
         public void Bill_total_of_a_call_is_its_parts_and_labor_less_what_was_paid()
         {
             AppConstants.CurrentWo = W5002;
-            AddPartAndLabor("W5002", 2, 30m, 90m);
 
             var bill = Bill(W5002);
-            Assert.Equal(60m, bill.totalparts);
-            Assert.Equal(90m, bill.totallabor);
+            Assert.Equal(38m, bill.totalparts);
+            Assert.Equal(142.50m, bill.totallabor);
             Assert.Equal(0m, bill.taxamount);
-            Assert.Equal(150m, bill.totalamount);
+            Assert.Equal(180.50m, bill.totalamount);
 
             Cash(W5002, "50");
-            Assert.Equal(100m, Bill(W5002).balanceamount);
+            Assert.Equal(130.50m, Bill(W5002).balanceamount);
         }
 
         [Fact]
@@ -207,12 +206,11 @@ namespace BRILARIA.RFS.Tests.Payments
         [Fact]
         public void Parts_and_labor_a_service_agreement_covers_are_not_billed()
         {
-            AddPartAndLabor("W5002", 2, 30m, 90m);
             _local.Execute("update SoDetail set sano = 'SA77', custchargeparts = 0, custchargelabor = 1 where wono = 'W5002'");
 
             var bill = Bill(W5002);
             Assert.Equal(0m, bill.totalparts);
-            Assert.Equal(90m, bill.totalamount);
+            Assert.Equal(142.50m, bill.totalamount);
         }
 
         [Fact]

@@ -207,7 +207,9 @@ namespace BRILARIA.RFS.XForms.Pages
 					}
 				});
 
-				MessagingCenter.Subscribe<PaymentsCardViewMessage>(this, "" + MessageCenterKeys.PaymentsCardViewMsg, (respObject) => Device.BeginInvokeOnMainThread(() =>
+				// cash and check payments (BtnPostPayment_Clicked) report under UpdatePretaxAmount
+				foreach (var paymentKey in new[] { MessageCenterKeys.PaymentsCardViewMsg, MessageCenterKeys.UpdatePretaxAmount })
+				MessagingCenter.Subscribe<PaymentsCardViewMessage>(this, "" + paymentKey, (respObject) => Device.BeginInvokeOnMainThread(() =>
 				{
 					if (respObject.PaymentResponse)
 					{
