@@ -264,7 +264,7 @@ namespace BRILARIA.RFS.XForms.Pages
             };
             searchLayout.Children.Add(lblCustomerBrowse, 0, 2, 0, 1);
 
-            txtName = new Entry { Placeholder = "Name" };
+            txtName = new Entry { Placeholder = "Name", StyleId = "txtName" };
             searchLayout.Children.Add(txtName, 0, 1);
             txtAddress = new Entry { Placeholder = "Address" };
             searchLayout.Children.Add(txtAddress, 1, 1);
@@ -272,9 +272,9 @@ namespace BRILARIA.RFS.XForms.Pages
             searchLayout.Children.Add(txtCity, 2, 1);
             txtStoreNo = new Entry { Placeholder = "Store No." };
             searchLayout.Children.Add(txtStoreNo, 3, 1);
-            txtCustNo = new Entry { Placeholder = "Customer No" };
+            txtCustNo = new Entry { Placeholder = "Customer No", StyleId = "txtCustNo" };
             searchLayout.Children.Add(txtCustNo, 0, 2);
-            txtPhone = new Entry { Placeholder = "Phone", Keyboard = Keyboard.Numeric };
+            txtPhone = new Entry { Placeholder = "Phone", Keyboard = Keyboard.Numeric, StyleId = "txtPhone" };
             searchLayout.Children.Add(txtPhone, 1, 2);
             txtSoNo = new Entry { Placeholder = "SO\\Job\\Order No" };
             searchLayout.Children.Add(txtSoNo, 2, 2);

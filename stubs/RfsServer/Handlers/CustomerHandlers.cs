@@ -84,6 +84,8 @@ namespace RfsServer.Handlers
             if (!string.IsNullOrWhiteSpace(request.StoreNo))
                 customers = customers.Where(c => Same(c.storeno, request.StoreNo)).ToList();
             customers = customers.OrderBy(c => c.sortname).ToList();
+            foreach (var c in customers)
+                c.chargecusttermcode = (FindCustomer(call.Store, string.IsNullOrWhiteSpace(c.chargecust) ? c.custno : c.chargecust) ?? c).term_code;
             return DtoRoutes.Paged(new Customers(call.Technician.slspncode) { customerslist = customers, trans = DtoRoutes.Success(customers.Count.ToString(CultureInfo.InvariantCulture)) });
         }
 
@@ -153,6 +155,8 @@ namespace RfsServer.Handlers
                     telephone = nc.telephone,
                     contact = nc.altername,
                     chargecust = no,
+                    term_code = "COD",
+                    termdesc = "Cash on delivery",
                     status = "A"
                 }, typeof(Customer));
                 return no;
