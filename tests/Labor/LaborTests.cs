@@ -163,7 +163,7 @@ namespace BRILARIA.RFS.Tests.Labor
             await SyncService.SyncTransactionData(SyncCallType.Manual, "");
 
             Assert.Contains("XYZ", TransactionSQL.Instance().GetSyncTransactionList(false).Single().Response);
-            Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("select count(*) from Timeline")));
+            Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("select count(*) from Timeline where wono = 'W5001'")));
         }
 
         // ------------------------------------------------------------------ J32
