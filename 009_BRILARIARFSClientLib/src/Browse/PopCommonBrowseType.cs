@@ -7,7 +7,6 @@ namespace BRILARIA.RFS.ClientLib
         Activity,
         ActivityCodeLabor,
         ActivityCodeTechTimesheet,
-        AddTaskScheduleType,
         AddTimeSheetActivity,
         AddTimeSheetEmpName,
         AllCoreMfg,
@@ -111,6 +110,8 @@ namespace BRILARIA.RFS.ClientLib
         pcbtDivision,
         pcbtServiceType,
         pcbtTerritory,
-        pcbtUrgency
+        pcbtUrgency,
+        /// <summary>pgAddTask's schedule-type browse: the popup's schedule-type browse.</summary>
+        AddTaskScheduleType = ScheduleType
     }
 }

@@ -246,7 +246,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         public IEnumerable<PopCommonBrowseData> ScheduletypeBrowse(ref int columnCount)
         {
             columnCount = 4;
-            return GetScheduleTypeList().Where(s => s.showinrfs).Select(s => Browse(s.schcode, s.description, s.type, s.ettc)).ToList();
+            return GetScheduleTypeList().Where(s => s.showinrfs).Select(s => Browse(s.description, s.type, s.ettc, s.schcode)).ToList();
         }
     }
 
