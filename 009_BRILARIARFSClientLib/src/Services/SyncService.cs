@@ -19,6 +19,9 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         private static IProperties _prop;
         private static readonly SemaphoreSlim _gate = new SemaphoreSlim(1, 1);
 
+        /// <summary>The transaction types that add a part line of a service order.</summary>
+        private static readonly string[] PartLineTypes = { "Item", "FlatItem", "FlatRate", "KitItem", "KitItemLine" };
+
         /// <summary>Sets the login the pushes are made with (pgMenu, after login); the service for the calls made with it.</summary>
         public static SyncService Instance(IProperties prop)
         {
@@ -85,6 +88,11 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 {
                     var results = client.PostTransactionItems(pending);
                     int accepted = results.Count(r => r.Status);
+                    // the service numbers the part lines it adds (the device's are temporary): the call page downloads
+                    // the call's lines again, so that a later Delete / ItemUnitNo of a line carries the service's number
+                    if (pending.Any(p => PartLineTypes.Contains(p.TransactionType) && p.TransactionMode == "Add" && p.WoNo == AppConstants.CurrentWo?.wono
+                                         && results.Any(r => r.Status && r.ClientRowId == p.ClientRowId)))
+                        MessagingCenter.Send(new SyncService(), MessageCenterKeys.SyncPartsRefreshCall.ToString());
                     LoggingService.Log($"SyncService {type}{(string.IsNullOrEmpty(wono) ? "" : " " + wono)}: posted {pending.Count}, accepted {accepted}"
                         + (string.IsNullOrEmpty(client._StrErrorMsg) ? "" : ", " + client._StrErrorMsg));
                     return accepted;
