@@ -122,7 +122,8 @@ namespace RfsServer.Handlers
             var trans = DtoRoutes.Success(cust.custno);
             if (OnHold(cust))
                 trans.ErrorMessage = $"Customer {cust.custno} is on credit HOLD.";
-            return DtoRoutes.Paged(new CustomerDetails(cust.custno) { custDetaillist = new List<CustomerDetail> { detail }, soCommentlist = new List<SoComment>(), trans = trans });
+            return DtoRoutes.Paged(new CustomerDetails(cust.custno) { custDetaillist = new List<CustomerDetail> { detail },
+                soCommentlist = new List<SoComment> { new SoComment(cust.custno) { comment = cust.comment, appendSOnotes = !string.IsNullOrWhiteSpace(cust.comment) } }, trans = trans });
         }
 
         /// <summary>Next number of a series: prefix + (highest number in use + 1).</summary>
