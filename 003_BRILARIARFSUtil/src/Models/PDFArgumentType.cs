@@ -17,7 +17,7 @@ namespace BRILARIA.RFS.Util.Models
         Manual,
         MasterForm,
         MasterForms,
-        Masterform,
+        Masterform = MasterForms,   // the checkout form (pgScheduleDetails LoadForm) the PDF viewer asks to be signed
         NotesLog,
         PDF,
         PRQUOTE,

@@ -29,6 +29,8 @@ namespace Android.Views
 
         public virtual void AddView(View child)
         {
+            if (child == null)
+                throw new Java.Lang.RuntimeException("Cannot add a null child view to a ViewGroup");   // Android: IllegalArgumentException
             children.Add(child);
             child.Parent = this;
         }
