@@ -182,7 +182,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             EmailId = txtSoEditEmail.Text,
                             InvoiceEmail = txtInvoiceEditEmail.Text
-                        }, string.Format("{0}", MessageCenterKeys.PaymentsWindow));
+                        }, string.Format("{0}", MessageCenterKeys.PaymentsEditEmailMessage));
                         await Navigation.PopPopupAsync(false);
                     }
                 }
