@@ -33,8 +33,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// Pushes the pending transactions; wono names the call the asking page works on (logged). A push a page
         /// asked for (not the minute timer's) then tells the pages on the main thread it is over (SyncFinished: the
         /// schedule loads its date; WOUploadDone / WOUploadNashType: the transaction log lists again; SyncSchedule
-        /// after the helpers' refresh: they reload; after a depart, SOCompleteSyncServiceRefreshNextCall: the call
-        /// page goes on to the next call).
+        /// after the helpers' refresh: they reload; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
+        /// the call page goes on to the next call).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
         {
@@ -63,7 +63,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             if (type == SyncCallType.SyncHelperSchedule)
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
-                || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SyncAndRevisecall)
+                || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
         }
 
