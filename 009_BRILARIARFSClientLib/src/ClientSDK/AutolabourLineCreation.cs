@@ -246,7 +246,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// </summary>
         /// <remarks>
         /// helperlineno / headerLineno name the helper line as shelperid does (callers of other screens);
-        /// bDoTransactionLog false keeps the line local (not queued).
+        /// bDoTransactionLog is the caller's own SO/DONE log (false on the Payments depart, which posts the done itself):
+        /// the line is queued either way, the service has the call's labor from its Time lines alone.
         /// </remarks>
         public string CreateWorkLine(DateTime time, WorklineCreationType type = WorklineCreationType.Done, string strShipto = "", string strmechno = null,
             bool ishelper = false, int shelperid = 0, string shiptono = null, bool iscreatedonCompletion = false, bool isMultipleWoOnScreen = false,
@@ -266,7 +267,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     ishelper = true;
                     shelperid = headerLineno;
                 }
-                _queue = bDoTransactionLog;
+                _queue = true;
                 string empid = string.IsNullOrEmpty(strmechno) ? _prop.salesPersonCode : strmechno;
                 var schedule = Schedule();
                 string arrived, utc;
