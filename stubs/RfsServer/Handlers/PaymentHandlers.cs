@@ -275,6 +275,10 @@ namespace RfsServer.Handlers
                         requestedat = now
                     });
                 }
+                // the depart carries the technician's done (the Payments tab queues no SO/DONE of its own)
+                if (depart)
+                    db.Execute("update SOSchedule set done = ? where wono = ? and lineno = ? and ifnull(done, '') = ''",
+                        DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture), so.wono, item.ScheduleLineNo);
                 if (depart)
                     return ApplyResult.Ok($"{so.wono} posted ({data.selectedstatus})" + (mailed ? $", e-mail to {data.toemailid}." : data.sendemail ? ", no e-mail address." : "."));
                 return ApplyResult.Ok($"Payment of {amount:0.00} recorded.");

@@ -483,12 +483,13 @@ namespace RfsServer.Handlers
             db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", wono ?? "", lineno).FirstOrDefault();
 
         /// <summary>
-        /// TRAVELING / STARTED / DONE of a helper: the data name a technician other than the line's (helper line
-        /// number and code at 4-5, for DONE at 3-4); the helper line takes the status.
+        /// TRAVELING / STARTED / DONE / COMPL of a helper: the data name a technician other than the line's (helper line
+        /// number and code at 4-5; a DONE of the Done button or helper page at 3-4, one of the depart after the call's type at 4-5);
+        /// the helper line takes the status.
         /// </summary>
         private static ApplyResult HelperOf(SQLiteConnection db, TransactionItem item, string mode, string[] data)
         {
-            int at = mode == "TRAVELING" || mode == "STARTED" ? 4 : mode == "DONE" ? 3 : -1;
+            int at = mode == "TRAVELING" || mode == "STARTED" || mode == "COMPL" ? 4 : mode == "DONE" ? (int.TryParse(Field(data, 3), out _) ? 3 : 4) : -1;
             if (at < 0 || string.IsNullOrEmpty(Field(data, at + 1)))
                 return null;
             var master = Line(db, item.WoNo, item.ScheduleLineNo);
@@ -497,7 +498,7 @@ namespace RfsServer.Handlers
                 return null;
             int.TryParse(Field(data, at), out int helperLine);
             db.CreateTable<HelperSchedule>();
-            string field = mode == "TRAVELING" ? "received" : mode == "STARTED" ? "arrived" : "done";
+            string field = mode == "TRAVELING" ? "received" : mode == "STARTED" ? "arrived" : mode == "COMPL" ? "departed" : "done";
             string now = DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
             int changed = db.Execute($"update HelperSchedule set statuscall = ?, \"{field}\" = ?, dispatched = 1 where wono = ? and lineno = ? and masterlineno = ?",
                 mode, now, item.WoNo, helperLine, item.ScheduleLineNo);
