@@ -32,9 +32,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
 
         private static SQLite.SQLiteConnection Conn => DLSQLUtil._GetConnection;
 
-        /// <summary>Whether the lines made are queued for the service (CreateWorkLine's bDoTransactionLog).</summary>
-        private bool _queue = true;
-
         #region Status times
 
         /// <summary>The schedule line (master) of the call.</summary>
@@ -175,9 +172,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     + line.comment + "|" + false + "|0|" + line.schlinenumber + "|" + line.sheetdate + "|" + false + "|0||||Auto||||0|0||" + "|"
                     + line.billstarttime + "|" + line.billstoptime + "|" + line.scheduleseqno + "|" + false + "|" + line.ChargeAmtDetails + "|" + line.HoursDetail + "||"
                     + line.utcworkstart + "|" + line.utcworkstop + "|" + line.utcbillstart + "|" + line.utcbillstop;
-                if (_queue)
-                    using (var trans = TransactionSQL.Instance())
-                        trans.SaveTransaction(_wo, _prop, "Time", "Add", data, 0);
+                using (var trans = TransactionSQL.Instance())
+                    trans.SaveTransaction(_wo, _prop, "Time", "Add", data, 0);
                 return what + " labor line " + line.lineno + " created for " + empid + ": " + line.starttime + " - " + line.stoptime + " (" + hours + " hrs).";
             }
         }
@@ -190,7 +186,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         {
             try
             {
-                _queue = true;
                 if (_wo == null)
                     return "";
                 var schedule = Schedule();
@@ -267,7 +262,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     ishelper = true;
                     shelperid = headerLineno;
                 }
-                _queue = true;
                 string empid = string.IsNullOrEmpty(strmechno) ? _prop.salesPersonCode : strmechno;
                 var schedule = Schedule();
                 string arrived, utc;
@@ -332,9 +326,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 line.comment = comment;
             int tmp = line.tmplineno.ConvertToInt();
             timelines.UpdateTimeLine(line, _wo.wono, line.lineno, tmp);
-            if (_queue)
-                using (var trans = TransactionSQL.Instance())
-                    trans.SaveTransaction(_wo, _prop, "Time", "Edit", line.empid + "|" + line.lineno + "|" + tmp + "|" + line.actcode + "|" + line.starttime + "|" + line.stoptime + "|"
+            using (var trans = TransactionSQL.Instance())
+                trans.SaveTransaction(_wo, _prop, "Time", "Edit", line.empid + "|" + line.lineno + "|" + tmp + "|" + line.actcode + "|" + line.starttime + "|" + line.stoptime + "|"
                     + line.hours.ToString(CultureInfo.InvariantCulture) + "|" + line.hoursbill.ToString(CultureInfo.InvariantCulture) + "|" + line.utcworkstop, 0);
             return "Work labor line " + line.lineno + " updated for " + line.empid + ": " + line.starttime + " - " + line.stoptime + " (" + line.hours.ToString(CultureInfo.InvariantCulture) + " hrs).";
         }
@@ -347,7 +340,6 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         {
             try
             {
-                _queue = true;
                 if (_wo == null)
                     return "";
                 var start = StartBefore(time, equipmentStart, null);
