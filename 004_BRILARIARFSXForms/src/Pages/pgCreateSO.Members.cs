@@ -47,7 +47,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 _SelectedEquipMfgs = string.Empty;
                 _isRequestCodeUnfocused = _isCalltypeUnfocused = false;
                 multiClick = false;
+                var woComment = custDetails?.woComment ?? string.Empty;
 
+                // The form's fields are bound to the customer's details, which GetSOEntry sends.
+                BindingContext = custDetails;
+                pckStatus.SelectedIndex = 0;
                 txtCustNo.Text = custDetails?.custNo ?? string.Empty;
                 txtChargeCust.Text = custDetails?.chargeCust ?? string.Empty;
                 txtCustPO.Text = custDetails?.custPo ?? string.Empty;
@@ -61,7 +65,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 txtEquipCode.Text = string.Empty;
                 txtComments.Text = string.Empty;
 
-                SetValuesTypeWo(txtRequestCodes.Text, custDetails?.woComment ?? string.Empty, appendSOnotes);
+                SetValuesTypeWo(txtRequestCodes.Text, woComment, appendSOnotes);
             }
             catch (Exception ex)
             {

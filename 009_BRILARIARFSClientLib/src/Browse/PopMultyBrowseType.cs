@@ -42,7 +42,8 @@ namespace BRILARIA.RFS.ClientLib
         WoLaborComments,
         pmtEquipment,
         pmtEquipmentCustomer,
-        pmtRequestCode,
+        /// <summary>pgCreateSO's request codes: the popup's request-code browse.</summary>
+        pmtRequestCode = Request,
         /// <summary>pgGoBoxWareHouse's choice of go-box warehouses: the popup's go-box warehouse browse.</summary>
         GoBoxWarehouseList = WhsBrowse
     }

@@ -50,8 +50,8 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             {
                 Code = r.reqcode ?? "",
                 Description = r.problem ?? "",
-                Details = r.calltype ?? "",
-                Others = r.ettc.ToString(CultureInfo.InvariantCulture),
+                Details = r.ettc.ToString(CultureInfo.InvariantCulture),
+                Others = r.calltype ?? "",
                 IsToggled = chosen.Contains(r.reqcode ?? "")
             }).ToList();
         }

@@ -51,14 +51,13 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return GetDetailsBasedonCallType(calltype)?.XOiJobRequired ?? false;
         }
 
-        /// <summary>The bill type (service type) of a call type: Code = servcode, Description = its description.</summary>
+        /// <summary>A call type's defaults as Create SO reads them: Code = bill type (servcode), Description = urgency, Others = division.</summary>
         public PopCommonBrowseData BrowseBasedonCalltype(string calltype)
         {
             var type = GetDetailsBasedonCallType(calltype);
             if (type == null)
                 return Browse("");
-            string desc = Scalar<string>("SELECT [des] FROM [ServiceType] WHERE UPPER(TRIM([servcode])) = ?", Key(type.servcode).ToUpper());
-            return Browse(type.servcode, desc);
+            return Browse(type.servcode, type.urgency, null, type.division);
         }
 
         /// <summary>Call type browse (type, description, bill type, division); with a division only its types and the shared ones.</summary>
