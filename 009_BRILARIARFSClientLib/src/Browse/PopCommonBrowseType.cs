@@ -92,10 +92,8 @@ namespace BRILARIA.RFS.ClientLib
         ShipVia,
         SimpleCommonCode,
         SingleSelect,
-        SoCallType,
         SupervisorBrowse,
         SupervisorWareHouse,
-        SvDivisionCode,
         ToEmailList_ForSendMail,
         Urgency,
         VendorCode,
@@ -105,13 +103,17 @@ namespace BRILARIA.RFS.ClientLib
         WareHouse,
         Warehouse,
         WorkOrderLaborSchedule,
-        pcbtCallType,
         pcbtCommentTexts,
-        pcbtDivision,
-        pcbtServiceType,
         pcbtTerritory,
-        pcbtUrgency,
         /// <summary>pgAddTask's schedule-type browse: the popup's schedule-type browse.</summary>
-        AddTaskScheduleType = ScheduleType
+        AddTaskScheduleType = ScheduleType,
+        /// <summary>pgCustCreateOrder's order type and division: the popup's customer-order-type and division browses.</summary>
+        SoCallType = CustOrderType,
+        SvDivisionCode = DivisionCode,
+        /// <summary>pgCreateSO's call type, division, bill type and urgency: the popup's browses of these.</summary>
+        pcbtCallType = CallType,
+        pcbtDivision = DivisionCode,
+        pcbtServiceType = ServiceType,
+        pcbtUrgency = Urgency
     }
 }
