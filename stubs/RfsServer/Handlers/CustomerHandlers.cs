@@ -399,7 +399,8 @@ namespace RfsServer.Handlers
                 var order = new SoDetail
                 {
                     wono = no,
-                    wotype = "SO",
+                    // no order type: the order is the call of whichever schedule line (SO or WO) it is given
+                    wotype = "",
                     custno = cust.custno,
                     chargecust = string.IsNullOrWhiteSpace(e.ChargeCust) ? cust.chargecust : e.ChargeCust,
                     customer = cust.sortname,
@@ -418,6 +419,7 @@ namespace RfsServer.Handlers
                     requestby = e.RequestBy,
                     authorizedby = e.AuthorizedBy,
                     requestcode = e.RequestCode,
+                    problem = Problems(db, e.RequestCode),
                     equipno = e.UnitNo,
                     equipid = e.EquipId,
                     ettc = e.ETTC,
@@ -450,6 +452,12 @@ namespace RfsServer.Handlers
                 trans = DtoRoutes.Success(wono, "WoNo")
             });
         }
+
+        /// <summary>The problems of an order's request codes (comma separated), each ending in a comma as the orders keep them.</summary>
+        private static string Problems(SQLiteConnection db, string requestCodes) =>
+            string.Concat((requestCodes ?? "").Split(',').Where(c => c.Trim().Length > 0)
+                .Select(c => db.Query<Request>("select * from Request where upper(reqcode) = ?", c.Trim().ToUpperInvariant()).FirstOrDefault()?.problem)
+                .Where(p => !string.IsNullOrEmpty(p)).Select(p => p + ","));
 
         /// <summary>/NewServiceOrderDetails: the header of an order (to schedule it).</summary>
         private static object ServiceOrderHeader(NewServiceOrderDetailsRequest request, RouteCall call)
