@@ -11,6 +11,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
 using BRILARIA.RFS.ClientLib.Data.SQLData;
+using BRILARIA.RFS.Util.Extensions;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.Extensions.DependencyInjection;
 using RfsServer;
@@ -304,6 +305,19 @@ namespace BRILARIA.RFS.Tests.Customers
                 Assert.Equal(2, (await client.GetCustomerServiceAgreement("C1000", "AC01")).Count);
                 Assert.Equal(new[] { 2 }, (await client.SACallDetails("", "C1000")).Select(c => c.subseqno));
                 Assert.Null(await client.SACallDetails("", "C1001"));
+            }
+        }
+
+        [Fact]
+        public async Task The_call_download_keeps_the_calls_agreements_with_dates_the_page_reads()
+        {
+            using (var client = new ClientService(_prop))
+                Assert.Equal(1, await client.GetScheduleDetails("W5001", 1, DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), "SO"));
+
+            using (var sql = new SOSADetailSQL())
+            {
+                var sa = Assert.Single(sql.GetSOSASeqNo("W5001"));
+                Assert.Equal(DateTime.Today.AddDays(330).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), sa.expdate.ConvertStringToDateString("dd/MM/yyyy"));
             }
         }
 

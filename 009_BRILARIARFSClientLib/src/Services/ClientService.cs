@@ -406,6 +406,8 @@ namespace BRILARIA.RFS.ClientLib
                         }
                     });
                 }
+                // the service agreements of the order's customer (SOSADetail, SOSACalls), as the Service Agreements page reads them
+                await GetSaDetails(wono, _prop.salesPersonCode).ConfigureAwait(false);
                 return 1;
             }
             catch (Exception ex)

@@ -312,6 +312,9 @@ namespace RfsServer.Handlers
             return DtoRoutes.Paged(new CustomerServiceAgreements(request.CustNo) { serviceagreementlist = list, trans = DtoRoutes.Success(list.Count.ToString(CultureInfo.InvariantCulture)) });
         }
 
+        private static string SaDate(string date) =>
+            RfsStore.ParseDate(date)?.ToString("dd/MM/yyyy", CultureInfo.InvariantCulture) ?? date;
+
         /// <summary>/SADetails: the agreements of the order's customer, the order's agreement calls and the agreements' hours used.</summary>
         private static object AgreementDetails(SADetailsRequest request, RouteCall call)
         {
@@ -320,7 +323,13 @@ namespace RfsServer.Handlers
                 return DtoRoutes.Paged(new SADetails(request.woNo) { tran = DtoRoutes.Failure("1", $"Service order {request.woNo} was not found.") });
             var agreements = AgreementsOf(call, order.custno);
             foreach (var sa in agreements)
+            {
                 sa.wono = order.wono;
+                // the service writes an agreement's dates dd/MM/yyyy here (the app reads them so)
+                sa.origdate = SaDate(sa.origdate);
+                sa.rnudate = SaDate(sa.rnudate);
+                sa.expdate = SaDate(sa.expdate);
+            }
             var calls = call.Store.Use(db => db.Query<SOSACalls>("select * from SOSACalls where wono = ?", order.wono));
             var hours = call.Store.Use(db => db.Query<SOSACallsDetailsInfo>("select * from SOSACallsDetailsInfo"))
                 .Where(h => agreements.Any(a => Same(a.sano, h.sano) && a.saseqno == h.saseqno)).ToList();
