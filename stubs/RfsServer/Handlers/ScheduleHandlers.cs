@@ -2,7 +2,7 @@
 // lunch, time slots, scheduling a task, schedule lookups, job data, service logs, invoices, unapproved time lines,
 // a call's helpers)
 // and the call-status transactions the device queues (SO/COMPL, UNDO, LOCATION, NOTIFY, SUSPEND_CREATE, CS, Delete,
-// helper lines), with the service log they leave.
+// helper lines), with the service log they leave, and an order's edited details (SO_Status/UPDATE, SA_UPDATE).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -51,6 +51,7 @@ namespace RfsServer.Handlers
             SyncHandlers.SoStatusModes["NOTIFY"] = (null, "notify");
             var baseSo = SyncHandlers.Appliers["SO"];
             SyncHandlers.Appliers["SO"] = (db, item) => ApplySo(db, item, baseSo);
+            SyncHandlers.Appliers["SO_Status"] = ApplySoDetails;
         }
 
         /// <summary>Schedule dates (sdate, wodate) as the app keeps and compares them.</summary>
@@ -477,6 +478,33 @@ namespace RfsServer.Handlers
             if (result.Applied)
                 Log(db, item, item.ScheduleLineNo, item.SalesPersonCode, mode);
             return result;
+        }
+
+        /// <summary>
+        /// SO_Status/UPDATE (SO details page) and SA_UPDATE (a service agreement chosen): the order's details as the
+        /// device keeps them, tech|authorizedby|requestby|contact|phone|custpo|servcode|calltype|urgency|type|ettc|nte|
+        /// quote|field1..field10|sano|saseqno|sasubseqno|flag|authorization; urgency and ettc go on the schedule line too.
+        /// </summary>
+        private static ApplyResult ApplySoDetails(SQLiteConnection db, TransactionItem item)
+        {
+            string mode = (item.TransactionMode ?? "").ToUpperInvariant();
+            if (mode != "UPDATE" && mode != "SA_UPDATE")
+                return ApplyResult.Refused($"SO_Status mode {item.TransactionMode} is not handled by the service.");
+            var d = (item.TransData ?? "").Split('|');
+            if (d.Length < 28)
+                return ApplyResult.Refused("SO details are incomplete.");
+            decimal Dec(int i) => decimal.TryParse(Field(d, i), NumberStyles.Any, CultureInfo.InvariantCulture, out var v) ? v : 0;
+            int Int(int i) => int.TryParse(Field(d, i), out var v) ? v : 0;
+            int n = db.Execute("update SoDetail set authorizedby = ?, requestby = ?, contact = ?, lastcntctphone = ?, custpo = ?, servcode = ?, calltype = ?, " +
+                "urgency = ?, ettc = ?, nottoexceed = ?, quoteamt = ?, field1 = ?, field2 = ?, field3 = ?, field4 = ?, field5 = ?, field6 = ?, field7 = ?, " +
+                "field8 = ?, field9 = ?, field10 = ?, sano = ?, saseqno = ?, sasubseqno = ?, AuthorizationNumber = ? where wono = ?",
+                Field(d, 1), Field(d, 2), Field(d, 3), Field(d, 4), Field(d, 5), Field(d, 6), Field(d, 7), Field(d, 8), (double)Dec(10), Dec(11), Dec(12),
+                Field(d, 13), Field(d, 14), Field(d, 15), Field(d, 16), Field(d, 17), Field(d, 18), Field(d, 19), Field(d, 20), Field(d, 21), Field(d, 22),
+                Field(d, 23), Int(24), Int(25), Field(d, 27), item.WoNo ?? "");
+            if (n == 0)
+                return ApplyResult.Refused($"Service order {item.WoNo} is not known.");
+            db.Execute("update SOSchedule set urgency = ?, ettc = ? where wono = ? and lineno = ?", Field(d, 8), (double)Dec(10), item.WoNo ?? "", item.ScheduleLineNo);
+            return ApplyResult.Ok($"{item.WoNo} details updated.");
         }
 
         private static SOSchedule Line(SQLiteConnection db, string wono, int lineno) =>

@@ -89,6 +89,17 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
                 wono ?? "", (type ?? "").ToUpper());
         }
 
+        /// <summary>Keeps the order's details as the technician updated them (SO details page).</summary>
+        public int UpdateSoSummaryDetails(SoDetail d, string wono, string type)
+        {
+            return Update("UPDATE [" + TableName + "] SET [authorizedby] = ?, [requestby] = ?, [contact] = ?, [lastcntctphone] = ?, [custpo] = ?, [servcode] = ?," +
+                " [calltype] = ?, [urgency] = ?, [ettc] = ?, [nottoexceed] = ?, [quoteamt] = ?, [field1] = ?, [field2] = ?, [field3] = ?, [field4] = ?, [field5] = ?," +
+                " [field6] = ?, [field7] = ?, [field8] = ?, [field9] = ?, [field10] = ?, [AuthorizationNumber] = ? WHERE " + ByOrder, "UpdateSoSummaryDetails",
+                d.authorizedby ?? "", d.requestby ?? "", d.contact ?? "", d.lastcntctphone ?? "", d.custpo ?? "", d.servcode ?? "", d.calltype ?? "", d.urgency ?? "",
+                d.ettc, d.nottoexceed, d.quoteamt, d.field1 ?? "", d.field2 ?? "", d.field3 ?? "", d.field4 ?? "", d.field5 ?? "", d.field6 ?? "", d.field7 ?? "",
+                d.field8 ?? "", d.field9 ?? "", d.field10 ?? "", d.AuthorizationNumber ?? "", wono ?? "", (type ?? "").ToUpper());
+        }
+
         /// <summary>Marks that the payment questions were asked (questionStatus) and how they were answered (answerStatus).</summary>
         public int UpdatePaymentQuestionSoDetails(bool questionStatus, bool answerStatus, string wono)
         {
