@@ -512,6 +512,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 if (args)
                 {
+                    InsertTransLogAndReprice(false);
                     LoadPanelsAndData(false, false);
                 }
 

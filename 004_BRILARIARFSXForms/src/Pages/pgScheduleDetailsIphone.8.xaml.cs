@@ -455,7 +455,10 @@ namespace BRILARIA.RFS.XForms.Pages
             MessagingCenter.Subscribe<pgUpdateSoDetails, bool>(this, "UpdateSODetails", (sender, args) =>
             {
                 if (args)
+                {
+                    InsertTransLogAndReprice(false);
                     LoadPanelsAndData(false, false);
+                }
 
                 MessagingCenter.Unsubscribe<pgUpdateSoDetails, bool>(this, "UpdateSODetails");
             });

@@ -1,7 +1,7 @@
 /*
  * The rest of pgUpdateSoDetails: opening the common browse popup for a field (its choice comes
- * back through MessagingCenter under MessageKey), Ok/Cancel (Ok keeps the details on the order and
- * queues them as the call page queues an order's details, SO_Status) and showing errors.
+ * back through MessagingCenter under MessageKey), Ok/Cancel (Ok keeps the details on the order; the
+ * call page then queues them with its SO_Status) and showing errors.
  */
 using System;
 using System.Collections.Generic;
@@ -63,15 +63,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 _objDlSQLCommon.UpdateRecord("SOSchedule", "ettc", so.ettc.ToString(System.Globalization.CultureInfo.InvariantCulture), line);
                 _objDlSQLCommon.UpdateRecord("SOSchedule", "urgency", so.urgency ?? "", line);
                 using (SODetailsSQL objSODetailsSQL = new SODetailsSQL())
-                {
                     objSODetailsSQL.UpdateSoSummaryDetails(edited, wo.wono, wo.type);
-                    SoDetail d = objSODetailsSQL.FetchSOScheduleList(wo.wono, wo.type);
-                    string details = string.Join("|", AppConstants.Prop.techCode, d?.authorizedby, d?.requestby, d?.contact, d?.lastcntctphone, d?.custpo,
-                        d?.servcode, d?.calltype, d?.urgency, wo.type, d?.ettc, d?.nottoexceed, d?.quoteamt, d?.field1, d?.field2, d?.field3, d?.field4,
-                        d?.field5, d?.field6, d?.field7, d?.field8, d?.field9, d?.field10, d?.sano, d?.saseqno, d?.sasubseqno, "true", d?.AuthorizationNumber);
-                    using (TransactionSQL objTransSQL = TransactionSQL.Instance())
-                        objTransSQL.SaveTransaction(wo, AppConstants.Prop, "SO_Status", "UPDATE", details, 0);
-                }
+                // the call page queues the order's details (InsertTransLogAndReprice) when told
                 MessagingCenter.Send(this, "UpdateSODetails", true);
                 await Navigation.PopPopupAsync(false);
             }

@@ -2,7 +2,7 @@
 // lunch, time slots, scheduling a task, schedule lookups, job data, service logs, invoices, unapproved time lines,
 // a call's helpers)
 // and the call-status transactions the device queues (SO/COMPL, UNDO, LOCATION, NOTIFY, SUSPEND_CREATE, CS, Delete,
-// helper lines), with the service log they leave, and an order's edited details (SO_Status/UPDATE, SA_UPDATE).
+// helper lines), with the service log they leave, and an order's edited details (SO_Status/SA_UPDATE).
 using System;
 using System.Collections.Generic;
 using System.Globalization;
@@ -481,14 +481,14 @@ namespace RfsServer.Handlers
         }
 
         /// <summary>
-        /// SO_Status/UPDATE (SO details page) and SA_UPDATE (a service agreement chosen): the order's details as the
+        /// SO_Status/SA_UPDATE (the call page after the SO details page or a service agreement chosen): the order's details as the
         /// device keeps them, tech|authorizedby|requestby|contact|phone|custpo|servcode|calltype|urgency|type|ettc|nte|
         /// quote|field1..field10|sano|saseqno|sasubseqno|flag|authorization; urgency and ettc go on the schedule line too.
         /// </summary>
         private static ApplyResult ApplySoDetails(SQLiteConnection db, TransactionItem item)
         {
             string mode = (item.TransactionMode ?? "").ToUpperInvariant();
-            if (mode != "UPDATE" && mode != "SA_UPDATE")
+            if (mode != "SA_UPDATE")
                 return ApplyResult.Refused($"SO_Status mode {item.TransactionMode} is not handled by the service.");
             var d = (item.TransData ?? "").Split('|');
             if (d.Length < 28)
