@@ -1,0 +1,139 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using AndroidDevice;
+using BRILARIA.RFS.XForms.Droid;
+using Microsoft.AspNetCore.Builder;
+using Microsoft.Extensions.DependencyInjection;
+using RfsServer;
+using Xunit;
+using Xunit.Abstractions;
+using Xunit.Sdk;
+
+namespace BRILARIA.RFS.Tests.App
+{
+    /// <summary>
+    /// One app for the whole test process, as the phone starts it: the web-service stand-in on a free 127.0.0.1
+    /// port, MainActivity launched on the phone stand-in, the service set up on the phone (J01) and T100 logged in
+    /// with the start-of-day questions answered (J02, J03), each with the README's commands. The screens the
+    /// technician saw on the way are kept in <see cref="Seen"/> for the tests of those jobs.
+    /// </summary>
+    public sealed class PhoneFixture : IAsyncLifetime
+    {
+        public WebApplication Server { get; private set; }
+        public RfsStore Store { get; private set; }
+        public string Url { get; private set; }
+        public TextScreen Screen { get; private set; }
+
+        /// <summary>The screen after a step of the set-up and login, by the step's name.</summary>
+        public Dictionary<string, string> Seen { get; } = new Dictionary<string, string>();
+
+        public async Task InitializeAsync()
+        {
+            string home = Path.Combine(Path.GetTempPath(), "rfs-app-" + Guid.NewGuid().ToString("N"));
+            Environment.SetEnvironmentVariable("RFS_DEVICE_HOME", home);
+            Environment.SetEnvironmentVariable("HOME", home);
+            var listener = new TcpListener(IPAddress.Loopback, 0);
+            listener.Start();
+            Url = "http://127.0.0.1:" + ((IPEndPoint)listener.LocalEndpoint).Port;
+            listener.Stop();
+            Server = await RfsServer.Program.Start(Url);
+            Store = Server.Services.GetRequiredService<RfsStore>();
+
+            await Phone.LaunchAsync(typeof(MainActivity).Assembly);
+            Screen = new TextScreen { ShowDeviceLines = true, SettleTimeout = TimeSpan.FromSeconds(120) };
+            await Screen.Settle();
+            Seen["start"] = Screen.Show();
+            Seen["wrong admin password"] = await Run("tap imgSetting", "type txtPwdCode RSF", "tap btnGo");
+            Seen["set up"] = await Run("answer Ok", "type txtPwdCode RFS", "tap btnGo", "type txtUrlHost " + Url, "tap btnSave",
+                "row table 0.2", "tap btnScan", $"answer RFS^RIVERSIDE^Live^riverside-app^{Url}^{Url}", "tap btnUpdate", "back");
+            Seen["empty password"] = await Run("type txtUserId T100", "tap buttonLogin");
+            Seen["start of day"] = await Run("answer Ok", "type txtpassword 1234", "tap buttonLogin");
+            Seen["cleared"] = await Run("pick list[0].picker 0", "type list[1].entry 12345", "tap btnSubmit", "answer Submit");
+            Seen["schedule"] = await Run("answer Ok");
+            await MasterDataDownloaded();
+        }
+
+        public async Task DisposeAsync()
+        {
+            await Server.StopAsync();
+        }
+
+        /// <summary>Runs the commands in turn, as typed on the phone, and gives the screen after the last.</summary>
+        public async Task<string> Run(params string[] commands)
+        {
+            foreach (var command in commands)
+                await Screen.Run(command);
+            return Screen.Show();
+        }
+
+        /// <summary>Shows the screen until it holds the text (a download or a sync in the background), or the time is up.</summary>
+        public async Task<string> WaitFor(string text, int seconds = 120)
+        {
+            string screen = Screen.Show();
+            for (var end = DateTime.Now.AddSeconds(seconds); !screen.Contains(text) && DateTime.Now < end;)
+            {
+                await Task.Delay(1000);
+                await Screen.Settle();
+                screen += Screen.Show();
+            }
+            return screen;
+        }
+
+        /// <summary>The menu waits for the master data that downloads in the background after the login.</summary>
+        public async Task MasterDataDownloaded()
+        {
+            for (var end = DateTime.Now.AddSeconds(300); DateTime.Now < end; await Task.Delay(1000))
+            {
+                await Screen.Settle();
+                if (!Screen.Show().Contains("lblMasterDataSyncMsg"))
+                    return;
+            }
+        }
+
+        /// <summary>Opens the menu's item (pgMenu's list, as "row listMenu N" does).</summary>
+        public Task<string> Menu(string item)
+        {
+            var row = Regex.Match(Screen.Show(), @"\[(\d+)\] " + Regex.Escape(item) + @"\r?$", RegexOptions.Multiline);
+            return Run("row listMenu " + (row.Success ? row.Groups[1].Value : item));
+        }
+
+        /// <summary>Today's Schedule, then the call's row and Revise Call: the call page of that call.</summary>
+        public async Task<string> OpenCall(string wono)
+        {
+            string schedule = await Menu("Today's Schedule");
+            var rows = Regex.Matches(schedule, @"^\s+\[(\d+)\] (.*)$", RegexOptions.Multiline).Cast<Match>();
+            var row = rows.First(r => r.Groups[2].Value.Contains(wono + " - "));
+            return await Run("row listSchedule " + row.Groups[1].Value, "answer Revise Call");
+        }
+
+        /// <summary>Rows of the service's store.</summary>
+        public List<T> Rows<T>(string sql, params object[] args) where T : new() =>
+            Store.Use(db => db.Query<T>(sql, args));
+    }
+
+    [CollectionDefinition("Phone")]
+    public class PhoneCollection : ICollectionFixture<PhoneFixture>
+    {
+    }
+
+    /// <summary>Where a job's test stands in the technician's day: the tests share one app and run by this number.</summary>
+    [AttributeUsage(AttributeTargets.Method)]
+    public sealed class StepAttribute : Attribute
+    {
+        public StepAttribute(int number) => Number = number;
+        public int Number { get; }
+    }
+
+    public sealed class StepOrderer : ITestCaseOrderer
+    {
+        public IEnumerable<TTestCase> OrderTestCases<TTestCase>(IEnumerable<TTestCase> testCases) where TTestCase : ITestCase =>
+            testCases.OrderBy(c => c.TestMethod.Method.GetCustomAttributes(typeof(StepAttribute).AssemblyQualifiedName)
+                .Select(a => a.GetConstructorArguments().Cast<int>().First()).FirstOrDefault());
+    }
+}
