@@ -375,6 +375,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     LoadLocalUserDetails(DateTime.Now);
                     UserConstants.InitializeDBContstants();
 
+                    await SyncService.SyncTransactionDataV3(SyncCallType.Start, "");
                     result = await objCommon.ScheduleService(true, DateFormatter.ToDateString(DateTime.Today));
                     if (result == -1)
                         return "Failed to download scheduled service " + Environment.NewLine + objCommon._StrErrorMsg;
