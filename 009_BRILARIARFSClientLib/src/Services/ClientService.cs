@@ -302,7 +302,8 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>
         /// Downloads the technician's calls for the date into SOSchedule (and his time sheet lines into
-        /// TechTimeSheet), replacing that day's rows, then each call's details. 1 = done, -1 = failed.
+        /// TechTimeSheet), replacing that day's rows, then each call's details; at login the schedule rows of
+        /// another technician who used the phone go. 1 = done, -1 = failed.
         /// </summary>
         public async Task<int> ScheduleService(bool isLogin, string date)
         {
@@ -325,6 +326,8 @@ namespace BRILARIA.RFS.ClientLib
                     conn.RunInTransaction(() =>
                     {
                         KeepDeviceMarks(conn, calls.soScheduleList);
+                        if (isLogin)
+                            conn.Execute("DELETE FROM [SOSchedule] WHERE IFNULL([slspncode], '') NOT IN ('', ?)", _prop.salesPersonCode ?? "");
                         DeleteDayRows(conn, "SOSchedule", "sdate", "slspncode", _prop.salesPersonCode, day);
                         foreach (var line in calls.soScheduleList ?? new List<SOSchedule>())
                             DLSQLUtil.InsertRow(conn, line, "SOSchedule");
