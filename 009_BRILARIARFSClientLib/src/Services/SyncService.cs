@@ -41,6 +41,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             return Task.Run(async () =>
             {
                 await Push(enmDataSyncType, wono).ConfigureAwait(false);
+                if (enmDataSyncType == SyncCallType.InvokeActiveCall)
+                    await InvokeActiveCall().ConfigureAwait(false);
                 try
                 {
                     if (enmDataSyncType != SyncCallType.Automatic)
@@ -51,6 +53,19 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     LoggingService.ErrorLog(ex, "SyncService.SyncTransactionData " + enmDataSyncType);
                 }
             });
+        }
+
+        /// <summary>After the day was emptied (a reorder): downloads the active call's day again, the call open and revised.</summary>
+        private static async Task InvokeActiveCall()
+        {
+            var wo = AppConstants.CurrentWo;
+            if (wo == null)
+                return;
+            using (var service = new ClientService(_prop ?? AppConstants.Prop))
+                if (await service.RefreshDay(wo.sdate).ConfigureAwait(false) != 1)
+                    return;
+            using (var sql = new SOScheduleSQL())
+                sql.SetCurrentSOSchedule(wo.wono, wo.lineno, wo.type);
         }
 
         private static void Finished(SyncCallType type, string wono)
