@@ -110,11 +110,18 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 if (pending == null || pending.Count == 0)
                     return 0;
 
-                // a file's bytes go up first; its queued row then lists it in the file room (a file not sent stays queued)
+                // a file's bytes go up first; its queued row then lists it in the file room (a file not sent stays queued;
+                // one refused, or gone from the device, counts a try as a refused row does)
                 using (var service = new ClientService(prop))
                     foreach (var item in pending.Where(p => p.TransactionMode == TransactionSQL.UploadFileMode).ToList())
-                        if (await service.UploadFile(item).ConfigureAwait(false) != 1)
+                    {
+                        int sent = await service.UploadFile(item).ConfigureAwait(false);
+                        if (sent == 0)
+                            using (var sql = TransactionSQL.Instance())
+                                sql.UpdateSyncResult(item.TransactionId, false, service._StrErrorMsg);
+                        if (sent != 1)
                             pending.Remove(item);
+                    }
                 if (pending.Count == 0)
                     return 0;
 

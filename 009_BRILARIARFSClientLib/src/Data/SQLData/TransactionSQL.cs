@@ -159,10 +159,10 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return Select(Pending + " AND [TransactionMode] = ?", UploadFileMode);
         }
 
-        /// <summary>Whether files of a work order still wait to be uploaded; buffer gets their data lines.</summary>
+        /// <summary>Whether files of a work order still wait to be uploaded (rows with tries left); buffer gets their data lines.</summary>
         public bool ExistsUploadForms(string wono, ref string buffer)
         {
-            var rows = Select(Pending + " AND [TransactionMode] = ? AND [WoNo] = ?", UploadFileMode, wono ?? "");
+            var rows = Select(Pending + " AND " + TriesLeft + " AND [TransactionMode] = ? AND [WoNo] = ?", UploadFileMode, wono ?? "");
             buffer = string.Join(Environment.NewLine, rows.Select(r => r.TransData));
             return rows.Count > 0;
         }
