@@ -3,7 +3,8 @@
 // alerts, action sheets, Android dialogs and device-input prompts. Run(command) does what a finger would:
 //   tap NAME | type NAME TEXT | pick NAME INDEX | toggle NAME | row LIST INDEX | answer TEXT | back | show | quit
 // (`pick pages N` swipes a carousel or tab page to its page N; a control inside a list row is named
-// LIST[ROW].NAME, e.g. `tap lvParts[2].btnDelete`; an image without a name goes by its ClassId or icon file)
+// LIST[ROW].NAME, e.g. `tap lvParts[2].btnDelete`; an image without a name goes by its ClassId or icon file, an
+// icon-only button by its icon file)
 // (a control the app draws with its own renderer is touched through its native view: `tap` on a date field
 // opens its date dialog, `pick` on segments clicks a segment), then waits until the app has settled (its UI
 // work and running event handlers are done, or it waits for the user). A NAME is a control's x:Name, or else
@@ -247,6 +248,9 @@ namespace AndroidDevice
             // icon's file name, as an icon-only toolbar item does.
             if (name == null && element is Image image)
                 name = !string.IsNullOrEmpty(image.ClassId) ? image.ClassId : (image.Source as FileImageSource)?.File;
+            // A button drawn as an icon alone (e.g. the arrows of a list row) goes by its icon's file name.
+            if (name == null && element is Button icon && string.IsNullOrEmpty(icon.Text))
+                name = (icon.ImageSource as FileImageSource)?.File;
             // A data grid (a layout of a library holding a header row of labels and a row list): its header is
             // one line of the columns' titles, its row list goes by the grid's name.
             if (name == null && element is ListView && IsDataGrid(element.Parent))
@@ -403,7 +407,7 @@ namespace AndroidDevice
             switch (element)
             {
                 case Label l: own = LabelText(l); break;
-                case Button b: own = b.Text; break;
+                case Button b: own = string.IsNullOrEmpty(b.Text) ? (b.ImageSource as FileImageSource)?.File : b.Text; break;
                 case Entry e: own = e.Text; break;
                 case Editor ed: own = ed.Text; break;
                 case Picker p: own = p.SelectedIndex >= 0 && p.SelectedIndex < p.Items.Count ? p.Items[p.SelectedIndex] : null; break;

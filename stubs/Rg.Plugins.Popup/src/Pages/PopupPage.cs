@@ -1,5 +1,6 @@
 // Stand-in for Rg.Plugins.Popup.Pages.PopupPage (Rg.Plugins.Popup package, not served here):
-// a ContentPage shown above the current page by PopupNavigation, with the properties 004 sets.
+// a ContentPage shown above the current page by PopupNavigation, with the properties 004 sets; the back key
+// closes it, as the package's page lets it.
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
 
@@ -36,6 +37,12 @@ namespace Rg.Plugins.Popup.Pages
         protected virtual bool OnBackgroundClicked()
         {
             return CloseWhenBackgroundIsClicked;
+        }
+
+        // The back key closes the popup unless the page keeps it (true).
+        protected override bool OnBackButtonPressed()
+        {
+            return false;
         }
     }
 }
