@@ -1,9 +1,9 @@
 // Stands in for Xamarin.Forms.Platform.Android.Platform: what the Android platform does for the shown app.
 // It follows which page is shown (the top modal page, or the main page down through its flyout detail,
 // navigation and tab pages), marks shown pages as on a platform (IsPlatformEnabled, so their alerts arrive),
-// sends Appearing/Disappearing as pages come and go, creates the exported renderers of their elements (so
-// OnElementChanged runs, as on a phone), handles the back key, and keeps the alerts, action sheets and text
-// prompts the pages raise until the user answers them.
+// sends Appearing/Disappearing as pages come and go (a popped page's Disappearing before it leaves the stack),
+// creates the exported renderers of their elements (so OnElementChanged runs, as on a phone), handles the back
+// key, and keeps the alerts, action sheets and text prompts the pages raise until the user answers them.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -104,10 +104,24 @@ namespace Xamarin.Forms.Platform.Android
         public static void Realize(Page page)
         {
             for (Element e = page; e != null; e = e.Parent)
+            {
                 if (e is Page p && !p.IsPlatformEnabled)
                     isPlatformEnabled.SetValue(p, true);
+                if (e is NavigationPage navigation)
+                {
+                    ((INavigationPageController)navigation).PopRequested -= PopRequested;
+                    ((INavigationPageController)navigation).PopRequested += PopRequested;
+                }
+            }
             if (page != null)
                 CreateRenderers(page);
+        }
+
+        // Android's navigation renderer takes the popped page off the screen (its Disappearing) while the page is
+        // still on the navigation stack; the page under it appears once it is shown.
+        static void PopRequested(object sender, NavigationRequestedEventArgs args)
+        {
+            ((IPageController)args.Page).SendDisappearing();
         }
 
         static void CreateRenderers(Element element)
