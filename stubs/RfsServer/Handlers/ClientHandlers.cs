@@ -140,11 +140,12 @@ namespace RfsServer.Handlers
             return DtoRoutes.Paged(new TechnicianDeviceDetails(request.TechCode) { trans = DtoRoutes.Success() });
         }
 
+        /// <summary>Logs the device out; log-out sends its id without the dashes the login's device details carry.</summary>
         private static object DeviceLogout(TechnicianDeviceLogoutRequest request, RouteCall call)
         {
             int changed = call.Store.Use(db => db.Execute(
-                "update TechnicianDevice set LoggedIn = 0 where TechCode = ? and SerialId = ? and LoggedIn = 1",
-                request.TechCode, request.SerialId));
+                "update TechnicianDevice set LoggedIn = 0 where TechCode = ? and replace(SerialId, '-', '') = ? and LoggedIn = 1",
+                request.TechCode, (request.SerialId ?? "").Replace("-", "")));
             return DtoRoutes.Paged(new TechnicianDeviceLogout(request.TechCode)
             {
                 Success = changed > 0 ? 1 : 0,

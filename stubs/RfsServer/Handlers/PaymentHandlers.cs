@@ -319,25 +319,27 @@ namespace RfsServer.Handlers
 
         /// <summary>
         /// Edit: wono | charges 2..10 | holds 2..10 | SO e-mail | invoice e-mails | tech || type | line, as the Payments
-        /// tab sends it: the call's extra charges and e-mail addresses.
+        /// tab sends it: the call's extra charges and e-mail addresses. Edit Delevery / Edit Job (an SO's, a job's):
+        /// wono || charges 1..10 | SO e-mail | invoice e-mails | tech, without holds (the call's stay).
         /// </summary>
         private static ApplyResult ApplyEdit(SQLiteConnection db, SoDetail so, TransactionItem item)
         {
             var f = (item.TransData ?? "").Split('|');
-            if (f.Length < 21)
+            bool delivery = f.Length == 15;
+            if (f.Length < 21 && !delivery)
                 return ApplyResult.Ok($"{item.TransactionType} {item.TransactionMode} logged.");
             var row = db.Query<ExtraCharge>("select * from ExtraCharge where wono = ?", so.wono).FirstOrDefault();
             bool insert = row == null;
             row = row ?? new ExtraCharge { wono = so.wono };
             for (int n = 2; n <= 10; n++)
             {
-                decimal.TryParse(f[n - 1].Replace(",", ""), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal amount);
-                bool.TryParse(f[n + 8], out bool hold);
+                decimal.TryParse(f[delivery ? n + 1 : n - 1].Replace(",", ""), NumberStyles.Any, CultureInfo.InvariantCulture, out decimal amount);
                 row.GetType().GetProperty("extracharge__" + n).SetValue(row, amount);
-                row.GetType().GetProperty("holdextamt" + n).SetValue(row, hold);
+                if (!delivery && bool.TryParse(f[n + 8], out bool hold))
+                    row.GetType().GetProperty("holdextamt" + n).SetValue(row, hold);
             }
-            row.emailid = f[19];
-            row.invoiceemailids = f[20];
+            row.emailid = f[delivery ? 12 : 19];
+            row.invoiceemailids = f[delivery ? 13 : 20];
             db.Execute("delete from ExtraCharge where wono = ?", so.wono);
             db.Insert(row);
             return ApplyResult.Ok(insert ? $"{so.wono} extra charges set." : $"{so.wono} extra charges updated.");

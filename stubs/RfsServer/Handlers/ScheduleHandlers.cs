@@ -68,7 +68,7 @@ namespace RfsServer.Handlers
 
         #region Routes
 
-        /// <summary>/TechOpenServiceOrder: the technician's calls not completed, other than today's (status filters statuscall).</summary>
+        /// <summary>/TechOpenServiceOrder: the technician's calls not completed, other than today's (status, a comma-separated list, filters statuscall).</summary>
         private static object OpenCalls(TechOpenServiceOrdersRequest request, RouteCall call)
         {
             string slspncode = string.IsNullOrWhiteSpace(request.slspncode) ? call.Technician.slspncode : request.slspncode;
@@ -77,7 +77,7 @@ namespace RfsServer.Handlers
                 var open = db.Query<SOSchedule>("select * from SOSchedule where slspncode = ?", slspncode)
                     .Where(s => !Closed.Contains((s.statuscall ?? "").ToUpperInvariant()))
                     .Where(s => !SameDay(s.sdate, DateTime.Today))
-                    .Where(s => string.IsNullOrWhiteSpace(request.status) || string.Equals(s.statuscall ?? "", request.status, StringComparison.OrdinalIgnoreCase))
+                    .Where(s => string.IsNullOrWhiteSpace(request.status) || request.status.Split(',').Any(st => string.Equals(s.statuscall ?? "", st.Trim(), StringComparison.OrdinalIgnoreCase)))
                     .OrderBy(s => RfsStore.ParseDate(s.sdate)).ThenBy(s => s.stime)
                     .Select(s => new TechOpenServiceOrder
                     {
@@ -317,16 +317,24 @@ namespace RfsServer.Handlers
             });
         }
 
-        /// <summary>/GetInvoiceDetails: the invoices of an order the store holds.</summary>
+        /// <summary>
+        /// /GetInvoiceDetails: the invoices of an order the store holds (SoInvoice rows of that dispatch number), each
+        /// with the amount it bills as the invoice history counts it (the order's parts and time-sheet labor).
+        /// </summary>
         private static object Invoices(InvoiceDetailsRequest request, RouteCall call)
         {
             return call.Store.Use(db =>
             {
-                if (db.ExecuteScalar<int>("select count(*) from SoDetail where wono = ?", request.woNo ?? "") == 0)
+                var so = db.Query<SoDetail>("select * from SoDetail where wono = ?", request.woNo ?? "").FirstOrDefault();
+                if (so == null)
                     return DtoRoutes.Paged(new InvoiceDetails(request.woNo) { invoicelist = new List<Invoice>(), trans = DtoRoutes.Failure("1", $"Service order {request.woNo} was not found.") });
-                var invoices = HasTable(db, "Invoice") && db.GetTableInfo("Invoice").Any(c => string.Equals(c.Name, "wono", StringComparison.OrdinalIgnoreCase))
-                    ? db.Query<Invoice>("select * from Invoice where wono = ?", request.woNo)
-                    : new List<Invoice>();
+                decimal billed = db.Query<Part>("select * from Part where wono = ?", so.wono).Sum(p => p.qtyshipped * p.price)
+                    + db.Query<TechTimeSheet>("select * from TechTimeSheet where dispno = ? and ifnull(deleted, 0) = 0", so.wono).Sum(t => t.chargeamt);
+                var invoices = db.Query<SoInvoice>("select * from SoInvoice where dispno = ?", so.wono).Select(i => new Invoice
+                {
+                    document = i.document, dispno = i.dispno, slspncode = i.slspncode, Invoicedate = i.Invoicedate,
+                    shipname = so.shipname, termcode = so.termcode, grossamt = billed, total = billed
+                }).ToList();
                 return DtoRoutes.Paged(new InvoiceDetails(request.woNo) { invoicelist = invoices, trans = DtoRoutes.Success(invoices.Count.ToString()) });
             });
         }
