@@ -496,7 +496,7 @@ namespace AndroidDevice
                     content.Parent = items;
                     var row = new Screen();
                     Walk(row, content, "");
-                    foreach (var control in row.Controls.Where(c => !string.IsNullOrEmpty(c.Name ?? c.Text ?? c.Kind)))
+                    foreach (var control in row.Controls.Where(c => !string.IsNullOrEmpty(c.Name ?? (string.IsNullOrEmpty(c.Text) ? c.Kind : c.Text))))
                     {
                         control.Name = listName + "[" + i + "]." + (control.Name ?? (string.IsNullOrEmpty(control.Text) ? control.Kind : control.Text));
                         screen.Controls.Add(control);
