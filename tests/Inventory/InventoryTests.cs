@@ -175,26 +175,6 @@ namespace BRILARIA.RFS.Tests.Inventory
             Assert.Equal(5m, ServerStock("CAP-4555", "TRK01"));
         }
 
-        // J30
-        [Fact]
-        public async Task Item_inquiry_online_and_offline_gives_the_stock_and_the_price_of_the_level()
-        {
-            var online = new OnlineItemDetailsService(_prop, new OnlineItemRequest { ItemNo = "FLT", SlspnCode = "AC01" });
-            await online.ServiceCommand.ExecuteAsync();
-            var found = online.ServiceObject.onlineItemlist.Single();
-            Assert.Equal(12m, found.qtyonhand);
-            Assert.Equal(12.5m, found.price);
-
-            using (var master = new MasterService(_prop))
-                await master.GetItemMasters();
-            var offline = new OfflineItemDetailsService(new OfflineItemRequest { ItemNo = "flt", WhsCode = "All", SortName = "Item No", NoOfRecords = 100, CurrentPage = 1 });
-            offline.ServiceCommand.Execute();
-            var row = offline.ServiceObject.itemMasterOfflineData.Single();
-            Assert.Equal(12m, row.qtyonhand);
-            Assert.Equal("Qty:", row.costmethodlabelname);
-            Assert.Equal("12.50", row.levelprice);
-        }
-
         // J31
         [Fact]
         public async Task Go_box_warehouses_saved_are_kept_by_the_service_and_their_stock_comes_down()

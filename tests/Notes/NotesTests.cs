@@ -106,25 +106,6 @@ namespace BRILARIA.RFS.Tests.Notes
         // ------------------------------------------------------------------ J16
 
         [Fact]
-        public async Task A_note_added_on_a_call_is_kept_queued_and_reaches_the_service()
-        {
-            // pgUpdateNotes.UpdateNotes: kept on the order, queued as CallNotes/Add.
-            using (var sod = new SODetailsSQL())
-                sod.UpdateSoDetailsEditNotes("Gate code 4411", "Replaced contactor", "Bill to account", "Dana", "NOCOOL", "COMP", "WORN", "REPL", "W5001", "SO", 1);
-            Queue("CallNotes", "Add", "Gate code 4411|Replaced contactor|Bill to account|Dana|NOCOOL|COMP|WORN|REPL|W5001|SO|1");
-            using (var sod = new SODetailsSQL())
-                Assert.Equal("Replaced contactor", sod.FetchSODetailsList("W5001", "SO", 1).servicecomments);
-
-            await Push();
-
-            Assert.Empty(TransactionSQL.Instance().GetSyncTransactionList(false));
-            var order = _store.Use(db => db.Query<SoDetail>("select * from SoDetail where wono = 'W5001'").Single());
-            Assert.Equal(("Gate code 4411", "Replaced contactor", "Bill to account", "NOCOOL", "WORN", "REPL"),
-                (order.comments, order.servicecomments, order.billcomments, order.complaint, order.cause, order.actcode));
-            Assert.Equal(1, _store.Use(db => db.ExecuteScalar<int>("select count(*) from CallNote where wono = 'W5001'")));
-        }
-
-        [Fact]
         public async Task Notes_of_an_order_the_service_does_not_know_are_refused_and_stay_queued()
         {
             AppConstants.CurrentWo = new WoDetails { wono = "W9999", lineno = 1, type = "SO" };

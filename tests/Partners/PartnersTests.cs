@@ -131,33 +131,6 @@ namespace BRILARIA.RFS.Tests.Partners
         }
 
         [Fact]
-        public async Task Check_in_and_check_out_with_the_custom_field_answers_reach_the_service()
-        {
-            await LoginAndDownload();
-            using (var fields = new PartnerCustomFieldSQL())
-            {
-                fields.SaveCustomField(1, "Rita Gomez", "W5004", "SO", 1, "CG", "CG-88412");
-                fields.SaveCustomField(2, "54", "W5004", "SO", 1, "CG", "CG-88412");
-            }
-            using (var client = new ClientService(_prop))
-            {
-                var checkIn = await client.UpdatePartnerCheckInDetails(CheckInData());
-                Assert.True(checkIn.trans.IsSuccess, checkIn.trans.ErrorMessage);
-                var arrived = Store(db => db.Query<PartnerCheckEvent>("select * from PartnerCheckEvent where wono = 'W5004'")).Single();
-                Assert.Equal(("CheckIn", "Ben Lopez", 33.8601), (arrived.Type, arrived.SlspnName, arrived.Latitude));
-
-                List<CGCustomFieldAnswers> answers;
-                using (var fields = new PartnerCustomFieldSQL())
-                    answers = fields.GetCustomfieldsList("W5004", 1, "CG", "CG-88412").Select(f => new CGCustomFieldAnswers { Id = f.Id, Value = f.DataValue }).ToList();
-                var checkOut = await client.UpdatePartnerCheckOutDetails(CheckOutData(), answers);
-                Assert.True(checkOut.trans.IsSuccess, checkOut.trans.ErrorMessage);
-            }
-            var left = Store(db => db.Query<PartnerCheckEvent>("select * from PartnerCheckEvent where wono = 'W5004' order by Id")).Last();
-            Assert.Equal(("CheckOut", "101", "10"), (left.Type, left.PrimaryStatus, left.ExtendedStatus));
-            Assert.Equal(new[] { "1=Rita Gomez", "2=54" }, Store(db => db.Query<PartnerFieldAnswer>("select * from PartnerFieldAnswer where wono = 'W5004' order by FieldId")).Select(a => a.FieldId + "=" + a.Value).ToArray());
-        }
-
-        [Fact]
         public async Task The_E2_manuals_of_a_make_and_model_and_a_manuals_file_come_from_the_service()
         {
             await LoginAndDownload();

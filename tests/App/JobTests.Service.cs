@@ -1,0 +1,108 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using RfsServer;
+using Xunit;
+
+namespace BRILARIA.RFS.Tests.App
+{
+    /// <summary>J02, J16, J30, J36: log out and in, call notes and SO details, item inquiry, partner requirements.</summary>
+    public partial class JobTests
+    {
+        [Fact, Step(20)]
+        public async Task J02_Log_out_logs_the_device_out_on_the_service_and_a_new_login_brings_back_the_schedule()
+        {
+            Assert.Contains("Please enter Password.", _phone.Seen["empty password"]);
+            Assert.Contains("W5001 - 1 | Harbor Dental Clinic", _phone.Seen["schedule"]);
+
+            await _phone.Menu("Log Out");
+            Assert.Contains("== pgLogin", await _phone.Run("answer Ok"));
+            Assert.False(_phone.Rows<TechnicianDevice>("SELECT * FROM TechnicianDevice WHERE TechCode = ?", "AC01").Single().LoggedIn);
+
+            string schedule = await _phone.Run("type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
+            await _phone.MasterDataDownloaded();
+            Assert.Contains("W5001 - 1 | Harbor Dental Clinic", schedule);
+            Assert.True(_phone.Rows<TechnicianDevice>("SELECT * FROM TechnicianDevice WHERE TechCode = ?", "AC01").Single().LoggedIn);
+        }
+
+        [Fact, Step(160)]
+        public async Task J16_Notes_and_SO_details_edited_on_the_call_page_reach_the_service()
+        {
+            await _phone.OpenCall("W5001");
+            await _phone.Run("tap NotesToolBarItem", "tap btnEditNotes", "pick NotesSegControl 3", "tap brwComponents",
+                "tap ComponentBrowse", "row xGridView 0", "tap btnOk", "tap CauseBrowse", "row xGridView 2", "tap btnOk",
+                "tap ActionBrowse", "row xGridView 0", "tap btnOk", "type txtComplaint Blower belt squeals at start-up.", "tap btnOk");
+            string notes = await _phone.Run("type txtApprovedBy Dana Ortiz", "tap btnSave");
+            Assert.Contains("label lblComplaint: Blower belt squeals at start-up.", notes);
+            Assert.Contains("label lblCause: WEAR", notes);
+            string call = await _phone.Run("tap btnClose", "tap btnUpdateDet", "type txtCustomerPO PO-4410", "tap btnUpdateOk");
+            Assert.Contains("label: PO-4410", call);
+
+            SoDetail so = null;
+            for (var end = DateTime.Now.AddSeconds(150); DateTime.Now < end && so?.custpo != "PO-4410"; await Task.Delay(2000))
+                so = _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", "W5001").Single();
+            Assert.Equal(new[] { "Blower belt squeals at start-up.", "BLOWER", "WEAR", "ADJ", "Dana Ortiz", "PO-4410" },
+                new[] { so.complaint, so.component, so.cause, so.actcode, so.approvedby, so.custpo });
+        }
+
+        [Fact, Step(300)]
+        public async Task J30_Item_inquiry_finds_items_offline_and_online_with_their_details_and_no_row_for_an_unknown_item()
+        {
+            await _phone.Menu("Item Inquiry");
+            string offline = await _phone.Run("type txtItemNo FLT", "tap imgSearch");
+            Assert.Contains("] FLT-2020 | Whs : | TRK01 | Qty: |", offline);
+
+            string online = await _phone.Run("toggle swtSerach", "tap imgSearch");
+            var items = _phone.Rows<ItemMaster>("SELECT * FROM ItemMaster WHERE itemno LIKE ? ORDER BY itemno, whscode", "%FLT%");
+            Assert.Contains($"#Records : {items.Count} of {items.Count}", online);
+            Assert.Contains(FormattableString.Invariant($"[0] FLT-2020 | Whs : | {items[0].whscode} | Qty: | {items[0].qtyonhand:0.00} |"), online);
+            string details = await _phone.Run("row listItemInquiry 0", "answer Details");
+            Assert.Contains("label: List Price : ", details);
+            Assert.Contains(FormattableString.Invariant($"label _label: {items[0].price:0.00}"), details);
+
+            string unknown = await _phone.Run("tap Cancel", "type txtItemNo ZZZ-999", "tap imgSearch");
+            Assert.Contains("#Records : 0 of 0", unknown);
+            Assert.Contains("list listItemInquiry: 0 rows", unknown);
+            Assert.Contains("list listItemInquiry: 0 rows", await _phone.Run("toggle swtSerach", "tap imgSearch"));
+        }
+
+        [Fact, Step(420)]
+        public async Task J36_T200_checks_in_on_the_partner_call_fills_its_requirements_and_checks_out()
+        {
+            await _phone.Menu("Log Out");
+            if ((await _phone.Run("answer Ok", "type txtUserId T200", "type txtpassword 5678", "tap buttonLogin")).Contains("== pgStartOfDay"))
+                await _phone.Run("pick list[0].picker 0", "type list[1].entry 40210", "tap btnSubmit", "answer Submit", "answer Ok");
+            await _phone.MasterDataDownloaded();
+            // the service refuses travel until the earlier day's time line is approved
+            string sheet = await _phone.Menu("Tech Time Sheet");
+            string yesterday = DateTime.Today.AddDays(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+            await _phone.Run("row listTechTimeSheet " + Regex.Match(sheet, @"\[(\d+)\] " + yesterday).Groups[1].Value, "answer Approve", "answer Ok");
+
+            await _phone.OpenCall("W5004");
+            await _phone.Run("tap btnAcknowledge", "tap btnTravel", "tap btnStart");
+            await AnswerLaborLineAndPosition();
+            // Done before the requirements are met opens them; Save checks them
+            string requirements = await _phone.Run("pick pages 4", "pick pckPaymentStatus 1", "tap btnPaymentDone");
+            Assert.Contains("[0] Store manager on site", requirements);
+            Assert.Contains("!! alert: Field Service / Select Repair Category", await _phone.Run("tap btnSave"));
+            await _phone.Run("answer Ok", "type lstCustomFields[0].entry Rita Gomez", "type lstCustomFields[1].entry 55", "pick lstCustomFields[2].picker 1",
+                "type lstProcedureSteps[0].entry 118", "pick pckRepairCategory 0", "pick pckRepairCode 1", "tap btnSave", "tap btnPaymentDone");
+            await AnswerLaborLineAndPosition();
+
+            var events = _phone.Rows<PartnerCheckEvent>("SELECT * FROM PartnerCheckEvent WHERE wono = ?", "W5004");
+            Assert.Equal(new[] { "CheckIn", "CheckOut" }, events.Select(e => e.Type));
+            Assert.Equal(new[] { "Rita Gomez", "55", "No" },
+                _phone.Rows<PartnerFieldAnswer>("SELECT * FROM PartnerFieldAnswer WHERE wono = ? ORDER BY FieldId", "W5004").Select(a => a.Value));
+
+            // the labor-line alert and the position prompt come in either order
+            async Task AnswerLaborLineAndPosition()
+            {
+                foreach (var answer in new[] { "33.8601,-117.5421", "Cancel", "33.8601,-117.5421" })
+                    try { await _phone.Run("answer " + answer); } catch (InvalidOperationException) { }
+            }
+        }
+    }
+}
