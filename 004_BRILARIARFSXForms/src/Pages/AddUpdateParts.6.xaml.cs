@@ -86,7 +86,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
                 await
-                    LoadCommonBrowseLarge(PopCommonBrowseTypeLarge.PartsCustomerItem, "CustItems",
+                    LoadCommonBrowseLarge(PopCommonBrowseTypeLarge.CustomerItemBrowse, "CustItems",
                         rows, _iRet, AppConstants.CurrentWo.wono);
             }
             catch (Exception ex)

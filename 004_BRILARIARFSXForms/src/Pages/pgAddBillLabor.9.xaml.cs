@@ -28,17 +28,17 @@ namespace BRILARIA.RFS.XForms.Pages
                 switch (((Image)sender).ClassId.ToString())
                 {
                     case "OrderNo":
-                        await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.OrderNo, "BillOrderNo");
+                        await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.JobOrderBrowse, "BillOrderNo");
                         break;
                     case "LineNo":
                         if (_joborderlineinfo.Contains("not allowed")) return;
                         using (JobLineSQL jobLineSql = new JobLineSQL())
-                            await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.LineNo, "BillLineNo",
+                            await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.JobLineBrowse, "BillLineNo",
                                 jobLineSql.JobLineBrowseList(_jobno, StringExtensions.ConvertToInt(txtOrderNo.Text), ref _iRet, false), _iRet);
                         break;
                     case "Category":
                         using (ProjectCodeSql categorySql = new ProjectCodeSql())
-                            await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.CategoryNo, "BillCategory",
+                            await LoadBrowseLarge(_jobno, PopCommonBrowseTypeLarge.CategoryBrowse, "BillCategory",
                                 categorySql.ProjectCodeBrowseList(ref _iRet, true), _iRet);
                         break;
                     case "JobAssociation":
@@ -86,7 +86,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     switch (((Image)sender).ClassId.ToString())
                     {
                         case "ShedNoBrowse":
-                            await LoadBrowse(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, PopCommonBrowseType.LaborScheduleNo, "AddBillLabourSheduleNo");
+                            await LoadBrowse(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, PopCommonBrowseType.ScheduleLineNo, "AddBillLabourSheduleNo");
                             break;
                         case "ActivityBrowse":
                             await LoadBrowse(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, PopCommonBrowseType.PopWOActivity, "AddBillLabourActivity");
@@ -95,7 +95,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             await LoadBrowse(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, PopCommonBrowseType.EmployeeName, "AddBillLabourEmpName");
                             break;
                         case "JobPhaseBrowse":
-                            await LoadBrowse(_jobno, "JOB", PopCommonBrowseType.PopJobPhase, "AddBillLabourJobPhase");
+                            await LoadBrowse(_jobno, "JOB", PopCommonBrowseType.JobPhaseBrowse, "AddBillLabourJobPhase");
                             break;
                         case "CostCodeBrowse":
                             using (CostCodeSQL costCodeSql = new CostCodeSQL())

@@ -41,7 +41,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                             MessagingCenter.Unsubscribe<pgPopCommonBrowseLarge, string[]>(this, "AddTaskLandMarkBrowse");
                         });
-                        await LoadBrowseLarge(PopCommonBrowseTypeLarge.AddTaskLandMark, "AddTaskLandMarkBrowse");
+                        await LoadBrowseLarge(PopCommonBrowseTypeLarge.LocationBrowse, "AddTaskLandMarkBrowse");
                         break;
                     case "SchTypeBrowse":
                         await LoadBrowse(PopCommonBrowseType.AddTaskScheduleType, "AddTaskScheduleType");
@@ -76,7 +76,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 MessagingCenter.Unsubscribe<pgPopCommonBrowseLarge, string[]>(this, "AddTaskLandMarkBrowse");
                             });
-                            await LoadBrowseLarge(PopCommonBrowseTypeLarge.AddTaskLandMark, "AddTaskLandMarkBrowse");
+                            await LoadBrowseLarge(PopCommonBrowseTypeLarge.LocationBrowse, "AddTaskLandMarkBrowse");
                         }
 
                         break;
@@ -110,22 +110,22 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         break;
                     case "PartsJOrdeBrowse":
-                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.PartJobOrderNo, "PartJobOrderNo");
+                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.JobOrderBrowse, "PartJobOrderNo");
                         break;
                     case "PartsJLineNoBrowse":
-                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.PartJobLineNo, "PartJobLineNo");
+                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.JobLineBrowse, "PartJobLineNo");
                         break;
                     case "PartsJCostCodeBrowse":
-                        await LoadBrowse(PopCommonBrowseType.PartCostCodeBrowse, "PartCostCodeBrowse");
+                        await LoadBrowse(PopCommonBrowseType.CostCode, "PartCostCodeBrowse");
                         break;
                     case "PartsJCategoryBrowse":
-                        await LoadBrowseLarge(PopCommonBrowseTypeLarge.PartsCategoryBrowse, "PartsCategoryBrowse");
+                        await LoadBrowseLarge(PopCommonBrowseTypeLarge.CategoryBrowse, "PartsCategoryBrowse");
                         break;
                     case "LAborJOrdeBrowse":
-                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.PartJobOrderNo, "LaborJobOrderNo");
+                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.JobOrderBrowse, "LaborJobOrderNo");
                         break;
                     case "LAborJLineNoBrowse":
-                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.PartJobLineNo, "LaborJobLineNo");
+                        await LoadBrowseLarge(this.txtTypeNo.Text, PopCommonBrowseTypeLarge.JobLineBrowse, "LaborJobLineNo");
                         break;
                     case "LAborJCostCodeBrowse":
                         using (CostCodeSQL _sql = new CostCodeSQL())
@@ -133,7 +133,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             if (this._objPopup == null)
                                 this._objPopup = new pgPopCommonBrowse();
 
-                            this._objPopup.InitializeForm(PopCommonBrowseType.PartCostCodeBrowse, "LaborCostCodeBrowse",
+                            this._objPopup.InitializeForm(PopCommonBrowseType.CostCode, "LaborCostCodeBrowse",
                                 _sql.CostCodeBowseList(ref _iRet, true),
                                 _iRet);
                             this._objPopup.CloseWhenBackgroundIsClicked = false;
@@ -146,7 +146,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             if (this._objPopupLarge == null)
                                 this._objPopupLarge = new pgPopCommonBrowseLarge();
-                            this._objPopupLarge.InitializeForm(PopCommonBrowseTypeLarge.PartsCategoryBrowse, "LaborCategoryBrowse",
+                            this._objPopupLarge.InitializeForm(PopCommonBrowseTypeLarge.CategoryBrowse, "LaborCategoryBrowse",
                                 _sql.ProjectCodeBrowseList(ref _iRet, true), _iRet);
                             this._objPopupLarge.CloseWhenBackgroundIsClicked = false;
                             await PopupNavigation.Instance.PushAsync(this._objPopupLarge, false);

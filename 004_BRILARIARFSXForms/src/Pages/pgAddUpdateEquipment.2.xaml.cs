@@ -444,11 +444,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         switch (((Image)sender).ClassId.ToString())
                         {
                             case "MfgBrowse":
-                                await CommonBrowse(PopCommonBrowseType.BrowseEquipMfgCode, "AddUpdateEquipMfgCode");
+                                await CommonBrowse(PopCommonBrowseType.MfgCode, "AddUpdateEquipMfgCode");
                                 break;
                             case "ModelBrowse":
                                 _objPopup = new pgPopCommonBrowse();
-                                _objPopup.InitializeForm(PopCommonBrowseType.BrowseEquipModel,
+                                _objPopup.InitializeForm(PopCommonBrowseType.ModelCode,
                                     "AddUpdateEquipModel",
                                     new[] { txtModel?.Text?.Trim() ?? "",
                                         txtMfgCode?.Text?.Trim() ?? "", txtType?.Text?.Trim() ?? "" });
@@ -456,10 +456,10 @@ namespace BRILARIA.RFS.XForms.Pages
                                 await Navigation.PushPopupAsync(_objPopup, false);
                                 break;
                             case "TypeBrowse":
-                                await CommonBrowse(PopCommonBrowseType.BrowseEquipType, "AddUpdateEquipType");
+                                await CommonBrowse(PopCommonBrowseType.EquipType, "AddUpdateEquipType");
                                 break;
                             case "LocationBrowse":
-                                await CommonBrowse(PopCommonBrowseType.BrowseEquipLocation, "AddUpdateEquipLocation");
+                                await CommonBrowse(PopCommonBrowseType.LocationCode, "AddUpdateEquipLocation");
                                 break;
                             case "CommentBrowse":
                                 pgPopMultiSelectionBrowse popupcom = new pgPopMultiSelectionBrowse(PopMultyBrowseType.BrowseEquipComment

@@ -113,10 +113,10 @@ namespace BRILARIA.RFS.XForms.Pages
                             await LoadCommonBrowse(PopCommonBrowseType.VendorCode, "POVendorCode");
                             break;
                         case "brwsWhs":
-                            await LoadCommonBrowse(PopCommonBrowseType.Warehouse, "POWhsCode");
+                            await LoadCommonBrowse(PopCommonBrowseType.WareHouse, "POWhsCode");
                             break;
                         case "brwsShipVia":
-                            await LoadCommonBrowse(PopCommonBrowseType.ShipVia, "POShipViaCode");
+                            await LoadCommonBrowse(PopCommonBrowseType.ViaCode, "POShipViaCode");
                             break;
                     }
                 }

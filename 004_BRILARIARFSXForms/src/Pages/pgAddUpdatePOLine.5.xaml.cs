@@ -27,35 +27,35 @@ namespace BRILARIA.RFS.XForms.Pages
                 switch (((Image)sender).ClassId.ToString())
                 {
                     case "brwsSchedNo":
-                        await LoadCommonBrowse(PopCommonBrowseType.POSchedNO, "POSchedNO", null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        await LoadCommonBrowse(PopCommonBrowseType.ScheduleLineNo, "POSchedNO", null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
                         break;
                     case "brwsJobAssoc":
                         await ShowJobAssocBudgetBrowse(false, BrowseKeyType.PLJobAssociation.ToString());
                         break;
                     case "brwsJobOrder":
-                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobLeadCode, BrowseKeyType.PLOrderNo.ToString());
+                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.JobOrderBrowse, BrowseKeyType.PLOrderNo.ToString());
                         break;
                     case "brwsJobLine":
                         int _pos = 0;
                         using (JobLineSQL jsql = new JobLineSQL())
                         {
-                            await LoadCommonBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobLine, BrowseKeyType.PLLineNo.ToString(), jsql.JobLineBrowseList(_jobNo, txtJobOrder.Text.ConvertToInt(), ref _pos), _pos);
+                            await LoadCommonBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.JobLineBrowse, BrowseKeyType.PLLineNo.ToString(), jsql.JobLineBrowseList(_jobNo, txtJobOrder.Text.ConvertToInt(), ref _pos), _pos);
                         }
                         break;
                     case "brwsJobPhase":
-                        await LoadCommonBrowse(PopCommonBrowseType.JobPhase, BrowseKeyType.PLJobPhase.ToString(), null, null, _jobNo, "JOB");
+                        await LoadCommonBrowse(PopCommonBrowseType.JobPhaseBrowse, BrowseKeyType.PLJobPhase.ToString(), null, null, _jobNo, "JOB");
                         break;
                     case "brwsJobCategory":
-                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.PLJobCategory, BrowseKeyType.PLCategory.ToString());
+                        await LoadBrowseLarge(_jobNo, PopCommonBrowseTypeLarge.CategoryBrowse, BrowseKeyType.PLCategory.ToString());
                         break;
                     case "brwsJobCostcode":
-                        await LoadCommonBrowse(PopCommonBrowseType.JobCostcode, BrowseKeyType.PLCostCodeBrowse.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        await LoadCommonBrowse(PopCommonBrowseType.CostCode, BrowseKeyType.PLCostCodeBrowse.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
                         break;
                     case "brwsItemNo":
                         ItemBrowsePopup();
                         break;
                     case "brwsWhsCode":
-                        await LoadCommonBrowse(PopCommonBrowseType.Department, BrowseKeyType.POLineWhs.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
+                        await LoadCommonBrowse(PopCommonBrowseType.WareHouse, BrowseKeyType.POLineWhs.ToString(), null, null, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type);
                         break;
                     default:
                         break;

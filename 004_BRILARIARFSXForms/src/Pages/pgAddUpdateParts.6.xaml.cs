@@ -524,7 +524,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             _pgPopcommonBrowse = new pgPopCommonBrowse();
                         }
-                        _pgPopcommonBrowse.InitializeForm(PopCommonBrowseType.CoreMfgParts, "AllCoreMfgParts");
+                        _pgPopcommonBrowse.InitializeForm(PopCommonBrowseType.AllCoreMfg, "AllCoreMfgParts");
                         _pgPopcommonBrowse.CloseWhenBackgroundIsClicked = false;
                         await Navigation.PushPopupAsync(_pgPopcommonBrowse, false);
                     }
@@ -579,7 +579,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {   
-                                    await LoadCommonBrowse(PopCommonBrowseType.AllWhsDetailsList, "AllWhsDetails", data, 4, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type); 
+                                    await LoadCommonBrowse(PopCommonBrowseType.AllWareHouse, "AllWhsDetails", data, 4, AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.type); 
                                 });
                             });
                         }

@@ -550,7 +550,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             saveDataOfGrid();
                             browseName = (sender as Image).ClassId.ToString();
                             _pgPopcommonBrowse = new pgPopCommonBrowse();
-                            _pgPopcommonBrowse.InitializeForm(PopCommonBrowseType.PFCScript, "callScript");
+                            _pgPopcommonBrowse.InitializeForm(PopCommonBrowseType.AnswerBrowse, "callScript");
                             _pgPopcommonBrowse.CloseWhenBackgroundIsClicked = false;
                             await Navigation.PushPopupAsync(_pgPopcommonBrowse, false);
                         }

@@ -53,7 +53,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             Details = x.saseqno.ToString(),
                             Others = x.subseqno.ToString()
                         }).ToList();
-                        await LoadCommonBrowse(ClientLib.PopCommonBrowseType.SACallDetails, "CreateSOSaNo", objBrowseData, 4);
+                        await LoadCommonBrowse(ClientLib.PopCommonBrowseType.SaNoBrowseCode, "CreateSOSaNo", objBrowseData, 4);
                         return;
                     }));
                         }

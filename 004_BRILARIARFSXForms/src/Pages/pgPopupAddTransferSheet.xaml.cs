@@ -147,15 +147,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     switch (((Image)sender).ClassId.ToString())
                     {
                         case "brwsfromwhs":
-                            await LoadCommonBrowse(PopCommonBrowseType.Warehouse, "TSHWhsFrom");
+                            await LoadCommonBrowse(PopCommonBrowseType.WareHouse, "TSHWhsFrom");
                             break;
 
                         case "brwstowhs":
-                            await LoadCommonBrowse(PopCommonBrowseType.Warehouse, "TSHWhsTo");
+                            await LoadCommonBrowse(PopCommonBrowseType.WareHouse, "TSHWhsTo");
                             break;
 
                         case "brwsShipVia":
-                            await LoadCommonBrowse(PopCommonBrowseType.ShipVia, "TSHShipViaCode");
+                            await LoadCommonBrowse(PopCommonBrowseType.ViaCode, "TSHShipViaCode");
                             break;
                     }
                 }

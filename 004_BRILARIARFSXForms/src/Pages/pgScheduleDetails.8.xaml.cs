@@ -303,7 +303,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 Col7 = data.equipid
                             }));
                             pgPopCommonBrowseLarge objEquipSelect = new pgPopCommonBrowseLarge();
-                            objEquipSelect.InitializeForm(PopCommonBrowseTypeLarge.BrowseEquipmentSelectionSA, "EquipSelectSA", objCommonBrowselargeData, 7);
+                            objEquipSelect.InitializeForm(PopCommonBrowseTypeLarge.SAEmergCallsListBrowse, "EquipSelectSA", objCommonBrowselargeData, 7);
                             objEquipSelect.CloseWhenBackgroundIsClicked = false;
                             await Navigation.PushPopupAsync(objEquipSelect, false);
                         }

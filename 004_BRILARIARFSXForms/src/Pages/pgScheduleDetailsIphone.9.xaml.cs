@@ -279,7 +279,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             });
 
                             pgPopCommonBrowseLarge objPage = new pgPopCommonBrowseLarge();
-                            objPage.InitializeForm(PopCommonBrowseTypeLarge.EquipSelectSA, "EquipSelectSA", objCommonBrowselargeData, 7);
+                            objPage.InitializeForm(PopCommonBrowseTypeLarge.SAEmergCallsListBrowse, "EquipSelectSA", objCommonBrowselargeData, 7);
                             objPage.CloseWhenBackgroundIsClicked = false;
                             await Navigation.PushPopupAsync(objPage, false);
                             return;

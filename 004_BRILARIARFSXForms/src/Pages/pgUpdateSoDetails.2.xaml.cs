@@ -65,7 +65,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         await LoadCommonBrowse(PopCommonBrowseType.SupervisorBrowse, "StatusCommonBrowse10", objCommonSQL.GetCommonBrowse(ref _iRet, 10), _iRet);
                         break;
                     case "BillTypeBrowse":                        
-                    await LoadCommonBrowse(PopCommonBrowseType.Billtype, "StatusBilltype");
+                    await LoadCommonBrowse(PopCommonBrowseType.ServiceType, "StatusBilltype");
                         break;
                     case "UrgencyBrowse":
                         await LoadCommonBrowse(PopCommonBrowseType.Urgency, "StatusUrgency");
