@@ -21,9 +21,9 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Inventory
 {
     /// <summary>
-    /// J27-J31: purchase orders and their lines, receiving a PO, transfer sheets (create, lines, receive), item
-    /// inquiry online and offline, and the go-box warehouses - through the ClientLib against the service stand-in;
-    /// then the rules they rest on.
+    /// J27, J30, J31: a purchase order and its line, item inquiry online and offline, and the go-box warehouses -
+    /// through the ClientLib against the service stand-in; then the rules of POs, receipts and transfer sheets
+    /// (receiving a PO and the transfer sheets themselves are the job tests' in tests/App).
     /// </summary>
     [Collection("LocalDatabase")]
     public class InventoryTests : IAsyncLifetime
@@ -105,74 +105,6 @@ namespace BRILARIA.RFS.Tests.Inventory
                 Assert.Equal(new[] { created.pono, "PO10001" }, pos.GetPODetails("W5001").Select(p => p.pono).ToArray());
             using (var lines = new POLineSQL())
                 Assert.Equal("FLT-2020", lines.GetPOLineList("W5001", created.pono, false).Single().itemno);
-        }
-
-        // J28
-        [Fact]
-        public async Task A_PO_received_puts_the_quantity_and_serials_into_the_warehouse_stock()
-        {
-            Assert.Equal(0m, ServerStock("CAP-4555", "TRK01"));
-            using (var client = new ClientService(_prop))
-                Assert.Equal(1, await client.ReceivePO("PO10001", "1^2^C-1|1;C-2|1"));
-
-            Assert.Equal(2m, ServerStock("CAP-4555", "TRK01"));
-            var line = _store.Use(db => db.Query<PoLine>("SELECT * FROM PoLine WHERE pono = 'PO10001'")).Single();
-            Assert.Equal(2m, line.qtyreceived);
-            Assert.Equal(2m, line.qtytorcve);
-            Assert.Equal("P", _store.Use(db => db.ExecuteScalar<string>("SELECT statuscode FROM PurchaseOrder WHERE pono = 'PO10001'")));
-            Assert.Equal(new[] { "C-1", "C-2" }, _store.Use(db => db.QueryScalars<string>("SELECT serialno FROM ItemWhsServe WHERE itemno = 'CAP-4555' AND whscode = 'TRK01' ORDER BY serialno")).ToArray());
-        }
-
-        // J29
-        [Fact]
-        public async Task A_transfer_sheet_made_on_the_device_reaches_the_service_and_takes_a_line()
-        {
-            var sheet = new TransferSheet { fromwhscode = "TRK01", towhscode = "MAIN", viacode = "TRUCK", topmemo = "returns", whsname = "WHS", comingfromtype = "WHS", ToType = "WHS", date = DateTime.Now, userid = "T100" };
-            string data;
-            using (var sheets = new TransferSheetSQL())
-            {
-                Assert.Equal(1, sheets.SaveTransferSheet(sheet));
-                data = "TRK01|MAIN|TRUCK|returns||False|" + sheets.GetSeqno() + "|a|||";
-            }
-            TransactionSQL.Instance().SaveTransaction(_wo, _prop, "TSH", "Add", data, 0);
-            await Sync();
-            Assert.Empty(TransactionSQL.Instance().GetSyncTransactionList(false));
-
-            TransferSheetData found;
-            using (var client = new ClientService(_prop))
-                found = await client.GetTransferSheetDataList("whscode", "TRK01");
-            var made = found.transferheetlist.Single(s => s.fromwhscode == "TRK01");
-            Assert.StartsWith("TS", made.tshno);
-            using (var sheets = new TransferSheetSQL())
-                Assert.Equal("MAIN", sheets.GetTSHNoList(made.tshno, "TRK01").Single().towhscode);
-
-            var line = new TransferSheetLines { tshno = made.tshno, itemno = "BLT-A42", description = "V-belt A42", orgqty = 2, uomcode = "EA", memo = "" };
-            using (var lines = new TransferSheetLinesSQL())
-            {
-                Assert.Equal(1, lines.SaveTransferSheetLine(line));
-                data = string.Join("|", made.tshno, "TRK01", "BLT-A42", "V-belt A42", "2", "EA", "", lines.GetSeqno(), "0", "0", "0", "0");
-            }
-            TransactionSQL.Instance().SaveTransaction(_wo, _prop, "TSHLines", "Add", data, 0);
-            await Sync();
-
-            var stored = _store.Use(db => db.Query<TransferSheetLines>("SELECT * FROM TransferSheetLines WHERE tshno = ?", made.tshno)).Single();
-            Assert.Equal(2m, stored.openqty);
-            Assert.Equal(9.8m, stored.cost);
-        }
-
-        // J29
-        [Fact]
-        public async Task Receiving_a_transfer_line_moves_the_stock_from_the_main_warehouse_to_the_truck()
-        {
-            using (var client = new ClientService(_prop))
-            {
-                var data = await client.GetTransferSheetDataList("whscode", "TRK01");
-                Assert.Equal(5m, data.transferheetlineslist.Single(l => l.tshno == "TS5001").openqty);
-                Assert.Equal(1, await client.ReceiveTransferSheet("Receive", "TS5001", "1^5^11.25^", "0"));
-                Assert.DoesNotContain((await client.GetTransferSheetDataList("whscode", "TRK01")).transferheetlist, s => s.tshno == "TS5001");
-            }
-            Assert.Equal(15m, ServerStock("CAP-4555", "MAIN"));
-            Assert.Equal(5m, ServerStock("CAP-4555", "TRK01"));
         }
 
         // J30
