@@ -308,7 +308,7 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>
         /// Creates a service order (a quote when StausCall is QUOTE) on the service: newso.status "true" and
-        /// newso.WoNo on success, else newso.Remarks says why. Null when the call failed.
+        /// newso.WoNo on success (a split document's details then downloaded), else newso.Remarks says why. Null when the call failed.
         /// </summary>
         public async Task<AddSOEntry> AddSOEntry(IProperties prop, SOEntry entry)
         {
@@ -321,6 +321,9 @@ namespace BRILARIA.RFS.ClientLib
                 var added = await Call(string.IsNullOrWhiteSpace(p.urlHost) ? ServiceUrl : p.urlHost, request).ConfigureAwait(false);
                 if (added?.newso != null && !string.Equals(added.newso.status, "true", StringComparison.OrdinalIgnoreCase))
                     _StrErrorMsg = added.newso.Remarks;
+                // a quote split from the call comes down at once: the call page reads its SODetail to add it to the active calls
+                else if (added?.newso != null && entry.bslipt)
+                    await GetScheduleDetails(added.newso.WoNo, 0, Util.DateFormatter.ToDateString(DateTime.Today), "WO").ConfigureAwait(false);
                 return added;
             }
             catch (Exception ex)
