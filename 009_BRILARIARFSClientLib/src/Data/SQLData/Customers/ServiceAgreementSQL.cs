@@ -4,6 +4,7 @@ using System.Linq;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Models;
+using BRILARIA.RFS.Util.Extensions;
 
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
@@ -34,13 +35,23 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
                 wono ?? "", wono ?? "", sano ?? "", sano ?? "");
         }
 
-        /// <summary>The customer's service agreements (one row per agreement and sequence).</summary>
+        /// <summary>
+        /// The customer's service agreements (one row per agreement and sequence), as the All SA's list shows them:
+        /// their dates, kept dd/MM/yyyy as the service sends them, in MM/dd/yyyy.
+        /// </summary>
         public List<SOSADetail> GetCustomerSAs(string custno)
         {
-            return CustomerTables.Rows<SOSADetail>(this, TableName, "[custno] = ?", "SOSADetailSQL.GetCustomerSAs", custno ?? "")
+            var list = CustomerTables.Rows<SOSADetail>(this, TableName, "[custno] = ?", "SOSADetailSQL.GetCustomerSAs", custno ?? "")
                 .GroupBy(s => new { s.sano, s.saseqno })
                 .Select(g => g.First())
                 .ToList();
+            foreach (var sa in list)
+            {
+                sa.origdate = sa.origdate.ConvertStringToDateString("dd/MM/yyyy");
+                sa.rnudate = sa.rnudate.ConvertStringToDateString("dd/MM/yyyy");
+                sa.expdate = sa.expdate.ConvertStringToDateString("dd/MM/yyyy");
+            }
+            return list;
         }
 
         /// <summary>The order's own agreements: those one of its service agreement calls (SOSACalls) belongs to.</summary>
