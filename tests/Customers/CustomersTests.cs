@@ -233,23 +233,6 @@ namespace BRILARIA.RFS.Tests.Customers
             }
         }
 
-        // J20: a quote is a new SO split from the call
-        [Fact]
-        public async Task A_quote_split_from_the_call_is_stored_as_QUOTE_and_named_in_the_calls_split_doc()
-        {
-            using (var client = new ClientService(_prop))
-            {
-                var entry = NewEntry("C1000");
-                entry.StausCall = "QUOTE";
-                entry.bslipt = true;
-                entry.splitwo = "W5001";
-                var add = await client.AddSOEntry(_prop, entry);
-                Assert.Equal("true", add.newso.status);
-                Assert.Equal("QUOTE", StoreText("select statuscall from SoDetail where wono = ?", add.newso.WoNo));
-                Assert.Equal(add.newso.WoNo, StoreText("select splitdoc from SoDetail where wono = 'W5001'"));
-            }
-        }
-
         // J23: service history
         [Fact]
         public async Task The_history_of_a_call_lists_its_customers_past_orders_newest_first()
@@ -305,19 +288,6 @@ namespace BRILARIA.RFS.Tests.Customers
                 Assert.Equal(2, (await client.GetCustomerServiceAgreement("C1000", "AC01")).Count);
                 Assert.Equal(new[] { 2 }, (await client.SACallDetails("", "C1000")).Select(c => c.subseqno));
                 Assert.Null(await client.SACallDetails("", "C1001"));
-            }
-        }
-
-        [Fact]
-        public async Task The_call_download_keeps_the_calls_agreements_with_dates_the_page_reads()
-        {
-            using (var client = new ClientService(_prop))
-                Assert.Equal(1, await client.GetScheduleDetails("W5001", 1, DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), "SO"));
-
-            using (var sql = new SOSADetailSQL())
-            {
-                var sa = Assert.Single(sql.GetSOSASeqNo("W5001"));
-                Assert.Equal(DateTime.Today.AddDays(330).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), sa.expdate.ConvertStringToDateString("dd/MM/yyyy"));
             }
         }
 

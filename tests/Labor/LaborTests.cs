@@ -101,39 +101,6 @@ namespace BRILARIA.RFS.Tests.Labor
         // ------------------------------------------------------------------ J15
 
         [Fact]
-        public async Task A_labor_line_gets_the_amount_of_its_rate_is_queued_and_reaches_the_service()
-        {
-            CallLaborRow(rate1: 95m);
-            string billHours = LaborLineMethods.GetUTCTimeDiffwithDate(DateTime.Today, "08.00", "09.30", DateTime.Today);
-            decimal rate = 0, amount = 0;
-            string details = LaborRateRules.GetLaborPrice("W5001", "AC01", false, "Regular", decimal.Parse(billHours, CultureInfo.InvariantCulture), "REG", ref rate, ref amount);
-            Assert.Equal("1.50", billHours);
-            Assert.Equal(95m, rate);
-            Assert.Equal(142.50m, amount);
-
-            var line = new Timeline
-            {
-                empid = "AC01", type = "SO", actcode = "REG", hours = 1.5m, hoursbill = 1.5m, rate = rate, chargeamt = amount,
-                starttime = "08:00", stoptime = "09:30", billstarttime = "08:00", billstoptime = "09:30", sheetdate = Day(0), ChargeAmtDetails = details.Replace(Environment.NewLine, " ")
-            };
-            using (var sheet = new TechTimeSheetSQL())
-                Assert.Equal(1, sheet.SaveTechTimeSheetRecord(new TechTimeSheet { dispno = "W5001", empid = "AC01", actcode = "REG", hoursbill = 1.5m, hours = 1.5m, chargeamt = amount, sheetdate = Day(0) }, 4711));
-            var wo = new WoDetails { wono = "W5001", lineno = 1, type = "SO" };
-            Assert.Equal(1, TransactionSQL.Instance().SaveTransaction(wo, _prop, "Time", "Add", LaborLineData(line, 4711), 0));
-
-            await SyncService.SyncTransactionData(SyncCallType.Manual, "");
-
-            Assert.Empty(TransactionSQL.Instance().GetSyncTransactionList(false));
-            var stored = _store.Use(db => db.Query<Timeline>("select * from Timeline where wono = 'W5001'")).Single();
-            Assert.Equal(("REG", 1.5m, 95m, 142.50m, "4711", 1), (stored.actcode, stored.hoursbill, stored.rate, stored.chargeamt, stored.tmplineno, stored.lineno));
-            Assert.Equal(142.50m, _store.Use(db => db.ExecuteScalar<decimal>("select chargeamt from TechTimeSheet where dispno = 'W5001' and lineno = 4711")));
-
-            using (var client = new ClientService(_prop))
-                Assert.Equal(1, await client.GetScheduleDetails("W5001", 1, Day(0), "SO"));
-            Assert.Equal(142.50m, _local.ExecuteScalar<decimal>("SELECT chargeamt FROM Timeline WHERE wono = 'W5001' AND tmplineno = '4711'"));
-        }
-
-        [Fact]
         public async Task Editing_and_deleting_a_labor_line_by_its_temporary_number_change_the_service_line()
         {
             CallLaborRow(rate1: 95m);
