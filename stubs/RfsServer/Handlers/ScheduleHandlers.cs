@@ -382,7 +382,9 @@ namespace RfsServer.Handlers
                     slspncode = slspncode,
                     sdate = day.Value.ToString(SDate, CultureInfo.InvariantCulture),
                     wodate = DateTime.Today.ToString(SDate, CultureInfo.InvariantCulture),
-                    stime = ToHours(request.stime),
+                    // a time of call picked in the schedule-time browse (MORNING, AFTERNOON ...) is that row's time
+                    stime = (HasTable(db, "ScheduleTime") ? db.Query<ScheduleTime>("select * from ScheduleTime where upper(timeofcall) = ?",
+                        (request.stime ?? "").Trim().ToUpperInvariant()).FirstOrDefault()?.time : null) ?? ToHours(request.stime),
                     ettc = request.nettc,
                     wocomment = request.comments,
                     shipname = string.IsNullOrWhiteSpace(request.shipname) ? order?.shipname : request.shipname,
