@@ -1,0 +1,141 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Text.Json;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using BRILARIA.RFS.ClientLib.Data;
+using Dm = ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using Xunit;
+
+namespace BRILARIA.RFS.Tests.App
+{
+    /// <summary>The office jobs: master data (J04), tasks and lunch (J09), forms (J19), customers (J22), contacts and e-mail (J25).</summary>
+    public partial class JobTests
+    {
+        private static string OfficeToday => DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
+
+        /// <summary>The index of the first row of the screen's list that holds the text.</summary>
+        private static string OfficeRowOf(string screen, string list, string text)
+        {
+            var rows = Regex.Match(screen, @"^  list " + Regex.Escape(list) + @": \d+ rows\r?\n((?:    \[\d+\].*\r?\n?)*)", RegexOptions.Multiline);
+            var row = Regex.Matches(rows.Groups[1].Value, @"\[(\d+)\] (.*)").Cast<Match>().First(r => r.Groups[2].Value.Contains(text));
+            return row.Groups[1].Value;
+        }
+
+        /// <summary>Waits (the minute's push or a Sync Data) until the service's store shows the change.</summary>
+        private static async Task OfficeUntil(Func<bool> done, int seconds = 90)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
+                await Task.Delay(1000);
+        }
+
+        [Fact, Step(40)]
+        public async Task J04_Update_Master_Data_brings_the_items_and_activity_codes_the_service_holds_for_T100()
+        {
+            // the office renames an activity code after the morning's download
+            _phone.Store.Use(db => db.Execute("UPDATE ActivityCode SET description = ? WHERE actcode = ?", "Shop and stock time", "SHOP"));
+            var phone = DLSQLUtil._GetConnection;
+
+            await _phone.Menu("Transaction Log");
+            string screen = await _phone.Run("tap btnUpdateMasterData");
+
+            Assert.DoesNotContain("MasterData Download Failed", screen);
+            Assert.Equal(Json(_phone.Rows<Dm.ActivityCode>("SELECT * FROM ActivityCode ORDER BY actcode")),
+                Json(phone.Query<Dm.ActivityCode>("SELECT * FROM ActivityCode ORDER BY actcode")));
+            Assert.Equal(Json(_phone.Rows<Dm.ItemMaster>("SELECT i.* FROM ItemMaster i JOIN Warehouse w ON w.whscode = i.whscode " +
+                    "WHERE w.ismain = 1 OR w.slspncode = ? ORDER BY i.whscode, i.itemno", "AC01")),
+                Json(phone.Query<Dm.ItemMaster>("SELECT * FROM ItemMaster ORDER BY whscode, itemno")));
+
+            static string Json<T>(System.Collections.Generic.List<T> rows) => JsonSerializer.Serialize(rows);
+        }
+
+        [Fact, Step(90)]
+        public async Task J09_Add_Task_schedules_a_meeting_and_Lunch_a_lunch_on_the_service()
+        {
+            await _phone.Menu("Today's Schedule");
+            Assert.Contains("[Add Task]", await _phone.Run("tap plus.png"));
+            Assert.Contains("Please select Type.", await _phone.Run("answer Add Task", "tap btnOk"));
+
+            string types = await _phone.Run("answer Ok", "tap brw_SchTypeBrowse");
+            string times = await _phone.Run("row xGridView " + OfficeRowOf(types, "xGridView", "MEET"), "tap btnOk", "tap brw_TimeBrowse");
+            string screen = await _phone.Run("row xGridView " + OfficeRowOf(times, "xGridView", "AFTERNOON"), "tap btnOk", "tap btnOk");
+            Assert.Contains("Task Scheduled", screen);
+
+            var task = _phone.Rows<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE slspncode = 'AC01' AND sdate = ? AND type = 'I'", OfficeToday).Single();
+            Assert.Equal(14m, task.stime);
+            Assert.Equal(1.0, task.ettc);
+            Assert.Contains(task.wono + " - 1", await _phone.Run("answer Ok"));
+
+            Assert.Contains("[Lunch]", await _phone.Run("tap plus.png"));
+            Assert.Contains("Lunch Created", await _phone.Run("answer Lunch"));
+            await _phone.Run("answer Ok");
+            Assert.Single(_phone.Rows<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE slspncode = 'AC01' AND sdate = ? AND type = 'Float' AND schedulecode = 'LUNCH'", OfficeToday));
+        }
+
+        [Fact, Step(190)]
+        public async Task J19_A_master_form_saved_as_new_is_listed_in_Saved_Forms_and_queued_for_the_service()
+        {
+            string screen = await _phone.Menu("Master Forms");
+            if (screen.Contains("switch switchShowAll: off"))
+                screen = await _phone.Run("toggle switchShowAll");
+            screen = await _phone.Run("tap btnDownload", "row listMasterForm " + OfficeRowOf(screen, "listMasterForm", "Terms"));
+            Assert.Contains("Save as New", screen);
+            Assert.Contains("(Terms-W5001-1)", await _phone.Run("answer Save as New"));
+            Assert.Contains("== activity PDFViewer", await _phone.Run("answer Terms-W5001-1"));
+            await _phone.Run("tap btnDone");
+
+            screen = await _phone.Menu("Saved Forms");
+            Assert.Contains("Save On Server", await _phone.Run("row listSavedMasterForm " + OfficeRowOf(screen, "listSavedMasterForm", "Terms-W5001-1")));
+            await _phone.Run("answer Save On Server");
+            Assert.Single(DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
+                "SELECT * FROM TransactionItem WHERE TransactionType = 'SavedForms' AND TransactionMode = 'UploadFile' AND WoNo = 'W5001' AND TransData LIKE ?", "%|Terms-W5001-1.pdf|%"));
+        }
+
+        [Fact, Step(220)]
+        public async Task J22_Customer_Lookup_finds_by_name_and_phone_asks_for_details_and_adds_a_customer_on_the_service()
+        {
+            await _phone.Menu("Customer Lookup");
+            await _phone.Run("type txtName", "type txtAddress", "type txtCity", "type txtStoreNo", "type txtCustNo", "type txtPhone", "type txtSoNo", "type txtUnitId");
+            Assert.Contains("Please fill in a partial name or details.", await _phone.Run("tap btnSearch"));
+
+            string screen = await _phone.Run("answer Ok", "type txtName Harbor", "tap btnSearch");
+            Assert.Contains("HARBOR DENTAL | Cust No : | C1000", screen);
+            Assert.DoesNotContain("C1001", screen);
+            screen = await _phone.Run("type txtName", "type txtPhone 951-555-0142", "tap btnSearch");
+            Assert.Contains("MAPLE ST BAKERY | Cust No : | C1001", screen);
+            Assert.DoesNotContain("C1000", screen);
+
+            screen = await _phone.Run("type txtPhone", "tap btnNewCustomer", "type txtName Lakeside Dental", "type txtAddress1 9 Lake Road", "type txtCity Riverside",
+                "type txtState CA", "type txtZip 92504", "type txtPhone 951-555-0199", "tap btnOK");
+            string custno = Regex.Match(screen, @"New Customer Created with : (C\d+)").Groups[1].Value;
+            Assert.NotEqual("", custno);
+            Assert.Contains("LAKESIDE DENTAL | Cust No : | " + custno, await _phone.Run("answer Ok"));
+            var customer = _phone.Rows<Dm.Customer>("SELECT * FROM Customer WHERE custno = ?", custno).Single();
+            Assert.Equal(("LAKESIDE DENTAL", "9 Lake Road", "Riverside", "951-555-0199"), (customer.sortname, customer.address, customer.city, customer.telephone));
+        }
+
+        [Fact, Step(250)]
+        public async Task J25_A_contact_without_last_name_reaches_the_service_and_an_e_mail_to_it_is_queued()
+        {
+            await _phone.Menu("Contacts");
+            Assert.Contains("Please Enter First Name.", await _phone.Run("tap btnNew", "tap btnSave"));
+            await _phone.Run("answer Ok", "type txtFname Jordan", "type txtPrimaryEmail jordan@harbordental.example", "tap btnSave");
+
+            await _phone.Menu("Transaction Log");
+            await _phone.Run("tap btnSyncData");
+            Func<Dm.Contact> contact = () => _phone.Rows<Dm.Contact>("SELECT * FROM Contact WHERE cust_no = 'C1000' AND f_name = 'Jordan'").SingleOrDefault();
+            await OfficeUntil(() => contact() != null);
+            Assert.Equal(("", "jordan@harbordental.example"), (contact().l_name ?? "", contact().email));
+
+            await _phone.Menu("Send Email");
+            string browse = await _phone.Run("tap brwImgToEmail");
+            string screen = await _phone.Run("row xGridView " + OfficeRowOf(browse, "xGridView", "jordan@harbordental.example"), "tap btnOk",
+                "type txtSubject Filter schedule", "type txtBody The filters are changed every quarter.", "tap btnSendMail");
+            Assert.Contains("Mail sent successfully.", screen);
+            await _phone.Run("answer Ok");
+            Assert.Single(DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
+                "SELECT * FROM TransactionItem WHERE TransactionType = 'SendEmail' AND WoNo = 'W5001' AND TransData LIKE ?", "jordan@harbordental.example|%Filter schedule|%"));
+        }
+    }
+}
