@@ -33,7 +33,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// Pushes the pending transactions; wono names the call the asking page works on (logged). A push a page
         /// asked for (not the minute timer's) then tells the pages on the main thread it is over (SyncFinished: the
         /// schedule loads its date; WOUploadDone / WOUploadNashType: the transaction log lists again; SyncSchedule
-        /// after the helpers' refresh: they reload; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
+        /// after the helpers' refresh: they reload; SubscribeRefreshFileRoom after the File Room's refresh (ForceSync): it
+        /// lists the call's files again; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
         /// the call page goes on to the next call).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
@@ -62,6 +63,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 MessagingCenter.Send(sender, MessageCenterKeys.WOUploadNashType.ToString());
             if (type == SyncCallType.SyncHelperSchedule)
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
+            if (type == SyncCallType.ForceSync)
+                MessagingCenter.Send(sender, MessageCenterKeys.SubscribeRefreshFileRoom.ToString(), wono ?? "");
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
                 || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
