@@ -30,7 +30,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(new[] { "FLT-2020 2.0", "MTR-0500 1.0" }, lines);
             Assert.Equal(0, _phone.Store.Use(db => db.ExecuteScalar<int>("SELECT COUNT(*) FROM ItemWhsServe WHERE serialno = ?", serial)));
 
-            await _phone.Run($"row listParts {InventoryRowOf(tab, "listParts", "MTR-0500")}", "answer Delete", "answer Ok");
+            await _phone.Run($"row listParts {PhoneFixture.RowOf(tab, "listParts", "MTR-0500")}", "answer Delete", "answer Ok");
             Assert.Contains("totParts: \"22.50\"", await _phone.Run("pick pages 4"));
             lines = await InventoryOnService(db => db.QueryScalars<string>("SELECT itemno FROM Part WHERE wono = 'W5001'"), l => l.Count == 1);
             Assert.Equal(new[] { "FLT-2020" }, lines);
@@ -46,7 +46,7 @@ namespace BRILARIA.RFS.Tests.App
 
             await _phone.Menu("Customer Lookup");
             string history = await _phone.Run("type txtName Harbor", "tap btnSearch", "row listCustomerLookup 0", "answer History");
-            string invoice = await _phone.Run($"row listHistory {InventoryRowOf(history, "listHistory", "W3900")}", "answer History", "tap invoice");
+            string invoice = await _phone.Run($"row listHistory {PhoneFixture.RowOf(history, "listHistory", "W3900")}", "answer History", "tap invoice");
             Assert.Matches(@"Document : \| INV-86230 \| SoNo : \| W3900 \| Invoice Date : \| \S+ \| Tech : \| AC01", invoice);
             Assert.DoesNotContain("DomainModel.SoInvoice", invoice);
             Assert.DoesNotMatch(@"label: Label\d+ :", invoice);
@@ -58,21 +58,21 @@ namespace BRILARIA.RFS.Tests.App
         {
             await _phone.Menu("PO Details");
             string found = await _phone.Run("tap btnSearch");
-            await _phone.Run($"row listPOLookup {InventoryRowOf(found, "listPOLookup", "PO10001")}", "answer PO Lines", "tap btnAdd");
+            await _phone.Run($"row listPOLookup {PhoneFixture.RowOf(found, "listPOLookup", "PO10001")}", "answer PO Lines", "tap btnAdd");
             Assert.Contains("!! alert: Field Service / Please enter/select Item Number", await _phone.Run("tap btnOK"));
 
             await _phone.Run("answer Ok", "type txtItemNo FLT-2020", "type txtQuantity 3", "tap btnOK");
             string lines = await InventoryListed("listShowPOLines", "FLT-2020");
-            await _phone.Run($"row listShowPOLines {InventoryRowOf(lines, "listShowPOLines", "FLT-2020")}", "answer Edit PO Line",
+            await _phone.Run($"row listShowPOLines {PhoneFixture.RowOf(lines, "listShowPOLines", "FLT-2020")}", "answer Edit PO Line",
                 "type txtQuantity 5", "tap btnOK");
             lines = await InventoryListed("listShowPOLines", "Orig Qty : | 5.00");
             Assert.Matches(@"FLT-2020 \|[^\n]*\| Orig Qty : \| 5\.00 ", lines);
 
             string vendors = await _phone.Run("tap btnClose", "tap btnCreatePO", "tap brw_brwsVendor");
-            await _phone.Run($"row xGridView {InventoryRowOf(vendors, "xGridView", "V20")}", "tap btnOk");
+            await _phone.Run($"row xGridView {PhoneFixture.RowOf(vendors, "xGridView", "V20")}", "tap btnOk");
             string via = await _phone.Run("tap brw_brwsShipVia");
             Assert.Contains("label lblTitle: Ship ViaCode Browse", via);
-            string created = await _phone.Run($"row xGridView {InventoryRowOf(via, "xGridView", "PU | Pick up")}", "tap btnOk", "tap btnOK");
+            string created = await _phone.Run($"row xGridView {PhoneFixture.RowOf(via, "xGridView", "PU | Pick up")}", "tap btnOk", "tap btnOK");
             string pono = Regex.Match(created, @"!! alert: Field Service / Purchase Order (PO\d+) created\.").Groups[1].Value;
             Assert.NotEqual("", pono);
             await _phone.Run("answer Ok");
@@ -89,8 +89,8 @@ namespace BRILARIA.RFS.Tests.App
             decimal stock = InventoryStock("CMP-R410", "TRK01");
             await _phone.Menu("PO Details");
             string pos = await _phone.Run("toggle switchTruckPO");
-            string receive = await _phone.Run($"row listPOLookup {InventoryRowOf(pos, "listPOLookup", "PO10002")}", "answer Receive PO");
-            int row = InventoryRowOf(receive, "listReceivePOLines", "CMP-R410");
+            string receive = await _phone.Run($"row listPOLookup {PhoneFixture.RowOf(pos, "listPOLookup", "PO10002")}", "answer Receive PO");
+            string row = PhoneFixture.RowOf(receive, "listReceivePOLines", "CMP-R410");
             await _phone.Run($"toggle listReceivePOLines[{row}].switch", $"type listReceivePOLines[{row}].2 1", $"row listReceivePOLines {row}",
                 "type entry SN-R410-77", "tap btnReceiptPO");
             Assert.Contains("!! alert: Field Service / Purchase Order PO10002 received.", await _phone.Run("tap btnReceive"));
@@ -106,13 +106,13 @@ namespace BRILARIA.RFS.Tests.App
             decimal main = InventoryStock("CAP-4555", "MAIN"), truck = InventoryStock("CAP-4555", "TRK01");
             await _phone.Menu("Transfers Sheets");
             string whs = await _phone.Run("tap btnAddTransSheet", "tap brwsfromwhs");
-            await _phone.Run($"row xGridView {InventoryRowOf(whs, "xGridView", "TRK01")}", "tap btnOk");
+            await _phone.Run($"row xGridView {PhoneFixture.RowOf(whs, "xGridView", "TRK01")}", "tap btnOk");
             whs = await _phone.Run("tap brwstowhs");
             Assert.Contains("label lblTitle: Warehouse Browse", whs);
-            await _phone.Run($"row xGridView {InventoryRowOf(whs, "xGridView", "MAIN")}", "tap btnOk");
+            await _phone.Run($"row xGridView {PhoneFixture.RowOf(whs, "xGridView", "MAIN")}", "tap btnOk");
             string via = await _phone.Run("tap brwsShipVia");
             Assert.Contains("label lblTitle: Ship ViaCode Browse", via);
-            await _phone.Run($"row xGridView {InventoryRowOf(via, "xGridView", "UPS | UPS Ground")}", "tap btnOk", "type txtTopMemo returns", "tap btnOK");
+            await _phone.Run($"row xGridView {PhoneFixture.RowOf(via, "xGridView", "UPS | UPS Ground")}", "tap btnOk", "type txtTopMemo returns", "tap btnOK");
 
             var sheet = await InventoryOnService(db => db.QueryScalars<string>(
                 "SELECT tshno || ' ' || viacode FROM TransferSheet WHERE fromwhscode = 'TRK01' AND towhscode = 'MAIN'"), s => s.Count == 1);
@@ -120,7 +120,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.EndsWith(" UPS", sheet.Single());
             await _phone.Run("tap btnSearch");
             string sheets = await InventoryListed("listRecTransfer", tshno);
-            await _phone.Run($"row listRecTransfer {InventoryRowOf(sheets, "listRecTransfer", tshno)}", "answer Lines",
+            await _phone.Run($"row listRecTransfer {PhoneFixture.RowOf(sheets, "listRecTransfer", tshno)}", "answer Lines",
                 "tap btnAdd", "type txtItemNo BLT-A42", "type txtQuantity 2", "tap btnOK");
             string lines = await InventoryListed("listShowTSHLines", "BLT-A42");
             Assert.Matches(@"BLT-A42 \|[^\n]*\| Orig Qty : \| 2\.00 ", lines);
@@ -128,20 +128,13 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(2m, await InventoryOnService(db => db.ExecuteScalar<decimal>(
                 "SELECT IFNULL(SUM(openqty), 0) FROM TransferSheetLines WHERE tshno = ? AND itemno = 'BLT-A42'", tshno), q => q == 2m));
 
-            string receive = await _phone.Run($"row listRecTransfer {InventoryRowOf(sheets, "listRecTransfer", "TS5001")}", "answer Receive Lines");
-            int row = InventoryRowOf(receive, "listReceiveTSHLines", "CAP-4555");
+            string receive = await _phone.Run($"row listRecTransfer {PhoneFixture.RowOf(sheets, "listRecTransfer", "TS5001")}", "answer Receive Lines");
+            string row = PhoneFixture.RowOf(receive, "listReceiveTSHLines", "CAP-4555");
             Assert.Contains("!! alert: Field Service / Transfer Sheet TS5001 received.",
                 await _phone.Run($"toggle listReceiveTSHLines[{row}].switch", "tap btnReceive"));
             await _phone.Run("answer Ok");
             Assert.Equal((main - 5, truck + 5), (InventoryStock("CAP-4555", "MAIN"), InventoryStock("CAP-4555", "TRK01")));
             Assert.Equal(0m, _phone.Store.Use(db => db.ExecuteScalar<decimal>("SELECT openqty FROM TransferSheetLines WHERE tshno = 'TS5001'")));
-        }
-
-        /// <summary>The index of the first row of the list (the top one on the screen) that holds the text.</summary>
-        private static int InventoryRowOf(string screen, string list, string text)
-        {
-            var row = Regex.Matches(InventoryRows(screen, list), @"\[(\d+)\] (.*)").Cast<Match>().First(m => m.Groups[2].Value.Contains(text));
-            return int.Parse(row.Groups[1].Value);
         }
 
         /// <summary>The rows of the list (the top one of that name on the screen).</summary>

@@ -15,21 +15,6 @@ namespace BRILARIA.RFS.Tests.App
     {
         private static string OfficeToday => DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
 
-        /// <summary>The index of the first row of the screen's list that holds the text.</summary>
-        private static string OfficeRowOf(string screen, string list, string text)
-        {
-            var rows = Regex.Match(screen, @"^  list " + Regex.Escape(list) + @": \d+ rows\r?\n((?:    \[\d+\].*\r?\n?)*)", RegexOptions.Multiline);
-            var row = Regex.Matches(rows.Groups[1].Value, @"\[(\d+)\] (.*)").Cast<Match>().First(r => r.Groups[2].Value.Contains(text));
-            return row.Groups[1].Value;
-        }
-
-        /// <summary>Waits (the minute's push or a Sync Data) until the service's store shows the change.</summary>
-        private static async Task OfficeUntil(Func<bool> done, int seconds = 90)
-        {
-            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
-                await Task.Delay(1000);
-        }
-
         [Fact, Step(40)]
         public async Task J04_Update_Master_Data_brings_the_items_and_activity_codes_the_service_holds_for_T100()
         {
@@ -58,8 +43,8 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("Please select Type.", await _phone.Run("answer Add Task", "tap btnOk"));
 
             string types = await _phone.Run("answer Ok", "tap brw_SchTypeBrowse");
-            string times = await _phone.Run("row xGridView " + OfficeRowOf(types, "xGridView", "MEET"), "tap btnOk", "tap brw_TimeBrowse");
-            string screen = await _phone.Run("row xGridView " + OfficeRowOf(times, "xGridView", "AFTERNOON"), "tap btnOk", "tap btnOk");
+            string times = await _phone.Run("row xGridView " + PhoneFixture.RowOf(types, "xGridView", "MEET"), "tap btnOk", "tap brw_TimeBrowse");
+            string screen = await _phone.Run("row xGridView " + PhoneFixture.RowOf(times, "xGridView", "AFTERNOON"), "tap btnOk", "tap btnOk");
             Assert.Contains("Task Scheduled", screen);
 
             var task = _phone.Rows<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE slspncode = 'AC01' AND sdate = ? AND type = 'I'", OfficeToday).Single();
@@ -79,14 +64,14 @@ namespace BRILARIA.RFS.Tests.App
             string screen = await _phone.Menu("Master Forms");
             if (screen.Contains("switch switchShowAll: off"))
                 screen = await _phone.Run("toggle switchShowAll");
-            screen = await _phone.Run("tap btnDownload", "row listMasterForm " + OfficeRowOf(screen, "listMasterForm", "Terms"));
+            screen = await _phone.Run("tap btnDownload", "row listMasterForm " + PhoneFixture.RowOf(screen, "listMasterForm", "Terms"));
             Assert.Contains("Save as New", screen);
             Assert.Contains("(Terms-W5001-1)", await _phone.Run("answer Save as New"));
             Assert.Contains("== activity PDFViewer", await _phone.Run("answer Terms-W5001-1"));
             await _phone.Run("tap btnDone");
 
             screen = await _phone.Menu("Saved Forms");
-            Assert.Contains("Save On Server", await _phone.Run("row listSavedMasterForm " + OfficeRowOf(screen, "listSavedMasterForm", "Terms-W5001-1")));
+            Assert.Contains("Save On Server", await _phone.Run("row listSavedMasterForm " + PhoneFixture.RowOf(screen, "listSavedMasterForm", "Terms-W5001-1")));
             await _phone.Run("answer Save On Server");
             Assert.Single(DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
                 "SELECT * FROM TransactionItem WHERE TransactionType = 'SavedForms' AND TransactionMode = 'UploadFile' AND WoNo = 'W5001' AND TransData LIKE ?", "%|Terms-W5001-1.pdf|%"));
@@ -125,12 +110,12 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Menu("Transaction Log");
             await _phone.Run("tap btnSyncData");
             Func<Dm.Contact> contact = () => _phone.Rows<Dm.Contact>("SELECT * FROM Contact WHERE cust_no = 'C1000' AND f_name = 'Jordan'").SingleOrDefault();
-            await OfficeUntil(() => contact() != null);
+            await _phone.Until(() => contact() != null);
             Assert.Equal(("", "jordan@harbordental.example"), (contact().l_name ?? "", contact().email));
 
             await _phone.Menu("Send Email");
             string browse = await _phone.Run("tap brwImgToEmail");
-            string screen = await _phone.Run("row xGridView " + OfficeRowOf(browse, "xGridView", "jordan@harbordental.example"), "tap btnOk",
+            string screen = await _phone.Run("row xGridView " + PhoneFixture.RowOf(browse, "xGridView", "jordan@harbordental.example"), "tap btnOk",
                 "type txtSubject Filter schedule", "type txtBody The filters are changed every quarter.", "tap btnSendMail");
             Assert.Contains("Mail sent successfully.", screen);
             await _phone.Run("answer Ok");

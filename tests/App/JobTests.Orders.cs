@@ -46,18 +46,18 @@ namespace BRILARIA.RFS.Tests.App
 
             // the call of the new WO line: revised from the schedule, then taken up from the call page's revised calls
             string schedule = await _phone.Menu("Today's Schedule");
-            string call = await _phone.Run("row listSchedule " + RowOf(schedule, "listSchedule", wono + " - "), "answer Revise Call");
+            string call = await _phone.Run("row listSchedule " + PhoneFixture.RowOf(schedule, "listSchedule", wono + " - "), "answer Revise Call");
             if (!call.Contains(wono + "-1"))
             {
                 for (int i = 0; i < 10 && !call.Contains("== pgScheduleDetails"); i++)
                     call = await _phone.Run("back");
                 call = await _phone.Run("pick pages 1", "pick pages 0");
-                call = await _phone.Run("row listRevisedSO " + RowOf(call, "listRevisedSO", "HARBOR DENTAL | HARBOR DENTAL"));
+                call = await _phone.Run("row listRevisedSO " + PhoneFixture.RowOf(call, "listRevisedSO", "HARBOR DENTAL | HARBOR DENTAL"));
             }
             Assert.Contains("AC01    " + wono + "-1", call);
 
             string types = await _phone.Run("tap btnCreateQuote", "tap calltypebrws");
-            await _phone.Run("row xGridView " + RowOf(types, "xGridView", "PM |"), "tap btnOk", "tap btnOK");
+            await _phone.Run("row xGridView " + PhoneFixture.RowOf(types, "xGridView", "PM |"), "tap btnOk", "tap btnOK");
             string added = await _phone.WaitFor("is added to Active Call List", 60);
             string quote = Regex.Match(added, @"SO (W\d+) is added to Active Call List along with Existing service order " + wono).Groups[1].Value;
             Assert.NotEqual("", quote);
@@ -71,7 +71,7 @@ namespace BRILARIA.RFS.Tests.App
 
             // W5001 is the working call again for the jobs after this one
             split = await _phone.Run("pick pages 1", "pick pages 0");
-            Assert.Contains("AC01    W5001-1", await _phone.Run("row listRevisedSO " + RowOf(split, "listRevisedSO", "Harbor Dental Clinic")));
+            Assert.Contains("AC01    W5001-1", await _phone.Run("row listRevisedSO " + PhoneFixture.RowOf(split, "listRevisedSO", "Harbor Dental Clinic")));
         }
 
         [Fact, Step(210)]
@@ -87,7 +87,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("C1000", "SERVICE", "HVAC", "NOCOOL", "OPEN"), (so.custno, so.calltype, so.servcode, so.requestcode, so.statuscall));
 
             string types = await _phone.Run("row listCustomerLookup 0", "answer Create Order", "tap brwOrderType");
-            string order = await _phone.Run("row xGridView " + RowOf(types, "xGridView", "STD |"), "tap btnOk", "tap btnOK");
+            string order = await _phone.Run("row xGridView " + PhoneFixture.RowOf(types, "xGridView", "STD |"), "tap btnOk", "tap btnOK");
             string orderNo = Regex.Match(order, @"New Order Created with : (O\d+)").Groups[1].Value;
             Assert.NotEqual("", orderNo);
             await _phone.Run("answer Ok", "tap btnClose");
@@ -110,7 +110,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains(sa100, all);
             Assert.Contains("| SA101 | A | EMER |", all);
 
-            string details = await _phone.Run("row listSAs " + RowOf(all, "listSAs", "| SA100 |"));
+            string details = await _phone.Run("row listSAs " + PhoneFixture.RowOf(all, "listSAs", "| SA100 |"));
             Assert.Contains("== pgServiceAgreementDetails", details);
             Assert.Matches(@"label: Original : \r?\n  label: " + Regex.Escape(Day(-400)) + @"\r?\n  label: Start : \r?\n  label: " + Regex.Escape(Day(-35))
                 + @"\r?\n  label: Expires : \r?\n  label: " + Regex.Escape(Day(330)), details);
@@ -123,13 +123,5 @@ namespace BRILARIA.RFS.Tests.App
             "type txtCallType SERVICE", "type txtBillType HVAC", "type txtRequestCodes NOCOOL", "type txtTax RIV", "type txtUrgency N",
             "type txtRequestedBy Dana Ortiz", "type txtAuthorizedBy Dana Ortiz", "tap btnOK"
         };
-
-        /// <summary>The index of the list's first row holding the text, as the screen numbers it.</summary>
-        private static string RowOf(string screen, string list, string text)
-        {
-            var rows = Regex.Matches(screen, @"^\s+list " + list + @": .*\r?\n((?:\s+\[\d+\] .*\r?\n)+)", RegexOptions.Multiline).Cast<Match>().Last().Groups[1].Value;
-            return Regex.Matches(rows, @"^\s+\[(\d+)\] (.*)$", RegexOptions.Multiline).Cast<Match>()
-                .First(r => r.Groups[2].Value.Contains(text)).Groups[1].Value;
-        }
     }
 }

@@ -48,14 +48,14 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(70)]
         public async Task J07_Revising_W5002_keeps_W5001_the_open_call_and_adds_W5002_to_the_revised_calls()
         {
-            Assert.Contains("W5001-1    Harbor Dental Clinic", await ActiveCallPage());
+            Assert.Contains("W5001-1    Harbor Dental Clinic", await _phone.CallPage());
 
             await _phone.OpenCall("W5002");
             string revised = await _phone.Run("tap btnRename");
             Assert.Contains("[0] W5001 | Harbor Dental Clinic", revised);
             Assert.Contains("[1] W5002 | Maple Street Bakery", revised);
             await _phone.Run("tap btnCancel");
-            Assert.Contains("W5001-1    Harbor Dental Clinic", await ActiveCallPage());
+            Assert.Contains("W5001-1    Harbor Dental Clinic", await _phone.CallPage());
         }
 
         [Fact, Step(80)]
@@ -79,18 +79,6 @@ namespace BRILARIA.RFS.Tests.App
             var w5001 = DLSQLUtil._GetConnection.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [wono] = 'W5001' AND [lineno] = 1").Single();
             Assert.Equal((1, 1), (w5001.IsRevised, w5001.IsCurrent));
             Assert.Equal("W5001", AppConstants.CurrentWo.wono);
-        }
-
-        /// <summary>
-        /// The call page of the call already open: a revised call's row offers no Revise Call, so the technician goes
-        /// back from the pages the menu put over the call page.
-        /// </summary>
-        private async Task<string> ActiveCallPage()
-        {
-            string screen = _phone.Screen.Show();
-            for (int i = 0; i < 8 && !screen.Contains("== pgScheduleDetails"); i++)
-                screen = await _phone.Run("back");
-            return screen;
         }
     }
 }

@@ -51,7 +51,7 @@ namespace BRILARIA.RFS.Tests.App
             Seen["start"] = Screen.Show();
             Seen["wrong admin password"] = await Run("tap imgSetting", "type txtPwdCode RSF", "tap btnGo");
             Seen["set up"] = await Run("answer Ok", "type txtPwdCode RFS", "tap btnGo", "type txtUrlHost " + Url, "tap btnSave",
-                "row table 0.2", "tap btnScan", $"answer RFS^RIVERSIDE^Live^riverside-app^{Url}^{Url}", "tap btnUpdate", "back");
+                "row table 0.2", "tap btnScan", $"answer RFS^RIVERSIDE^Live^riverside-app^{Url}^{Url}", "back");
             Seen["empty password"] = await Run("type txtUserId T100", "tap buttonLogin");
             Seen["start of day"] = await Run("answer Ok", "type txtpassword 1234", "tap buttonLogin");
             Seen["cleared"] = await Run("pick list[0].picker 0", "type list[1].entry 12345", "tap btnSubmit", "answer Submit");
@@ -103,13 +103,41 @@ namespace BRILARIA.RFS.Tests.App
             return Run("row listMenu " + (row.Success ? row.Groups[1].Value : item));
         }
 
-        /// <summary>Today's Schedule, then the call's row and Revise Call: the call page of that call.</summary>
+        /// <summary>Today's Schedule, then the call's row and Revise Call: the call page of that call. A call revised
+        /// already offers no Revise Call: its page is the one under the menu's pages, and back leads to it.</summary>
         public async Task<string> OpenCall(string wono)
         {
-            string schedule = await Menu("Today's Schedule");
-            var rows = Regex.Matches(schedule, @"^\s+\[(\d+)\] (.*)$", RegexOptions.Multiline).Cast<Match>();
-            var row = rows.First(r => r.Groups[2].Value.Contains(wono + " - "));
-            return await Run("row listSchedule " + row.Groups[1].Value, "answer Revise Call");
+            string actions = await Run("row listSchedule " + RowOf(await Menu("Today's Schedule"), "listSchedule", wono + " - "));
+            if (actions.Contains("[Revise Call]"))
+                return await Run("answer Revise Call");
+            await Run("answer Cancel");
+            return await CallPage();
+        }
+
+        /// <summary>Back until the call page of the current call shows.</summary>
+        public async Task<string> CallPage()
+        {
+            string screen = Screen.Show();
+            for (int i = 0; i < 8 && !screen.Contains("== pgScheduleDetails"); i++)
+                screen = await Run("back");
+            return screen;
+        }
+
+        /// <summary>The index of the first row of the screen's list that holds the text.</summary>
+        public static string RowOf(string screen, string list, string text)
+        {
+            var rows = Regex.Match(screen, @"^\s+list " + Regex.Escape(list) + @": \d+ rows\r?\n((?:\s+\[\d+\].*\r?\n?)*)", RegexOptions.Multiline);
+            return Regex.Matches(rows.Groups[1].Value, @"\[(\d+)\] (.*)").Cast<Match>().First(r => r.Groups[2].Value.Contains(text)).Groups[1].Value;
+        }
+
+        /// <summary>Waits (the minute's push, a Sync Data) until the check holds, showing the screen meanwhile, or the time is up.</summary>
+        public async Task Until(Func<bool> done, int seconds = 150)
+        {
+            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
+            {
+                await Task.Delay(1000);
+                await Run("show");
+            }
         }
 
         /// <summary>Rows of the service's store.</summary>
