@@ -40,6 +40,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 _soScheduleSQL = new SOScheduleSQL();
                 _objTransSQL = TransactionSQL.Instance();
                 _objDetails = new ViewModels.ScheduleDetailsViewModel();
+                _isE2AppExists = DependencyService.Get<BRILARIA.RFS.Util.Native.IOpenE2App>().CheckE2AppExists();
                 MessagingCenterUnSubscribe();
                 MessagingCenterSubscribe();
                 RegisterMasterService();
