@@ -42,6 +42,7 @@ namespace BRILARIA.RFS.XForms.Droid
             DependencyService.Register<ProfitRhinoAndroid>();
             DependencyService.Register<PDFService>();
             DependencyService.Register<PDFPrinterDroid>();
+            DependencyService.Register<IntermecPrinterService>();
 
             LoadApplication(new App());
         }
