@@ -150,21 +150,6 @@ namespace BRILARIA.RFS.Tests.Payments
         }
 
         [Fact]
-        public void Bill_total_of_a_call_is_its_parts_and_labor_less_what_was_paid()
-        {
-            AppConstants.CurrentWo = W5002;
-
-            var bill = Bill(W5002);
-            Assert.Equal(38m, bill.totalparts);
-            Assert.Equal(142.50m, bill.totallabor);
-            Assert.Equal(0m, bill.taxamount);
-            Assert.Equal(180.50m, bill.totalamount);
-
-            Cash(W5002, "50");
-            Assert.Equal(130.50m, Bill(W5002).balanceamount);
-        }
-
-        [Fact]
         public async Task Tax_is_the_code_rate_on_taxable_parts_and_charges_and_the_service_computes_the_same()
         {
             AppConstants.CurrentWo = W5001;

@@ -1,0 +1,144 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Text.RegularExpressions;
+using System.Threading.Tasks;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using RfsServer;
+using Xunit;
+
+namespace BRILARIA.RFS.Tests.App
+{
+    /// <summary>
+    /// The units of a call and their integrations (J12, J13) on W5001, the bill and payment (J17) and the receipt
+    /// (J18) that end W5002.
+    /// </summary>
+    public partial class JobTests
+    {
+        [Fact, Step(120)]
+        public async Task J12_Two_units_selected_a_new_unit_and_a_reading_reach_the_service_and_an_empty_code_is_refused()
+        {
+            await CallPageOf("W5001", "Harbor Dental Clinic");
+            await _phone.Run("pick pages 1", "tap EquipSelect");
+            string browse = await _phone.Run("tap btnRefresh");
+            var eq1002 = Regex.Match(browse, @"\[(\d+)\] off \|[^\n]*\| EQ-1002 \|");
+            Assert.Matches(@"\] on \|[^\n]*\| EQ-1002 \|", await _phone.Run($"toggle listEquip[{eq1002.Groups[1].Value}].switch"));
+            await _phone.Run("tap btnOk", "tap EquipNew", "type txtEquipCode ");
+            Assert.Contains("!! alert: Field Service / Please enter Equip Code.", await _phone.Run("tap btnOk"));
+            string units = await _phone.Run("answer Ok", "type txtEquipCode EQ-1009", "type txtUnitId AHU-9", "type txtType AHU",
+                "type txtMfgCode COOLAIR", "type txtModel AH-2400", "type txtSerial CA24-88129", "tap btnOk");
+            Assert.Contains("EQ-1009 | Unit Id : | AHU-9", units);
+
+            var eq1001 = Regex.Match(units, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
+            await _phone.Run("row listEquip " + eq1001.Groups[1].Value, "answer Enter Readings", "type txtEF1 42", "tap btnOK");
+
+            var onOrder = await ServiceRows<Equipment>(3, "SELECT * FROM Equipment WHERE wono = ? ORDER BY equipcode", "W5001");
+            Assert.Equal(new[] { "EQ-1001", "EQ-1002", "EQ-1009" }, onOrder.Select(u => u.equipcode));
+            Assert.Equal("AHU-9", onOrder.Last().unitid);
+            var reading = (await ServiceRows<EquipmentHistory>(1, "SELECT * FROM EquipmentHistory WHERE wono = ? AND unitno = ?", "W5001", "EQ-1001")).Single();
+            Assert.Equal("42", reading.extrafield1);
+        }
+
+        [Fact, Step(130)]
+        public async Task J13_View_E2_Manual_lists_the_units_manuals_the_E2_icon_finds_the_unit_and_XOi_off_offers_no_XOi()
+        {
+            await CallPageOf("W5001", "Harbor Dental Clinic");
+            string equipments = await _phone.Run("pick pages 1");
+            var eq1001 = Regex.Match(equipments, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
+            string sheet = await _phone.Run("row listEquip " + eq1001.Groups[1].Value);
+            Assert.Contains("[View E2 Manual]", sheet);
+            Assert.DoesNotContain("XOI Equipment Search", sheet);
+
+            string manuals = await _phone.Run("answer View E2 Manual");
+            var unitsManuals = _phone.Rows<E2Manual>("SELECT * FROM E2Manual WHERE mfgcode = ? AND model = ?", "COOLAIR", "AH-2400");
+            Assert.Contains("lblCount:  #Records : " + unitsManuals.Count, manuals);
+            Assert.All(unitsManuals, manual => Assert.Contains($"{manual.manualid} | {manual.pdfname} | COOLAIR | AH-2400", manuals));
+
+            string status = await _phone.Run("tap btnClose", "pick pages 0");
+            Assert.DoesNotContain("btnXOI", status);
+            string e2 = await _phone.Run("tap E2App");
+            Assert.DoesNotContain("Failed to Fetch data", e2);
+            Assert.Contains("!! android progress: Loading Data....", e2);
+        }
+
+        [Fact, Step(390)]
+        public async Task J17_W5002s_bill_is_its_lines_cash_and_check_reach_the_service_and_the_card_is_declined()
+        {
+            await CallPageOf("W5002", "Maple Street Bakery");
+            Assert.Contains("label txtStatus: STARTED", await _phone.Run("tap btnTravel", "tap btnStart"));
+            string bill = await _phone.Run("pick pages 4");
+            decimal parts = _phone.Rows<Part>("SELECT * FROM Part WHERE wono = ?", "W5002").Sum(p => p.extended);
+            decimal labor = _phone.Rows<Timeline>("SELECT * FROM Timeline WHERE wono = ? AND empid = ?", "W5002", "AC01").Sum(t => t.chargeamt);
+            Assert.Contains($"entry totParts: \"{parts:0.00}\"", bill);
+            Assert.Contains($"entry totLabor: \"{labor:0.00}\"", bill);
+            Assert.Contains($"entry totAmount: \"{parts + labor:0.00}\"", bill);
+
+            Assert.Contains("Your payment is approved", await _phone.Run("tap btnTakePayment", "pick pckpayType 1", "tap btnPaymEdit",
+                "type txtAmount 100", "tap btnPaymOk", "tap btnPostPayment"));
+            Assert.Contains($"entry balAmount: \"{parts + labor - 100:0.00}\"", await _phone.Run("answer Ok"));
+            Assert.Contains("!! alert: Field Service / Please Enter Check Number.", await _phone.Run("tap btnTakePayment", "pick pckpayType 2", "tap btnPostPayment"));
+            Assert.Contains("Your payment is approved", await _phone.Run("answer Ok", "type txtChequeNo 1204", "tap btnPostPayment"));
+
+            await _phone.Run("answer Ok", "tap btnTakePayment", "pick pckpayType 6", "tap btnPaymEdit", "type txtAmount 25", "tap btnPaymOk", "tap btnPostPayment");
+            string card = await _phone.Run("type txtTokenNO 4111111111111111", "type txtName Dana Lee", "type txtCVV 123", "pick pckYear 8", "tap btnPostPayment");
+            Assert.Contains("!! alert: Field Service / The card was declined by MES.", card);
+            await _phone.Run("answer Ok", "tap btnClose");
+
+            var paid = await ServiceRows<ServerPayment>(2, "SELECT * FROM ServerPayment WHERE wono = ? ORDER BY Id", "W5002");
+            Assert.Equal(new[] { ("Cash", 100m, ""), ("Check", parts + labor - 100, "1204") }, paid.Select(p => (p.paymethod, p.amount, p.checkno)));
+        }
+
+        [Fact, Step(400)]
+        public async Task J18_Print_offers_the_laser_receipt_and_Depart_and_Email_sends_the_receipt_and_completes_W5002()
+        {
+            await CallPageOf("W5002", "Maple Street Bakery");
+            await _phone.Run("pick pages 4", "tap btnTakePayment", "pick pckPaymentStatus 1", "tap btnPaymentFormDone");
+            Assert.Contains("button btnPrint: Print", await _phone.Run("tap btnDone"));
+            Assert.Contains("!! action sheet: Choose Print Type  [Print Receipt Form] [Print Master Form]", await _phone.Run("tap btnPrint"));
+            // the PDF SDK stand-in makes no receipt objects: the receipt ends where the code has no handler (README)
+            Assert.Contains("!! crash: NullReferenceException", await _phone.Run("answer Print Receipt Form"));
+
+            Assert.Contains("button btnPayDepartEmail", await _phone.Run("tap btnEditEmail", "type txtSoEditEmail orders@maplebakery.example", "tap btnOk"));
+            string departed = await _phone.Run("pick pckPaymentStatus 1", "tap btnPayDepartEmail");
+            for (int i = 0; i < 4 && departed.Contains("Work labor line"); i++)
+                departed = await _phone.Run("answer Cancel");
+
+            var mail = (await ServiceRows<EmailRequest>(1, "SELECT * FROM EmailRequest WHERE wono = ?", "W5002")).Single();
+            Assert.Equal(("orders@maplebakery.example", "Receipt W5002"), (mail.toemailids, mail.subject));
+            Assert.Single(await ServiceRows<SOSchedule>(1, "SELECT * FROM SOSchedule WHERE wono = ? AND lineno = 1 AND statuscall = 'COMPL'", "W5002"));
+        }
+
+        /// <summary>
+        /// The call page of a call: revised from Today's Schedule if it is not yet; a call revised before is chosen in
+        /// the revised list of the call page's Status tab.
+        /// </summary>
+        private async Task<string> CallPageOf(string wono, string customer)
+        {
+            await _phone.Menu("Today's Schedule");
+            string schedule = await _phone.WaitFor("SO No : | " + wono + " - 1 ");
+            string sheet = await _phone.Run("row listSchedule " + Regex.Match(schedule, @"\[(\d+)\] SO No : \| " + wono + " - 1 ").Groups[1].Value);
+            string page = await _phone.Run(sheet.Contains("[Revise Call]") ? "answer Revise Call" : "answer Cancel");
+            for (int i = 0; i < 8 && !page.Contains("== pgScheduleDetails"); i++)
+                page = await _phone.Run("back");
+            page = await _phone.Run("pick pages 1", "pick pages 0");
+            string title = "label lblTitle: [^\n]*" + wono + @" ?- ?1\b";
+            if (!Regex.IsMatch(page, title))
+            {
+                string revised = page.Substring(page.IndexOf("list listRevisedSO", StringComparison.Ordinal));
+                page = await _phone.Run("row listRevisedSO " + Regex.Match(revised, @"\[(\d+)\] [^\n]*" + customer).Groups[1].Value);
+            }
+            Assert.Matches(title, page);
+            return page;
+        }
+
+        /// <summary>The service's rows once the phone's queue has reached it (it syncs every minute).</summary>
+        private async Task<List<T>> ServiceRows<T>(int count, string sql, params object[] args) where T : new()
+        {
+            List<T> Rows() => _phone.Store.Use(db => { db.CreateTable<T>(); return db.Query<T>(sql, args); });
+            var rows = Rows();
+            for (var end = DateTime.Now.AddSeconds(150); rows.Count < count && DateTime.Now < end; rows = Rows())
+                await Task.Delay(2000);
+            return rows;
+        }
+    }
+}
