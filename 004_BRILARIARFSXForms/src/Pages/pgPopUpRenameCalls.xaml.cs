@@ -76,7 +76,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     // Subscribing before the rename popup opens means its reply cannot arrive
                     // unheard.
-                    MessagingCenter.Subscribe<SchRenameMessage>(this, $"{MessageCenterKeys.SchReviseCallRename}", (respObject) =>
+                    MessagingCenter.Subscribe<SchRenameMessage>(this, $"{MessageCenterKeys.SchRenameStatus}", (respObject) =>
                     {
                         if(respObject.status)
                         {
@@ -85,7 +85,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         // Unsubscribes after the first reply, success or not, so each tap's
                         // handler runs only once.
-                        MessagingCenter.Unsubscribe<SchRenameMessage>(this, $"{MessageCenterKeys.SchReviseCallRename}");
+                        MessagingCenter.Unsubscribe<SchRenameMessage>(this, $"{MessageCenterKeys.SchRenameStatus}");
                     }, null);
 
                     var page = new pgPopupWrapupCallRename();

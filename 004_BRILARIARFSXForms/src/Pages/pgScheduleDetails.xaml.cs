@@ -57,7 +57,7 @@ namespace BRILARIA.RFS.XForms.Pages
 					btnPayDepartEmail.Text = departLable + " & Email";
 				}));
 
-				MessagingCenter.Subscribe<MainScreenReviseCallMessage>(this, (MessageCenterKeys.MainScreenReviseCallMessage) + "", (respObj) =>
+				MessagingCenter.Subscribe<MainScreenReviseCallMessage>(this, (MessageCenterKeys.MainScreenReviseCallMsg) + "", (respObj) =>
 				{
 					if (respObj.isRevised)
 					{

@@ -34,7 +34,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// asked for (not the minute timer's) then tells the pages on the main thread it is over (SyncFinished: the
         /// schedule loads its date; WOUploadDone / WOUploadNashType: the transaction log lists again; SyncSchedule
         /// after the helpers' refresh: they reload; SubscribeRefreshFileRoom after the File Room's refresh (ForceSync): it
-        /// lists the call's files again; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
+        /// lists the call's files again; SyncNextCall after the call page's refresh (CallSpecificSync): it downloads the call or the
+        /// day; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
         /// the call page goes on to the next call).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
@@ -80,6 +81,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncSchedule.ToString(), wono ?? "");
             if (type == SyncCallType.ForceSync)
                 MessagingCenter.Send(sender, MessageCenterKeys.SubscribeRefreshFileRoom.ToString(), wono ?? "");
+            if (type == SyncCallType.CallSpecificSync)
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncNextCall.ToString(), wono ?? "");
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
                 || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
