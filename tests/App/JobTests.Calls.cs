@@ -13,7 +13,7 @@ namespace BRILARIA.RFS.Tests.App
     // work-order tasks, its call scripts and the customer's feedback survey.
     public partial class JobTests
     {
-        [Fact, Step(260)]
+        [Fact, Step(185)]
         public async Task J26_A_photo_taken_in_the_calls_File_Room_is_uploaded_listed_from_the_service_and_viewed()
         {
             string photo = Path.Combine(Environment.GetEnvironmentVariable("RFS_DEVICE_HOME"), "DCIM", "air-handler.jpg");

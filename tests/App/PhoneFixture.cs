@@ -33,6 +33,9 @@ namespace BRILARIA.RFS.Tests.App
         /// <summary>The screen after a step of the set-up and login, by the step's name.</summary>
         public Dictionary<string, string> Seen { get; } = new Dictionary<string, string>();
 
+        /// <summary>A file that takes each command and the screen after it (RFS_TRANSCRIPT), to read when a test fails.</summary>
+        public string Transcript { get; } = Environment.GetEnvironmentVariable("RFS_TRANSCRIPT");
+
         public async Task InitializeAsync()
         {
             string home = Path.Combine(Path.GetTempPath(), "rfs-app-" + Guid.NewGuid().ToString("N"));
@@ -69,7 +72,10 @@ namespace BRILARIA.RFS.Tests.App
         {
             foreach (var command in commands)
                 await Screen.Run(command);
-            return Screen.Show();
+            string screen = Screen.Show();
+            if (Transcript != null)
+                File.AppendAllText(Transcript, "> " + string.Join(Environment.NewLine + "> ", commands) + Environment.NewLine + screen);
+            return screen;
         }
 
         /// <summary>Shows the screen until it holds the text (a download or a sync in the background), or the time is up.</summary>
@@ -114,13 +120,13 @@ namespace BRILARIA.RFS.Tests.App
             return await CallPage();
         }
 
-        /// <summary>Back until the call page of the current call shows.</summary>
+        /// <summary>Back until the call page of the current call shows, on its Status tab.</summary>
         public async Task<string> CallPage()
         {
             string screen = Screen.Show();
-            for (int i = 0; i < 8 && !screen.Contains("== pgScheduleDetails"); i++)
+            for (int i = 0; i < 40 && !screen.Contains("== pgScheduleDetails"); i++)
                 screen = await Run("back");
-            return screen;
+            return await Run("pick pages 0");
         }
 
         /// <summary>The index of the first row of the screen's list that holds the text.</summary>
