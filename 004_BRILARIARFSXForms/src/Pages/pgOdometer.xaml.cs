@@ -3,7 +3,7 @@
  * the "Userid"/"odometerValue" record. Intialize must run before the popup is shown: it loads that
  * reading, stores the caller's code and resets the entry, checkbox and warning state. Submitting
  * re-reads the stored value, checks the entry against it and the require setting, saves only a
- * strictly higher reading, then publishes an OdometerValueMessage under MessageCenterKeys.Odometer
+ * strictly higher reading, then publishes an OdometerValueMessage under MessageCenterKeys.OdometerValueMessageKey
  * and closes. Cancelling publishes isTrue false and closes without saving.
  */
 using BRILARIA.RFS.Util;
@@ -128,7 +128,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             Callingfrom = _Callingfrom,
                             OdometerValue = Ovalue,
                         };
-                        MessagingCenter.Send(this, $"{MessageCenterKeys.Odometer}", odometerValueMessage);
+                        MessagingCenter.Send(this, $"{MessageCenterKeys.OdometerValueMessageKey}", odometerValueMessage);
 
                         await Navigation.PopPopupAsync(false);
                     }
@@ -156,7 +156,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             Callingfrom = _Callingfrom,
                             OdometerValue = 0,
                         };
-                        MessagingCenter.Send(this, $"{MessageCenterKeys.Odometer}", odometerValueMessage);
+                        MessagingCenter.Send(this, $"{MessageCenterKeys.OdometerValueMessageKey}", odometerValueMessage);
 
                         await Navigation.PopPopupAsync(false);
                     }

@@ -432,11 +432,11 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, $"{MessageCenterKeys.OdometerValueMessage}");
-                MessagingCenter.Subscribe<pgOdometer, OdometerValueMessage>(this, string.Format($"{MessageCenterKeys.OdometerValueMessage}"), (senders, args) =>
+                MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, $"{MessageCenterKeys.OdometerValueMessageKey}");
+                MessagingCenter.Subscribe<pgOdometer, OdometerValueMessage>(this, string.Format($"{MessageCenterKeys.OdometerValueMessageKey}"), (senders, args) =>
                 {
                     FetchingLocationAndUpdateingLocation(args);
-                    MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, $"{MessageCenterKeys.OdometerValueMessage}");
+                    MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, $"{MessageCenterKeys.OdometerValueMessageKey}");
                 });
 
                 if (_objOdometer == null)

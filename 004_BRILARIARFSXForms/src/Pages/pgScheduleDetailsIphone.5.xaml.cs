@@ -300,12 +300,12 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                Xamarin.Forms.MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, string.Format("{0}", MessageCenterKeys.SetOdometEvent));
+                Xamarin.Forms.MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, string.Format("{0}", MessageCenterKeys.OdometerValueMessageKey));
                 Xamarin.Forms.MessagingCenter.Subscribe<pgOdometer, OdometerValueMessage>(this,
-                    string.Format("{0}", MessageCenterKeys.SetOdometEvent), (senders, args) =>
+                    string.Format("{0}", MessageCenterKeys.OdometerValueMessageKey), (senders, args) =>
                      {
                          FetchingLocationAndUpdateingLocation(args);
-                         Xamarin.Forms.MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, string.Format("{0}", MessageCenterKeys.SetOdometEvent));
+                         Xamarin.Forms.MessagingCenter.Unsubscribe<pgOdometer, OdometerValueMessage>(this, string.Format("{0}", MessageCenterKeys.OdometerValueMessageKey));
 
                      });
                 if (_objOdometer == null)
