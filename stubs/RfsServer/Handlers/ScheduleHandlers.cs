@@ -527,7 +527,7 @@ namespace RfsServer.Handlers
             int.TryParse(Field(data, at), out int helperLine);
             db.CreateTable<HelperSchedule>();
             string field = mode == "TRAVELING" ? "received" : mode == "STARTED" ? "arrived" : mode == "COMPL" ? "departed" : "done";
-            string now = DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
+            string now = SyncHandlers.DeviceTime(item);
             int changed = db.Execute($"update HelperSchedule set statuscall = ?, \"{field}\" = ?, dispatched = 1 where wono = ? and lineno = ? and masterlineno = ?",
                 mode, now, item.WoNo, helperLine, item.ScheduleLineNo);
             if (changed == 0)
@@ -543,8 +543,12 @@ namespace RfsServer.Handlers
                     shipname = master.shipname,
                     received = field == "received" ? now : "",
                     arrived = field == "arrived" ? now : "",
-                    done = field == "done" ? now : ""
+                    done = field == "done" ? now : "",
+                    departed = field == "departed" ? now : ""
                 });
+            if (mode == "COMPL")
+                db.Execute("update HelperSchedule set done = ? where wono = ? and lineno = ? and masterlineno = ? and ifnull(done, '') = ''",
+                    now, item.WoNo, helperLine, item.ScheduleLineNo);
             Log(db, item, helperLine, tech, mode);
             return ApplyResult.Ok($"{item.WoNo} helper {tech} {mode}.");
         }
@@ -646,7 +650,7 @@ namespace RfsServer.Handlers
                 return;
             db.CreateTable<SoLog>();
             string today = DateTime.Today.ToString(RfsStore.DateFormat, CultureInfo.InvariantCulture);
-            string time = DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
+            string time = SyncHandlers.DeviceTime(item);
             var line = Line(db, item.WoNo, item.ScheduleLineNo);
             int changed = db.Execute($"update SoLog set \"{field}\" = ?, statuscall = ? where dispno = ? and lineno = ? and slspncode = ? and wodate = ?",
                 time, mode, item.WoNo, lineno, tech ?? "", today);
@@ -668,6 +672,9 @@ namespace RfsServer.Handlers
                 typeof(SoLog).GetProperty(field).SetValue(log, time);
                 db.Insert(log);
             }
+            if (mode == "COMPL")
+                db.Execute("update SoLog set done = ? where dispno = ? and lineno = ? and slspncode = ? and wodate = ? and ifnull(done, '') = ''",
+                    time, item.WoNo, lineno, tech ?? "", today);
         }
 
         #endregion

@@ -42,7 +42,7 @@ namespace RfsServer.Handlers
             new Dictionary<string, (string, string)>(StringComparer.OrdinalIgnoreCase)
             {
                 ["TSNOTIFY"] = (null, "notify"),
-                ["ACKNOWLEDGE"] = (null, "acknowledged"),
+                ["ACKNOWLEDGE"] = ("ACKNOWLEDGE", "acknowledged"),
                 ["TRAVELING"] = ("TRAVELING", "received"),
                 ["STARTED"] = ("STARTED", "arrived"),
                 ["DONE"] = ("DONE", "done"),
@@ -125,8 +125,8 @@ namespace RfsServer.Handlers
             if (line == null)
                 return ApplyResult.Refused($"Service order {item.WoNo} line {item.ScheduleLineNo} is not scheduled.");
 
-            // the status times as the app keeps them (HHmm); the travel date as yyyy-MM-dd
-            string now = DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
+            // the status times as the app keeps them (HHmm, the device's); the travel date as yyyy-MM-dd
+            string now = DeviceTime(item);
             var sets = new List<string>();
             var args = new List<object>();
             if (change.Status != null)
@@ -139,9 +139,16 @@ namespace RfsServer.Handlers
                 sets.Add("dispatched = 1, traveldate = ?");
                 args.Add(DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture));
             }
+            if (change.Status == "STARTED")
+                sets.Add("dispatched = 1");
             if (change.TimeField != null)
             {
                 sets.Add($"\"{change.TimeField}\" = ?");
+                args.Add(now);
+            }
+            if (change.Status == "COMPL")
+            {
+                sets.Add("done = coalesce(nullif(done, ''), ?)");
                 args.Add(now);
             }
             args.Add(item.WoNo);
@@ -150,6 +157,20 @@ namespace RfsServer.Handlers
             if (change.Status != null)
                 db.Execute("update SoDetail set statuscall = ? where wono = ?", change.Status, item.WoNo);
             return ApplyResult.Ok($"{item.WoNo} {item.TransactionMode}.");
+        }
+
+        /// <summary>
+        /// The device's time (HHmm) of an SO status in its data: after the mode's name (ACKNOWLEDGE, NOTIFY) or the time in
+        /// 100ths (TRAVELING, STARTED, COMPL, a DONE of the depart), after the date of a DONE of the Done button or the helper
+        /// page, after line and technician of an UNDO; the service's time where the data carries none (TSNOTIFY).
+        /// </summary>
+        public static string DeviceTime(TransactionItem item)
+        {
+            var data = (item.TransData ?? "").Split('|');
+            string mode = (item.TransactionMode ?? "").ToUpperInvariant();
+            int at = mode == "UNDO" || (mode == "DONE" && data.Length > 3 && int.TryParse(data[3], out _)) ? 2 : 1;
+            string time = at < data.Length ? data[at].Trim() : "";
+            return time.Length == 4 && time.All(char.IsDigit) ? time : DateTime.Now.ToString("HHmm", CultureInfo.InvariantCulture);
         }
 
         /// <summary>CallNotes/Add: the note (TransData) is added to the call.</summary>
