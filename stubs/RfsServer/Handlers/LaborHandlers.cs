@@ -240,8 +240,9 @@ namespace RfsServer.Handlers
         }
 
         /// <summary>
-        /// TechTime/Add: a line of the technician's time sheet; TechTime/Edit: the line (by its number) takes the
-        /// sent values; TechTime/Delete: the line (TransData = its number) goes. Approved lines can't change.
+        /// TechTime/Add: a line of the technician's time sheet, on no call (the page's lines are unapplied, whichever call
+        /// the transaction names); TechTime/Edit: the line (by its number) takes the sent values; TechTime/Delete: the line
+        /// (TransData = its number) goes. Approved lines can't change.
         /// </summary>
         private static ApplyResult ApplyTechTime(SQLiteConnection db, TransactionItem item)
         {
@@ -259,7 +260,7 @@ namespace RfsServer.Handlers
                     return ApplyResult.Refused($"Activity code {f.S(2)} is not set up.");
                 if (old != null)
                     return ApplyResult.Refused($"Time sheet line {lineNo} exists already.");
-                db.Insert(SheetLine(f, item.WoNo));
+                db.Insert(SheetLine(f, ""));
                 return ApplyResult.Ok($"Time sheet line {lineNo} added.");
             }
             if (old == null)
@@ -271,7 +272,7 @@ namespace RfsServer.Handlers
                 var f = fields;
                 if (!ActivityKnown(db, f.S(2)))
                     return ApplyResult.Refused($"Activity code {f.S(2)} is not set up.");
-                var sheet = SheetLine(f, string.IsNullOrEmpty(item.WoNo) ? old.dispno : item.WoNo);
+                var sheet = SheetLine(f, old.dispno);
                 db.Execute("delete from TechTimeSheet where lineno = ? and upper(empid) = upper(?)", lineNo, old.empid);
                 db.Insert(sheet);
                 return ApplyResult.Ok($"Time sheet line {lineNo} updated.");
