@@ -18,7 +18,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(120)]
         public async Task J12_Two_units_selected_a_new_unit_and_a_reading_reach_the_service_and_an_empty_code_is_refused()
         {
-            await CallPageOf("W5001", "Harbor Dental Clinic");
+            await _phone.OpenCall("W5001");
             await _phone.Run("pick pages 1", "tap EquipSelect");
             string browse = await _phone.Run("tap btnRefresh");
             var eq1002 = Regex.Match(browse, @"\[(\d+)\] off \|[^\n]*\| EQ-1002 \|");
@@ -42,7 +42,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(130)]
         public async Task J13_View_E2_Manual_lists_the_units_manuals_the_E2_icon_finds_the_unit_and_XOi_off_offers_no_XOi()
         {
-            await CallPageOf("W5001", "Harbor Dental Clinic");
+            await _phone.OpenCall("W5001");
             string equipments = await _phone.Run("pick pages 1");
             var eq1001 = Regex.Match(equipments, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
             string sheet = await _phone.Run("row listEquip " + eq1001.Groups[1].Value);
@@ -64,7 +64,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(390)]
         public async Task J17_W5002s_bill_is_its_lines_cash_and_check_reach_the_service_and_the_card_is_declined()
         {
-            await CallPageOf("W5002", "Maple Street Bakery");
+            await _phone.OpenCall("W5002");
             Assert.Contains("label txtStatus: STARTED", await _phone.Run("tap btnTravel", "tap btnStart"));
             string bill = await _phone.Run("pick pages 4");
             decimal parts = _phone.Rows<Part>("SELECT * FROM Part WHERE wono = ?", "W5002").Sum(p => p.extended);
@@ -91,7 +91,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(400)]
         public async Task J18_Print_offers_the_laser_receipt_and_Depart_and_Email_sends_the_receipt_and_completes_W5002()
         {
-            await CallPageOf("W5002", "Maple Street Bakery");
+            await _phone.OpenCall("W5002");
             await _phone.Run("pick pages 4", "tap btnTakePayment", "pick pckPaymentStatus 1", "tap btnPaymentFormDone");
             Assert.Contains("button btnPrint: Print", await _phone.Run("tap btnDone"));
             Assert.Contains("!! action sheet: Choose Print Type  [Print Receipt Form] [Print Master Form]", await _phone.Run("tap btnPrint"));
@@ -106,29 +106,6 @@ namespace BRILARIA.RFS.Tests.App
             var mail = (await ServiceRows<EmailRequest>(1, "SELECT * FROM EmailRequest WHERE wono = ?", "W5002")).Single();
             Assert.Equal(("orders@maplebakery.example", "Receipt W5002"), (mail.toemailids, mail.subject));
             Assert.Single(await ServiceRows<SOSchedule>(1, "SELECT * FROM SOSchedule WHERE wono = ? AND lineno = 1 AND statuscall = 'COMPL'", "W5002"));
-        }
-
-        /// <summary>
-        /// The call page of a call: revised from Today's Schedule if it is not yet; a call revised before is chosen in
-        /// the revised list of the call page's Status tab.
-        /// </summary>
-        private async Task<string> CallPageOf(string wono, string customer)
-        {
-            await _phone.Menu("Today's Schedule");
-            string schedule = await _phone.WaitFor("SO No : | " + wono + " - 1 ");
-            string sheet = await _phone.Run("row listSchedule " + Regex.Match(schedule, @"\[(\d+)\] SO No : \| " + wono + " - 1 ").Groups[1].Value);
-            string page = await _phone.Run(sheet.Contains("[Revise Call]") ? "answer Revise Call" : "answer Cancel");
-            for (int i = 0; i < 8 && !page.Contains("== pgScheduleDetails"); i++)
-                page = await _phone.Run("back");
-            page = await _phone.Run("pick pages 1", "pick pages 0");
-            string title = "label lblTitle: [^\n]*" + wono + @" ?- ?1\b";
-            if (!Regex.IsMatch(page, title))
-            {
-                string revised = page.Substring(page.IndexOf("list listRevisedSO", StringComparison.Ordinal));
-                page = await _phone.Run("row listRevisedSO " + Regex.Match(revised, @"\[(\d+)\] [^\n]*" + customer).Groups[1].Value);
-            }
-            Assert.Matches(title, page);
-            return page;
         }
 
         /// <summary>The service's rows once the phone's queue has reached it (it syncs every minute).</summary>

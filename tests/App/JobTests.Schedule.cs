@@ -50,12 +50,11 @@ namespace BRILARIA.RFS.Tests.App
         {
             Assert.Contains("W5001-1    Harbor Dental Clinic", await _phone.CallPage());
 
-            await _phone.OpenCall("W5002");
-            string revised = await _phone.Run("tap btnRename");
-            Assert.Contains("[0] W5001 | Harbor Dental Clinic", revised);
-            Assert.Contains("[1] W5002 | Maple Street Bakery", revised);
-            await _phone.Run("tap btnCancel");
-            Assert.Contains("W5001-1    Harbor Dental Clinic", await _phone.CallPage());
+            string schedule = await _phone.Menu("Today's Schedule");
+            await _phone.Run("row listSchedule " + PhoneFixture.RowOf(schedule, "listSchedule", "W5002 - 1"), "answer Revise Call");
+            string page = await _phone.CallPage();
+            Assert.Contains("W5001-1    Harbor Dental Clinic", page);
+            Assert.Contains("Maple Street Bakery | Maple Street Bakery", page.Substring(page.IndexOf("list listRevisedSO", StringComparison.Ordinal)));
         }
 
         [Fact, Step(80)]

@@ -17,7 +17,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(110)]
         public async Task J11_Map_Root_opens_the_site_and_Notify_GOF_tells_dispatch()
         {
-            await CallPageOf("W5001");
+            await _phone.OpenCall("W5001");
             var console = Console.Out;
             var device = new StringWriter();
             Console.SetOut(device);
@@ -32,13 +32,13 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("[device] opens map at 12 Harbor Way, Riverside, CA 92501", device.ToString());
 
             string schedule = await _phone.Menu("Today's Schedule");
-            await _phone.Run("row listSchedule " + RowOf(schedule, "listSchedule", "W5001 - 1"), "answer Notify GOF");
-            await UntilKept(() => DLSQLUtil._GetConnection.Query<TransactionItem>(
-                "SELECT * FROM [TransactionItem] WHERE [WoNo] = 'W5001' AND [TransactionMode] = 'TSNOTIFY' AND [IsUpdate] = 1").Any());
+            await _phone.Run("row listSchedule " + PhoneFixture.RowOf(schedule, "listSchedule", "W5001 - 1"), "answer Notify GOF");
+            Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.Query<TransactionItem>(
+                "SELECT * FROM [TransactionItem] WHERE [WoNo] = 'W5001' AND [TransactionMode] = 'TSNOTIFY' AND [IsUpdate] = 1").Any()));
             Assert.NotEmpty(_phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5001' and lineno = 1").Single().notify);
         }
 
-        [Fact, Step(320)]
+        [Fact, Step(135)]
         public async Task J32_Time_sheet_lines_are_added_edited_deleted_and_earlier_days_approved()
         {
             await _phone.Menu("Tech Time Sheet");
@@ -48,22 +48,22 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Run("answer Ok", "tap imgBrwActivity", "row xGridView 0", "tap btnOk",
                 "type timpckStartTime 13:00", "type timpckStopTime 14:00", "type txtComments Shop cleanup", "tap btnOK");
             Func<TechTimeSheet> shop = () => _phone.Rows<TechTimeSheet>("select * from TechTimeSheet where empid = 'AC01' and actcode = 'SHOP'").SingleOrDefault();
-            await UntilKept(() => shop()?.stoptime == "14:00");
+            Assert.True(await _phone.Until(() => shop()?.stoptime == "14:00"));
 
             string today = DateTime.Today.ToString("MM/dd/yyyy");
-            screen = await _phone.Run("row listTechTimeSheet " + RowOf(_phone.Screen.Show(), "listTechTimeSheet", today), "answer Time Lines", "row listTechTimeSheet 0",
+            screen = await _phone.Run("row listTechTimeSheet " + PhoneFixture.RowOf(_phone.Screen.Show(), "listTechTimeSheet", today), "answer Time Lines", "row listTechTimeSheet 0",
                 "tap btnEdit", "type timpckStopTime 14:30", "tap btnOK");
             Assert.Contains("Stop Time : | 14:30", screen);
-            await UntilKept(() => shop()?.stoptime == "14:30");
+            Assert.True(await _phone.Until(() => shop()?.stoptime == "14:30"));
             Assert.Equal(1.5m, shop().hours);
 
             await _phone.Run("row listTechTimeSheet 0", "tap btnDelete", "answer Ok");
-            await UntilKept(() => shop() == null);
+            Assert.True(await _phone.Until(() => shop() == null));
 
             screen = await _phone.Run("tap btnClose");
             foreach (var day in Regex.Matches(screen, @"\[\d+\] (\d\d/\d\d/\d{4}) \|").Select(m => m.Groups[1].Value).Where(d => d != today).ToList())
             {
-                screen = await _phone.Run("row listTechTimeSheet " + RowOf(_phone.Screen.Show(), "listTechTimeSheet", day), "answer Approve");
+                screen = await _phone.Run("row listTechTimeSheet " + PhoneFixture.RowOf(_phone.Screen.Show(), "listTechTimeSheet", day), "answer Approve");
                 Assert.Contains($"TechTime Sheets of date {day} are Approved.", screen);
                 await _phone.Run("answer Ok");
             }
@@ -74,14 +74,14 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(380)]
         public async Task J33_Schedule_helper_BL02_travels_starts_is_done_and_departs()
         {
-            await CallPageOf("W5002");
+            await _phone.OpenCall("W5002");
             string screen = await _phone.Menu("Schedule Helper");
             Assert.Contains("SlpnCode : | BL02", screen);
             foreach (var (action, status) in new[] { ("Travel", "TRAVELING"), ("Start", "STARTED"), ("Done", "DONE"), ("Depart", "COMPL") })
             {
                 screen = await AnswerDevicePrompts(await _phone.Run("row listSchdlHelper 0", "answer " + action));
                 Assert.Contains("Status Call : | " + status, screen);
-                await UntilKept(() => _phone.Rows<HelperSchedule>("select * from HelperSchedule where wono = 'W5002' and slspncode = 'BL02'").Single().statuscall == status);
+                Assert.True(await _phone.Until(() => _phone.Rows<HelperSchedule>("select * from HelperSchedule where wono = 'W5002' and slspncode = 'BL02'").Single().statuscall == status));
             }
             var helper = _phone.Rows<HelperSchedule>("select * from HelperSchedule where wono = 'W5002' and slspncode = 'BL02'").Single();
             Assert.All(new[] { helper.received, helper.arrived, helper.done, helper.departed }, t => Assert.Matches(@"^\d{4}$", t));
@@ -100,14 +100,14 @@ namespace BRILARIA.RFS.Tests.App
                 await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
                 for (var end = DateTime.Now.AddSeconds(300); (await _phone.Run("show")).Contains("lblMasterData") && DateTime.Now < end;)
                     await Task.Delay(1000);
-                await CallPageOf("W5001");
+                await _phone.OpenCall("W5001");
                 Func<SOSchedule> service = () => _phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5001' and lineno = 1").Single();
                 Func<SOSchedule> phone = () => DLSQLUtil._GetConnection.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [wono] = 'W5001' AND [lineno] = 1").Single();
                 Func<SoLog> log = () => _phone.Rows<SoLog>("select * from SoLog where dispno = 'W5001' and lineno = 1").Single();
 
                 string screen = await _phone.Run("tap btnAcknowledge");
                 Assert.Contains("txtStatus: ACKNOWLEDGE", screen);
-                await UntilKept(() => service().statuscall == "ACKNOWLEDGE");
+                Assert.True(await _phone.Until(() => service().statuscall == "ACKNOWLEDGE"));
                 Assert.Equal(phone().acknowledged, service().acknowledged);
                 Assert.Equal(phone().acknowledged, log().acknowledged);
 
@@ -115,7 +115,7 @@ namespace BRILARIA.RFS.Tests.App
                 Assert.Contains("Please Enter Vehicle Odometer Value", screen);
                 screen = await AnswerDevicePrompts(await _phone.Run("type txtOdometer 12400", "tap btnOK"));
                 Assert.Contains("txtStatus: TRAVELING", screen);
-                await UntilKept(() => service().statuscall == "TRAVELING");
+                Assert.True(await _phone.Until(() => service().statuscall == "TRAVELING"));
                 var travel = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'TRAVELING'").Single();
                 Assert.Equal("12400", travel.TransData.Split('|')[9]);
                 Assert.Equal(phone().received, service().received);
@@ -123,54 +123,32 @@ namespace BRILARIA.RFS.Tests.App
                 screen = await _phone.Run("tap btnStart", "type txtOdometer 12410", "tap btnOK");
                 screen = await AnswerDevicePrompts(screen);
                 Assert.Contains("txtStatus: STARTED", screen);
-                await UntilKept(() => service().statuscall == "STARTED");
+                Assert.True(await _phone.Until(() => service().statuscall == "STARTED"));
                 Assert.True(service().dispatched);
                 Assert.Equal(phone().arrived, log().arrived);
 
                 // Send Location (J11) is offered while the call is started
                 await AnswerDevicePrompts(await _phone.Run("tap btnSendLocation"));
-                await UntilKept(() => _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'LOCATION' and Applied = 1").Any());
+                Assert.True(await _phone.Until(() => _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'LOCATION' and Applied = 1").Any()));
                 Assert.Equal(33.95, _phone.Rows<CallLocation>("select * from CallLocation where wono = 'W5001'").Single().latitude);
 
                 screen = await _phone.Run("pick pages 4", "pick pckPaymentStatus 1", "tap btnPaymentDone", "answer Ok");
                 await AnswerDevicePrompts(screen);
-                await UntilKept(() => service().statuscall == "DONE");
+                Assert.True(await _phone.Until(() => service().statuscall == "DONE"));
                 await AnswerDevicePrompts(await _phone.Run("tap btnPaymentDepart"));
-                await UntilKept(() => service().statuscall == "COMPL");
+                Assert.True(await _phone.Until(() => service().statuscall == "COMPL"));
                 Assert.Equal(phone().done, service().done);
                 Assert.Equal(phone().departed, service().departed);
                 Assert.Equal(phone().departed, log().departed);
                 var lines = DLSQLUtil._GetConnection.Query<Timeline>("SELECT * FROM [Timeline] WHERE [wono] = 'W5001'");
                 Assert.Contains(lines, l => l.actcode == "REG" && l.stoptime == service().done.Insert(2, ":"));
-                await UntilKept(() => _phone.Rows<Timeline>("select * from Timeline where wono = 'W5001'").Count == lines.Count);
+                Assert.True(await _phone.Until(() => _phone.Rows<Timeline>("select * from Timeline where wono = 'W5001'").Count == lines.Count));
             }
             finally
             {
                 _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 0") +
                     db.Execute("update Userid set enableMobileTrack = 0, requireOdometer = 0 where userid = 'T100'"));
             }
-        }
-
-        /// <summary>
-        /// The call page of the call from Today's Schedule: its row's Revise Call (a call revised already offers none), and
-        /// back to the call page if the schedule stays; the page shows the current call, another revised call is taken from its SO call list.
-        /// </summary>
-        private async Task<string> CallPageOf(string wono)
-        {
-            string screen = await _phone.Menu("Today's Schedule");
-            if (screen.Contains("list listSchedule"))
-            {
-                screen = await _phone.Run("row listSchedule " + RowOf(screen, "listSchedule", wono + " - "));
-                screen = await _phone.Run(screen.Contains("[Revise Call]") ? "answer Revise Call" : "answer Cancel");
-                for (int i = 0; i < 5 && !screen.Contains("== pgScheduleDetails"); i++)
-                    screen = await _phone.Run("back");
-            }
-            if (screen.Contains(wono + "-1 "))
-                return screen;
-            string shipname = _phone.Rows<SOSchedule>("select * from SOSchedule where wono = ?", wono).First().shipname;
-            if (RowOf(screen, "listRevisedSO", shipname) == null)
-                screen = await _phone.Run("pick pages 1", "pick pages 0");   // back on the Status tab the page reloads its revised calls
-            return await _phone.Run("row listRevisedSO " + RowOf(screen, "listRevisedSO", shipname));
         }
 
         /// <summary>Answers what the phone asks on the way (the location disclosure, a position, a labor line made) and gives the screen after.</summary>
@@ -189,19 +167,6 @@ namespace BRILARIA.RFS.Tests.App
                     break;
             }
             return screen;
-        }
-
-        /// <summary>The number of the first row of the list (its first one on the screen) holding the text, or null.</summary>
-        private static string RowOf(string screen, string list, string text) =>
-            Regex.Matches(screen.Substring(screen.IndexOf("list " + list)), @"^\s+\[(\d+)\] (.*)$", RegexOptions.Multiline).Cast<Match>()
-                .FirstOrDefault(m => m.Groups[2].Value.Contains(text))?.Groups[1].Value;
-
-        /// <summary>Waits for the service (or the phone) to hold what the job left, as the sync takes it there.</summary>
-        private static async Task UntilKept(Func<bool> done, int seconds = 150)
-        {
-            for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
-                await Task.Delay(1000);
-            Assert.True(done());
         }
     }
 }

@@ -6,6 +6,7 @@ using System.Net;
 using System.Net.Sockets;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
+using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using AndroidDevice;
 using BRILARIA.RFS.XForms.Droid;
 using Microsoft.AspNetCore.Builder;
@@ -110,14 +111,17 @@ namespace BRILARIA.RFS.Tests.App
         }
 
         /// <summary>Today's Schedule, then the call's row and Revise Call: the call page of that call. A call revised
-        /// already offers no Revise Call: its page is the one under the menu's pages, and back leads to it.</summary>
+        /// already offers no Revise Call: the call page is the one under the menu's pages, back leads to it, and
+        /// another revised call is taken from its list of revised calls (by the customer's name).</summary>
         public async Task<string> OpenCall(string wono)
         {
             string actions = await Run("row listSchedule " + RowOf(await Menu("Today's Schedule"), "listSchedule", wono + " - "));
-            if (actions.Contains("[Revise Call]"))
-                return await Run("answer Revise Call");
-            await Run("answer Cancel");
-            return await CallPage();
+            await Run(actions.Contains("[Revise Call]") ? "answer Revise Call" : "answer Cancel");
+            string page = await CallPage();
+            if (page.Contains(wono + "-1 "))
+                return page;
+            string shipname = Rows<SOSchedule>("SELECT * FROM SOSchedule WHERE wono = ?", wono).First().shipname;
+            return await Run("row listRevisedSO " + RowOf(page, "listRevisedSO", shipname));
         }
 
         /// <summary>Back until the call page of the current call shows, on its Status tab.</summary>
@@ -136,14 +140,15 @@ namespace BRILARIA.RFS.Tests.App
             return Regex.Matches(rows.Groups[1].Value, @"\[(\d+)\] (.*)").Cast<Match>().First(r => r.Groups[2].Value.Contains(text)).Groups[1].Value;
         }
 
-        /// <summary>Waits (the minute's push, a Sync Data) until the check holds, showing the screen meanwhile, or the time is up.</summary>
-        public async Task Until(Func<bool> done, int seconds = 150)
+        /// <summary>Waits (the minute's push, a Sync Data) until the check holds, showing the screen meanwhile, or the time is up; whether it holds.</summary>
+        public async Task<bool> Until(Func<bool> done, int seconds = 150)
         {
             for (var end = DateTime.Now.AddSeconds(seconds); !done() && DateTime.Now < end;)
             {
                 await Task.Delay(1000);
                 await Run("show");
             }
+            return done();
         }
 
         /// <summary>Rows of the service's store.</summary>
