@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text.RegularExpressions;
@@ -72,9 +73,8 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("Work explained to", questions);
             await _phone.Run("pick picker Yes", "type entry Dana Ortiz", "tap btnSubmit");
 
-            var answers = _phone.Rows<ScriptAnswer>("SELECT * FROM ScriptAnswer WHERE wono = ? ORDER BY scriptlineno", "W5001");
-            for (var end = DateTime.Now.AddSeconds(120); answers.Count < 2 && DateTime.Now < end; await Task.Delay(1000))
-                answers = _phone.Rows<ScriptAnswer>("SELECT * FROM ScriptAnswer WHERE wono = ? ORDER BY scriptlineno", "W5001");
+            var answers = new List<ScriptAnswer>();
+            await _phone.Until(() => (answers = _phone.Rows<ScriptAnswer>("SELECT * FROM ScriptAnswer WHERE wono = ? ORDER BY scriptlineno", "W5001")).Count >= 2, 120);
             Assert.Equal(new[] { "Yes", "Dana Ortiz" }, answers.Select(a => a.answer));
             Assert.All(answers, a => Assert.Equal(("DONE", "CallComplete"), (a.scriptcode, a.calltype)));
         }

@@ -145,8 +145,7 @@ namespace BRILARIA.RFS.Tests.App
         private async Task<string> InventoryListed(string list, string text, int seconds = 90)
         {
             string screen = await _phone.Run("show");
-            for (var end = DateTime.Now.AddSeconds(seconds); !InventoryRows(screen, list).Contains(text) && DateTime.Now < end; screen = await _phone.Run("show"))
-                await Task.Delay(1000);
+            await _phone.Until(() => InventoryRows(screen = _phone.Screen.Show(), list).Contains(text), seconds);
             return screen;
         }
 
@@ -157,12 +156,8 @@ namespace BRILARIA.RFS.Tests.App
         /// <summary>Reads the service's store until the answer is the one awaited (the app syncs its queue in the background), or the time is up.</summary>
         private async Task<T> InventoryOnService<T>(Func<SQLiteConnection, T> read, Func<T, bool> awaited, int seconds = 150)
         {
-            var value = _phone.Store.Use(read);
-            for (var end = DateTime.Now.AddSeconds(seconds); !awaited(value) && DateTime.Now < end; value = _phone.Store.Use(read))
-            {
-                await Task.Delay(1000);
-                await _phone.Run("show");
-            }
+            var value = default(T);
+            await _phone.Until(() => awaited(value = _phone.Store.Use(read)), seconds);
             return value;
         }
     }

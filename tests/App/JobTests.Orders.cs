@@ -28,8 +28,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("r", 1.5m, 1.5m, 95m, 142.5m), (phone.hrstypebill, phone.hours, phone.hoursbill, phone.rate, phone.chargeamt));
 
             Timeline line = null;
-            for (var end = DateTime.Now.AddSeconds(90); line == null && DateTime.Now < end; await Task.Delay(1000))
-                line = _phone.Rows<Timeline>("SELECT * FROM Timeline WHERE wono = ? AND starttime = ?", "W5001", "09:00").FirstOrDefault();
+            await _phone.Until(() => (line = _phone.Rows<Timeline>("SELECT * FROM Timeline WHERE wono = ? AND starttime = ?", "W5001", "09:00").FirstOrDefault()) != null, 90);
             Assert.NotNull(line);
             Assert.Equal(("REG", "r", 1.5m, 1.5m, 95m, 142.5m), (line.actcode, line.hrstypebill, line.hours, line.hoursbill, line.rate, line.chargeamt));
         }

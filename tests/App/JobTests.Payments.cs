@@ -112,9 +112,8 @@ namespace BRILARIA.RFS.Tests.App
         private async Task<List<T>> ServiceRows<T>(int count, string sql, params object[] args) where T : new()
         {
             List<T> Rows() => _phone.Store.Use(db => { db.CreateTable<T>(); return db.Query<T>(sql, args); });
-            var rows = Rows();
-            for (var end = DateTime.Now.AddSeconds(150); rows.Count < count && DateTime.Now < end; rows = Rows())
-                await Task.Delay(2000);
+            var rows = new List<T>();
+            await _phone.Until(() => (rows = Rows()).Count >= count);
             return rows;
         }
     }

@@ -42,8 +42,7 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("label: PO-4410", call);
 
             SoDetail so = null;
-            for (var end = DateTime.Now.AddSeconds(150); DateTime.Now < end && so?.custpo != "PO-4410"; await Task.Delay(2000))
-                so = _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", "W5001").Single();
+            await _phone.Until(() => (so = _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", "W5001").Single()).custpo == "PO-4410");
             Assert.Equal(new[] { "Blower belt squeals at start-up.", "BLOWER", "WEAR", "ADJ", "Dana Ortiz", "PO-4410" },
                 new[] { so.complaint, so.component, so.cause, so.actcode, so.approvedby, so.custpo });
         }
@@ -77,7 +76,7 @@ namespace BRILARIA.RFS.Tests.App
                 await _phone.Run("pick list[0].picker 0", "type list[1].entry 40210", "tap btnSubmit", "answer Submit", "answer Ok");
             await _phone.MasterDataDownloaded();
             // the service refuses travel until the earlier day's time line is approved
-            string sheet = await _phone.Menu("Tech Time Sheet");
+            string sheet = await _phone.TimeSheet();
             string yesterday = DateTime.Today.AddDays(-1).ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);
             await _phone.Run("row listTechTimeSheet " + Regex.Match(sheet, @"\[(\d+)\] " + yesterday).Groups[1].Value, "answer Approve", "answer Ok");
 

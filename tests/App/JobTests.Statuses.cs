@@ -41,7 +41,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(135)]
         public async Task J32_Time_sheet_lines_are_added_edited_deleted_and_earlier_days_approved()
         {
-            await _phone.Menu("Tech Time Sheet");
+            await _phone.TimeSheet();
             string screen = await _phone.Run("tap btnNew", "tap btnOK");
             Assert.Contains("Please select a valid activity.", screen);
 
@@ -98,8 +98,7 @@ namespace BRILARIA.RFS.Tests.App
             {
                 await _phone.Menu("Log Out");
                 await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
-                for (var end = DateTime.Now.AddSeconds(300); (await _phone.Run("show")).Contains("lblMasterData") && DateTime.Now < end;)
-                    await Task.Delay(1000);
+                await _phone.MasterDataDownloaded();
                 await _phone.OpenCall("W5001");
                 Func<SOSchedule> service = () => _phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5001' and lineno = 1").Single();
                 Func<SOSchedule> phone = () => DLSQLUtil._GetConnection.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [wono] = 'W5001' AND [lineno] = 1").Single();

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -108,6 +109,15 @@ namespace BRILARIA.RFS.Tests.App
         {
             var row = Regex.Match(Screen.Show(), @"\[(\d+)\] " + Regex.Escape(item) + @"\r?$", RegexOptions.Multiline);
             return Run("row listMenu " + (row.Success ? row.Groups[1].Value : item));
+        }
+
+        /// <summary>Tech Time Sheet from a week back to today: the page opens on this week's Monday to Friday, which on
+        /// a weekend or a Monday holds neither today's line nor the earlier days'.</summary>
+        public async Task<string> TimeSheet()
+        {
+            await Menu("Tech Time Sheet");
+            return await Run("type datePickerFrom " + DateTime.Today.AddDays(-7).ToString("yyyy-MM-dd", CultureInfo.InvariantCulture),
+                "type datePickerTo " + DateTime.Today.ToString("yyyy-MM-dd", CultureInfo.InvariantCulture), "tap btnSearch");
         }
 
         /// <summary>Today's Schedule, then the call's row and Revise Call: the call page of that call. A call revised
