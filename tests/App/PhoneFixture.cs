@@ -112,7 +112,7 @@ namespace BRILARIA.RFS.Tests.App
         }
 
         /// <summary>Tech Time Sheet from a week back to today: the page opens on this week's Monday to Friday, which on
-        /// a weekend or a Monday holds neither today's line nor the earlier days'.</summary>
+        /// a weekend holds neither today's line nor the earlier days', and on a Monday not the earlier days'.</summary>
         public async Task<string> TimeSheet()
         {
             await Menu("Tech Time Sheet");
