@@ -134,7 +134,9 @@ namespace BRILARIA.RFS.Tests.App
                 screen = await _phone.Run("pick pages 4", "pick pckPaymentStatus 1", "tap btnPaymentDone", "answer Ok");
                 await AnswerDevicePrompts(screen);
                 Assert.True(await _phone.Until(() => service().statuscall == "DONE"));
-                await AnswerDevicePrompts(await _phone.Run("tap btnPaymentDepart"));
+                screen = await AnswerDevicePrompts(await _phone.Run("tap btnPaymentDepart"));
+                // W5001's saved form stays queued (the form's file is not on the phone): the page pushes it once, not without end
+                Assert.True(Regex.Matches(screen, "dialog: progress").Count < 10);
                 Assert.True(await _phone.Until(() => service().statuscall == "COMPL"));
                 Assert.Equal(phone().done, service().done);
                 Assert.Equal(phone().departed, service().departed);

@@ -42,12 +42,14 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         {
             return Task.Run(async () =>
             {
-                await Push(enmDataSyncType, wono).ConfigureAwait(false);
+                int accepted = await Push(enmDataSyncType, wono).ConfigureAwait(false);
                 if (enmDataSyncType == SyncCallType.InvokeActiveCall)
                     await InvokeActiveCall().ConfigureAwait(false);
                 try
                 {
-                    if (enmDataSyncType != SyncCallType.Automatic)
+                    // the call page pushes again while rows of its call are pending (SyncAndRevisecall); a push that
+                    // sent none of them (refused, out of tries) ends there, so the page does not push without end
+                    if (enmDataSyncType != SyncCallType.Automatic && (enmDataSyncType != SyncCallType.SyncAndRevisecall || accepted > 0))
                         Device.BeginInvokeOnMainThread(() => Finished(enmDataSyncType, wono));
                 }
                 catch (Exception ex)
