@@ -131,6 +131,8 @@ namespace BRILARIA.RFS.Tests.App
                 Assert.True(await _phone.Until(() => _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'LOCATION' and Applied = 1").Any()));
                 Assert.Equal(33.95, _phone.Rows<CallLocation>("select * from CallLocation where wono = 'W5001'").Single().latitude);
 
+                // the work line runs from the start's minute to the done's: Done comes in a later minute than Start
+                Assert.True(await _phone.Until(() => DateTime.Now.ToString("HHmm") != phone().arrived, 70));
                 screen = await _phone.Run("pick pages 4", "pick pckPaymentStatus 1", "tap btnPaymentDone", "answer Ok");
                 await AnswerDevicePrompts(screen);
                 Assert.True(await _phone.Until(() => service().statuscall == "DONE"));
