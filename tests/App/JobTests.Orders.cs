@@ -21,11 +21,12 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("entry txtWorkHours: \"1.50\"", form);
             Assert.Contains("entry txtBillHours: \"1.50\"", form);
 
-            string labor = await _phone.Run("tap btnOk", "tap btnCalLabor");
+            string labor = await _phone.Run("tap btnOk");
+            Assert.DoesNotContain("btnCalLabor", labor);
             Assert.Contains("REG | Date : | " + DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture)
                 + " | Hours : | 1.5 | Start : | 09:00 | Stop : | 10:30 | Bill Hrs : | 1.5", labor);
             var phone = DLSQLUtil._GetConnection.Query<Timeline>("SELECT * FROM [Timeline] WHERE [wono] = ? AND [starttime] = ?", "W5001", "09:00").Single();
-            Assert.Equal(("r", 1.5m, 1.5m, 95m, 142.5m), (phone.hrstypebill, phone.hours, phone.hoursbill, phone.rate, phone.chargeamt));
+            Assert.Equal(("r", 1.5m, 1.5m, 95m, 142.5m, 1), (phone.hrstypebill, phone.hours, phone.hoursbill, phone.rate, phone.chargeamt, phone.schlinenumber));
 
             Timeline line = null;
             await _phone.Until(() => (line = _phone.Rows<Timeline>("SELECT * FROM Timeline WHERE wono = ? AND starttime = ?", "W5001", "09:00").FirstOrDefault()) != null, 90);

@@ -36,10 +36,13 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(30)]
         public void J03_Start_of_day_answers_clear_the_technician_and_reach_the_service()
         {
+            Assert.Contains("Vehicle not safe to drive", _phone.Seen["not safe"]);
+            Assert.DoesNotContain("You are cleared for work.", _phone.Seen["not safe"]);
             Assert.Contains("You are cleared for work.", _phone.Seen["cleared"]);
             Assert.Contains("W5001 - 1 | Harbor Dental Clinic", _phone.Seen["schedule"]);
             var answers = _phone.Rows<StartOfDayAnswer>("SELECT * FROM StartOfDayAnswer WHERE slspncode = ?", "AC01");
             Assert.Contains(answers, a => a.answer == "12345");
+            Assert.DoesNotContain(answers, a => a.answer == "No");
         }
     }
 }

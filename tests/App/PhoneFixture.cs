@@ -59,7 +59,8 @@ namespace BRILARIA.RFS.Tests.App
                 "row table 0.2", "tap btnScan", $"answer RFS^RIVERSIDE^Live^riverside-app^{Url}^{Url}", "back");
             Seen["empty password"] = await Run("type txtUserId T100", "tap buttonLogin");
             Seen["start of day"] = await Run("answer Ok", "type txtpassword 1234", "tap buttonLogin");
-            Seen["cleared"] = await Run("pick list[0].picker 0", "type list[1].entry 12345", "tap btnSubmit", "answer Submit");
+            Seen["not safe"] = await Run("pick list[0].picker 1", "type list[1].entry 12345", "tap btnSubmit", "answer Submit");
+            Seen["cleared"] = await Run("answer Ok", "pick list[0].No 0", "tap btnSubmit", "answer Submit");
             Seen["schedule"] = await Run("answer Ok");
             await MasterDataDownloaded();
         }
