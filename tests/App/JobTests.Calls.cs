@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using BRILARIA.RFS.ClientLib.Data;
 using RfsServer;
 using Xunit;
 
@@ -14,9 +15,12 @@ namespace BRILARIA.RFS.Tests.App
     // work-order tasks, its call scripts and the customer's feedback survey.
     public partial class JobTests
     {
-        [Fact, Step(185)]
+        [Fact, Step(305)]
         public async Task J26_A_photo_taken_in_the_calls_File_Room_is_uploaded_listed_from_the_service_and_viewed()
         {
+            // Save On Server of J19's saved form left a row of the call out of tries: the refresh lists the files all the same
+            Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.ExecuteScalar<int>(
+                "SELECT COUNT(*) FROM [TransactionItem] WHERE [WoNo] = ? AND [IsUpdate] = 0 AND CAST([NoOfTries] AS INTEGER) >= 3", "W5001") > 0));
             string photo = Path.Combine(Environment.GetEnvironmentVariable("RFS_DEVICE_HOME"), "DCIM", "air-handler.jpg");
             Directory.CreateDirectory(Path.GetDirectoryName(photo));
             File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0, 0x4A, 0x46, 0x49, 0x46 });

@@ -64,13 +64,19 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("QUOTE", "PM", "C1000"), (stored.statuscall, stored.calltype, stored.custno));
             Assert.Equal(quote, _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", wono).Single().splitdoc);
 
-            string split = await _phone.Run("answer Ok", "tap btnCreateQuote");
+            // as on a phone that did not make the quote: its SODetail comes down with the WO line's call at the next login
+            DLSQLUtil._GetConnection.Execute("DELETE FROM [SODetail] WHERE [wono] = ?", quote);
+            await _phone.Run("answer Ok");
+            await _phone.Menu("Log Out");
+            await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
+            await _phone.MasterDataDownloaded();
+            await _phone.OpenCall(wono);
+            string split = await _phone.Run("tap btnCreateQuote");
             Assert.Contains("AC01    " + quote + "-0", split);
             Assert.DoesNotContain("!! android progress", split);
 
             // W5001 is the working call again for the jobs after this one
-            split = await _phone.Run("pick pages 1", "pick pages 0");
-            Assert.Contains("AC01    W5001-1", await _phone.Run("row listRevisedSO " + PhoneFixture.RowOf(split, "listRevisedSO", "Harbor Dental Clinic")));
+            Assert.Contains("AC01    W5001-1", await _phone.OpenCall("W5001"));
         }
 
         [Fact, Step(210)]

@@ -66,7 +66,10 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Run("answer Ok", "type txtAliasName Bakery cooler", "tap btnOK", "tap btnCancel");
             Assert.Contains("[1] W5002 | Bakery cooler", await _phone.Run("tap btnRename"));
             await _phone.Run("tap btnCancel");
+            string page = await _phone.CallPage();
+            Assert.Contains("Bakery cooler | Maple Street Bakery", page.Substring(page.IndexOf("list listRevisedSO", StringComparison.Ordinal)));
 
+            await _phone.Menu("Today's Schedule");
             string reorder = await _phone.Run("tap btnReorder");
             Assert.Contains("[1] uparrow.png | SO No : | W5002 - 1", reorder);
             await _phone.Run("tap listReorderCall[1].uparrow.png", "tap btnOk");

@@ -113,7 +113,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         await Navigation.PopPopupAsync(false);
                         // Sent only after the pop completes; a failed pop skips it.
-                        MessagingCenter.Send(new MainScreenReviseCallMessage { isRevised =_isRename}, $"{MessageCenterKeys.MainScreenRevise}");
+                        MessagingCenter.Send(new MainScreenReviseCallMessage { isRevised =_isRename}, $"{MessageCenterKeys.MainScreenReviseCallMsg}");
                     }
                     catch (Exception ex)
                     {

@@ -411,6 +411,10 @@ namespace BRILARIA.RFS.ClientLib
                 }
                 // the service agreements of the order's customer (SOSADetail, SOSACalls), as the Service Agreements page reads them
                 await GetSaDetails(wono, _prop.salesPersonCode).ConfigureAwait(false);
+                // the SO split from the order (its quote) comes down with it: View Split SO reads the split SO's SODetail
+                var splitdoc = details.soDetaillist[0].splitdoc;
+                if (!string.IsNullOrWhiteSpace(splitdoc) && splitdoc != wono)
+                    await GetScheduleDetails(splitdoc, 0, servicecall_date, "WO").ConfigureAwait(false);
                 return 1;
             }
             catch (Exception ex)
@@ -488,10 +492,10 @@ namespace BRILARIA.RFS.ClientLib
                 DLSQLUtil.InsertRow(conn, row, table);
         }
 
-        /// <summary>A line downloaded again keeps what only the device knows of it: revised (and its place), open.</summary>
+        /// <summary>A line downloaded again keeps what only the device knows of it: revised (and its place), open, its alias.</summary>
         private static void KeepDeviceMarks(SQLiteConnection conn, List<SOSchedule> lines)
         {
-            var marked = conn.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [IsRevised] = 1 OR [IsCurrent] = 1");
+            var marked = conn.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [IsRevised] = 1 OR [IsCurrent] = 1 OR IFNULL([alias], '') <> ''");
             foreach (var line in lines ?? new List<SOSchedule>())
             {
                 var local = marked.FirstOrDefault(m => m.wono == line.wono && m.lineno == line.lineno);
@@ -500,6 +504,7 @@ namespace BRILARIA.RFS.ClientLib
                 line.IsRevised = local.IsRevised;
                 line.IsCurrent = local.IsCurrent;
                 line.reviseorder = local.reviseorder;
+                line.alias = local.alias;
             }
         }
 

@@ -97,10 +97,10 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return checkTries ? Select(Pending + " AND " + TriesLeft) : Select(Pending);
         }
 
-        /// <summary>The pending rows of a work order.</summary>
+        /// <summary>The pending rows of a work order that have tries left.</summary>
         public List<TransactionItem> FetchSoBasedTransaction(string wono)
         {
-            return Select(Pending + " AND [WoNo] = ?", wono ?? "");
+            return Select(Pending + " AND " + TriesLeft + " AND [WoNo] = ?", wono ?? "");
         }
 
         /// <summary>How many rows of a call line are pending.</summary>
