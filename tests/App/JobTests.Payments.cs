@@ -40,10 +40,12 @@ namespace BRILARIA.RFS.Tests.App
         }
 
         [Fact, Step(130)]
-        public async Task J13_View_E2_Manual_lists_the_units_manuals_the_E2_icon_finds_the_unit_and_XOi_off_offers_no_XOi()
+        public async Task J13_View_E2_Manual_lists_the_units_manuals_no_E2_icon_shows_without_the_E2_app_and_XOi_off_offers_no_XOi()
         {
             await _phone.OpenCall("W5001");
             string equipments = await _phone.Run("pick pages 1");
+            // the phone has no E2 app: no unit row shows its E2 icon
+            Assert.DoesNotContain(_phone.Screen.Controls(), c => c.Name?.StartsWith("listEquip[") == true && c.Kind == "tappable");
             var eq1001 = Regex.Match(equipments, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
             string sheet = await _phone.Run("row listEquip " + eq1001.Groups[1].Value);
             Assert.Contains("[View E2 Manual]", sheet);
@@ -56,9 +58,8 @@ namespace BRILARIA.RFS.Tests.App
 
             string status = await _phone.Run("tap btnClose", "pick pages 0");
             Assert.DoesNotContain("btnXOI", status);
-            string e2 = await _phone.Run("tap E2App");
-            Assert.DoesNotContain("Failed to Fetch data", e2);
-            Assert.Contains("!! android progress: Loading Data....", e2);
+            Assert.DoesNotContain("E2 App", status);
+            Assert.DoesNotContain("!! android progress", status);
         }
 
         [Fact, Step(390)]

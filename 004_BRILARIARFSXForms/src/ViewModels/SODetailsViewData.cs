@@ -43,7 +43,6 @@ namespace BRILARIA.RFS.XForms.ViewModels
         public string gooffer { get; set; }
         public string equipno { get; set; }
         public string equipdesc { get; set; }
-        public string equipid { get; set; }
         public double ettc { get; set; }
         public string calltype { get; set; }
         public string urgency { get; set; }

@@ -155,7 +155,6 @@ namespace BRILARIA.RFS.XForms.ViewModels
                 {
                     objEquipment = equipArr.Length > 0 ? objequipQL.FetchSOEquipment(soDetail.wono, equipArr[0]) : null;
                 }
-                SoDetailsUI.equipid = objEquipment?.equipid;
 
                 if (equipArr.Length == 1)
                 {

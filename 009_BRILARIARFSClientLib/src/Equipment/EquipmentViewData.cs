@@ -5,7 +5,7 @@ namespace BRILARIA.RFS.ClientLib
 {
     /// <summary>
     /// One row of the call's equipment tab: the unit (SOEquipments row) and the row's display state (history
-    /// open, XOi button shown, the reading details shown under it).
+    /// open, XOi button and E2 icon shown, the reading details shown under it).
     /// </summary>
     public class EquipmentViewData : Equipment
     {
@@ -17,6 +17,9 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>Whether the XOi button of the row is shown.</summary>
         public bool isXoiVisible { get; set; }
+
+        /// <summary>Whether the E2 icon of the row is shown (the E2 app is on the phone).</summary>
+        public bool isE2Visible { get; set; }
 
         /// <summary>The comments of the unit's history shown under the row.</summary>
         public string historycomments { get; set; }

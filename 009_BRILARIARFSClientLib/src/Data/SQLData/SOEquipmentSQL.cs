@@ -129,12 +129,12 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
 
         /// <summary>
         /// The order's units as the equipment tab lists them (work still to be done only when asked); the history
-        /// row stays closed until the technician opens it.
+        /// row stays closed until the technician opens it; each row shows the E2 icon when the E2 app is on the phone.
         /// </summary>
         public List<EquipmentViewData> GetSOEquipmentsListView(string wono, int isVisible, int isE2Visible, bool isShowWorkToBeDone)
         {
             return GetSOEquipmentsList(wono, isShowWorkToBeDone ? ShowWorkToBeDone : "")
-                .Select(e => ToView(e, isVisible == 1))
+                .Select(e => ToView(e, isVisible == 1, isE2Visible == 1))
                 .ToList();
         }
 
@@ -183,9 +183,9 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             return new HashSet<string>((codes ?? "").Split(',').Select(c => c.Trim().ToUpper()).Where(c => c.Length > 0));
         }
 
-        internal static EquipmentViewData ToView(Equipment e, bool historyVisible)
+        internal static EquipmentViewData ToView(Equipment e, bool historyVisible, bool e2Visible = false)
         {
-            var view = new EquipmentViewData { isHistoryVisible = historyVisible };
+            var view = new EquipmentViewData { isHistoryVisible = historyVisible, isE2Visible = e2Visible };
             foreach (var prop in DLSQLUtil.ColumnProperties(typeof(Equipment)))
                 prop.SetValue(view, prop.GetValue(e));
             return view;
