@@ -86,6 +86,7 @@ namespace BRILARIA.RFS.Tests.App
             // Done before the requirements are met opens them; Save checks them
             string requirements = await _phone.Run("pick pages 4", "pick pckPaymentStatus 1", "tap btnPaymentDone");
             Assert.Contains("[0] Store manager on site", requirements);
+            Assert.DoesNotMatch("pckJobComplete|txtResolution", requirements); // Vixxo's and ServiceChannel's, which a CG save ignores
             Assert.Contains("!! alert: Field Service / Select Repair Category", await _phone.Run("tap btnSave"));
             await _phone.Run("answer Ok", "type lstCustomFields[0].entry Rita Gomez", "type lstCustomFields[1].entry 55", "pick lstCustomFields[2].picker 1",
                 "type lstProcedureSteps[0].entry 118", "pick pckRepairCategory 0", "pick pckRepairCode 1", "tap btnSave", "tap btnPaymentDone");
