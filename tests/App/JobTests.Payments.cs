@@ -30,7 +30,8 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("EQ-1009 | Unit Id : | AHU-9", units);
 
             var eq1001 = Regex.Match(units, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
-            await _phone.Run("row listEquip " + eq1001.Groups[1].Value, "answer Enter Readings", "type txtEF1 42", "tap btnOK");
+            Assert.Contains("label labelEF1: Static pressure", await _phone.Run("row listEquip " + eq1001.Groups[1].Value, "answer Enter Readings"));
+            await _phone.Run("type txtEF1 42", "tap btnOK");
 
             var onOrder = await ServiceRows<Equipment>(3, "SELECT * FROM Equipment WHERE wono = ? ORDER BY equipcode", "W5001");
             Assert.Equal(new[] { "EQ-1001", "EQ-1002", "EQ-1009" }, onOrder.Select(u => u.equipcode));

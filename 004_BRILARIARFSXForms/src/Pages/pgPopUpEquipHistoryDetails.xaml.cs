@@ -71,6 +71,14 @@ namespace BRILARIA.RFS.XForms.Pages
                     _IsUpdate = true;
                 this.BindingContext = objEnterReadingData == null ? new EquipHistoryDetailsViewData() : objEnterReadingData;
 
+                EquipType equipType;
+                using (var sqle = new EquipTypeSQL())
+                    equipType = sqle.GetEquipType(_sys);
+                var labelEF = new[] { labelEF1, labelEF2, labelEF3, labelEF4, labelEF5, labelEF6, labelEF7, labelEF8, labelEF9, labelEF10, labelEF11, labelEF12, labelEF13, labelEF14, labelEF15, labelEF16, labelEF17, labelEF18, labelEF19, labelEF20 };
+                var extrafield = new[] { equipType?.extrafield1, equipType?.extrafield2, equipType?.extrafield3, equipType?.extrafield4, equipType?.extrafield5, equipType?.extrafield6, equipType?.extrafield7, equipType?.extrafield8, equipType?.extrafield9, equipType?.extrafield10, equipType?.extrafield11, equipType?.extrafield12, equipType?.extrafield13, equipType?.extrafield14, equipType?.extrafield15, equipType?.extrafield16, equipType?.extrafield17, equipType?.extrafield18, equipType?.extrafield19, equipType?.extrafield20 };
+                for (int i = 0; i < labelEF.Length; i++)
+                    labelEF[i].Text = extrafield[i];
+
             }
             catch (Exception ex)
             {
