@@ -110,6 +110,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             pnlPayments.IsVisible = true;
                             btnPayDepartEmail.IsVisible = _paymentDetails.isDepartEmail;
                             DefaultSelectionOfOnAccount(_paymentDetails.isaccount, _paymentDetails.isaccountedit);
+                            _isAccount = _paymentDetails.isaccount;
+                            _isAccountedit = _paymentDetails.isaccountedit;
                             
                             btnPrint.IsVisible = isSo_Sa_Signed && !UserConstants.userid.laserprintertype.ToLower().Equals("none");
                             var isQuoteStatus = _objDlSQLCommon.FetchBooleanFeild("SODetail", "QuoteStatus",
