@@ -22,6 +22,11 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// <summary>The transaction types that add a part line of a service order.</summary>
         private static readonly string[] PartLineTypes = { "Item", "FlatItem", "FlatRate", "KitItem", "KitItemLine" };
 
+        /// <summary>The transaction types of the call page's Parts, Labor and Equipment tabs (SyncPartsDone, SyncLaborDone, SyncEquipmentsDone).</summary>
+        private static readonly string[] PartTypes = PartLineTypes.Concat(new[] { "ItemUnitNo" }).ToArray();
+        private static readonly string[] LaborTypes = { "Time", "LaborUnitNo" };
+        private static readonly string[] EquipmentTypes = { "Equip", "Equip_History", "WorkDoneEquip" };
+
         /// <summary>Sets the login the pushes are made with (pgMenu, after login); the service for the calls made with it.</summary>
         public static SyncService Instance(IProperties prop)
         {
@@ -36,7 +41,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// after the helpers' refresh: they reload; SubscribeRefreshFileRoom after the File Room's refresh (ForceSync): it
         /// lists the call's files again; SyncNextCall after the call page's refresh (CallSpecificSync): it downloads the call or the
         /// day; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
-        /// the call page goes on to the next call).
+        /// the call page goes on to the next call; after the push of a completed call (TransactionAndRevsie), SyncNextRevisedWoDone:
+        /// the call page lists the revised calls and loads the next one).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
         {
@@ -88,6 +94,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
                 || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
+            if (type == SyncCallType.TransactionAndRevsie)
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncNextRevisedWoDone.ToString());
         }
 
         /// <summary>As SyncTransactionData; the caller continues once the push is over.</summary>
@@ -142,6 +150,17 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     if (pending.Any(p => PartLineTypes.Contains(p.TransactionType) && p.TransactionMode == "Add" && p.WoNo == AppConstants.CurrentWo?.wono
                                          && results.Any(r => r.Status && r.ClientRowId == p.ClientRowId)))
                         MessagingCenter.Send(new SyncService(), MessageCenterKeys.SyncPartsRefreshCall.ToString());
+                    // the call page lists the tab of the lines the service took again (its handlers only read the device)
+                    var sent = pending.Where(p => results.Any(r => r.Status && r.ClientRowId == p.ClientRowId)).Select(p => p.TransactionType).ToList();
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        if (sent.Any(PartTypes.Contains))
+                            MessagingCenter.Send(new SyncService(), MessageCenterKeys.SyncPartsDone.ToString());
+                        if (sent.Any(LaborTypes.Contains))
+                            MessagingCenter.Send(new SyncService(), MessageCenterKeys.SyncLaborDone.ToString());
+                        if (sent.Any(EquipmentTypes.Contains))
+                            MessagingCenter.Send(new SyncService(), MessageCenterKeys.SyncEquipmentsDone.ToString());
+                    });
                     LoggingService.Log($"SyncService {type}{(string.IsNullOrEmpty(wono) ? "" : " " + wono)}: posted {pending.Count}, accepted {accepted}"
                         + (string.IsNullOrEmpty(client._StrErrorMsg) ? "" : ", " + client._StrErrorMsg));
                     return accepted;
@@ -159,6 +178,26 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.SYNCCOMPLETED.ToString(), wono ?? "");
                 // the pages showing what was queued read it again (pgShowPOLines)
                 Xamarin.Forms.MessagingCenter.Send(new SyncService(), BRILARIA.RFS.Util.Messages.MessageCenterKeys.Refresh.ToString());
+                // the call page shows its DeSync labels while rows of its call are unsent or refused
+                SendCallUnsent();
+            }
+        }
+
+        private static void SendCallUnsent()
+        {
+            try
+            {
+                var wono = AppConstants.CurrentWo?.wono;
+                if (string.IsNullOrEmpty(wono))
+                    return;
+                bool unsent;
+                using (var sql = TransactionSQL.Instance())
+                    unsent = sql.FetchSoBasedTransaction(wono).Count > 0;
+                MessagingCenter.Send(new SyncService(), "IsSyncTrans", unsent);
+            }
+            catch (Exception ex)
+            {
+                LoggingService.ErrorLog(ex, "SyncService.SendCallUnsent");
             }
         }
     }
