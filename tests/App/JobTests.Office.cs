@@ -75,6 +75,9 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Run("answer Save On Server");
             Assert.Single(DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
                 "SELECT * FROM TransactionItem WHERE TransactionType = 'SavedForms' AND TransactionMode = 'UploadFile' AND WoNo = 'W5001' AND TransData LIKE ?", "%|Terms-W5001-1.pdf|%"));
+            // the upload stays queued (the PDF stand-in leaves no file): after a push the call page says so (IsSyncTrans)
+            await _phone.CallPage();
+            Assert.Contains("lblDeSyncStatus: Changes of this call not synced", await _phone.WaitFor("lblDeSyncStatus: Changes of this call not synced"));
         }
 
         [Fact, Step(220)]
