@@ -192,7 +192,7 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     return;
                 bool unsent;
                 using (var sql = TransactionSQL.Instance())
-                    unsent = sql.FetchSoBasedTransaction(wono).Count > 0;
+                    unsent = sql.GetSyncTransactionList(false).Any(t => t.WoNo == wono);
                 MessagingCenter.Send(new SyncService(), "IsSyncTrans", unsent);
             }
             catch (Exception ex)
