@@ -89,8 +89,20 @@ namespace BRILARIA.RFS.Tests.App
         }
 
         [Fact, Step(410)]
-        public async Task J10_W5001_is_acknowledged_travelled_with_the_odometer_started_done_and_departed()
+        public async Task J10_W5001_travel_is_undone_then_it_is_acknowledged_travelled_with_the_odometer_started_done_and_departed()
         {
+            Func<SOSchedule> service = () => _phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5001' and lineno = 1").Single();
+            // mobile tracking off (the seed's): the travel ends with the progress gone; Undo Travel makes the call NOTIFY again, as before its acknowledge
+            await _phone.OpenCall("W5001");
+            string screen = await AnswerDevicePrompts(await _phone.Run("tap btnAcknowledge", "tap btnTravel"));
+            Assert.Contains("txtStatus: TRAVELING", screen);
+            Assert.DoesNotContain("!! android progress", screen);
+            await AnswerDevicePrompts(await _phone.Run("tap btnUndoTravel", "answer Ok"));
+            screen = await _phone.Run("tap btnClose");
+            Assert.Contains("txtStatus: NOTIFY", screen);
+            Assert.Contains("button btnAcknowledge", screen);
+            Assert.True(await _phone.Until(() => service().statuscall == "NOTIFY" && !service().dispatched));
+
             // the company turns on mobile tracking with the odometer for T100; the next login brings it to the phone
             _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 1") +
                 db.Execute("update Userid set enableMobileTrack = 1, requireOdometer = 1 where userid = 'T100'"));
@@ -100,11 +112,10 @@ namespace BRILARIA.RFS.Tests.App
                 await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
                 await _phone.MasterDataDownloaded();
                 await _phone.OpenCall("W5001");
-                Func<SOSchedule> service = () => _phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5001' and lineno = 1").Single();
                 Func<SOSchedule> phone = () => DLSQLUtil._GetConnection.Query<SOSchedule>("SELECT * FROM [SOSchedule] WHERE [wono] = 'W5001' AND [lineno] = 1").Single();
                 Func<SoLog> log = () => _phone.Rows<SoLog>("select * from SoLog where dispno = 'W5001' and lineno = 1").Single();
 
-                string screen = await _phone.Run("tap btnAcknowledge");
+                screen = await _phone.Run("tap btnAcknowledge");
                 Assert.Contains("txtStatus: ACKNOWLEDGE", screen);
                 Assert.True(await _phone.Until(() => service().statuscall == "ACKNOWLEDGE"));
                 Assert.Equal(phone().acknowledged, service().acknowledged);

@@ -200,12 +200,12 @@ namespace BRILARIA.RFS.Tests.Schedule
             using (var sql = new SOScheduleSQL())
             {
                 var line = sql.FetchSOSchedule("W5002", "1");
-                Assert.Equal("", line.statuscall);
+                Assert.Equal("NOTIFY", line.statuscall);
                 Assert.False(line.dispatched);
                 Assert.Null(sql.CheckDispatchedCall("W5001", 1, Today));
             }
             await SyncService.SyncTransactionData(SyncCallType.Manual, "W5002");
-            Assert.Equal("", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5002'"));
+            Assert.Equal("NOTIFY", Server<string>("SELECT statuscall FROM SOSchedule WHERE wono = 'W5002'"));
             Assert.Equal(0, Server<int>("SELECT dispatched FROM SOSchedule WHERE wono = 'W5002'"));
         }
 

@@ -141,8 +141,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     finally
                     {
-                        if (!NetworkIndicator.GetNetworkStatus())
-                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     }
                 });
             });

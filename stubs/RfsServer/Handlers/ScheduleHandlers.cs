@@ -563,10 +563,10 @@ namespace RfsServer.Handlers
             return ApplyResult.Ok($"{item.WoNo} helper {tech} {mode}.");
         }
 
-        /// <summary>UNDO: the travel is taken back; the line is no longer dispatched and has no status.</summary>
+        /// <summary>UNDO: the travel is taken back; the line is no longer dispatched and is NOTIFY again, as before it was acknowledged.</summary>
         private static ApplyResult ApplyUndo(SQLiteConnection db, TransactionItem item)
         {
-            int changed = db.Execute("update SOSchedule set statuscall = '', dispatched = 0, received = '', traveldate = '' where wono = ? and lineno = ?",
+            int changed = db.Execute("update SOSchedule set statuscall = 'NOTIFY', dispatched = 0, received = '', traveldate = '' where wono = ? and lineno = ?",
                 item.WoNo, item.ScheduleLineNo);
             if (changed == 0)
                 return ApplyResult.Refused($"Service order {item.WoNo} line {item.ScheduleLineNo} is not scheduled.");

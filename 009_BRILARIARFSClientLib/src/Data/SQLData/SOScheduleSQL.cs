@@ -441,7 +441,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
 
         /// <summary>
         /// Records a status change with its times: DONE (done time, done date, payment status), SUSPENDED /
-        /// COMPL (done and departed), UNDO (the travel is taken back: the line is no longer dispatched).
+        /// COMPL (done and departed), UNDO (the travel is taken back: the line is no longer dispatched and is NOTIFY again, as before it was acknowledged).
         /// </summary>
         public int UpdateStatusCall(string wono, string lineno, string type, string statuscall, string doneTime, string departedTime,
             string doneDate, string paymentStatus, string utcDone, string utcDeparted)
@@ -457,7 +457,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
             }
             if (status == "UNDO")
             {
-                Set("statuscall", "");
+                Set("statuscall", "NOTIFY");
                 Set("dispatched", 0);
                 Set("received", "");
                 Set("utcreceived", "");
