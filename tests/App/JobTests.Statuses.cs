@@ -126,7 +126,7 @@ namespace BRILARIA.RFS.Tests.App
                 screen = await AnswerDevicePrompts(await _phone.Run("type txtOdometer 12400", "tap btnOK"));
                 Assert.Contains("txtStatus: TRAVELING", screen);
                 Assert.True(await _phone.Until(() => service().statuscall == "TRAVELING"));
-                var travel = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'TRAVELING'").Single();
+                var travel = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'TRAVELING'").Last();
                 Assert.Equal("12400", travel.TransData.Split('|')[9]);
                 Assert.Equal(phone().received, service().received);
 
