@@ -65,9 +65,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("QUOTE", "PM", "C1000"), (stored.statuscall, stored.calltype, stored.custno));
             Assert.Equal(quote, _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", wono).Single().splitdoc);
 
+            // another call and back: the phone's SODetail of the new SO came down with the WO line's type, so the quote's
+            // splitdoc found it; the button opens the quote and makes no second one
+            await _phone.Run("answer Ok");
+            await _phone.OpenCall("W5001");
+            Assert.Contains("button btnCreateQuote: View Split SO", await _phone.OpenCall(wono));
+            Assert.Contains("AC01    " + quote + "-0", await _phone.Run("tap btnCreateQuote"));
+            Assert.Equal(new[] { quote }, _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE statuscall = 'QUOTE' AND wono > ?", wono).Select(s => s.wono));
+            Assert.Equal(quote, _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", wono).Single().splitdoc);
+            Assert.Contains("AC01    " + wono + "-1", await _phone.OpenCall(wono));
+
             // as on a phone that did not make the quote: its SODetail comes down with the WO line's call at the next login
             DLSQLUtil._GetConnection.Execute("DELETE FROM [SODetail] WHERE [wono] = ?", quote);
-            await _phone.Run("answer Ok");
             await _phone.Menu("Log Out");
             await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
             await _phone.MasterDataDownloaded();

@@ -408,7 +408,8 @@ namespace RfsServer.Handlers
                 var order = new SoDetail
                 {
                     wono = no,
-                    // no order type: the order is the call of whichever schedule line (SO or WO) it is given
+                    // no order type: the order is the call of whichever schedule line (SO or WO) it is given, and its
+                    // details reach the phone with that line's type (TechnicianHandlers.CallDetails)
                     wotype = "",
                     custno = cust.custno,
                     chargecust = string.IsNullOrWhiteSpace(e.ChargeCust) ? cust.chargecust : e.ChargeCust,

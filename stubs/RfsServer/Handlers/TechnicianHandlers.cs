@@ -80,7 +80,8 @@ namespace RfsServer.Handlers
         /// <summary>
         /// /ServiceOrderPartsEquipmentTimelineDetails: every list of the answer is filled from the store table of
         /// its row class, for the service order asked (rows whose wono is woNo). A list whose table the seed
-        /// does not hold (or that has no wono column) comes back empty.
+        /// does not hold (or that has no wono column) comes back empty. An order without a type (a new SO) comes
+        /// with the type of the schedule line asked (SchlineNo), the call it is on the phone.
         /// </summary>
         private static object CallDetails(ServiceOrderPartsEquipmentTimelineDetailsRequest request, RouteCall call)
         {
@@ -88,6 +89,7 @@ namespace RfsServer.Handlers
             call.Store.Use(db =>
             {
                 bool known = db.ExecuteScalar<int>("select count(*) from SoDetail where wono = ?", request.woNo) > 0;
+                string lineType = db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", request.woNo, request.SchlineNo).FirstOrDefault()?.type;
                 foreach (var prop in typeof(ServiceOrderPartsEquipmentTimelineDetails).GetProperties())
                 {
                     if (!prop.PropertyType.IsGenericType || prop.PropertyType.GetGenericTypeDefinition() != typeof(List<>))
@@ -97,6 +99,8 @@ namespace RfsServer.Handlers
                     if (known && TableHasColumn(db, rowType.Name, "wono"))
                         foreach (var row in db.Query(db.GetMapping(rowType), $"select * from \"{rowType.Name}\" where wono = ?", request.woNo))
                             list.Add(row);
+                    foreach (var order in list.OfType<SoDetail>().Where(o => string.IsNullOrEmpty(o.wotype)))
+                        order.wotype = lineType ?? order.wotype;
                     prop.SetValue(answer, list);
                 }
             });
