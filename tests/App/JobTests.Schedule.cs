@@ -13,14 +13,22 @@ namespace BRILARIA.RFS.Tests.App
     public partial class JobTests
     {
         [Fact, Step(50)]
-        public async Task J05_A_note_synced_from_the_transaction_log_leaves_the_queue_and_the_service_log_lists_the_call()
+        public async Task J05_A_note_queued_with_sync_off_stays_through_a_login_and_synced_it_leaves_the_queue_and_the_service_log_lists_the_call()
         {
             const string note = "Filter rattles, check the belt";
+            await _phone.Menu("Transaction Log");
+            await _phone.Run("tap syncImage", "answer Yes");
             await _phone.OpenCall("W5001");
             await _phone.Run("tap NotesToolBarItem", "tap btnEditNotes", "type txtSOCmnts " + note, "tap btnSave", "tap btnClose");
 
+            // the login's download keeps the call's rows while its note is queued
+            await _phone.Menu("Log Out");
+            await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
+            await _phone.MasterDataDownloaded();
+            Assert.Equal(note, DLSQLUtil._GetConnection.Query<SoDetail>("SELECT * FROM [SoDetail] WHERE [wono] = ?", "W5001").Single().comments);
+
             await _phone.Menu("Transaction Log");
-            await _phone.Run("tap btnSyncData");
+            await _phone.Run("tap syncImage", "answer Yes", "tap btnSyncData");
             Assert.Contains("Trans type : | CallNotes | Sync : | True", await _phone.WaitFor("Trans type : | CallNotes | Sync : | True"));
             Assert.All(DLSQLUtil._GetConnection.Query<TransactionItem>("SELECT * FROM [TransactionItem] WHERE [TransactionType] = 'CallNotes'"),
                 row => Assert.True(row.IsUpdate));

@@ -357,7 +357,7 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>
         /// Downloads one service order's details (SoDetail, equipment, parts, labour, contacts ...) and the
-        /// helpers of the line into the local tables, replacing their rows. 1 = done, 0 = the service has no such order, -1 = failed.
+        /// helpers of the line into the local tables, replacing their rows (not the call's, while sync is off and rows of it are queued). 1 = done, 0 = the service has no such order, -1 = failed.
         /// </summary>
         public async Task<int> GetScheduleDetails(string wono, int lineno, string servicecall_date, string type)
         {
@@ -378,6 +378,11 @@ namespace BRILARIA.RFS.ClientLib
                     return 0;
                 }
                 var helpers = await Call(ServiceUrl, Technician(new HelperScheduleRequest { WoNo = wono, LineNo = lineno, strType = type, Sdate = servicecall_date })).ConfigureAwait(false);
+                // while sync is off (Transaction Log) the call's queued rows have not reached the service, and the login's push
+                // sent none: the call keeps its own detail rows, as the service's copy lacks them
+                bool keepLocal;
+                using (var sql = Data.SQLData.TransactionSQL.Instance())
+                    keepLocal = !AppConstants.CanSyncData && sql.FetchSoBasedTransaction(wono).Count > 0;
 
                 var conn = DLSQLUtil._GetConnection;
                 lock (DLSQLUtil.DbLock)
@@ -395,6 +400,8 @@ namespace BRILARIA.RFS.ClientLib
                                 LoggingService.Log($"ClientService.GetScheduleDetails: no local table {table} for {prop.Name}.");
                                 continue;
                             }
+                            if (keepLocal && rowType.GetProperty("wono") != null)
+                                continue;
                             if (rowType.GetProperty("wono") != null)
                                 conn.Execute("DELETE FROM [" + table + "] WHERE [wono] = ?", wono);
                             foreach (var row in rows)
