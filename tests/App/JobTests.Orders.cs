@@ -76,6 +76,16 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("AC01    " + quote + "-0", split);
             Assert.DoesNotContain("!! android progress", split);
 
+            // opening the quote queues its line 0's NOTIFY; the service takes it (no such line to change): the queue
+            // empties of the quote's rows, none refused, the quote stays QUOTE and its call page shows no DeSync label
+            Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.ExecuteScalar<int>(
+                "SELECT COUNT(*) FROM [TransactionItem] WHERE [WoNo] = ? AND [IsUpdate] = 0", quote) == 0
+                && _phone.Rows<RfsServer.ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ? and ScheduleLineNo = 0", quote).Any()
+                && !_phone.Screen.Show().Contains("lblDeSyncStatus: Changes of this call not synced")));
+            Assert.All(_phone.Rows<RfsServer.ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ?", quote), r => Assert.True(r.Applied, r.Message));
+            Assert.Equal("QUOTE", _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", quote).Single().statuscall);
+            Assert.Contains("AC01    " + quote + "-0", await _phone.Run("show"));
+
             // W5001 is the working call again for the jobs after this one
             Assert.Contains("AC01    W5001-1", await _phone.OpenCall("W5001"));
         }

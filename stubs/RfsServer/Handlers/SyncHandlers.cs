@@ -122,6 +122,9 @@ namespace RfsServer.Handlers
 
             var line = db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", item.WoNo, item.ScheduleLineNo)
                 .FirstOrDefault(s => string.IsNullOrEmpty(item.WOType) || string.Equals(s.type, item.WOType, StringComparison.OrdinalIgnoreCase));
+            // a split SO (the quote) opens on the phone as a line 0 of its own, which the service has not scheduled: nothing to change
+            if (line == null && item.ScheduleLineNo == 0 && db.ExecuteScalar<int>("select count(*) from SoDetail where splitdoc = ?", item.WoNo) > 0)
+                return ApplyResult.Ok($"{item.WoNo} {item.TransactionMode}.");
             if (line == null)
                 return ApplyResult.Refused($"Service order {item.WoNo} line {item.ScheduleLineNo} is not scheduled.");
 
