@@ -30,7 +30,9 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("EQ-1009 | Unit Id : | AHU-9", units);
 
             var eq1001 = Regex.Match(units, @"\[(\d+)\] Equip Code : \| EQ-1001 \|");
-            Assert.Contains("label labelEF1: Static pressure", await _phone.Run("row listEquip " + eq1001.Groups[1].Value, "answer Enter Readings"));
+            string readings = await _phone.Run("row listEquip " + eq1001.Groups[1].Value, "answer Enter Readings");
+            // the readings come in number order: reading 2's row right after reading 1's
+            Assert.Matches(@"label labelEF1: Static pressure\r?\n +entry txtEF1: .*\r?\n +label labelEF2\r?\n", readings);
             await _phone.Run("type txtEF1 42", "tap btnOK");
 
             var onOrder = await ServiceRows<Equipment>(3, "SELECT * FROM Equipment WHERE wono = ? ORDER BY equipcode", "W5001");
