@@ -93,6 +93,7 @@ namespace BRILARIA.RFS.Tests.App
                 && !_phone.Screen.Show().Contains("lblDeSyncStatus: Changes of this call not synced")));
             Assert.All(_phone.Rows<RfsServer.ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ?", quote), r => Assert.True(r.Applied, r.Message));
             Assert.Equal("QUOTE", _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", quote).Single().statuscall);
+            Assert.Equal("WO", DLSQLUtil._GetConnection.Query<SoDetail>("SELECT * FROM [SODetail] WHERE [wono] = ?", quote).Single().wotype);
             Assert.Contains("AC01    " + quote + "-0", await _phone.Run("show"));
 
             // W5001 is the working call again for the jobs after this one

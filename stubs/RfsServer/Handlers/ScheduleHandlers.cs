@@ -406,6 +406,7 @@ namespace RfsServer.Handlers
                     chargecust = order?.chargecust,
                     servcode = order?.servcode,
                     divcode = order?.divcode,
+                    unitno = order?.equipno ?? "",
                     sdesc = order?.complaint ?? request.comments,
                     urgency = request.urgency,
                     timeslotid = request.timeSlotId,

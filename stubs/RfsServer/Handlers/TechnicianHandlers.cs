@@ -89,7 +89,9 @@ namespace RfsServer.Handlers
             call.Store.Use(db =>
             {
                 bool known = db.ExecuteScalar<int>("select count(*) from SoDetail where wono = ?", request.woNo) > 0;
-                string lineType = db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", request.woNo, request.SchlineNo).FirstOrDefault()?.type;
+                // a split SO (the quote) has no schedule line: the phone opens it as a WO line 0 of its own
+                string lineType = db.Query<SOSchedule>("select * from SOSchedule where wono = ? and lineno = ?", request.woNo, request.SchlineNo).FirstOrDefault()?.type
+                    ?? (request.SchlineNo == 0 && db.ExecuteScalar<int>("select count(*) from SoDetail where splitdoc = ?", request.woNo) > 0 ? "WO" : null);
                 foreach (var prop in typeof(ServiceOrderPartsEquipmentTimelineDetails).GetProperties())
                 {
                     if (!prop.PropertyType.IsGenericType || prop.PropertyType.GetGenericTypeDefinition() != typeof(List<>))
