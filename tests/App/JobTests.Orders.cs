@@ -5,6 +5,7 @@ using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 using BRILARIA.RFS.ClientLib.Data;
+using RfsServer;
 using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
@@ -89,9 +90,9 @@ namespace BRILARIA.RFS.Tests.App
             // empties of the quote's rows, none refused, the quote stays QUOTE and its call page shows no DeSync label
             Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.ExecuteScalar<int>(
                 "SELECT COUNT(*) FROM [TransactionItem] WHERE [WoNo] = ? AND [IsUpdate] = 0", quote) == 0
-                && _phone.Rows<RfsServer.ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ? and ScheduleLineNo = 0", quote).Any()
+                && _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ? and ScheduleLineNo = 0", quote).Any()
                 && !_phone.Screen.Show().Contains("lblDeSyncStatus: Changes of this call not synced")));
-            Assert.All(_phone.Rows<RfsServer.ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ?", quote), r => Assert.True(r.Applied, r.Message));
+            Assert.All(_phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = ?", quote), r => Assert.True(r.Applied, r.Message));
             Assert.Equal("QUOTE", _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", quote).Single().statuscall);
             Assert.Equal("WO", DLSQLUtil._GetConnection.Query<SoDetail>("SELECT * FROM [SODetail] WHERE [wono] = ?", quote).Single().wotype);
             Assert.Contains("AC01    " + quote + "-0", await _phone.Run("show"));

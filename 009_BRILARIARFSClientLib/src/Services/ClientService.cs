@@ -9,6 +9,7 @@ using ALNOVIA.RFS.Mobile.Services.Common.WebServices;
 using BRILARIA.RFS.ClientLib.ClientSDK;
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 using BRILARIA.RFS.ClientLib.Data;
+using BRILARIA.RFS.ClientLib.Data.SQLData;
 using ServiceStack;
 using SQLite;
 
@@ -357,7 +358,8 @@ namespace BRILARIA.RFS.ClientLib
 
         /// <summary>
         /// Downloads one service order's details (SoDetail, equipment, parts, labour, contacts ...) and the
-        /// helpers of the line into the local tables, replacing their rows (not the call's, while sync is off and rows of it are queued). 1 = done, 0 = the service has no such order, -1 = failed.
+        /// helpers of the line into the local tables, replacing their rows (not the call's, while sync is off and rows
+        /// of it are queued). 1 = done, 0 = the service has no such order, -1 = failed.
         /// </summary>
         public async Task<int> GetScheduleDetails(string wono, int lineno, string servicecall_date, string type)
         {
@@ -381,7 +383,7 @@ namespace BRILARIA.RFS.ClientLib
                 // while sync is off (Transaction Log) the call's queued rows have not reached the service, and the login's push
                 // sent none: the call keeps its own detail rows, as the service's copy lacks them
                 bool keepLocal;
-                using (var sql = Data.SQLData.TransactionSQL.Instance())
+                using (var sql = TransactionSQL.Instance())
                     keepLocal = !AppConstants.CanSyncData && sql.FetchSoBasedTransaction(wono).Count > 0;
 
                 var conn = DLSQLUtil._GetConnection;
