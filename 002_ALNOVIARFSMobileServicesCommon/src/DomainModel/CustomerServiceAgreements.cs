@@ -5,7 +5,7 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.DomainModel {
         {
         }
 
-        public CustomerServiceAgreements(string id) : base(" CustomerServiceAgreements", id) {
+        public CustomerServiceAgreements(string id) : base("CustomerServiceAgreements", id) {
         }
 
         public List<CustomerServiceAgreement> serviceagreementlist { get; set; }
