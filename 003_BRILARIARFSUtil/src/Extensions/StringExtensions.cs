@@ -30,7 +30,7 @@ namespace BRILARIA.RFS.Util.Extensions
 
         public static string IsNullStringSetDecimalZero(this string value)
         {
-            return value.IsNotNullString() ? string.Format(CultureInfo.InvariantCulture, "{0:N2}", value) : "0.00";
+            return value.IsNotNullString() ? string.Format(CultureInfo.InvariantCulture, "{0:N2}", value.ConvertToDecimal()) : "0.00";
         }
 
         public static string ConvertDecimalToStringSet4Decimals(this decimal value)
@@ -44,7 +44,7 @@ namespace BRILARIA.RFS.Util.Extensions
             {
                 return "0.0000";
             }
-            return value.IsNotNullString() ? string.Format(CultureInfo.InvariantCulture, "{0:0.0000}", value) : "0.0000";
+            return value.IsNotNullString() ? string.Format(CultureInfo.InvariantCulture, "{0:0.0000}", value.ConvertToDecimal()) : "0.0000";
         }
 
         public static string IsNullStringSetBlank(this string value)
@@ -95,7 +95,7 @@ namespace BRILARIA.RFS.Util.Extensions
             }
             else if(value.StartsWith(".")) 
             {
-                return "0.";
+                return "0" + value;
             }
             else if (value.Contains("."))
             {
@@ -208,7 +208,7 @@ namespace BRILARIA.RFS.Util.Extensions
         {
             if (ipDateTimeOffset.IsNullString() || ipDateTimeOffset == "1/1/1900 12:00:00 AM +00:00")
             {
-                return ipDateTimeOffset.ToString();
+                return ipDateTimeOffset;
             }
             else if(ipDateTimeOffset.Length <= 14)
             {
