@@ -18,7 +18,7 @@ namespace BRILARIA.RFS.Util.Extensions
 
         public static Decimal ConvertToDoubleToDecimal(this Double value)
         {
-            return Decimal.Parse(value.ToString(), System.Globalization.CultureInfo.InvariantCulture);
+            return Convert.ToDecimal(value);
         }
 
         public static string StringtoTimeFormat(this string value)
@@ -50,8 +50,8 @@ namespace BRILARIA.RFS.Util.Extensions
             }
             else
             {
-                var hour = value.Substring(0, 2).ConvertToDecimal();
-                var min = value.Substring(2).ConvertToDecimal();
+                var hour = value.Substring(0, Math.Min(2, value.Length)).ConvertToDecimal();
+                var min = value.Substring(Math.Min(2, value.Length)).ConvertToDecimal();
                 var time = (hour * 60) + min;
 
                 return time;
