@@ -56,6 +56,11 @@ namespace BRILARIA.RFS.Util.Formatters
             while (inString.Length > 0)
             {
                 int reqlength = inString.Length >= lineLength ? lineLength : inString.Length;
+                if (inString.Length <= lineLength)
+                {
+                    result.Add(inString);
+                    break;
+                }
                 var res = inString.Substring(0, reqlength).LastIndexOfAny(new char[] { ' ', '.', '\t' });
                 if (res == -1)
                 {
@@ -64,7 +69,7 @@ namespace BRILARIA.RFS.Util.Formatters
                 }
                 else
                 {
-                    result.Add(inString.Substring(0, res));
+                    result.Add(inString.Substring(0, inString[res] == '.' ? res + 1 : res));
                     inString = inString.Substring(res + 1);
                 }
             }
