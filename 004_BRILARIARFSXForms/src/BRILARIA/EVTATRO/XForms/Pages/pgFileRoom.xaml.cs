@@ -513,11 +513,13 @@ namespace BRILARIA.RFS.XForms.Pages
                             Stream streamData = await pickfile.OpenReadAsync();
                             if ((streamData.Length / 1000000) > 50)
                             {
+                                streamData.Dispose();
                                 await DisplayAlert("Field Service", "File Size should not exceed 50MB", "Ok");
                                 return;
                             }
 
                             byte[] bArr;
+                            using (streamData)
                             using (var memory = new MemoryStream())
                             {
                                 await streamData.CopyToAsync(memory);
@@ -712,9 +714,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
             }
-            catch
+            catch (Exception ex)
             {
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();               
+                DisplayAlertMessage(ex);
             }
         }
 
@@ -953,6 +956,10 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
                 this.DisplayAlertMessage(ex);
             }
         }
@@ -963,8 +970,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await this.DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                 });
+                return;
             }
 
             using (TransactionSQL transactionSql = TransactionSQL.Instance())
@@ -987,7 +996,13 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith(t =>
+                if (AppConstants.CurrentWo == null)
+                {
+                    return;
+                }
+
+                using (ClientService refreshClientService = new ClientService())
+                await refreshClientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith(t =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
