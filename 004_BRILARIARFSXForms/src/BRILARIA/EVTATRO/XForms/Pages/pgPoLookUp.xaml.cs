@@ -41,7 +41,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			lblPoTitle = new Label
 			{
 				FontAttributes = FontAttributes.Bold,
-				TextColor = colorBackground,
+				TextColor = buttonTextColor,
 				HorizontalOptions = LayoutOptions.Center,
 				HorizontalTextAlignment = TextAlignment.Center
 			};
