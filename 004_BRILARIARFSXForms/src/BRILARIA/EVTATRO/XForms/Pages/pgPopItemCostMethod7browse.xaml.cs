@@ -17,6 +17,7 @@ namespace BRILARIA.RFS.XForms.Pages
     public partial class pgPopItemCostMethod7browse : Rg.Plugins.Popup.Pages.PopupPage
     {
         bool _isAdd;
+        bool _insertFailed;
         decimal _itemCost;
         decimal _givenCost;
         string _itemNo;
@@ -87,6 +88,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 }
                 InsertSerials(histCost, _givenCost, _itemCost, _itemNo, _lineNo, _isAdd);
+                if (_insertFailed)
+                    return;
                 await Navigation.PopAllPopupAsync();
             }
             catch (Exception ex)
@@ -97,6 +100,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         public void InsertSerials(List<SerialItemsViewModelCM7> objSelectedItem, decimal givenCost, decimal itemCost, string itemNo, string lineNo, bool isAdd)
         {
+            _insertFailed = false;
             try
             {
                 string str = string.Empty;
@@ -150,6 +154,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                _insertFailed = true;
                 DisplayAlertMessage(ex);
             }
         }
