@@ -124,9 +124,10 @@ namespace BRILARIA.RFS.XForms.Pages
                                 }
                             }
                         }
-                        catch (Exception)
+                        catch (Exception ex)
                         {
-
+                            this.btnDone.IsEnabled = true;
+                            DisplayAlertMessage(ex);
                         }
                     }
                 });
@@ -174,6 +175,13 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     MessagingCenter.Send<PrismpayWebViewMessage, PrismpayResponse.TokenData>(new PrismpayWebViewMessage { Result = _strResult, isDepart = isDepart, isEmail = isEmail, paytype = payType, status = status, isUnapplied = isUnapplied, isOneTimeCharge = isOneTimeCharge }, MessageCenterKeys.PrismPayMessageKey.ToString(), tokendate);
                     await Navigation.PopAllPopupAsync();
+                }
+                else
+                {
+                    string msg = "Unable to save this credit card in the secure gateway. This could indicate a problem with how the card details were entered or the card itself is not good. Please try inputting the card info once more and if the same message is received, you will need to use a different card.";
+                    btnDone.IsEnabled = true;
+                    await DisplayAlert("Field Service", msg, "Ok");
+                    await Navigation.PopPopupAsync(false);
                 }
             }
         }
