@@ -94,7 +94,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 VerticalOptions = LayoutOptions.FillAndExpand, VerticalTextAlignment = TextAlignment.Start,
                 LineBreakMode = LineBreakMode.NoWrap};
             memo1.SetBinding(Label.TextProperty, "memo1");
-            Grid.SetColumnSpan(memo1, 2);
+            Grid.SetColumnSpan(memo1, 1);
             var markmemosub = new TapGestureRecognizer { NumberOfTapsRequired = 1 };
             markmemosub.Tapped += openMarkMemoDetails;
             memo1.GestureRecognizers.Add(markmemosub);
