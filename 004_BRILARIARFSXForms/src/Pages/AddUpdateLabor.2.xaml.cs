@@ -52,7 +52,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (timpckbillStopTime.Text?.Length == 5 && _isTimePicker && _isBillType)
                     {
-                        if (!timpckbillStartTime.Text.IsValidTime()) return;
+                        if (!timpckbillStartTime.Text.IsValidTime() || !timpckbillStopTime.Text.IsValidTime()) return;
                         _isTimePicker = false;
                         GetHrsTypeWithShift(timpckbillStartTime.Text.Split(':')[0].ConvertToInt(), timpckbillStartTime.Text.Split(':')[1].ConvertToInt(), timpckbillStopTime.Text.Split(':')[0].ConvertToInt(), timpckbillStopTime.Text.Split(':')[1].ConvertToInt());
                         UpdateLabourCode(true);
@@ -78,7 +78,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (timpckbillStopTime.Text?.Length == 5 && _isTimePicker && _isBillType)
                     {
-                        if (!timpckbillStopTime.Text.IsValidTime()) return;
+                        if (!timpckbillStartTime.Text.IsValidTime() || !timpckbillStopTime.Text.IsValidTime()) return;
                         _isTimePicker = false;
                          GetHrsTypeWithShift(timpckbillStartTime.Text.Split(':')[0].ConvertToInt(), timpckbillStartTime.Text.Split(':')[1].ConvertToInt(), 
                          timpckbillStopTime.Text.Split(':')[0].ConvertToInt(), timpckbillStopTime.Text.Split(':')[1].ConvertToInt());
