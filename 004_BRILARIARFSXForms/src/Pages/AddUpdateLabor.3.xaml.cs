@@ -161,6 +161,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						hourtime = LaborLineMethods.GetShiftType(shiftCode, dayofWeek, "Work", ShiftType.BeforeShift);
 						timelineSplit1.hrstype = hourtime;
 						timelineSplit1.hrstypebill = hourtimebill;
+						timelineSplit1.HoursDetail = "Before Shift";
 						timelineprocessing.Add(timelineSplit1);
 						return timelineprocessing;
 					}
@@ -349,7 +350,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						timelineSplit1.hrstype = hourtime;
 						timelineSplit1.hrstypebill = hourtimebill;
 						timelineSplit1.HoursDetail = "During Shift";
-						if (stoptime <= shiftstoptime && starttime > 0)
+						if (starttime <= shiftstoptime && starttime > 0)
 						{
 							timelineSplit1.starttime = starttime.ConvertToStringWithRound();
 							if (stoptime >= shiftstoptime)
@@ -367,7 +368,7 @@ namespace BRILARIA.RFS.XForms.Pages
 							timelineSplit1.starttime = "00:00";
 							timelineSplit1.stoptime = "00:00";
 						}
-						if (billstopptime <= shiftstoptime && billstarttime > 0)
+						if (billstarttime <= shiftstoptime && billstarttime > 0)
 						{
 							timelineSplit1.billstarttime = billstarttime.ConvertToStringWithRound();
 							if (billstopptime >= shiftstoptime)
@@ -506,13 +507,13 @@ namespace BRILARIA.RFS.XForms.Pages
 						{
 							if (stoptime > shiftstoptime)
 							{
-								timelineSplit1.starttime = shiftstarttime.ConvertToStringWithRound();
+								timelineSplit1.starttime = starttime.ConvertToStringWithRound();
 								timelineSplit1.stoptime = shiftstoptime.ConvertToStringWithRound();
 								starttime = shiftstoptime;
 							}
 							else
 							{
-								timelineSplit1.starttime = shiftstarttime.ConvertToStringWithRound();
+								timelineSplit1.starttime = starttime.ConvertToStringWithRound();
 								timelineSplit1.stoptime = stoptime.ConvertToStringWithRound();
 							}
 						}
