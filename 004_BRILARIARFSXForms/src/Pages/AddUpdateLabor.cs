@@ -27,6 +27,8 @@ namespace BRILARIA.RFS.XForms.Pages
             Device.BeginInvokeOnMainThread(() =>
             {
                _isInitial = true;
+               try
+               {
                Domain.Timeline obj = new Domain.Timeline();
                var equipmentData = new SOEquipmentSQL().GetSOEquipmentsList(AppConstants.CurrentWo?.wono ?? "", "");
                if (equipmentData != null && equipmentData?.Count == 1)
@@ -175,6 +177,15 @@ namespace BRILARIA.RFS.XForms.Pages
 
                }
                return;
+               }
+               catch (Exception ex)
+               {
+                  DisplayAlertMessage(ex);
+               }
+               finally
+               {
+                  _isInitial = false;
+               }
             });
             _isActNullCount = true;
          }
