@@ -301,6 +301,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                _addItemwithFlatRateItem = false;
                 DisplayAlertMessage(ex);
             }
         }
@@ -380,7 +381,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     _objpart.description = _objflatitem.partdesc;
                     _objpart.price = Decimal.Zero;
 
-                    _objpart.qtyshipped = _addItemwithFlatRateItem && !flatItemQty.Equals("")
+                    _objpart.qtyshipped = _addItemwithFlatRateItem && flatItemQty != Decimal.Zero
                                               ? (flatItemQty * txtQuantity.Text.ConvertToDecimal())
                                               : txtQuantity.Text.ConvertToDecimal();
 
