@@ -46,9 +46,9 @@ public partial class AddUpdateParts : ContentPage {
             if (btnJobBudget.InputTransparent) { return; } 
             btnJobBudget.InputTransparent = true; 
             Device.BeginInvokeOnMainThread(async () => { 
-                await ShowJobAssocBudgetBrowse(_jobno, false, "JobBudget"); 
+                try { await ShowJobAssocBudgetBrowse(_jobno, false, "JobBudget"); } 
+                finally { btnJobBudget.InputTransparent = false; } 
             }); 
-            btnJobBudget.InputTransparent = false; 
         } catch (Exception ex) { btnJobBudget.InputTransparent = false; 
         DisplayAlertMessage(ex); } 
     }
