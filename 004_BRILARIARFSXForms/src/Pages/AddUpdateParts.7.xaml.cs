@@ -247,7 +247,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 #region validations (zero qty)
 
-                if (!UserConstants.stcontrol.allowzeroqty && txtQuantity.Text.ConvertToDouble() == 0 || txtQuantity.Text.ConvertToDouble() == 0)
+                if (!UserConstants.stcontrol.allowzeroqty && txtQuantity.Text.ConvertToDouble() == 0)
                 {
                     StrMsgBuff = "Quantity cannot be 0";
                     return false;
