@@ -135,7 +135,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 else if (AppConstants.CurrentWo.type.ToLower().Equals("order") || AppConstants.CurrentWo.type.ToLower().Equals("job") || (StringExtensions.IsNotNullString(_jobno)))
                 {
                     PartsSegControl.IsVisible = false;
-                    lblTitle.Text = "Add Item";
+                    lblTitle.Text = StringExtensions.IsNullString(_lineno) ? "Add Item" : "Edit Item";
                 }
             }
             catch (Exception ex)
