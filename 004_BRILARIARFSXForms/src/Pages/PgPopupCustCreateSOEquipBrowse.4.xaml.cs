@@ -29,7 +29,7 @@ namespace BRILARIA.RFS.XForms.Pages
             var task = this.DBService.GetCustomerEquipment(this.custEquipSearch);
             task.ContinueWith((res) => {
 
-                if (task.Result != null)
+                if (!task.IsFaulted && !task.IsCanceled && task.Result != null)
                 {
                     this._objBrowseData = task.Result.ConvertAll(x => new PopMultyBrowseData { IsToggled = _strSelectedItems.Contains(x.equipcode), Code = x.equipcode, Description = x.unitid, Details = x.type, Others = x.mfg, Extra1 = x.model, Extra2 = x.serial, Extra3 = x.location, Extra6 = x.satype, Extra7 = x.description });
                 }
@@ -38,7 +38,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
 
                     if (this._objBrowseData != null)
-                        isallSelected = this._objBrowseData.Where(x => x.IsToggled).Count() == this._objBrowseData.Count;
+                        isallSelected = this._objBrowseData.Count > 0 && this._objBrowseData.Where(x => x.IsToggled).Count() == this._objBrowseData.Count;
                     else
                         isallSelected = false;
 
@@ -49,6 +49,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     listEquip.ItemsSource = this._objBrowseData;
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     this.lblCount.Text = $" #Records : {this._objBrowseData?.Count()}";
+                    if (task.IsFaulted)
+                        DisplayAlertMessage(task.Exception.GetBaseException());
                 });
 
             });
