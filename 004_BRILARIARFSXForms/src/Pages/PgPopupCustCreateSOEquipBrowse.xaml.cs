@@ -122,6 +122,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     await DisplayAlert("Field Service", "No Network Available." +
                         "Please try again when internet is available.", "Ok");
                     _objBrowseData = null;
+                    return;
                 }
                 using (ClientService objClientService = new ClientService())
                 {
@@ -132,9 +133,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         switch (arg.Status)
                         {
                             case TaskStatus.Faulted:
-
+                                Device.BeginInvokeOnMainThread(() => DisplayAlertMessage(arg.Exception));
                                 break;
                             case TaskStatus.Canceled:
+                                break;
                             case TaskStatus.RanToCompletion:
 
                                 _objBrowseData = arg.Result.Select(x => new PopMultyBrowseData
@@ -152,6 +154,9 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                     });
                 }
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                listEquip.ItemsSource = _objBrowseData;
+                lblCount.Text = " #Records : " + _objBrowseData?.Count();
             }
             catch (Exception ex)
             {
@@ -306,9 +311,9 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                List<PopMultyBrowseData> tmplist = (List<PopMultyBrowseData>)listEquip.ItemsSource
+                List<PopMultyBrowseData> tmplist = (listEquip.ItemsSource ?? new List<PopMultyBrowseData>())
                     .Cast<PopMultyBrowseData>().Where(x => x.IsToggled == true).ToList();
-                List<PopMultyBrowseData> tmplist1 = _objBrowseData;
+                List<PopMultyBrowseData> tmplist1 = _objBrowseData ?? new List<PopMultyBrowseData>();
 
 
 
@@ -426,7 +431,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         _scannerPage = new ZXingScannerPage();
                         _scannerPage.Disappearing += ScanpageDisappearing;
 
-                        await Navigation.PushAsync(_scannerPage, false);
+                        var scannerPage = _scannerPage;
+                        Device.BeginInvokeOnMainThread(async () => await Navigation.PushAsync(scannerPage, false));
 
                         _scannerPage.OnScanResult += (result) =>
                         {
@@ -435,12 +441,15 @@ namespace BRILARIA.RFS.XForms.Pages
                                 if (result != null)
                                     Device.BeginInvokeOnMainThread(async () =>
                                     {
+                                        if (_scannerPage == null)
+                                            return;
                                         if (result?.Text?.Length > 50)
                                         {
                                             await DisplayAlert("Warning", "Scan code lenght exceeds 50. Please rescan.", "Ok");
                                             return;
                                         }
 
+                                        _scannerPage = null;
                                         await Navigation.PopAsync(false);
 
                                         scanResult = result?.Text;
