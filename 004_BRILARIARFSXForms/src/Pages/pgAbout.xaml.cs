@@ -53,7 +53,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                            this.lblAPIVersion.Text = task?.Result?.ReturnValue;
+                            this.lblAPIVersion.Text = t.Status == TaskStatus.RanToCompletion ? t.Result?.ReturnValue : null;
                         }
                  );
                 });
