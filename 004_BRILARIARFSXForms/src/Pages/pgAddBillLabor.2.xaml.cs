@@ -71,6 +71,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 txtEmpCode.IsEnabled = txtEmpName.IsEnabled = empBrowse.IsVisible = true;
 
                 Refresh();
+                _isEdit = isEditOk;
+                _laborMainLineNo = laborLineNo;
                 _isInitial = false;
 
                 
