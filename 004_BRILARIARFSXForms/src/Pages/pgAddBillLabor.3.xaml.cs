@@ -24,6 +24,8 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgAddBillLabor : ContentPage
     {
+        private bool _isLaborSaved;
+
         /// <summary>
         /// Event call back for save label time line.
         /// </summary>
@@ -101,7 +103,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                         {
                                             await SaveLaborDetails(task?.Result?.TechShiftCode, false);
                                         }
-                                    });
+                                    }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
                                 }
                             }
                         }
@@ -122,7 +124,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async Task SaveLaborDetails(string techShiftCode, bool isfromokadd)
         {
-            if (SaveAddLabourData(techShiftCode))
+            _isLaborSaved = SaveAddLabourData(techShiftCode);
+            if (_isLaborSaved)
             {
                 if (isfromokadd)
                 {
@@ -159,6 +162,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (ValidateLabour())
                         {
                             var techShiftCode = string.Empty;
+                            _isLaborSaved = false;
                             if (txtEmpCode.Text.Trim().Equals(UserConstants.userid.slspncode))
                             {
                                 techShiftCode = _objDlSQLCommon.FetchTextFeild("SOSchedule", "shiftcode",
@@ -210,13 +214,17 @@ namespace BRILARIA.RFS.XForms.Pages
                                         }
 
                                         await SaveLaborDetails(task?.Result?.TechShiftCode, true);
-                                    });
+                                    }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
                                 }
                             }
 
 
-                            MessagingCenter.Send(this, $"{MessageCenterKeys.REFRESHICHLABORLIST}", true);
-                            SyncService.SyncTransactionData(SyncCallType.Start, "");
+                            if (_isLaborSaved)
+                            {
+                                MessagingCenter.Send(this, $"{MessageCenterKeys.REFRESHICHLABORLIST}", true);
+                                if (NetworkIndicator.GetNetworkStatus())
+                                    SyncService.SyncTransactionData(SyncCallType.Start, "");
+                            }
 
                         }
                         else
