@@ -113,8 +113,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             _billedlabourlist = _billedlabourlist.Where(x => x.sheetdate == sheetDate && x.empid == txtEmpCode.Text).ToList();
                             foreach (BRILARIA.RFS.ClientLib.ClientSDK.Models.TimelineViewData message in _billedlabourlist)
                             {
-                                string starttime = message.starttime.Replace(":", ".");
-                                string stoptime = message.stoptime.Replace(":", ".");
+                                string starttime = message.starttime?.Replace(":", ".");
+                                string stoptime = message.stoptime?.Replace(":", ".");
                                 if (starttime != null)
                                 {
                                     _exstarttime = starttime.ConvertToDouble();
@@ -149,7 +149,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 currentTime = currentTime.AddHours(-DateTime.Now.Hour);
                 currentTime = currentTime.AddMinutes(-DateTime.Now.Minute);
                 currentTime = currentTime.AddSeconds(-DateTime.Now.Second);
-                double _datediff = (currentTime - (DateTime)txtDate.Date).TotalDays;
+                double _datediff = (currentTime.Date - ((DateTime)txtDate.Date).Date).TotalDays;
 
                 if (_isEdit)
                 {
@@ -532,6 +532,7 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (System.Exception ex)
             {
                 DisplayAlertMessage(ex);
+                return false;
             }
             return true;
         }
