@@ -174,6 +174,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                         linecount++;
                         timeline= new Timeline();
+                        timeline.equipid = strEquipIds;
                         timeline.starttime = objtimeline.starttime.Replace(".", ":");
                         timeline.stoptime = objtimeline.stoptime.Replace(".", ":");
                         timeline.billstarttime = objtimeline.billstarttime.Replace(".", ":");
