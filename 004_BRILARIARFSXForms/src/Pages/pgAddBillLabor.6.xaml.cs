@@ -23,8 +23,8 @@ namespace BRILARIA.RFS.XForms.Pages
             decimal billstartTime = timeline.billstarttime.Contains(":") ? timeline.billstarttime.Replace(":", ".").ConvertToDecimal() : timeline.billstarttime.ConvertToDecimal();
             decimal billStopTime = timeline.billstoptime.Contains(":") ? timeline.billstoptime.Replace(":", ".").ConvertToDecimal() : timeline.billstoptime.ConvertToDecimal();
 
-            decimal startTime = timeline.billstarttime.Contains(":") ? timeline.billstarttime.Replace(":", ".").ConvertToDecimal() : timeline.billstarttime.ConvertToDecimal();
-            decimal stopTime = timeline.billstoptime.Contains(":") ? timeline.billstoptime.Replace(":", ".").ConvertToDecimal() : timeline.billstoptime.ConvertToDecimal();
+            decimal startTime = timeline.starttime.Contains(":") ? timeline.starttime.Replace(":", ".").ConvertToDecimal() : timeline.starttime.ConvertToDecimal();
+            decimal stopTime = timeline.stoptime.Contains(":") ? timeline.stoptime.Replace(":", ".").ConvertToDecimal() : timeline.stoptime.ConvertToDecimal();
 
             decimal starttimemin = Math.Min(startTime, billstartTime);
             decimal stoptimemax = Math.Max(stopTime, billStopTime);
@@ -63,7 +63,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (!isSplitTime)
                 {
                     string beforetype = "";
-                    if ((starttimemin < shiftstartTime) && (stoptimemax <= shiftendTime))
+                    if ((starttimemin < shiftstartTime) && (stoptimemax <= shiftstartTime))
                     {
                         billtyp = LaborLineMethods.GetShiftType(shiftCode, dayofWeek, "Bill", ShiftType.BeforeShift);
                         worktyp = LaborLineMethods.GetShiftType(shiftCode, dayofWeek, "Work", ShiftType.BeforeShift);
@@ -345,7 +345,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         worktyp = LaborLineMethods.GetShiftType(shiftCode, dayofWeek, "Work", ShiftType.DuringShift);
                         timelineData.hrstype = worktyp;
                         timelineData.hrstypebill = billtyp;
-                        if (stopTime <= shiftendTime && startTime > 0)
+                        if (startTime <= shiftendTime && startTime > 0)
                         {
                             timelineData.starttime = startTime.ConvertToStringWithRound();
                             if (stopTime >= shiftendTime)
@@ -363,7 +363,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             timelineData.starttime = "00:00";
                             timelineData.stoptime = "00:00";
                         }
-                        if (billStopTime <= shiftendTime && billstartTime > 0)
+                        if (billstartTime <= shiftendTime && billstartTime > 0)
                         {
                             timelineData.billstarttime = billstartTime.ConvertToStringWithRound();
                             if (billStopTime >= shiftendTime)
@@ -501,13 +501,13 @@ namespace BRILARIA.RFS.XForms.Pages
 
                             if (stopTime > shiftendTime)
                             {
-                                timelineData.starttime = shiftstartTime.ConvertToStringWithRound();
+                                timelineData.starttime = startTime.ConvertToStringWithRound();
                                 timelineData.stoptime = shiftendTime.ConvertToStringWithRound();
                                 startTime = shiftendTime;
                             }
                             else
                             {
-                                timelineData.starttime = shiftstartTime.ConvertToStringWithRound();
+                                timelineData.starttime = startTime.ConvertToStringWithRound();
                                 timelineData.stoptime = stopTime.ConvertToStringWithRound();
                             }
                         }
@@ -533,8 +533,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         else
                         {
-                            timelineData.starttime = "00:00";
-                            timelineData.stoptime = "00:00";
+                            timelineData.billstarttime = "00:00";
+                            timelineData.billstoptime = "00:00";
                         }
                         timelineDatalist.Add(timelineData);
 
