@@ -16,7 +16,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 	public partial class pgAddBillLabor : ContentPage {
 
         private bool InsertRecordstoLocalAndTechTimesheet(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Timeline timeLine, int tempLineNo, string equipIds, string billhrstype, string wrkhrstype, string techshiftcode) {
-            InsertTechTimeSheet(timeLine, AppConstants.CurrentWo.wono, tempLineNo, txtjobAssoc.Text, txtCategory.Text, Convert.ToInt32(txtOrderNo.Text), Convert.ToInt32(txtLineNO.Text), txtCostCode.Text, txtJobPhase.Text);
+            InsertTechTimeSheet(timeLine, AppConstants.CurrentWo.wono, tempLineNo, txtjobAssoc.Text, txtCategory.Text, string.IsNullOrWhiteSpace(txtOrderNo.Text) ? 0 : Convert.ToInt32(txtOrderNo.Text), string.IsNullOrWhiteSpace(txtLineNO.Text) ? 0 : Convert.ToInt32(txtLineNO.Text), txtCostCode.Text, txtJobPhase.Text);
             string info = timeLine.empid + "|" + (timeLine.type.ToUpper().Contains("JOB") ? "Job" : timeLine.type) + "|" + timeLine.actcode + "|" + timeLine.hours + "|" + timeLine.hoursbill + "|" + timeLine.rate + "|"
                  + timeLine.chargeamt + "|" + timeLine.unitno + "|" + billhrstype + "|" + timeLine.starttime + "|" + timeLine.stoptime + "|" + tempLineNo.ToString() + "|" +
                  UserConstants.userid.divcode + "|" + UserConstants.userid.currentyr + "|" + UserConstants.userid.currentprd + "|" + wrkhrstype +
@@ -25,7 +25,7 @@ namespace BRILARIA.RFS.XForms.Pages {
                 (txtlaborType.Text.ToUpper().Contains("JOB") ? txtSONo.Text : "") + "|" + txtJobPhase.Text +
                 "|Manual|" + (_isExtraRowFieldVisible ? txtExtraFields.Text : "") + "|" + txtjobAssoc.Text + "|" + txtCategory.Text + "|" +
                 (string.IsNullOrWhiteSpace(txtOrderNo.Text) ? "0" : txtOrderNo.Text) + "|" +
-                (string.IsNullOrWhiteSpace(txtLineNO.Text) ? "0" : txtLineNO.Text + "||" + txtCostCode.Text) + "|" + timeLine.billstarttime + "|" + timeLine.billstoptime +
+                (string.IsNullOrWhiteSpace(txtLineNO.Text) ? "0" : txtLineNO.Text) + "||" + txtCostCode.Text + "|" + timeLine.billstarttime + "|" + timeLine.billstoptime +
                 "|" + timeLine.scheduleseqno + "|" + timeLine.HoldTime + "|" + timeLine.ChargeAmtDetails + "|" + timeLine.HoursDetail + "|" + techshiftcode;
             using (TransactionSQL objtransactionSQL = TransactionSQL.Instance()) {
                 _iRet = objtransactionSQL.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Time", "Add", info, 0);
@@ -395,6 +395,10 @@ namespace BRILARIA.RFS.XForms.Pages {
                 }
                 timpckbillStopTime.Text = timpckbillStartTime.Text = timpckStopTime.Text = timpckStartTime.Text = "00:00";
             }
+            else {
+                _isExtraRowFieldVisible = false;
+                ExtraInfoRow.Height = 0;
+            }
         }
 
         public void BtnBudgetClick_Labour(object sender, EventArgs e) {
@@ -404,9 +408,14 @@ namespace BRILARIA.RFS.XForms.Pages {
                 }
                 btnBudget.InputTransparent = true;
                 Device.BeginInvokeOnMainThread(async () => {
-                    await ShowJobAssocBudgetBrowse(_jobno, true, "LaborJBillobBudget");
+                    try {
+                        await ShowJobAssocBudgetBrowse(_jobno, true, "LaborJBillobBudget");
+                    } catch (Exception innerEx) {
+                        DisplayAlertMessage(innerEx);
+                    } finally {
+                        btnBudget.InputTransparent = false;
+                    }
                 });
-                btnBudget.InputTransparent = false;
             } catch (Exception ex) {
                 btnBudget.InputTransparent = false;
                 DisplayAlertMessage(ex);
