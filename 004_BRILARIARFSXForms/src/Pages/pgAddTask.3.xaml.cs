@@ -74,7 +74,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         return;
                     }
                 }
-                else if (_screenMode.ToUpper().Equals("AT") && string.IsNullOrWhiteSpace(txtschcode?.Text.Trim()))
+                else if (_screenMode.ToUpper().Equals("AT") && string.IsNullOrWhiteSpace(txtschcode?.Text?.Trim()))
                 {
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", "Please select Type.", "Ok");
@@ -164,7 +164,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     using (var _cost = new CostCodeSQL())
                     {
                         lstCostCodeVal = _cost.GetCostCodeList();
-                        if (lstCostCodeVal == null || lstCostCodeVal.Count() <= 0 || lstCostCodeVal.Where(x => x.costcode.ToUpper() == txtJobCostCodeLAbor.Text.ToUpper()).Count() == 0)
+                        if (lstCostCodeVal == null || lstCostCodeVal.Count() <= 0 || txtJobCostCodeLAbor.Text.IsNullString() || lstCostCodeVal.Where(x => x.costcode.ToUpper() == txtJobCostCodeLAbor.Text.ToUpper()).Count() == 0)
                         {
                             await DisplayAlert("Field Service", "Please select  Valid CostCode.", "Ok");
                             return;
