@@ -277,6 +277,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             txtlatitude.Text = lat;
                             txtlong.Text = lon;
 
+                            if (_arrLmkObj.Length > 0)
                             using (LandmarksSQL _objLMKSQL = new LandmarksSQL())
                             {
                                 LandMark _objTemp = new LandMark();
@@ -311,7 +312,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             return;
                         }
 
-                        if (int.TryParse(txtjobno.Text, out int jobno) == false)
+                        if (int.TryParse(string.IsNullOrWhiteSpace(txtjobno.Text) ? "0" : txtjobno.Text.Trim(), out int jobno) == false)
                         {
                             await DisplayAlert("Field Service", "Task Not Saved! Invalid Job No.", "Ok");
                             btnOk.IsEnabled = true;
@@ -336,6 +337,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         catch
                         {
                             _dtWorkCall = DateTime.Parse(dtdate.Text);
+                            _sTimeCall = DateTime.Parse(txttime.Text);
                         }
 
 
@@ -578,6 +580,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             _iInputType = 0;
                         }
 
+                        _sSchCode = CheckNullorEmpty(txtschcode.Text);
                         _sSql = "SELECT LOCALTYPE_DEL,CURR_SYN_STATUS FROM ScheduleType";
                         _sSql = _sSql + " WHERE SCHCODE='" + _sSchCode.ReplaceWithSingleQuote() + "' AND (LOCALTYPE_DEL=1 OR CURR_SYN_STATUS <> 3)";
                         using (var _objSQL = new DLSQLCommon())
@@ -611,7 +614,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 if (_sSchTypeFD == "wo" || _sSchTypeFD == "order")
                                     _sSql = _sSql + "'" + "WO" + "',";
-                                else if (_sSchTypeFD == "job")
+                                else
                                     _sSql = _sSql + "'" + "JO" + "',";
 
                                 _sSql = _sSql + "'" + "00" + "',";
@@ -631,7 +634,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     _sSql = _sSql + "null,";
                                 }
 
-                                _sSql = _sSql + _sSchCode.ReplaceWithSingleQuote() + ",";
+                                _sSql = _sSql + "'" + _sSchCode.ReplaceWithSingleQuote() + "',";
                                 _sSql = _sSql + "'DI',";
 
                                 string _sState = "";
@@ -726,8 +729,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                         _sSql = "INSERT INTO ACTIVITYDETAILS(wono, activityid, wotype, fromlogicaldevice, fromphysicaldevice, touserid, taskcode, activitystatus,";
                                         _sSql = _sSql + " wostatus, soldtomark, dateentered, timeentered, dateworkcomm, timeworkcomm, notecomp, remark, invroutestat, rrsrequired, seqno,";
                                         _sSql = _sSql + " chrono, remdlvrstat, placeholder, localtype_add, localtype_add_datetime, localtype_add_userid, localtype_del, localtype_del_datetime, localtype_del_userid,assetid) values (";
-                                        _sSql = _sSql + _iActivity_ID + ",";
                                         _sSql = _sSql + _iRecord_ID + ",";
+                                        _sSql = _sSql + _iActivity_ID + ",";
 
                                         //Call_Type                
                                         if (_iInputType == 0)
@@ -936,10 +939,11 @@ namespace BRILARIA.RFS.XForms.Pages
                                     _sSql = _sSql + " AND QUALIFIER_1=" + _iRecord_ID + "";
                                     _sSql = _sSql + " AND REQ_UPD_STAT=0";
 
-                                    _iRet = _objSQL2.GetValue(_sSql);
-                                    if (_iRet == (int)Enums.ExecuteStatus.Success)
+                                    string _sQueryCount = "";
+                                    _iRet = _objSQL2.GetValue(_sSql, ref _sQueryCount);
+                                    if (_iRet == (int)Enums.SelectStatement.Found && _sQueryCount.ConvertToInt() > 0)
                                     {
-                                        _sSql = "UPDATE QUERYTABLE set query='";
+                                        _sSql = "";
                                         _sSql = _sSql + "INSERT INTO EtaWorkOrders(wono, activityid, wotype, firstvisittype, landmarkid, schcode, shiftdate, etatime, ";
                                         _sSql = _sSql + " staffduration, refdate, priority, state, offsethours, offsetminutes, send1, disp1,status, localtype_add,";
                                         _sSql = _sSql + " localtype_add_datetime, localtype_add_userid,localtype_del, localtype_del_datetime, localtype_del_userid,";
@@ -984,7 +988,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                         _sSql = _sSql + "'" + ((int)cboDayType.SelectedValue == -1 ? null : cboDayType.SelectedValue) + "'";
                                         _sSql = _sSql + ",'" + txtschcode.Text.ReplaceWithSingleQuote() + "',0,";
                                         _sSql = _sSql + "'" + (System.DateTime.Now.ToString("HH:mm")) + "') ";
-                                        _sSql = _sSql + "',alterdatetime=";
+                                        _sSql = "UPDATE QUERYTABLE set query='" + _sSql.ReplaceWithSingleQuote() + "',alterdatetime=";
                                         _sSql = _sSql + "'" + Common.GetSQLDateTime() + "'";
                                         _sSql = _sSql + " where query like 'INSERT INTO EtaWorkOrders%wono = " + _iRecord_ID + "%'";
 
@@ -996,7 +1000,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                         _sSql = _sSql + "'" + TGlobalItems.gcDefWH + "',";
                                         _sSql = _sSql + "'" + _cActiveLogicalDevice + "',";
                                         _sSql = _sSql + "'" + Common.GetSQLDateTime() + "',";
-                                        _sSql = _sSql + "'INSERT INTO EtaWorkOrders(wono, activityid, wotype, firstvisittype, landmarkid, schcode, shiftdate, etatime, ";
+                                        int _iQueryStart = _sSql.Length;
+                                        _sSql = _sSql + "INSERT INTO EtaWorkOrders(wono, activityid, wotype, firstvisittype, landmarkid, schcode, shiftdate, etatime, ";
                                         _sSql = _sSql + " staffduration, refdate, priority, state, offsethours, offsetminutes, send1, disp1,status, localtype_add, localtype_add_datetime, localtype_add_userid,";
                                         _sSql = _sSql + " localtype_del, localtype_del_datetime, localtype_del_userid,daytype,cost1,routeseq,skillno,LastTokenTime)";
                                         _sSql = _sSql + " values (" + _iRecord_ID + ",";
@@ -1038,7 +1043,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                         _sSql = _sSql + "'" + TGlobalItems.CurrentUserId + "',";
                                         _sSql = _sSql + "'" + ((int)cboDayType.SelectedValue == -1 ? null : cboDayType.SelectedValue) + "'";
                                         _sSql = _sSql + ",'" + txtschcode.Text.ReplaceWithSingleQuote() + "',0,";
-                                        _sSql = _sSql + "'" + (System.DateTime.Now.ToString("HH:mm")) + "') ',";
+                                        _sSql = _sSql + "'" + (System.DateTime.Now.ToString("HH:mm")) + "') ";
+                                        _sSql = _sSql.Substring(0, _iQueryStart) + "'" + _sSql.Substring(_iQueryStart).ReplaceWithSingleQuote() + "',";
                                         _sSql = _sSql + "0,"; //Request Status
                                         _sSql = _sSql + "'" + _sLocation + "',";
                                         _sSql = _sSql + "'2',";
@@ -1072,7 +1078,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                             _sSql = "UPDATE WOHEADER set customerrefno = '";
                                             _sSql = _sSql + (_objSQL2.ResultString.IsNullString() ? "" : _objSQL2.ResultString.ReplaceWithSingleQuote());
-                                            _sSql = _sSql + "_objWoDetails.rowid related='" + _objWoDetails.wono.ConvertToInt() + "'";
+                                            _sSql = _sSql + _objWoDetails.rowid + " related=''" + _objWoDetails.wono.ConvertToInt() + "''";
                                             _sSql = _sSql + "',localtype_add_datetime ='" + Common.GetSQLDateTime() + "'";
                                             _sSql = _sSql + " WHERE wotypeno=" + _iRecord_ID;
 
@@ -1096,7 +1102,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                         _sSql = "UPDATE WOHEADER set customerrefno = '";
                                         _sSql = _sSql + (_objSQL1.ResultString.IsNullString() ? "" : _objSQL1.ResultString).ReplaceWithSingleQuote();
-                                        _sSql = _sSql + "related='" + _objWoDetails.wono + "'";
+                                        _sSql = _sSql + "related=''" + _objWoDetails.wono + "''";
                                         _sSql = _sSql + "',localtype_add_datetime = '" + DateTime.Now.ConvertToSystemDateString() + "',";
                                         _sSql = _sSql + "localtype_add_userid='" + TGlobalItems.CurrentUserId + "' WHERE wotypeno=" + _iRecord_ID;
                                         _iRet = _objSQL1.ExecuteSQLStatement(_sSql);
@@ -1112,6 +1118,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                             else
                             {
+                                _objSQL.execute("ROLLBACK");
                                 btnOk.IsEnabled = true;
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                 await DisplayAlert("Field Service", "Task Saved Fail! Check sync log.", "OK");
@@ -1242,8 +1249,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 return;
 
             multiClick = true;
-            Task.Run(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
+                try
+                {
                 switch ((sender as Image)?.StyleId.Trim().ToString().ConvertToUpper())
                 {
                     case "1":
@@ -1311,7 +1320,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     default:
                         break;
                 }
-                multiClick = false;
+                }
+                catch (Exception ex)
+                {
+                    DisplayAlertMessage(ex);
+                }
+                finally
+                {
+                    multiClick = false;
+                }
                 return;
             });
         }
@@ -1328,7 +1345,9 @@ namespace BRILARIA.RFS.XForms.Pages
                 await clientservice.GetTimeSlotDetails(DateTime.Now.ToDateString(), _objWoDetails.wono,_objWoDetails.type)
                     .ContinueWith(x =>
                     {
-                        _Timeslotdetails = x.Result;
+                        if (x.IsFaulted)
+                            LoggingService.ErrorLog(x.Exception, App.NavigationQueue);
+                        _Timeslotdetails = x.Status == TaskStatus.RanToCompletion ? x.Result : null;
                         if (_Timeslotdetails != null)
                         {
                             if (isTimeslotDetails)
