@@ -161,7 +161,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-                    _strBuff = "T" + AppConstants.Prop.salesPersonCode + "00" + (equipment.Count + 1);
+                    _strBuff = "T" + AppConstants.Prop.salesPersonCode + (equipment.Count + 1).ToString("D4");
                 }
 
                 equipment = null;
@@ -559,7 +559,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 txtWarrantyDate1.Text = !modell.warrantydate1.Equals("0D0M0Y")
                                                     && !modell.warrantydate1.IsNullString()
-                                         ? DateTime.Today.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate1, @"\D+")[0]))
+                                         ? dtInstallDate.Date.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate1, @"\D+")[0]))
                                                  .AddMonths(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate1, @"\D+")[1]))
                                                   .AddYears(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate1, @"\D+")[2]))
                                                   .ToString("MM/dd/yyyy")
@@ -567,7 +567,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 txtWarrantyDate2.Text = !modell.warrantydate2.Equals("0D0M0Y")
                                                     && !modell.warrantydate2.IsNullString()
-                                         ? DateTime.Today.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate2, @"\D+")[0]))
+                                         ? dtInstallDate.Date.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate2, @"\D+")[0]))
                                                  .AddMonths(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate2, @"\D+")[1]))
                                                   .AddYears(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate2, @"\D+")[2]))
                                                   .ToString("MM/dd/yyyy")
@@ -575,7 +575,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 txtWarrantyDate3.Text = !modell.warrantydate3.Equals("0D0M0Y")
                                                     && !modell.warrantydate3.IsNullString()
-                                         ? DateTime.Today.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate3, @"\D+")[0]))
+                                         ? dtInstallDate.Date.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate3, @"\D+")[0]))
                                                  .AddMonths(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate3, @"\D+")[1]))
                                                   .AddYears(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate3, @"\D+")[2]))
                                                   .ToString("MM/dd/yyyy")
@@ -583,7 +583,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 txtWarrantyDate4.Text = !modell.warrantydate4.Equals("0D0M0Y")
                                                     && !modell.warrantydate4.IsNullString()
-                                         ? DateTime.Today.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate4, @"\D+")[0]))
+                                         ? dtInstallDate.Date.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate4, @"\D+")[0]))
                                                  .AddMonths(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate4, @"\D+")[1]))
                                                   .AddYears(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate4, @"\D+")[2]))
                                                   .ToString("MM/dd/yyyy")
@@ -591,7 +591,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 txtWarrantyDate5.Text = !modell.warrantydate5.Equals("0D0M0Y")
                                                     && !modell.warrantydate5.IsNullString()
-                                         ? DateTime.Today.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate5, @"\D+")[0]))
+                                         ? dtInstallDate.Date.AddDays(Convert.ToDouble(System.Text.RegularExpressions.Regex.Split(modell.warrantydate5, @"\D+")[0]))
                                                  .AddMonths(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate5, @"\D+")[1]))
                                                   .AddYears(Convert.ToInt32(System.Text.RegularExpressions.Regex.Split(modell.warrantydate5, @"\D+")[2]))
                                                   .ToString("MM/dd/yyyy")
