@@ -305,7 +305,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtInstallDate.Text == null || txtInstallDate.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtInstallDate.Text;
 
-                dtInstallDate.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtInstallDate.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtInstallDate.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -326,7 +326,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtWarrantyDate1.Text == null || txtWarrantyDate1.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtWarrantyDate1.Text;
 
-                dtWarrantyDate1.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtWarrantyDate1.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtWarrantyDate1.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -347,7 +347,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtWarrantyDate2.Text == null || txtWarrantyDate2.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtWarrantyDate2.Text;
 
-                dtWarrantyDate2.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtWarrantyDate2.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtWarrantyDate2.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -368,7 +368,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtWarrantyDate3.Text == null || txtWarrantyDate3.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtWarrantyDate3.Text;
 
-                dtWarrantyDate3.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtWarrantyDate3.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtWarrantyDate3.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -389,7 +389,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtWarrantyDate4.Text == null || txtWarrantyDate4.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtWarrantyDate4.Text;
 
-                dtWarrantyDate4.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtWarrantyDate4.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtWarrantyDate4.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -410,7 +410,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string dateString = (txtWarrantyDate5.Text == null || txtWarrantyDate5.Text.Equals("")) ?
                                  DateFormatter.ToDateString(DateTime.Now) : txtWarrantyDate5.Text;
 
-                dtWarrantyDate5.Date = DateTime.ParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture);
+                dtWarrantyDate5.Date = DateTime.TryParseExact(dateString, "MM/dd/yyyy", CultureInfo.InvariantCulture, DateTimeStyles.None, out DateTime parsedDate) ? parsedDate : DateTime.Now;
                 dtWarrantyDate5.Focus();
 
                 if (Device.RuntimePlatform == Device.Android)
@@ -421,27 +421,27 @@ namespace BRILARIA.RFS.XForms.Pages
         }
         void cancelClick_inst(object sender, EventArgs e)
         {
-            txtInstallDate.Text = _EquipUpdate.instdate;
+            txtInstallDate.Text = "01/01/1950".Equals(_EquipUpdate.instdate, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.instdate;
         }
         void cancelClick_war1(object sender, EventArgs e)
         {
-            txtWarrantyDate1.Text = _EquipUpdate.warrdate;
+            txtWarrantyDate1.Text = "01/01/1950".Equals(_EquipUpdate.warrdate, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.warrdate;
         }
         void cancelClick_war2(object sender, EventArgs e)
         {
-            txtWarrantyDate2.Text = _EquipUpdate.warrantydate2;
+            txtWarrantyDate2.Text = "01/01/1950".Equals(_EquipUpdate.warrantydate2, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.warrantydate2;
         }
         void cancelClick_war3(object sender, EventArgs e)
         {
-            txtWarrantyDate3.Text = _EquipUpdate.warrantydate3;
+            txtWarrantyDate3.Text = "01/01/1950".Equals(_EquipUpdate.warrantydate3, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.warrantydate3;
         }
         void cancelClick_war4(object sender, EventArgs e)
         {
-            txtWarrantyDate4.Text = _EquipUpdate.warrantydate4;
+            txtWarrantyDate4.Text = "01/01/1950".Equals(_EquipUpdate.warrantydate4, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.warrantydate4;
         }
         void cancelClick_war5(object sender, EventArgs e)
         {
-            txtWarrantyDate5.Text = _EquipUpdate.warrantydate5;
+            txtWarrantyDate5.Text = "01/01/1950".Equals(_EquipUpdate.warrantydate5, StringComparison.CurrentCultureIgnoreCase) ? "" : _EquipUpdate.warrantydate5;
         }
     }
 }
