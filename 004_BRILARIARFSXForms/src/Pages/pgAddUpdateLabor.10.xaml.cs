@@ -69,6 +69,11 @@ namespace BRILARIA.RFS.XForms.Pages
                     ExtraInfoRow.Height = 0;
                 }
             }
+            else
+            {
+                _isExtraRowFieldVisible = false;
+                ExtraInfoRow.Height = 0;
+            }
         }
 
         public void BtnBudgetClick_Labour(object sender, EventArgs e)
@@ -81,9 +86,19 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await ShowJobAssocBudgetBrowse(_jobno, true, "LaborJobBudget");
+                    try
+                    {
+                        await ShowJobAssocBudgetBrowse(_jobno, true, "LaborJobBudget");
+                    }
+                    catch (Exception ex)
+                    {
+                        DisplayAlertMessage(ex);
+                    }
+                    finally
+                    {
+                        btnBudget.InputTransparent = false;
+                    }
                 });
-                btnBudget.InputTransparent = false;
             }
             catch (Exception ex)
             {
@@ -163,7 +178,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 timelinesave.utcworkstart = timelinesave?.utcworkstop ?? "";
                 timelinesave.utcbillstop = dOriginalbillstoputc;
                 timelinesave.utcworkstop = dOriginalworkstoputc;
-                timelinesave.HoursDetail += (timelinesave?.HoursDetail ?? "").Replace("Min Time Split:YES   Mintime :" + dMinTime, "") + "Only bill hours remain after deducting mintime";
+                timelinesave.HoursDetail = (timelinesave?.HoursDetail ?? "").Replace("Min Time Split:YES   Mintime :" + dMinTime, "") + "Only bill hours remain after deducting mintime";
                 timelinesave.starttime = "00:00";
                 timelinesave.stoptime = "00:00";
                 timelinesave.hours = 0;
