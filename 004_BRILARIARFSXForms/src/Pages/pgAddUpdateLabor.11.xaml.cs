@@ -264,7 +264,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
 
                         txtSchedNo.Text = jobLaborData.sheetno.ToString();
-                        if (jobLaborData.constnt != "" && jobLaborData.constnt.ToUpper() == "YES")
+                        if (!string.IsNullOrEmpty(jobLaborData.constnt) && jobLaborData.constnt.ToUpper() == "YES")
                         {
                             btnBudget.IsVisible = true;
                             _cont = jobLaborData.constnt;
@@ -365,11 +365,13 @@ namespace BRILARIA.RFS.XForms.Pages
         #region Browse Methods
         async void OnBrowse(object sender, EventArgs e)
         {
+            bool ownsClick = false;
             try
             {
                 if (!multiClick)
                 {
                     multiClick = true;
+                    ownsClick = true;
                     switch (((Image)sender).ClassId.ToString())
                     {
                         case "ShedNoBrowse":
@@ -403,7 +405,8 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             finally
             {
-                multiClick = false;
+                if (ownsClick)
+                    multiClick = false;
             }
 
         }
