@@ -271,7 +271,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             txtActivity.Focus();
         }
-        private void TxtActivity_Completed(object sender, EventArgs e)
+        private async void TxtActivity_Completed(object sender, EventArgs e)
         {
             _isActNullCount = true;
             GetHrsTypeWithShift(Convert.ToString(timpckStartTime.Text.Split(':')[0]).ConvertToInt(),
@@ -280,7 +280,7 @@ namespace BRILARIA.RFS.XForms.Pages
                  Convert.ToString(timpckStopTime.Text.Split(':')[1]).ConvertToInt());
             if (Device.RuntimePlatform.ToLower()=="ios")
             {
-                Task.Delay(600);
+                await Task.Delay(600);
             }
             if (UserConstants.sysControl != null && UserConstants.sysControl.ShowBillStartStoptime)
             {
