@@ -75,7 +75,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                         }
                                         else
                                             await SaveLaborDetails(task?.Result?.TechShiftCode, false);
-                                    });
+                                    }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
                                 }
 
                             }
@@ -186,7 +186,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                             }
                                             else
                                                 await SaveLaborDetails(task?.Result?.TechShiftCode, true);
-                                        });
+                                        }, TaskScheduler.FromCurrentSynchronizationContext()).Unwrap();
                                     }
 
                                 }
