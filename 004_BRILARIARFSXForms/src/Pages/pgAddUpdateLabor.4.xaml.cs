@@ -211,7 +211,7 @@ namespace BRILARIA.RFS.XForms.Pages
             var dt = DateTime.Now;
             dt = dt.AddHours(-DateTime.Now.Hour);
             dt = dt.AddMinutes(-DateTime.Now.Minute);
-            double day = (dt.AddSeconds(-DateTime.Now.Second) - txtDate.Date).TotalDays;
+            double day = (DateTime.Today - txtDate.Date.Date).TotalDays;
             if (_isEdit)
             {
                 if (editLabour != null && editLabour.sheetdate != sheetDate)
