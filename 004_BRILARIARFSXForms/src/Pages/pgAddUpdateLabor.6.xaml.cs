@@ -89,7 +89,6 @@ namespace BRILARIA.RFS.XForms.Pages
                 labour.mintimeapply = switchminTime.IsToggled;
 
                 labour.ChargeAmtDetails = _jobno.IsNullString() ? _chargeamountdetails : "";
-                labour.ChargeAmtDetails = _chargeamountdetails;
                 labour.HoldTime = false;
                 labour.ShiftCodeAlias = "";
                 labour.HoursDetail = "";
@@ -170,7 +169,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         labour.scheduleseqno = 0;
                         labour.HoldTime = false;
-                        labour.HoursDetail = "Activty Bill Hrs Type :" + pckWorkHrsType.Items[pckBillHrsType.SelectedIndex] + Environment.NewLine + "Bill Hrs:" + labour.hoursbill + Environment.NewLine + LaborLineMethods.GetRoundTimeDetails(labour.actcode, true) + Environment.NewLine + Environment.NewLine + "Activty Work Hrs Type :" + pckWorkHrsType.Items[pckBillHrsType.SelectedIndex] + Environment.NewLine + "Work Hrs:" + labour.hours + Environment.NewLine + LaborLineMethods.GetRoundTimeDetails(labour.actcode, false);
+                        labour.HoursDetail = "Activty Bill Hrs Type :" + pckWorkHrsType.Items[pckBillHrsType.SelectedIndex] + Environment.NewLine + "Bill Hrs:" + labour.hoursbill + Environment.NewLine + LaborLineMethods.GetRoundTimeDetails(labour.actcode, true) + Environment.NewLine + Environment.NewLine + "Activty Work Hrs Type :" + pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex] + Environment.NewLine + "Work Hrs:" + labour.hours + Environment.NewLine + LaborLineMethods.GetRoundTimeDetails(labour.actcode, false);
                         labour.ShiftCodeAlias = techSHiftCode;
                         labour.actcode = labour.actcode.ToUpper();
                         using (TimelineSQL sql = new TimelineSQL())
@@ -265,7 +264,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                             if (txtDate.Date != WorkStopDatePicker.Date)
                             {
-                                if (shiftStoptime.ConvertToDecimal() > timelines.starttime.ConvertToDecimal())
+                                if (shiftStoptime.ConvertToDecimal() > timelines.starttime.Replace(":", ".").ConvertToDecimal())
                                 {
                                     afterSHift = false;
                                     dd.stoptime = timelines?.stoptime ?? "";
@@ -322,7 +321,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 using (TechDaySQL sql = new TechDaySQL())
                                 {
-                                    IncommingTechSHiftCode = sql.GetTechShiftCode(UserConstants.userid.slspncode, maximumdate);
+                                    IncommingTechSHiftCode = sql.GetTechShiftCode(labour?.empid ?? "", maximumdate);
 
                                 }
                                 if (IncommingTechSHiftCode.IsNullString())
@@ -458,6 +457,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         newlabour.sheetdate = labour?.sheetdate ?? "";
                         newlabour.unitno = labour?.unitno ?? "";
+                        newlabour.equipid = equipId;
                         newlabour.slspnname = txtEmpName?.Text ?? "";
                         newlabour.comment = labour?.comment ?? "";
                         newlabour.schlinenumber = labour?.schlinenumber ?? 0;
