@@ -48,7 +48,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private bool InsertRecordstoLocalAndTechTimesheet(Timeline timeLine,
             int tempLineNo, string equipIds, string billhrstype, string wrkhrstype, string techshiftcode)
         {
-            InsertTechTimeSheet(timeLine, AppConstants.CurrentWo?.wono ?? "", tempLineNo, txtjobAssoc?.Text??"", txtCategory?.Text??"", Convert.ToInt32(txtOrderNo?.Text), Convert.ToInt32(txtLineNO?.Text), txtCostCode?.Text??"", txtJobPhase?.Text??"");
+            InsertTechTimeSheet(timeLine, AppConstants.CurrentWo?.wono ?? "", tempLineNo, txtjobAssoc?.Text??"", txtCategory?.Text??"", (txtOrderNo?.Text).IsNullString() ? 0 : Convert.ToInt32(txtOrderNo?.Text), (txtLineNO?.Text).IsNullString() ? 0 : Convert.ToInt32(txtLineNO?.Text), txtCostCode?.Text??"", txtJobPhase?.Text??"");
             string strWO = timeLine?.empid+"|"+ (((timeLine?.type??"").ToUpper().Contains("JOB")) ? "Job"  : timeLine?.type??"") + "|" + timeLine?.actcode + "|"
                 + (timeLine?.hours ?? 0).ToString() + "|" + (timeLine?.hoursbill ?? 0).ToString() + "|"
                 + (timeLine?.rate ?? 0).ToString() + "|" + (timeLine?.chargeamt ?? 0).ToString() + "|"
