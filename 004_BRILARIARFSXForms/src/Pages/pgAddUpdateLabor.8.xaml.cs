@@ -96,7 +96,7 @@ namespace BRILARIA.RFS.XForms.Pages
             BillHrsBasedOnMinTime(true, true);
 
             data.hrstype = GetHrsType(pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex]);
-            data.hrstypebill = GetHrsType(pckWorkHrsType.Items[pckBillHrsType.SelectedIndex]);
+            data.hrstypebill = GetHrsType(pckBillHrsType.Items[pckBillHrsType.SelectedIndex]);
             data.ShiftCodeAlias = "";
             data.HoursDetail = "";
 
@@ -133,7 +133,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
             }
 
-            UpdateTechTimeSheet(data, AppConstants.CurrentWo.wono, _tempLaborLineNo, _laborMainLineNo, txtjobAssoc.Text, txtCategory.Text, Convert.ToInt32(txtOrderNo.Text), Convert.ToInt32(txtLineNO.Text));
+            UpdateTechTimeSheet(data, AppConstants.CurrentWo.wono, _tempLaborLineNo, _laborMainLineNo, txtjobAssoc.Text, txtCategory.Text, String.IsNullOrWhiteSpace(txtOrderNo.Text) ? 0 : Convert.ToInt32(txtOrderNo.Text), String.IsNullOrWhiteSpace(txtLineNO.Text) ? 0 : Convert.ToInt32(txtLineNO.Text));
 
             if (_laborMainLineNo == 0)
             {
@@ -279,7 +279,7 @@ namespace BRILARIA.RFS.XForms.Pages
             new List<KeyValuePair<string, string>>()
             {
                 new KeyValuePair<string,string>("wono",AppConstants.CurrentWo?.wono ?? ""),
-                new KeyValuePair<string,string>("tmplineno",_laborMainLineNo.ToString())
+                new KeyValuePair<string,string>("tmplineno",_tempLaborLineNo.ToString())
             });
 
                 if (_isEdit & _isposted)
