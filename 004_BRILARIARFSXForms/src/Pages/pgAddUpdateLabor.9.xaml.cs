@@ -156,7 +156,7 @@ namespace BRILARIA.RFS.XForms.Pages
                        billhours.ConvertToStringWithRound(), pckBillHrsType.Items[pckBillHrsType.SelectedIndex], AppConstants.CurrentWo?.wono ?? "", txtActivity?.Text ?? "", AppConstants.CurrentWo?.type ?? "");
                     if (LaborLineMethods.CheckWrkHrsDefault(false, _isEdit) && _oldBillHours != txtBillHours.Text.ConvertToDecimal())
                     {
-                        txtWorkHours.Text = txtBillHours.Text;
+                        workhrs = txtBillHours.Text.ConvertToDecimal();
                     }
                     _oldBillHours = txtBillHours.Text.ConvertToDecimal();
                 }
