@@ -189,7 +189,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 txtjobAssoc.Text = args?.jobassociationname ?? "";
                 txtOrderNo.Text = (args?.changeorderno ?? 0).ToString();
-                txtLineNO.Text = (args?.chaordlineno ?? 0).ToString();
+                txtLineNO.Text = _joborderlineinfo.Contains("not allowed") ? "0" : (args?.chaordlineno ?? 0).ToString();
                 txtCategory.Text = args?.jobcategory ?? "";
                 txtJobPhase.Text = args?.phase ?? "";
                 txtCostCode.Text = args?.costcode ?? "";
