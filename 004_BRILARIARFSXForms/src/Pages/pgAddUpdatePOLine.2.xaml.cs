@@ -31,7 +31,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             if (pckSOStatus.SelectedIndex != 0 && _jobNo.Length > 0)
             {
-                if (pckSOStatus.Items[pckSOStatus.SelectedIndex].ToUpper().Contains("SO") || txtSo.Text.IsNotNullString())
+                if ((pckSOStatus.SelectedIndex >= 0 && pckSOStatus.Items[pckSOStatus.SelectedIndex].ToUpper().Contains("SO")) || txtSo.Text.IsNotNullString())
                 {
                     await DisplayAlert("Field Service", "Can not create Truck POLine with SoNo.", "Ok");
                     return false;
@@ -270,8 +270,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         transObj.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "POLines", _isEdit ? "Edit" : "Add", strTransData, 0);
                     }
-
-                    poLineData = null;
                 }
                 catch (Exception ex)
                 {
@@ -305,8 +303,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 return;
 
             multiClick = true;
-            System.Threading.Tasks.Task.Run(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
+                try
+                {
                 switch ((sender as View)?.AutomationId)
                 {
                     #region Datagrid Item Clicks
@@ -343,32 +343,32 @@ namespace BRILARIA.RFS.XForms.Pages
                         break;
                     case "imgJobOrder":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_ORDER.ToString());
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_ORDER.ToString());
 
                         break;
                     case "imgJobLine":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_LINE.ToString());
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_LINE.ToString());
 
                         break;
                     case "imgJobCategory":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.CATEGORY.ToString());
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.CATEGORY.ToString());
 
                         break;
                     case "imgJobAssociation":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_ASSOCIATION.ToString(), true);
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.JOB_ASSOCIATION.ToString(), true);
 
                         break;
                     case "imgJobPhase":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.PHASE.ToString());
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.PHASE.ToString());
 
                         break;
                     case "imgCostCode":
 
-                        ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.COSTCODE.ToString());
+                        await ShowJobAssocBudgetBrowse(false, PopCommonBrowseType.COSTCODE.ToString());
 
                         break;
                     case "btnClose":
@@ -376,6 +376,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         multiClick = false;
                         break;
                         #endregion
+                }
+                }
+                catch (Exception ex)
+                {
+                    DisplayAlertMessage(ex);
                 }
             });
         }
@@ -480,9 +485,10 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                _totalQty = Convert.ToInt32(txtQuantity.Text);
-                if (_totalQty <= 0) return;
-                txtQuantity.Text = Convert.ToString(--_totalQty);
+                var qty = txtQuantity.Text.ConvertToDecimal();
+                if (qty < 1) return;
+                txtQuantity.Text = Convert.ToString(--qty);
+                _totalQty = Convert.ToInt32(qty);
             }
             catch (Exception ex)
             {
@@ -494,8 +500,9 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                _totalQty = Convert.ToInt32(txtQuantity.Text);
-                txtQuantity.Text = Convert.ToString(++_totalQty);
+                var qty = txtQuantity.Text.ConvertToDecimal();
+                txtQuantity.Text = Convert.ToString(++qty);
+                _totalQty = Convert.ToInt32(qty);
             }
             catch (Exception ex)
             {
