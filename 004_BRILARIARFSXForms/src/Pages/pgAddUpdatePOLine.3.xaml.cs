@@ -181,18 +181,22 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    var isOnlineItem = false;
-                    using (var db = new ItemMasterSQL())
-                        if (poLine.itemno.IsNotNullString())
-                            isOnlineItem = db.IsOnlineItem(poLine.itemno, poLine.whscode);
-
-                    if (isOnlineItem)
-                        await CallOnlineItemPrice(poLine, Qty.ConvertToDecimal(), ((txtCost.Text.IsNullString())) ? 0 : txtCost.Text.ConvertToDecimal());
-                    else
+                    try
                     {
-                        var Price = GetGrossPrice(poLine.itemno, Qty.ConvertToDecimal(), poLine.whscode);
-                        GetPartPrice(poLine, Qty.ConvertToDecimal(), (Cost.Equals(".") ? 0 : Cost.ConvertToDecimal()), Price);
+                        var isOnlineItem = false;
+                        using (var db = new ItemMasterSQL())
+                            if (poLine.itemno.IsNotNullString())
+                                isOnlineItem = db.IsOnlineItem(poLine.itemno, poLine.whscode);
+
+                        if (isOnlineItem)
+                            await CallOnlineItemPrice(poLine, Qty.ConvertToDecimal(), ((txtCost.Text.IsNullString())) ? 0 : txtCost.Text.ConvertToDecimal());
+                        else
+                        {
+                            var Price = GetGrossPrice(poLine.itemno, Qty.ConvertToDecimal(), poLine.whscode);
+                            GetPartPrice(poLine, Qty.ConvertToDecimal(), (Cost.Equals(".") ? 0 : Cost.ConvertToDecimal()), Price);
+                        }
                     }
+                    catch (Exception ex) { DisplayAlertMessage(ex); }
                 });
             }
             catch (Exception ee) { DisplayAlertMessage(ee); }
@@ -200,7 +204,6 @@ namespace BRILARIA.RFS.XForms.Pages
         private void GetPartPrice(PoLine poLine, decimal Qty, decimal Cost, decimal price)
         {
             var part = new PartItemFieldView();
-            var db = new DLSQLCommon();
             part.itemno = poLine.itemno;
             part.costmethod = poLine.costmethod;
             part.whscode = poLine.whscode;
@@ -223,12 +226,15 @@ namespace BRILARIA.RFS.XForms.Pages
             part.flatratepricelevel = 1;
             part.holdprice = false;
             part.grossprice = price;
-            var itemNo = poLine.itemno?.Replace("'", "''");
+            var itemNo = poLine.itemno?.Replace("'", "''").ToUpper();
             var fieldValue = "";
-            db.GetValue("SELECT taxable FROM ItemMaster WHERE UPPER(itemno)='" + itemNo + "'", ref fieldValue);
-            part.taxable = fieldValue;
-            fieldValue = "";
-            db.GetValue("SELECT sortname FROM ItemMaster WHERE UPPER(itemno)='" + itemNo + "'", ref fieldValue);
+            using (var db = new DLSQLCommon())
+            {
+                db.GetValue("SELECT taxable FROM ItemMaster WHERE UPPER(itemno)='" + itemNo + "'", ref fieldValue);
+                part.taxable = fieldValue;
+                fieldValue = "";
+                db.GetValue("SELECT sortname FROM ItemMaster WHERE UPPER(itemno)='" + itemNo + "'", ref fieldValue);
+            }
             part.sortname = fieldValue;
 
             if (AppConstants.CurrentWo?.type?.ToLower() == "job")
@@ -242,7 +248,6 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                var db = new DLSQLCommon();
                 string pricevalue = "";
                 bool itemexits = false;
                 switch (UserConstants.stcontrol.servicepricelevel.ToString())
@@ -284,18 +289,19 @@ namespace BRILARIA.RFS.XForms.Pages
                 using (var db1 = new ItemMasterSQL())
                     itemexits = db1.IsItemNumberExists(ItemNo, WhsCode);
                 decimal Value = 0;
-                if (itemexits)
-                    Value = db.FetchDecimalResultFeild("ItemMaster", pricevalue, new List<KeyValuePair<string, string>>
-                    {
-                        new KeyValuePair<string, string>("UPPER(itemno)", ItemNo.ToUpper()),
-                        new KeyValuePair<string, string>("whscode",WhsCode)
-                    }).Value;
-                else
-                    Value = db.FetchDecimalResultFeild("CustomerItem", pricevalue, new List<KeyValuePair<string, string>>
-                    {
-                        new KeyValuePair<string, string>("UPPER(itemno)", ItemNo.ToUpper()),
-                        new KeyValuePair<string, string>("whscode", WhsCode)
-                    }).Value;
+                using (var db = new DLSQLCommon())
+                    if (itemexits)
+                        Value = db.FetchDecimalResultFeild("ItemMaster", pricevalue, new List<KeyValuePair<string, string>>
+                        {
+                            new KeyValuePair<string, string>("UPPER(itemno)", ItemNo.ToUpper()),
+                            new KeyValuePair<string, string>("whscode",WhsCode)
+                        }).Value;
+                    else
+                        Value = db.FetchDecimalResultFeild("CustomerItem", pricevalue, new List<KeyValuePair<string, string>>
+                        {
+                            new KeyValuePair<string, string>("UPPER(itemno)", ItemNo.ToUpper()),
+                            new KeyValuePair<string, string>("whscode", WhsCode)
+                        }).Value;
 
                 return Value;
             }
