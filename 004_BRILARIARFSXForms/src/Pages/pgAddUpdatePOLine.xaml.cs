@@ -335,7 +335,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (pckSOStatus.SelectedIndex != 0 && _isTruck)
                 {
-                    if (pckSOStatus.Items[pckSOStatus.SelectedIndex].ToUpper().Contains("SO") ||
+                    if ((pckSOStatus.SelectedIndex >= 0 && pckSOStatus.Items[pckSOStatus.SelectedIndex].ToUpper().Contains("SO")) ||
                         txtSo.Text.IsNotNullString())
                     {
                         await DisplayAlert("Field Service", "Can not create Truck POLine with SoNo.", "Ok");
@@ -405,9 +405,15 @@ namespace BRILARIA.RFS.XForms.Pages
                 btnBudget.InputTransparent = true;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    await ShowJobAssocBudgetBrowse(false, "PLJobBudget", false);
+                    try
+                    {
+                        await ShowJobAssocBudgetBrowse(false, "PLJobBudget", false);
+                    }
+                    finally
+                    {
+                        btnBudget.InputTransparent = false;
+                    }
                 });
-                btnBudget.InputTransparent = false;
             }
             catch (Exception exp)
             {
