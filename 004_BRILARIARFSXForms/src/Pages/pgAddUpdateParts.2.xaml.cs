@@ -235,7 +235,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     imgJobPhase.IsVisible = imgCostcode.IsVisible = imgOrderNo.IsVisible = imgLineNo.IsVisible = imgCategory.IsVisible = false;
                 }
 
-                btnScanItem.IsVisible = _isPartAdd;
+                btnScanItem.IsVisible = btnScanItem.IsVisible && _isPartAdd;
                 if (PartsSegControl.IsVisible && this._isPartAdd)
                 {
                     this.txtPrice.Text = "0.00";
