@@ -67,14 +67,14 @@ namespace BRILARIA.RFS.XForms.Pages
                         decimal num3 = _objSlSQLCommon.FetchDecimalResultFeild("ItemMaster", "qtyonhand", new List<KeyValuePair<string, string>>
                         {
                             new KeyValuePair<string, string>("UPPER(itemno)", txtItemNo.Text.ToUpper()),
-                            new KeyValuePair<string, string>("UPPER(whscode)", partItemFieldView.whscode)
+                            new KeyValuePair<string, string>("UPPER(whscode)", partItemFieldView.whscode?.ToUpper())
                         }).Value;
                         if (_ItemSerialInfoNos.IsNotNullString() && !AppConstants.CurrentWo.wostatuscall.ToUpper().Equals("QUOTE"))
                         {
                             _objSlSQLCommon.UpdateRecord("ItemMaster", "qtyonhand", (num3 + (num2 - txtQuantity.Text.ConvertToDecimal())).ToString(), new List<KeyValuePair<string, string>>
                             {
                                 new KeyValuePair<string, string>("UPPER(itemno)", txtItemNo.Text.ToUpper()),
-                                new KeyValuePair<string, string>("UPPER(whscode)", UserConstants.userid.whscode.ToUpper())
+                                new KeyValuePair<string, string>("UPPER(whscode)", partItemFieldView.whscode?.ToUpper())
                             });
                         }
                     }
