@@ -206,6 +206,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 await DisplayAlert("Field Service", "No Pick Main Warehouse is available.", "Ok");
                                 _JobPickMainWHsCode = "";
                                 await ShowJObLotInfo();
+                                return false;
                             }
                         }
                         else
@@ -268,7 +269,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else if (UserConstants.stcontrol.returnparts.Contains("Oldest First"))
                     {
-                        foreach (var objitm in lstJobItemLotSerialNos?.OrderByDescending(x => x.createdate))
+                        foreach (var objitm in lstJobItemLotSerialNos?.OrderBy(x => x.createdate))
                         {
 
                             if (objitm.quantity >= decQuantity)
@@ -288,7 +289,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else if (UserConstants.stcontrol.returnparts.Contains("Newest First"))
                     {
-                        foreach (var objitm in lstJobItemLotSerialNos?.OrderBy(x => x.createdate))
+                        foreach (var objitm in lstJobItemLotSerialNos?.OrderByDescending(x => x.createdate))
                         {
 
                             if (objitm.quantity >= decQuantity)
