@@ -101,7 +101,7 @@ namespace BRILARIA.RFS.XForms.Pages
 				}
 				else
 				{
-					var qty = _addItemwithFlatRateItem ? flatItemQty : txtQuantity.Text.ConvertToDecimal();
+					var qty = _addItemwithFlatRateItem && flatItemQty != Decimal.Zero ? flatItemQty * txtQuantity.Text.ConvertToDecimal() : txtQuantity.Text.ConvertToDecimal();
 					if (qty <= OldSOH && !txtWhsCode.Text.ToLower().Equals(UserConstants.userid.mainwhscode))
 					{
 						SOH = qty;
@@ -112,7 +112,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						SOH = OldSOH;
 						OldSOH = 0;
 					}
-					oSOPart.qtyshipped = (_addItemwithFlatRateItem && !flatItemQty.Equals("")) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal();
+					oSOPart.qtyshipped = (_addItemwithFlatRateItem && flatItemQty != Decimal.Zero) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal();
 
 					if (pckPurchase.Items[pckPurchase.SelectedIndex].ToLower().Equals("stock"))
 						oSOPart.soh = SOH;
@@ -152,7 +152,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						new KeyValuePair<string, string>("UPPER(itemno)",txtItemNo.Text.ToUpper())});
 
 					strBuff = txtItemNo.Text + "|" + txtDescription.Text + "|" + txtWhsCode.Text + "|" +
-						Convert.ToString((_addItemwithFlatRateItem && !flatItemQty.Equals("")) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal()) + "|" +
+						Convert.ToString((_addItemwithFlatRateItem && flatItemQty != Decimal.Zero) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal()) + "|" +
 						(tmpUOMCD.Value.IsNullString() ? "" : tmpUOMCD.Value) + "|" + txtAvailQuantity.Text + "|" +
 						txtCostCode.Text + "|0|" + AppConstants.CurrentWo.lineno + "|" + iLineNo.ToString() + "|" + _ItemSerialInfoNos + "|" +
 						txtCostMethod.Text + "|" +
@@ -173,7 +173,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						_strBuff = soEquipmentSQL.GetEquipIds(txtEquipCode.Text, AppConstants.CurrentWo.wono);
 
 					strBuff = itemno + "|" + txtDescription.Text + "|" +
-						Convert.ToString((_addItemwithFlatRateItem && !flatItemQty.Equals("")) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal()) + "|" + (_addItemwithFlatRateItem ? "0.00" : txtPrice.Text) + "|0|" + _ItemSerialInfoNos +
+						Convert.ToString((_addItemwithFlatRateItem && flatItemQty != Decimal.Zero) ? (flatItemQty * txtQuantity.Text.ConvertToDecimal()) : txtQuantity.Text.ConvertToDecimal()) + "|" + (_addItemwithFlatRateItem ? "0.00" : txtPrice.Text) + "|0|" + _ItemSerialInfoNos +
 						"|" + txtNotes.Text.FormatStringDB() + "|" + GetPurchaseCode(pckPurchase.Items[pckPurchase.SelectedIndex]) +
 						"|" + txtWhsCode.Text + "|" + txtEquipCode.Text + "|" + iLineNo + "|" + UserConstants.userid.whscode + "|" + (_addItemwithFlatRateItem ? "" : txtFlatRateNo.Text) + "|" +
 						oSOPart.holdprice + "|" + txtSchedNO.Text + "|" + txtCost.Text + "|" + AppConstants.CurrentWo.type + "|" + txtDescription2.Text + "|" + oSOPart.flatratepricelevel + "|" + _strBuff;
@@ -257,10 +257,10 @@ namespace BRILARIA.RFS.XForms.Pages
 					_strBuff = "";
 
 					for (int k = 0; k < 9; k++)
-						if (arrFieldsName[k] != null && arrFieldsName[k].Equals("Date Field", StringComparison.CurrentCultureIgnoreCase))
+						if (arrFieldsName?[k] != null && arrFieldsName[k].Equals("Date Field", StringComparison.CurrentCultureIgnoreCase))
 							_strBuff = _strBuff + "|" + arrDtFields[k];
 						else
-							_strBuff = _strBuff + "|" + arrFields[k];
+							_strBuff = _strBuff + "|" + arrFields?[k];
 
 
 					strBuff = strBuff + _strBuff;
