@@ -457,6 +457,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             Task.Run(async () =>
             {
+                try
+                {
                 using (ClientService objClientService = new ClientService())
                 {
                     PartItemFieldView po = (PartItemFieldView)this.BindingContext;
@@ -500,17 +502,27 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
                 }
+                }
+                catch (Exception ex)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        DisplayAlertMessage(ex);
+                    });
+                }
             });
         }
 
         private void GetVendItemCost(string itemNo, string whsCode)
         {
-            using (ClientService objClientService = new ClientService())
             {
                 Task.Run(async () =>
                 {
-                    PopCommonBrowseData item =
-                        await objClientService.GetVendorItemCost(itemNo.ConvertToSafeString(), whsCode.ConvertToSafeString());
+                    PopCommonBrowseData item;
+                    using (ClientService objClientService = new ClientService())
+                        item =
+                            await objClientService.GetVendorItemCost(itemNo.ConvertToSafeString(), whsCode.ConvertToSafeString());
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         if (item == null) return;
@@ -636,6 +648,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             _kitView = null;
 
                             if (_scanPage == null)
+                            {
                                 _scanPage = new ZXingScannerPage();
                             
                             
@@ -710,6 +723,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             };
 
 #endif
+                            }
                             await Navigation.PushAsync(_scanPage);
                         }
                         catch (Exception ex)
@@ -775,6 +789,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             await DisplayAlert("Field Service", $"Quantity can not be negative for cost method 7 items."
                                 , "Ok");
+                            this.txtQuantity.Text = Convert.ToString(++this._totalQty);
                             return;
                         }
                     }
