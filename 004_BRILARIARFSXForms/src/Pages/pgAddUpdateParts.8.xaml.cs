@@ -145,7 +145,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 					DependencyService.Get<IAlertProcess> ().HideAlertLoading ();
 					DisplayAlertMessage (ex);
 				} finally {
-					this.multiClick = false;
+					this.multiClick = true;
 				}
 			}
 		}
@@ -208,20 +208,22 @@ namespace BRILARIA.RFS.XForms.Pages {
 						}
 						break;
 					case "svwBarcodeCostCode":
-						this.svwBarcodeCostCode.IsScanning = false;
-						this.txtCostCode.Text = result.Text.Replace (System.Environment.NewLine, "");
-						int regcountCost = this.txtCostCode.Text.Split ('|').Length - 1;
-						int regcountBar1 = this.txtCostCode.Text.Split (';').Length - 1;
-						if (regcountCost > 2 || string.IsNullOrEmpty (this.txtCostCode.Text) || this.txtCostCode.Text.Length == 3 || regcountBar1 > 0) {
-							this.blnByPassScanning = false;
-							DependencyService.Get<IAlertProcess> ().ShowAlertMessage ("Info", BarCodeManager.SetupMessage ("Add/Update \"Parts\" screen"));
-						} else {
-							if (txtCostCode.Text.ContainsSpecialCharacter ()) {
-								txtCostCode.Text = string.Empty;
+						Device.BeginInvokeOnMainThread (() => {
+							this.svwBarcodeCostCode.IsScanning = false;
+							this.txtCostCode.Text = result.Text.Replace (System.Environment.NewLine, "");
+							int regcountCost = this.txtCostCode.Text.Split ('|').Length - 1;
+							int regcountBar1 = this.txtCostCode.Text.Split (';').Length - 1;
+							if (regcountCost > 2 || string.IsNullOrEmpty (this.txtCostCode.Text) || this.txtCostCode.Text.Length == 3 || regcountBar1 > 0) {
+								this.blnByPassScanning = false;
+								DependencyService.Get<IAlertProcess> ().ShowAlertMessage ("Info", BarCodeManager.SetupMessage ("Add/Update \"Parts\" screen"));
 							} else {
-								DoCheckExistsCostCode ();
+								if (txtCostCode.Text.ContainsSpecialCharacter ()) {
+									txtCostCode.Text = string.Empty;
+								} else {
+									DoCheckExistsCostCode ();
+								}
 							}
-						}
+						} );
 						break;
 					default: break;
 				}
@@ -316,7 +318,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 					}
 				}
 
-				await Task.Factory.StartNew (async () => {
+				await Task.Run (async () => {
 					HttpResponseMessage objHieResponse = await ClientService.GetVendItemCost (stCode, whscode);
 					var objreturn = ReadTransactionResult<VendItemCost>.ReturnValue (objHieResponse);
 
@@ -781,7 +783,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 				#endregion
 				#region Checker : Confirm if update customer master equipment
 
-				if (txtEquipCode.Text [0] != '*') {
+				if (!(txtEquipCode.Text ?? string.Empty).StartsWith ("*", StringComparison.Ordinal)) {
 					var customerPEquip = _objsql.SelectCustomerEquipmentByEquipno (txtEquipCode.Text);
 					if (customerPEquip != null) {
 						var config = new ConfirmConfig () {
@@ -829,6 +831,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 								multiClick = true;
 							}
 						};
+						UserDialogs.Instance.Confirm (config);
 
 						var EquipCode = ((Xamarin.Forms.Label)sender).ClassId.ToString ();
 						var EquipDescription = ((Xamarin.Forms.Label)sender).Text;
@@ -851,6 +854,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 							await Navigation.PushAsync (objpgPopupEquipDesc, false);
 							blnPopUpEquip = true;
 						}
+						multiClick = true;
 						return;
 					}
 				} else {
@@ -861,6 +865,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 					};
 
 					UserDialogs.Instance.Alert (config);
+					multiClick = true;
 					return;
 				}
 
