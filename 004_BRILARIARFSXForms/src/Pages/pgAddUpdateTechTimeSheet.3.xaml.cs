@@ -59,7 +59,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 }
                 double dbTimeStart = LaborLineMethods.GetinTimeFormat(timpckStartTime.Text.Split(':')[0].ConvertToInt(), timpckStartTime.Text.Split(':')[1].ConvertToInt(), ".").ConvertToDouble();
-                double dbTimeStop = LaborLineMethods.GetinTimeFormat(timpckStopTime.Text.Split(':')[0].ConvertToInt(), timpckStopTime.Text.Split(':')[1].ConvertToInt(), ".").ConvertToDouble();
+                double dbTimeStop = LaborLineMethods.GetinTimeFormat(timpckStopTime.Text.Split(':')[0].ConvertToInt(), timpckStopTime.Text.Split(':')[1].ConvertToInt(), ".").ConvertToDouble() + (stopTime.Date - startTime.Date).TotalDays * 24;
 
                 CalculateWorkHours();
 
