@@ -57,6 +57,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 txtnoofpieces.IsEnabled = activity?.piecerate ?? false;
 
+                zeroWorkHours = activity?.zeroworkhours == true;
                 if(activity?.zeroworkhours == true)
                 {
                     zeroWorkHours = true;
@@ -242,8 +243,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (_isTTAdd == true)
                 {
-                    txtStopDate.Text = txtStartDate.Text = DateTime.Now.ToString("MM/dd/yyyy");
-                    dtStartDate.Date = DateTime.Parse(txtStartDate.Text);
+                    txtStopDate.Text = txtStartDate.Text = DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    dtStartDate.Date = DateTime.ParseExact(txtStartDate.Text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
 
                     var tsModel = new BRILARIA.RFS.ClientLib.ClientSDK.Models.TechTimeSheetViewData
                     {
@@ -254,8 +255,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 else
                 {
                     BindingContext = _lineData;
-                    dtStartDate.Date = DateTime.Parse(_lineData.sheetdate);
-                    txtStartDate.Text = dtStartDate.Date.ToString("MM/dd/yyyy");
+                    dtStartDate.Date = DateTime.ParseExact(_lineData.sheetdate, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
+                    txtStartDate.Text = dtStartDate.Date.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                     txtStopDate.Text = _lineData.utcworkstop.AddTimeZoneToDate(_lineData.sheetdate);
                     dtStopDate.Date = txtStopDate.Text.ConverttoDate();
 
@@ -267,6 +268,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         activity = la.GetActivityByCodeAndType(_lineData?.actcode?.Trim() ?? "", "0");
                     }
                     txtnoofpieces.IsEnabled = activity?.piecerate ?? false;
+                    zeroWorkHours = activity?.zeroworkhours == true;
                     var startTime = (_lineData?.starttime ?? "").Replace(":", ".").ConvertToDouble();
                     if (startTime >= 24)
                     {
@@ -465,7 +467,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                     var ttModel = new TechTimeSheet
                                     {
-                                        sheetdate = DateTime.Parse(txtStartDate.Text).ToString(StringExtensions.DateFormatMonthFirst),
+                                        sheetdate = DateTime.ParseExact(txtStartDate.Text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString(StringExtensions.DateFormatMonthFirst),
                                         empid = this.txtEmpCode.Text,
                                         actcode = txtActivity.Text,
                                         hourstype2 = (pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex]),
@@ -524,7 +526,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     OfflineDBQueries.InsertOfflineRecord(AppConstants.CurrentWo.type + AppConstants.CurrentWo.wono, DBSyncServices.TT, DBSyncServices.Insert, ttModel);
 
                                     MessagingCenter.Send<Object, String>(this, "AddTechTimesheet", txtActivity.Text + "#" + (pckBillHrsType.Items[pckBillHrsType.SelectedIndex])
-                                                 + "#" + (pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex]) + "#" + DateTime.Parse(txtStartDate.Text).ToString(StringExtensions.DateFormatMonthFirst)
+                                                 + "#" + (pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex]) + "#" + DateTime.ParseExact(txtStartDate.Text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString(StringExtensions.DateFormatMonthFirst)
                                                  + "#" + (timpckStartTime.Text).TimeScheduleFormat() + "#" + (timpckStopTime.Text).TimeScheduleFormat() +
                                                  "#" + "#" + "#" + "#" + txtWorkHours.Text.ConvertToDouble().ConvertToStringWithRound() + "#" + "N" + "#" + "N" + "#" + "N"
                                                  + "#" + "N" + "#" + "N" + "#" + "N" + "#" + "N" + "#" + AppConstants.CurrentWo.contractnum
@@ -545,7 +547,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 }
                                 else
                                 {
-                                    _lineData.sheetdate = DateTime.Parse(txtStartDate.Text).ToString(StringExtensions.DateFormatMonthFirst);
+                                    _lineData.sheetdate = DateTime.ParseExact(txtStartDate.Text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString(StringExtensions.DateFormatMonthFirst);
                                     _lineData.actcode = this.txtActivity.Text;
                                     _lineData.hrstypebill = (pckBillHrsType.Items[pckBillHrsType.SelectedIndex]);
                                     _lineData.hrstype = (pckWorkHrsType.Items[pckWorkHrsType.SelectedIndex]);
@@ -639,7 +641,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                                 "#" + (timpckStopTime.Text).TimeScheduleFormat() +
                                                 "#" + "#" + "#" + "#" +
                                                 txtWorkHours.Text.ConvertToDouble().ConvertToStringWithRound() + "#" + "N" + "#" + "N" + "#" + "N" +
-                                                "#" + "N" + "#" + "N" + "#" + "N" + "#" + "N" + "#" + DateTime.Parse(txtStartDate.Text).ToString(StringExtensions.DateFormatMonthFirst) +
+                                                "#" + "N" + "#" + "N" + "#" + "N" + "#" + "N" + "#" + DateTime.ParseExact(txtStartDate.Text, "MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture).ToString(StringExtensions.DateFormatMonthFirst) +
                                                 "#" + "#" + "#" + _lineData.seqno + "#" + _lineData.statusCmp +
                                                 "#" + AppConstants.CurrentWo.contractnum +
                                                 "#" + AppConstants.CurrentWo.jobtitle + "#" + (actCode?.reservicework ?? false) + "#" + (actCode?.invoiceprocess ?? false) +
