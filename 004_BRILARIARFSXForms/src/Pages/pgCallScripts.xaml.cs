@@ -40,7 +40,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             InitializeComponent();
             BrowseSubscribe("callScript");
-            MessagingCenter.Subscribe<SyncService, string>(this, string.Format("{0}", MessageCenterKeys.RefreshList), (sender, wono) =>
+            MessagingCenter.Subscribe<SyncService, string>(this, string.Format("{0}", MessageCenterKeys.RefreshList), async (sender, wono) =>
             {
 
                 if (this == Navigation.NavigationStack.LastOrDefault())
@@ -48,10 +48,16 @@ namespace BRILARIA.RFS.XForms.Pages
                     ClientService objClientService = new ClientService();
                     try
                     {
-                        Task.Run(async () =>
+                        await Task.Run(async () =>
                         {
-
-                            await Refresh(objClientService);
+                            try
+                            {
+                                await Refresh(objClientService);
+                            }
+                            catch (Exception ex)
+                            {
+                                DisplayAlertMessage(ex);
+                            }
                         });
 
                     }
@@ -247,7 +253,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else
                     {
-                        listSwitchGrid[i].IsToggled = !string.IsNullOrEmpty(_modelviewScriptList[i].answer);
+                        listSwitchGrid[i].IsToggled = !string.IsNullOrEmpty(_modelviewScriptList[i].answer) && !_modelviewScriptList[i].answer.Equals("False", StringComparison.OrdinalIgnoreCase);
                         grid.Children.Add(listSwitchGrid[i], 2, i);
                         var BrowseImg = new Image();
                         BrowseImg.ClassId = "brwS" + i;
@@ -356,15 +362,20 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             if (!NetworkIndicator.GetNetworkStatus())
             {
-                await this.DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
+                Device.BeginInvokeOnMainThread(async () => await this.DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok"));
                 return;
             }
+            if (AppConstants.CurrentWo == null)
+                return;
             using (TransactionSQL objTran = TransactionSQL.Instance())
             {
                 if (objTran.FetchSoBasedTransaction(AppConstants.CurrentWo.wono).Count() > 0)
                 {
-                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                    await this.DisplayAlert("Field Service", "Can not Refresh SO? Try refreshing again.", "Ok");
+                    Device.BeginInvokeOnMainThread(async () =>
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        await this.DisplayAlert("Field Service", "Can not Refresh SO? Try refreshing again.", "Ok");
+                    });
                     return;
                 }
             }
@@ -412,6 +423,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             for (int i = 0; i < _modelviewScriptList.Count; i++)
                             {
+                                check = false;
                                 if (_objDlSQLCommon.IsExists("ScriptAnswer", "scriptlineno", _modelviewScriptList[i].scriptlineno.ToString()))
                                 {
                                     check = true;
@@ -430,7 +442,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 ScriptAnswer objScriptValue = new ScriptAnswer()
                                 {
-                                    seqno = Convert.ToInt32(_modelviewScriptList[i].slno.Split(')').First()),
+                                    seqno = Convert.ToInt32(string.IsNullOrEmpty(_modelviewScriptList[i].slno.Split(')').First()) ? "0" : _modelviewScriptList[i].slno.Split(')').First()),
                                     scriptno = Convert.ToInt32(_modelviewScriptList[i].scriptno.Split('-').First()),
                                     scriptlineno = Convert.ToInt32(_modelviewScriptList[i].scriptlineno),
                                     referencetype = AppConstants.CurrentWo.type,
@@ -470,10 +482,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     }
-                    catch
+                    catch (Exception ex)
                     {
                         btnSubmit.IsEnabled = true;
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        DisplayAlertMessage(ex);
                     }
                     finally
                     {
