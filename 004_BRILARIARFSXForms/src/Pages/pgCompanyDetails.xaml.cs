@@ -68,11 +68,11 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 // Upper-casing makes the match case-insensitive: "live" selects 0 (Live),
                 // "Training" selects 1, and any other value, UAT included, selects 2.
-                if (AppConstants.Prop.conType.ToUpper() == "LIVE")
+                if ((AppConstants.Prop?.conType ?? "").ToUpper() == "LIVE")
                 {
                     pckConType.SelectedIndex = 0;
                 }
-                else if (AppConstants.Prop.conType.ToUpper() == "TRAINING")
+                else if ((AppConstants.Prop?.conType ?? "").ToUpper() == "TRAINING")
                 {
                     pckConType.SelectedIndex = 1;
                 }
