@@ -335,6 +335,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 else
                 {
                     listContact.ItemsSource = null;
+                    lblCountRecords.Text = " #Records : 0";
                 }
             }
             catch (Exception ex)
@@ -369,18 +370,27 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        SyncService.SyncTransactionData(SyncCallType.PreFarDev, "");
-                        using (ClientService clientService = new ClientService())
+                        try
                         {
-                            await clientService.GetScheduleDetails(wono: AppConstants.CurrentWo.wono,
-                                lineno: AppConstants.CurrentWo.lineno,
-                                servicecall_date: AppConstants.CurrentWo.sdate,
-                                type: AppConstants.CurrentWo.type);
+                            SyncService.SyncTransactionData(SyncCallType.PreFarDev, "");
+                            using (ClientService clientService = new ClientService())
+                            {
+                                await clientService.GetScheduleDetails(wono: AppConstants.CurrentWo.wono,
+                                    lineno: AppConstants.CurrentWo.lineno,
+                                    servicecall_date: AppConstants.CurrentWo.sdate,
+                                    type: AppConstants.CurrentWo.type);
+                            }
+
+                            LoadDataBasedonControl(swtSite.IsToggled, swtCharge.IsToggled, swtShowAll.IsToggled);
                         }
-
-                        LoadDataBasedonControl(swtSite.IsToggled, swtCharge.IsToggled, swtShowAll.IsToggled);
-
-                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        catch (Exception ex)
+                        {
+                            DisplayAlertMessage(ex);
+                        }
+                        finally
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        }
                     });
                 });
             }
