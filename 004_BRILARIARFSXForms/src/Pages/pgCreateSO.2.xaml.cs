@@ -100,6 +100,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         taskReturn.ContinueWith(y => Device.BeginInvokeOnMainThread(() =>
                         {
                             DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().HideAlertLoading();
+                            if (taskReturn.IsFaulted || taskReturn.IsCanceled)
+                            {
+                                DisplayAlertMessage(taskReturn.Exception?.GetBaseException() ?? new TaskCanceledException());
+                                return;
+                            }
                             if (taskReturn.Result != null)
                             {
                                 txtChargeCust.Text = (taskReturn?.Result?.ChargeCustNo) ?? "";
@@ -121,7 +126,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             if (_isCalltypeUnfocused)
             {
-                if (!_objDLSQLCommon.IsExists("CallType", "calltype", txtCallType.Text.ToUpper()))
+                if (!_objDLSQLCommon.IsExists("CallType", "calltype", txtCallType.Text?.ToUpper() ?? ""))
                 {
                     await DisplayAlert("Field Service", "Invalid Call type, Please select.", "Ok");
                     return;
