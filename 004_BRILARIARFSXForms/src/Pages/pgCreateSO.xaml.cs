@@ -49,7 +49,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-                    var combinedComments = txtComments?.Text ?? "".ToString().Trim();
+                    var combinedComments = (txtComments?.Text ?? "").Trim();
                     var commentsWasRemoved = false;
 
                     if (woComments.IsNotNullString() && combinedComments.Contains(woComments))
@@ -128,7 +128,19 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             Task.Run(async () =>
             {
-                await CreateTask(wono);
+                try
+                {
+                    await CreateTask(wono);
+                }
+                catch (Exception ex)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        btnOK.IsEnabled = true;
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        DisplayAlertMessage(ex);
+                    });
+                }
             });
 
         }
@@ -177,6 +189,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     btnOK.IsEnabled = true;
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", add.newso.Remarks, "Ok");
+                }
+                else
+                {
+                    btnOK.IsEnabled = true;
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                    await DisplayAlert("Field Service", "Can't create Service Order.", "Ok");
                 }
             }
 
