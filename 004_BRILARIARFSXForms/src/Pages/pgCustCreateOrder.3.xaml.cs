@@ -54,6 +54,11 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     await DisplayAlert("Field Service", "New Order Created with : " + objRetOrderData?.tran?.ReturnValue, "Ok");
                 }
+                else
+                {
+                    await DisplayAlert("Field Service", "Order could not be created. Please try again.", "Ok");
+                    return;
+                }
                 if (_CustOrderData != null)
                 {
                     soDetail = new SoDetail()
