@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.XForms.Services;
@@ -48,7 +49,8 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(() =>
                 {
-                    _CustOrderData = taskReturn?.Result?.customerOrderDatalist == null ? null : taskReturn?.Result?.customerOrderDatalist[0];
+                    if (t.IsFaulted) DisplayAlertMessage(t.Exception?.GetBaseException());
+                    _CustOrderData = t.Status != TaskStatus.RanToCompletion ? null : t.Result?.customerOrderDatalist?.FirstOrDefault();
 
                     txtCustNo.Text = _CustOrderData?.custno ?? "";
                     txtChargeCust.Text = _CustOrderData?.chargecust ?? "";
