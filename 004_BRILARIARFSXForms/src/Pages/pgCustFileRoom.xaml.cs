@@ -1,6 +1,7 @@
 using System;
 using System.Collections;
 using System.Collections.Generic;
+using System.Linq;
 using System.Threading.Tasks;
 using BRILARIA.RFS.ClientLib;
 using BRILARIA.RFS.ClientLib.ClientSDK;
@@ -46,7 +47,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 if (args)
                 {
-                    Task.Run(async () => await LoadCustomerFileRoom(_SelectedItem));
+                    Device.BeginInvokeOnMainThread(async () => await LoadCustomerFileRoom(_SelectedItem));
                 }
             }
                                                                       );
@@ -185,7 +186,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     try
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                        if (fileroomResult != null)
+                        if (fileroomResult?.imagelist?.Any() == true)
                         {
                             var file = DependencyService.Get<ISaveAndReadMasterForm>().SaveForm(fileroomResult?.imagelist[0]?.docfilename, fileroomResult?.imagelist[0]?.imagestring);
                             if (file != null)
