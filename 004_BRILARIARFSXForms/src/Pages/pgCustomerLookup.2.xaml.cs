@@ -68,6 +68,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 catch (Exception ex)
                 {
+                    Xamarin.Forms.DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     DisplayAlertMessage(ex);
                 }
             });
@@ -116,12 +117,10 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (_scanPage == null)
                         _scanPage = new ZXingScannerPage(null, null);
                 }
+                _scanPage.Disappearing -= _scanPage_Disappearing;
                 _scanPage.Disappearing += _scanPage_Disappearing;
-                _scanPage.OnScanResult += (result) =>
-                {
-                    if (_isScanning)
-                    { _isScanning = false; Device.BeginInvokeOnMainThread(async () => { txtUnitId.Text = result.Text; searchCust(); await Navigation.PopAsync(); }); }
-                };
+                _scanPage.OnScanResult -= _scanPage_OnScanResult;
+                _scanPage.OnScanResult += _scanPage_OnScanResult;
 
                 await Navigation.PushAsync(_scanPage);
             }
@@ -130,6 +129,12 @@ namespace BRILARIA.RFS.XForms.Pages
                 _isScanning = false;
                 DisplayAlertMessage(ex);
             }
+        }
+
+        private void _scanPage_OnScanResult(Result result)
+        {
+            if (_isScanning)
+            { _isScanning = false; Device.BeginInvokeOnMainThread(async () => { txtUnitId.Text = result.Text; searchCust(); await Navigation.PopAsync(); }); }
         }
 
         void _scanPage_Disappearing(object sender, System.EventArgs e)
