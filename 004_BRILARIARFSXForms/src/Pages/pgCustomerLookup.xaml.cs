@@ -202,13 +202,21 @@ namespace BRILARIA.RFS.XForms.Pages
                                     Device.BeginInvokeOnMainThread(async () =>
                                     {
                                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                                        if (task.Result != null && task.Result.Count > 0)
+                                        try
                                         {
-                                            await ShowEquipList(task.Result, selectedCustItem.custno);
+                                            if (task.Result != null && task.Result.Count > 0)
+                                            {
+                                                await ShowEquipList(task.Result, selectedCustItem.custno);
+                                            }
+                                            else
+                                            {
+                                                await DisplayAlert("Field Service", "No Equipments found.", "Ok");
+                                                _isClicked = false;
+                                            }
                                         }
-                                        else
+                                        catch (Exception ex)
                                         {
-                                            await DisplayAlert("Field Service", "No Equipments found.", "Ok");
+                                            DisplayAlertMessage(ex);
                                             _isClicked = false;
                                         }
                                     });
@@ -268,7 +276,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     {
                                         Device.BeginInvokeOnMainThread(async () =>
                                         {
-                                            if (task.Result?.trans == null)
+                                            if (task.Status != TaskStatus.RanToCompletion || task.Result?.trans == null)
                                             {
                                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                                 await DisplayAlert("Field Service", "Unable to fetch Customer Details. Please try again...!", "Ok");
@@ -386,7 +394,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     _objpgCreateSO = new pgCreateSO();
                 }
-                _objpgCreateSO.InitializeForm("CL", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.FirstOrDefault().appendSOnotes, HoldStatus);
+                _objpgCreateSO.InitializeForm("CL", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), HoldStatus);
                 await this.Navigation.PushAsync(_objpgCreateSO, false);
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 _isTapped = false;
@@ -449,6 +457,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(ex);
                 return null;
             }
