@@ -266,7 +266,14 @@ namespace BRILARIA.RFS.XForms.Pages
                     await Task.Run(() => SyncService.SyncTransactionData(SyncCallType.ReRefreshWodata, AppConstants.CurrentWo.wono));
                 }
             }
-            catch (Exception ex) { DisplayAlertMessage(ex); }
+            catch (Exception ex)
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
+                DisplayAlertMessage(ex);
+            }
         }
 
         void Refresh(ClientService clientService)
@@ -275,8 +282,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                 });
+                return;
             }
 
             using (var _objTrans = TransactionSQL.Instance())
@@ -299,7 +308,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate)
+                using (var refreshClient = new ClientService())
+                await refreshClient.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate)
                                    .ContinueWith((t) =>
                                    {
                                        Device.BeginInvokeOnMainThread(() =>
