@@ -122,21 +122,29 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        listHistory.ItemsSource = null;
-                        SoHistoryService objSoHistService = new SoHistoryService(AppConstants.Prop, _woNo, typeValue, iDays);
-                        await objSoHistService.ServiceCommand.ExecuteAsync();
+                        try
+                        {
+                            listHistory.ItemsSource = null;
+                            SoHistoryService objSoHistService = new SoHistoryService(AppConstants.Prop, _woNo, typeValue, iDays);
+                            await objSoHistService.ServiceCommand.ExecuteAsync();
 
-                        if (objSoHistService.ServiceObject == null || objSoHistService.ServiceObject.sohistorylist.Count == 0)
-                        {                            
+                            if (objSoHistService.ServiceObject == null || objSoHistService.ServiceObject.sohistorylist.Count == 0)
+                            {                            
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                await DisplayAlert("Field Service", "No History Available.", "Ok");
+                                lblCountRecords.Text = " #Records : 0";
+                                return;
+                            }
+
+                            listHistory.ItemsSource = objSoHistService.ServiceObject.sohistorylist;
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                            await DisplayAlert("Field Service", "No History Available.", "Ok");
-                            lblCountRecords.Text = " #Records : 0";
-                            return;
+                            lblCountRecords.Text = " #Records : " + (listHistory.ItemsSource == null ? "0" : listHistory.ItemsSource.OfType<SoHistory>().Count().ToString());
                         }
-
-                        listHistory.ItemsSource = objSoHistService.ServiceObject.sohistorylist;
-                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                        lblCountRecords.Text = " #Records : " + (listHistory.ItemsSource == null ? "0" : listHistory.ItemsSource.OfType<SoHistory>().Count().ToString());
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(ex);
+                        }
                     });
                 });
             }
@@ -156,12 +164,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 task.ContinueWith(tsk =>
                 {                    
-                    _objCustSoHistoryItems = task.Result;
                     Device.BeginInvokeOnMainThread(async() =>
                     {
                         try
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            _objCustSoHistoryItems = task.Result;
                             listHistory.ItemsSource = null;
 
                             if (_objCustSoHistoryItems == null || _objCustSoHistoryItems.Count <= 0)
@@ -216,8 +224,6 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (_woType.IsNullString())
                     return;
 
-                _isbtnSerchClick = true;
-
                 if (txtDays.Text.IsNullString())
                 {
                     DisplayAlert("Field Service", "Please Enter Number of Days.", "Ok");
@@ -235,7 +241,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     DisplayAlert("Field Service", "No History Exits for " + ($"{AppConstants.CurrentWo?.type}").ToUpper() + " Call in RFS.", "Ok");
                     return;
                 }
-                
+
+                _isbtnSerchClick = true;
                 _type = IsToogled();                
             }
             catch (Exception ex)
