@@ -34,43 +34,43 @@ namespace BRILARIA.RFS.XForms.Pages
             dictList.Add("Qty", itemInquiry?.qtyonhand.ConvertDecimalToStringWithRound());
             dictList.Add("Min Qty", itemInquiry?.minqty.ConvertDecimalToStringWithRound());
             dictList.Add("Max Qty", itemInquiry?.maxqty.ConvertDecimalToStringWithRound());
-            if (lstExtensions.Contains("1") && !dictList.ContainsKey(UserConstants.sysControl.labels1))
+            if (lstExtensions.Contains("1") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels1) ? "Price 1" : UserConstants.sysControl.labels1))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels1) ? "Price 1" : UserConstants.sysControl.labels1, itemInquiry?.price.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("2") && !dictList.ContainsKey(UserConstants.sysControl.labels2))
+            if (lstExtensions.Contains("2") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels2) ? "Price 2" : UserConstants.sysControl.labels2))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels2) ? "Price 2" : UserConstants.sysControl.labels2, itemInquiry?.price2.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("3") && !dictList.ContainsKey(UserConstants.sysControl.labels3))
+            if (lstExtensions.Contains("3") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels3) ? "Price 3" : UserConstants.sysControl.labels3))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels3) ? "Price 3" : UserConstants.sysControl.labels3, itemInquiry?.price3.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("4") && !dictList.ContainsKey(UserConstants.sysControl.labels4))
+            if (lstExtensions.Contains("4") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels4) ? "Price 4" : UserConstants.sysControl.labels4))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels4) ? "Price 4" : UserConstants.sysControl.labels4, itemInquiry?.price4.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("5") && !dictList.ContainsKey(UserConstants.sysControl.labels5))
+            if (lstExtensions.Contains("5") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels5) ? "Price 5" : UserConstants.sysControl.labels5))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels5) ? "Price 5" : UserConstants.sysControl.labels5, itemInquiry?.price5.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("6") && !dictList.ContainsKey(UserConstants.sysControl.labels6))
+            if (lstExtensions.Contains("6") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels6) ? "Price 6" : UserConstants.sysControl.labels6))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels6) ? "Price 6" : UserConstants.sysControl.labels6, itemInquiry?.price6.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("7") && !dictList.ContainsKey(UserConstants.sysControl.labels7))
+            if (lstExtensions.Contains("7") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels7) ? "Price 7" : UserConstants.sysControl.labels7))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels7) ? "Price 7" : UserConstants.sysControl.labels7, itemInquiry?.price7.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("8") && !dictList.ContainsKey(UserConstants.sysControl.labels8))
+            if (lstExtensions.Contains("8") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels8) ? "Price 8" : UserConstants.sysControl.labels8))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels8) ? "Price 8" : UserConstants.sysControl.labels8, itemInquiry?.price8.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("9") && !dictList.ContainsKey(UserConstants.sysControl.labels9))
+            if (lstExtensions.Contains("9") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels9) ? "Price 9" : UserConstants.sysControl.labels9))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels9) ? "Price 9" : UserConstants.sysControl.labels9, itemInquiry?.price9.ConvertDecimalToStringWithRound());
             }
-            if (lstExtensions.Contains("10") && !dictList.ContainsKey(UserConstants.sysControl.labels10))
+            if (lstExtensions.Contains("10") && !dictList.ContainsKey(string.IsNullOrEmpty(UserConstants.sysControl.labels10) ? "Price 10" : UserConstants.sysControl.labels10))
             {
                 dictList.Add(string.IsNullOrEmpty(UserConstants.sysControl.labels10) ? "Price 10" : UserConstants.sysControl.labels10, itemInquiry?.price10.ConvertDecimalToStringWithRound());
             }
