@@ -149,7 +149,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
 
                         listItemInquiry.ItemsSource = objItemInquiry;
-                        if (iRet > _currentPage * _noOfRecordsPerPage && objItemInquiry != null)
+                        if (objItemInquiry != null && iRet > objItemInquiry.Count)
                         {
                             btnLoadmore.IsVisible = objItemInquiry.Count != 0;
                         }
@@ -161,6 +161,12 @@ namespace BRILARIA.RFS.XForms.Pages
                         lblRecords.Text = " #Records : " + (objItemInquiry == null ? "0" : objItemInquiry.Count.ToString()) + " of " +
                                                                                     iRet.ToString();
                     });
+                }
+                else
+                {
+                    listItemInquiry.ItemsSource = new List<ItemInquiryData>();
+                    btnLoadmore.IsVisible = false;
+                    lblRecords.Text = " #Records : 0 of " + iRet.ToString();
                 }
             }
             catch (Exception ex)
