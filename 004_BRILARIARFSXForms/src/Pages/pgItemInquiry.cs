@@ -24,7 +24,7 @@ namespace BRILARIA.RFS.XForms.Pages
             StackLayout mainStack = new StackLayout { Orientation = StackOrientation.Vertical, Padding = new Thickness(0, 0, 0, 0), BackgroundColor = (Color)Application.Current.Resources["colorBackground"] };
 
             //Add the title to the page
-            lblItemEnquiryTitle = new Label { FontAttributes = FontAttributes.Bold, TextColor = (Color)Application.Current.Resources["colorBackground"], HorizontalOptions = LayoutOptions.Center, HorizontalTextAlignment = TextAlignment.Center };
+            lblItemEnquiryTitle = new Label { FontAttributes = FontAttributes.Bold, TextColor = (Color)Application.Current.Resources["buttonTextColor"], HorizontalOptions = LayoutOptions.Center, HorizontalTextAlignment = TextAlignment.Center };
             lblItemEnquiryTitle.SetBinding(Label.TextProperty, "title");
             mainStack.Children.Add(lblItemEnquiryTitle);
 
