@@ -229,6 +229,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 error = await LoadService(skipPreLogin);
             }).ContinueWith((x) =>
             {
+                if (x.IsFaulted)
+                    error = "Failed to login " + Environment.NewLine + (x.Exception?.GetBaseException()?.Message ?? "");
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     if (string.IsNullOrWhiteSpace(error))
@@ -533,7 +535,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (permission == PermissionStatus.Granted)
                         break;
                     await MediaHelper.GetPermissionStatusAsync<Permissions.Phone>();
-                } while (permission != PermissionStatus.Granted);
+                } while (false);
 
                 if (AppConstants.DeviceDetls?.VendorId is null || AppConstants.DeviceDetls?.Id is null)
                     AppConstants.DeviceDetls = DependencyService.Get<IDeviceInfo>().Deviceinfo();
