@@ -82,7 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
                  {
                      try
                      {
-                         var formMenuList = UserConstants.userid.fsmenuslist.ToLower().Split(',');
+                         var formMenuList = (UserConstants.userid.fsmenuslist ?? "").ToLower().Split(',');
 
                          if (!formMenuList.Contains("saved forms"))
                          {
@@ -162,6 +162,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     await DisplayAlert("Field Service", "Search Details not Found", "Ok");
                     listMasterForm.ItemsSource = null;
+                    lblRecordCountList.Text = "#Records : 0";
                     return;
                 }
 
