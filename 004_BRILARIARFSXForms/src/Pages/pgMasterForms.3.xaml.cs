@@ -58,7 +58,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 FontAttributes = FontAttributes.Bold,
                 HorizontalOptions = LayoutOptions.Center,
-                TextColor = colorBackground,
+                TextColor = buttonTextColor,
                 HorizontalTextAlignment = TextAlignment.Center
             };
             lblMasterFormTitle.SetBinding(Label.TextProperty, "title");
