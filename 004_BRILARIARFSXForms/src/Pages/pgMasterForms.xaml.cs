@@ -82,7 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     lblMasterFormTitle);
 
                 btnSaved.IsVisible =
-                    UserConstants.userid.fsmenuslist.ToLower().Split(',').Contains("saved forms");
+                    (UserConstants.userid.fsmenuslist ?? "").ToLower().Split(',').Contains("saved forms");
 
                 Task.Run(() => _viewModel.FetchMasterForms(_formsType));
             }
@@ -176,6 +176,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception exception)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(exception);
             }
             finally
@@ -244,6 +245,7 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                MessagingCenter.Unsubscribe<MasterFormsViewModel, bool>(this, "MasterFormUpdateCompleted");
                 MessagingCenter.Subscribe<MasterFormsViewModel, bool>(this,
                     "MasterFormUpdateCompleted", (sender, arg) =>
                     {
@@ -460,6 +462,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
+                if (switchShowAll.IsToggled)
+                    return;
                 if (e.Value)
                 {
                     _formsType = "CheckOut";
@@ -565,10 +569,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         SyncService.SyncTransactionData(SyncCallType.Call, AppConstants.CurrentWo.wono); 
                     });
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 }
             }
             catch (Exception exception)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(exception);
             }
         }
