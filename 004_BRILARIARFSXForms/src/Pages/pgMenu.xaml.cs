@@ -28,6 +28,7 @@ namespace BRILARIA.RFS.XForms.Pages
     [XamlCompilation(XamlCompilationOptions.Compile)]
     public partial class pgMenu : MasterDetailPage
     {
+        static int _syncTimerGeneration;
         bool _masterDownloadStarted = false;
         bool _popUp = true;
         private bool _menuClicked;
@@ -82,7 +83,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        if (x?.Result?.ReturnValue == null)
+                        if (x.Status != TaskStatus.RanToCompletion || x.Result?.ReturnValue == null)
                         {
                             return;
                         }
@@ -106,8 +107,13 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 BRILARIA.RFS.ClientLib.ClientSDK.SyncService.Instance(AppConstants.Prop);
+                var timerGeneration = ++_syncTimerGeneration;
                 Device.StartTimer(new TimeSpan(0, 0, 1, 0, 0), () => //Call Service for every 1 minute
                 {
+                    if (timerGeneration != _syncTimerGeneration)
+                    {
+                        return false;
+                    }
                     return PushService();
                 });
                 MessagingCenter.Send<SyncStartTimerMessage>(new SyncStartTimerMessage(), "SyncStartTimerMessage");
@@ -683,6 +689,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 await LoadMasterData(IsMasterdataUpdatable());
             }).ContinueWith(x =>
             {
+                if (x.IsFaulted)
+                {
+                    DisplayAlertMessage(x.Exception?.GetBaseException());
+                }
                 UploadLogFile();
                 _masterDownloadStarted = false;
             });
@@ -1096,7 +1106,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (UserConstants.userid.enableMobileTrack)
                 {
-                    if ((AppConstants.CurrentWo?.wostatuscall.Equals("TRAVELING", StringComparison.InvariantCultureIgnoreCase) ?? false)
+                    if ((AppConstants.CurrentWo?.wostatuscall?.Equals("TRAVELING", StringComparison.InvariantCultureIgnoreCase) ?? false)
                          && UserConstants.sysControl.MobileTrackFeature)
                     {
                         DependencyService.Get<ILocationTrackingService>().StopTracking();
@@ -1151,7 +1161,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 DisplayAlert("Field Service", "", "Ok");
             }
 
-            string[] fsMenuList = UserConstants.userid.fsmenuslist.ToLower().Split(',');
+            string[] fsMenuList = (UserConstants.userid.fsmenuslist ?? "").ToLower().Split(',');
             AddMenu(fsMenuList, "today schedule", "Today's Schedule");
             AddMenu(fsMenuList, "questionnaire", "Call Scripts");
             AddMenu(fsMenuList, "history", "History");
@@ -1222,7 +1232,7 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (Exception ex)
             {
                 DisplayAlertMessage(ex);
-                return false;
+                return true;
             }
         }
 
