@@ -132,7 +132,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             // that case, but the overlay is still hidden below.
                             if (file != null)
                             {
-                                var data = await file.OpenReadAsync();
+                                using (var data = await file.OpenReadAsync())
+                                {
                                 // Integer division gives the size in whole millions of bytes.
                                 // 50,999,999 bytes gives 50 and is accepted; 51,000,000 gives 51
                                 // and is refused.
@@ -157,9 +158,10 @@ namespace BRILARIA.RFS.XForms.Pages
                                         if (DependencyService.Get<IFileSystemHelper>().GetAbsolutePath(file.FileName) != file.FullPath)
                                         {
                                             DependencyService.Get<ISaveAndReadMasterForm>().SaveForm(file.FileName, byteArray);
-                                            MediaHelper.SaveRefreshCapturedFileDetails(file.FileName, file.FullPath, file.FileName, AppConstants.CurrentWo, AppConstants.Prop, "POFiles", _ponumber, _whscode, woNo, type);
+                                            MediaHelper.SaveRefreshCapturedFileDetails(file.FileName, file.FullPath, filename, AppConstants.CurrentWo, AppConstants.Prop, "POFiles", _ponumber, _whscode, woNo, type);
                                         }
                                     }
+                                }
                                 }
                             }
                         }
@@ -556,7 +558,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         // "RX" entries are shown from the JSON kept in xoeyeresponse, not from a
                         // downloaded file.
-                        await OpenXOEyeFile(fileDetails);
+                        try
+                        {
+                            await OpenXOEyeFile(fileDetails);
+                        }
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(ex);
+                        }
                     }
                     else if (!isFileDownloadedAlready)
                     {
@@ -587,10 +597,10 @@ namespace BRILARIA.RFS.XForms.Pages
             Dictionary<string, string> dictionary = new Dictionary<string, string>();
             dictionary.Add("Activity ID", fileDetails?.docfilename ?? "");
             var objTMList = ServiceStack.Text.JsonObject.Parse(objXoEyeURL).Object("data").ArrayObjects("content").ToList();
+            var index = 0;
             foreach (var itemResponse in objTMList)
             {
                 var mediaList = itemResponse.ArrayObjects("media");
-                var index = 0;
                 foreach (var itemMedia in mediaList)
                 {
                     index += 1;
