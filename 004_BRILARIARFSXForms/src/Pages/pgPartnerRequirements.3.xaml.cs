@@ -37,6 +37,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 var valueEntry = new Entry
                 {
+                    IsVisible = false,
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalOptions = LayoutOptions.CenterAndExpand
                 };
