@@ -58,6 +58,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 Entry txtDataValue = new Entry
                 {
+                    IsVisible = false,
                     TextColor = (Color)FindResource("colorText"),
                     HorizontalOptions = LayoutOptions.FillAndExpand,
                     VerticalOptions = LayoutOptions.CenterAndExpand
@@ -82,7 +83,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         new Setter { Property = InputView.KeyboardProperty, Value = Keyboard.Text },
                         new Setter { Property = InputView.MaxLengthProperty, Value = 100 },
-                        new Setter { Property = VisualElement.IsVisibleProperty, Value = true }
+                        new Setter { Property = VisualElement.IsVisibleProperty, Value = false }
                     }
                 });
                 Grid.SetRow(txtDataValue, 0);
