@@ -158,6 +158,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private void btnSearchOnline_Click(object sender, EventArgs e)
         {
             btnLoadMore.IsVisible = false;
+            bool fetchStarted = false;
             try
             {
                 if (!NetworkIndicator.GetNetworkStatus())
@@ -199,6 +200,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     var records = service.GetOnlineItemDetails(objitemRequest);
                     records.ContinueWith(task =>
                     {
+                        if (task.IsFaulted)
+                        {
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                DisplayAlertMessage(task.Exception.GetBaseException());
+                            });
+                            return;
+                        }
                         _objOnlineItems = records.Result;
                         if (_objOnlineItems == null || _objOnlineItems.Count == 0)
                         {
@@ -209,6 +219,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 gridItemBrowse.ItemsSource = null;
                                 btnLoadMore.IsVisible = false;
                             });
+                            return;
                         }
                         else if (!string.IsNullOrEmpty(txtWhsCode.Text))
                         {
@@ -231,6 +242,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             SetData(_currentSort);
                         });
                     });
+                    fetchStarted = true;
                 }
             }
             catch (Exception ex)
@@ -240,7 +252,10 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             finally
             {
-                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                if (!fetchStarted)
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                }
             }
         }
         private void btnSearch_Click(object sender, EventArgs e)
