@@ -26,8 +26,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     gridKitBrowse.ItemsSource =
                         objsql.GetKitsList(string.Empty).Where(kit =>
-                            kit.itemno.ToUpper().Contains(txtItemNo.Text.ToUpper()) &&
-                            kit.desc.ToUpper().Contains(txtDesc.Text.ToUpper()));
+                            kit.itemno.ToUpper().Contains((txtItemNo.Text ?? string.Empty).ToUpper()) &&
+                            kit.desc.ToUpper().Contains((txtDesc.Text ?? string.Empty).ToUpper()));
                 }
 
                 lblCount.Text = " #Records : " + (gridKitBrowse.ItemsSource.OfType<Kit>() == null
