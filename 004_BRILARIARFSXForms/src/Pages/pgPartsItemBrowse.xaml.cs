@@ -64,19 +64,27 @@ namespace BRILARIA.RFS.XForms.Pages
 
         void LoadPartsItems()
         {
+            Task loadTask = null;
             try
             {
                 lblCount.Text = string.Format(" #Records : {0}", 0);
                 Device.BeginInvokeOnMainThread(() =>
                 DependencyService.Get<Util.Native.IAlertProcess>().ShowAlertLoading()
                 );
-                Task.Run(() =>
+                loadTask = Task.Run(() =>
                 {
                     FetchData(_currentPage);
                 }).ContinueWith(x =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        if (x.IsFaulted)
+                        {
+                            DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(x.Exception.GetBaseException());
+                            return;
+                        }
+
                         if (_objItems == null || _objItems.Count == 0)
                         {
                             DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
@@ -100,6 +108,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             finally
             {
+                if (loadTask == null)
                 Device.BeginInvokeOnMainThread(() =>
                 DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading()
                 );
