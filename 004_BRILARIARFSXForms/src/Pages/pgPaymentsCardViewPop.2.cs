@@ -120,7 +120,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 Orientation = StackOrientation.Horizontal,
                 HorizontalOptions = LayoutOptions.Fill,
                 Children = { pckMonth, lblYear, pckYear }
-            }, 3, 1, 2);
+            }, 3, 1, 1);
 
             var grid = new Grid
             {
