@@ -180,7 +180,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     }
 
                                     var popPayPageMain = new pgPaymentsManualModePop();
-                                    popPayPageMain.InitializeForm(objPayments, this._amount.ToString(), this._paytype, this.txtApprovalNo.Text, this.txtReferenceNo.Text.ToString(), this.txtCCCustNum.Text.ToString(),
+                                    popPayPageMain.InitializeForm(objPayments, this._amount.ToString(), this._paytype, this.txtApprovalNo.Text, this.txtReferenceNo.Text.ToString(), this.txtCCCustNum.Text ?? "",
                                         this._isDepart, this._isEmail, this._status, this._isunapplied, swtPreAuth.IsToggled ? "Auth" : "Sale", this._gateway);
                                     popPayPageMain.CloseWhenBackgroundIsClicked = false;
                                     await this.Navigation.PushPopupAsync(popPayPageMain, false);
@@ -414,6 +414,12 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             Device.BeginInvokeOnMainThread(() =>
                             {
+                                if (x.IsFaulted)
+                                {
+                                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    this.DisplayAlertMessage(x.Exception.GetBaseException());
+                                    return;
+                                }
                                 if (string.IsNullOrWhiteSpace(strResult))
                                 {
                                     this.DisplayAlert("Field Service", "Something went wrong.. Please try again!", "Ok");
