@@ -43,6 +43,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						}
 						else
 						{
+							DependencyService.Get<IAlertProcess>().HideAlertLoading();
 							using (var prismpayPaymentMethod1 = new PrismpayPaymentMethod())
 							{
 								await DisplayAlert("Field Service", prismpayPaymentMethod1.DisplayErrorResponseFromGateway(response), "Ok");
@@ -218,7 +219,12 @@ namespace BRILARIA.RFS.XForms.Pages
 						// rather than Onepay WebView.
 						if (UserConstants.userid.ScanCC.Equals("Enabled", StringComparison.CurrentCultureIgnoreCase))
 						{
-							var url = new PrismpayPaymentMethod(helperData).GetPrismpayURL(helperData);
+							var url = string.Empty;
+							using (var paymentMethod = new PrismpayPaymentMethod(helperData))
+							{
+								url = paymentMethod.GetPrismpayURL(helperData);
+							}
+
 							if (url.IsNotNullString())
 							{
 								await ShowOnepayIFrameProcessDialog(url, helperData, isDepart, _paytype, this._isEmail, this._status, this._isunapplied, isOneTimeCharge);
