@@ -76,6 +76,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else
                     {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         await DisplayAlert("Field Service", urlResponse, "Ok");
                         return;
                     }
@@ -95,7 +96,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 foo = objUsaEpay.HandleResponse(preAuthCreditCardTrans, AppConstants.Prop, AppConstants.CurrentWo, urlResponse, isDepart, _paytype, _isEmail, _status, out Message, isUnapplied, totallabour);
             }
 
-            Device.BeginInvokeOnMainThread(() =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 if (foo)
@@ -104,7 +105,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     Navigation.PopPopupAsync(false);
                     return;
                 }
-                DisplayAlert("Error", "There was a problem processing your card." + Environment.NewLine + Message, "Ok").GetAwaiter().GetResult();
+                await DisplayAlert("Error", "There was a problem processing your card." + Environment.NewLine + Message, "Ok");
             });
         }
     }
