@@ -180,7 +180,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         break;
                     countToClose += 1;
                 }
-                tokenResponse = await prismpay.WebserviceCall(PrismpayStrings.RetrieveTokenData_Soap, PrismpayPaymentMethod.ResponseTypeRetrieveTokenData, null, "", ccCustomerNumber, PrismpayPaymentMethod.PrismPaySessionId);
+                if (!PrismpayPaymentMethod.IsValidXml(tokenResponse))
+                    tokenResponse = await prismpay.WebserviceCall(PrismpayStrings.RetrieveTokenData_Soap, PrismpayPaymentMethod.ResponseTypeRetrieveTokenData, null, "", ccCustomerNumber, PrismpayPaymentMethod.PrismPaySessionId);
                 if (!PrismpayPaymentMethod.IsValidXml(tokenResponse))
                 {
                     Device.BeginInvokeOnMainThread(async () =>
@@ -208,7 +209,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         dbTrxn.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Other", "One-Pay", "Response on Done button click : " + response, (int)TransactionsEnum.information);
                     }
-                    HandleResponsePrismpay(response, isDepart, "One-Pay", false, "Open", false, data1, isOneTimeCharge);
+                    HandleResponsePrismpay(response, isDepart, "One-Pay", false, "Open", data.isunapplied, data1, isOneTimeCharge);
                 }
                 else
                 {
@@ -246,6 +247,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 data1.ExpireMonth = data.cardexpmonth;
                 data1.ExpireYear = data.cardexpyear;
             }
+            else
+            {
+                await Application.Current.MainPage.DisplayAlert("Field Service", "It seems some error occurs.. Please complete the card saving process in the IFrame again", "Ok");
+                return;
+            }
 
             await ContinueProcess(data, isDepart, isEmail, isunapplied, status, paytype, isOneTimeCharge);
         }
@@ -280,8 +286,19 @@ namespace BRILARIA.RFS.XForms.Pages
                             dbTrxn.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Other", "One-Pay", "Response on Done button click : " + rtnResponse, (int)TransactionsEnum.information);
                         }
                         HandleResponsePrismpay(rtnResponse, isDepart, "One-Pay", false, status, isUnapplied, data1, isOneTimeCharge);
+                        return;
                     }
                 }
+                using (var dbTrxn = TransactionSQL.Instance())
+                {
+                    dbTrxn.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Other", "One-Pay", "Response on Done button click : " + rtnResponse, (int)TransactionsEnum.information);
+                }
+                PrismpayPaymentMethod.IsProcessing = false;
+                string errorMsg = prismpay.DisplayErrorResponseFromGateway(rtnResponse);
+                Device.BeginInvokeOnMainThread(async () =>
+                {
+                    await DisplayAlert("Field Service", errorMsg, "Ok");
+                });
             }
         }
         async Task PaymentProcess(PaymentGateWayHelperData data, bool isDepart, bool isEmail, bool isUnapplied, string status, string payType, bool isOneTimeCharge = true)
