@@ -93,7 +93,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             txtZip.Text = respObject.zip;
                         }
-                        setCurrentMonthAndYear();
+                        if (respObject.exp.IsNullString()) setCurrentMonthAndYear();
                     });
                 }
 
