@@ -91,7 +91,7 @@ namespace BRILARIA.RFS.XForms.Pages {
                 bool isDeparted = false;
                 if (_isUnapplied) {
                     PaymentsHelper.SaveUnappliedData(AppConstants.Prop, AppConstants.CurrentWo,
-                                                     txt4digits.Text.ToString(), _objPayments?.cardExpiry, _amount.ToString(), string.Empty, string.Empty,
+                                                     txt4digits.Text?.ToString() ?? string.Empty, _objPayments?.cardExpiry, _amount.ToString(), string.Empty, string.Empty,
                                                      _payType, _objPayments.cardcustname, _objPayments.cardaddress, _objPayments.cardzipCode,
                                                      _objPayments.cardcity, _objPayments.cardstate, _ccCustNo, _approvalNo,
                                                      _referenceNo, string.Empty, string.Empty, string.Empty, string.Empty,
@@ -102,13 +102,13 @@ namespace BRILARIA.RFS.XForms.Pages {
                         workOrder = sqlData.FetchSOScheduleList(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type);
                     }
                     PaymentsHelper.WriteManualModeTransLog(workOrder, null, _objPayments,
-                                                txt4digits.Text.ToString(), _amount, _payType, _approvalNo, string.Empty,
+                                                txt4digits.Text?.ToString() ?? string.Empty, _amount, _payType, _approvalNo, string.Empty,
                                                 "Manual Mode", "Sale", _referenceNo, AppConstants.CurrentWo, AppConstants.Prop,
                                                 true);
                 }
                 else {
                     using (SODetailsSQL sqlData = new SODetailsSQL()) {
-                        sqlData.UpdateCreditCardDetails(_ccCustNo, _approvalNo, txt4digits.Text.ToString(), _referenceNo,
+                        sqlData.UpdateCreditCardDetails(_ccCustNo, _approvalNo, txt4digits.Text?.ToString() ?? string.Empty, _referenceNo,
                                                         _transType.Equals("Sale", StringComparison.CurrentCultureIgnoreCase) ? "0" : "1",
                                                         AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type,
                                                         DateFormatter.ToDateString(DateTime.Now), _objPayments.cardcustname,
@@ -126,7 +126,7 @@ namespace BRILARIA.RFS.XForms.Pages {
                     }
                     else {
                         PaymentsHelper.PostAllPayments(AppConstants.Prop, AppConstants.CurrentWo, _amount.ToString(), _payType,
-                                                       txt4digits.Text.ToString() ?? string.Empty, string.Empty, string.Empty,
+                                                       txt4digits.Text?.ToString() ?? string.Empty, string.Empty, string.Empty,
                                                        string.Empty, string.Empty, _approvalNo, true, string.Empty,
                                                        string.Empty, string.Empty, string.Empty, string.Empty, string.Empty,
                                                        string.Empty, string.Empty, string.Empty, true);
