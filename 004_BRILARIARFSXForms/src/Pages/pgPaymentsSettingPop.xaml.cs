@@ -19,6 +19,7 @@ namespace BRILARIA.RFS.XForms.Pages
 	public partial class pgPaymentsSettingPop : PopupPage
     {
         bool _isDetails = false;
+        bool _isOkProcessing = false;
         DLSQLCommon _objDlSQLCommon;
 
         public pgPaymentsSettingPop ()
@@ -80,6 +81,10 @@ namespace BRILARIA.RFS.XForms.Pages
 
         public async void btnOk_Click(object sender, EventArgs e)
         {
+            if (_isOkProcessing)
+                return;
+            _isOkProcessing = true;
+
             var isInvoice = swtInvoice.IsToggled;
 
             if (AppConstants.isinvoice.ContainsKey(AppConstants.CurrentWo.wono + "-" + AppConstants.CurrentWo.lineno.ToString()))
@@ -94,7 +99,18 @@ namespace BRILARIA.RFS.XForms.Pages
             PaymentsHelper._IsDeposit = !swtInvoice.IsToggled;
             PaymentsHelper._IsInvoice = swtInvoice.IsToggled;
             MessagingCenter.Send(this, $"{MessageCenterKeys.TogglingPayments}", _isDetails);
-            await Navigation.PopPopupAsync(false);
+            try
+            {
+                await Navigation.PopPopupAsync(false);
+            }
+            catch (Exception ex)
+            {
+                DisplayAlertMessage(ex);
+            }
+            finally
+            {
+                _isOkProcessing = false;
+            }
         }
 
         private void SwtDetails_Payments_Toggled(object sender, ToggledEventArgs e)
