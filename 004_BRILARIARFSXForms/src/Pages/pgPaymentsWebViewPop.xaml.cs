@@ -165,27 +165,36 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         using (var objopenedgePay = new OpenEdgePaymentMethod())
                         {
-                            _strResult = await objopenedgePay.QueryPayment(_PayData.orderId, _PayData.divCode,
+                            return await objopenedgePay.QueryPayment(_PayData.orderId, _PayData.divCode,
                                 _PayData.enterBy);
                         }
                     })
                     .ContinueWith(x =>
                     Device.BeginInvokeOnMainThread(() =>
                         {
+                            if (x.IsFaulted)
+                            {
+                                _isSucess = false;
+                                btnDone.Text = "Cancel";
+                                DisplayAlertMessage(x.Exception?.GetBaseException());
+                                return;
+                            }
+                            var result = x.Result;
+                            _strResult = result;
                             using (var sql = TransactionSQL.Instance())
                             {
                                 sql.SaveTransaction(AppConstants.CurrentWo,
                                     AppConstants.Prop, "Other",
-                                    "Open-Edge", "Response before done : " + _strResult, 0);
+                                    "Open-Edge", "Response before done : " + result, 0);
                             }
 
-                            if (String.IsNullOrWhiteSpace(_strResult))
+                            if (String.IsNullOrWhiteSpace(result))
                             {
                                 _isSucess = false;
                             }
                             else
                             {
-                                _isSucess = ValidateResponse(_strResult);
+                                _isSucess = ValidateResponse(result);
                             }
                             if (_isSucess)
                             {
