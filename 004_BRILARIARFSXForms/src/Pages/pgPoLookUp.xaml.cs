@@ -408,7 +408,14 @@ namespace BRILARIA.RFS.XForms.Pages
 				{
 					Device.BeginInvokeOnMainThread(async () =>
 					{
-						await GetTrcukPoData();
+						try
+						{
+							await GetTrcukPoData();
+						}
+						catch (Exception ex)
+						{
+							DisplayAlertMessage(ex);
+						}
 					});
 				});
 			}
@@ -516,7 +523,7 @@ namespace BRILARIA.RFS.XForms.Pages
 				if (!string.IsNullOrWhiteSpace(txtSoNo.Text) && AppConstants.CurrentWo != null)
 				{
 					DependencyService.Get<IAlertProcess>().ShowAlertLoading();
-					Device.BeginInvokeOnMainThread(async () =>
+					await Device.InvokeOnMainThreadAsync(async () =>
 					{
 						using (ClientService clientService = new ClientService())
 						{
@@ -645,7 +652,7 @@ namespace BRILARIA.RFS.XForms.Pages
 				else
 				{
 					DependencyService.Get<IAlertProcess>().ShowAlertLoading();
-					Device.BeginInvokeOnMainThread(async () =>
+					await Device.InvokeOnMainThreadAsync(async () =>
 					{
 						using (ClientService clientService = new ClientService())
 						{
@@ -664,6 +671,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			}
 			catch (Exception ex)
 			{
+				DependencyService.Get<IAlertProcess>().HideAlertLoading();
 				DisplayAlertMessage(ex);
 			}
 		}
