@@ -149,9 +149,10 @@ namespace BRILARIA.RFS.XForms.Pages
             SetDisplayDetails();
             LoadAutoSearchGrid();
             LoadAutoSearchControls();
-            xGridView.ItemsSource = FilterData();
-            if (_objBrowseData != null)
-                lblCount.Text = " #Records : " + _objBrowseData.Count();
+            var filteredData = FilterData();
+            xGridView.ItemsSource = filteredData;
+            if (filteredData != null)
+                lblCount.Text = " #Records : " + filteredData.Count();
             DependencyService.Get<IAlertProcess>().HideAlertLoading();
         }
 
@@ -789,7 +790,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         };
                         break;
                     case PopCommonBrowseType.AllCoreMfg:
-                        lblTitle.Text = "Customer Equipment";
+                        lblTitle.Text = "Core Mfg Item Browse";
                         _placeHolder = new[] { "Item No", "Whs", "Unit Price", "Location" };
                         xGridView.Columns = new DataGrid.ColumnCollection
                         {
@@ -971,7 +972,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             result.Code?.ToString(),
                             result.Description?.ToString(),
-                            result.Details.ToString()
+                            result.Details?.ToString()
                         };
                         break;
                     case PopCommonBrowseType.Contacts:
