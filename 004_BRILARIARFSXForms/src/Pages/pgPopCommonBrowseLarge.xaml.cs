@@ -220,7 +220,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-                    _bookid = _books[0];
+                    _bookid = _toShowFirst ? _books[0] : "";
                 }
                 using (var FlatRateData = new FlatRateItemSQL())
                 {
@@ -342,7 +342,6 @@ namespace BRILARIA.RFS.XForms.Pages
             if (pageCount != totalPages)
             {
                 data = _objBrowseData?.Take(pageCount * 50);
-                pageCount++;
             }
             else
             {
