@@ -62,17 +62,19 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 var objSelect = (PopCommonBrowseData)gridItemBrowse.SelectedItem;
                 Xamarin.Forms.DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().ShowAlertLoading();
-                Task.Run(() =>
+                Task.Run(async () =>
                 {
                     using (var clientService = new ClientService())
                     {
                         var tsk = clientService.GetE2Files(ClientLib.ClientSDK.Constants.UserConstants.sysControl.e2webserviceurl, (objSelect.Code));
-                        tsk.ContinueWith(c =>
+                        await tsk.ContinueWith(c =>
                         {
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().HideAlertLoading();
 
+                                if (tsk.IsCanceled) return;
+                                if (tsk.IsFaulted) { DisplayAlertMessage(tsk.Exception.GetBaseException()); return; }
                                 var result = tsk?.Result;
                                 string PdfPath = string.Empty;
                                 bool fileExists = false;
@@ -94,7 +96,14 @@ namespace BRILARIA.RFS.XForms.Pages
                             });
                         });
                     }
-                });
+                }).ContinueWith(t =>
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().HideAlertLoading();
+                    });
+                    DisplayAlertMessage(t.Exception.GetBaseException());
+                }, TaskContinuationOptions.OnlyOnFaulted);
 
             }
             catch (Exception ex)
