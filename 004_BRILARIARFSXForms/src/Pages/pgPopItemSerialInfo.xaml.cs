@@ -232,6 +232,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 // For example, qty -3 gives 3 entry-and-label pairs in the horizontal layout. Each
                 // label reads "1" because each typed serial counts as one unit.
                 if (_qty < 0) { _count = -1 * _qty; }
+                dynamicStackLayout.Children.Clear();
                 for (int i = 0; i < _count; i++)
                 {
                     var txtOnhand = new Entry()
@@ -442,7 +443,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         // and the trailing ";" is dropped when the message is sent.
                         serialnos += item.serialno + "^" + item.qtyonhand + ";";
                         //will delete from iteserialmaster  while issued item and not for negative adjust
-                        if (_qty > 0)
+                        if (_qty > 0 && (_isOnlineitem || _difQty > 0))
                         {
                             using (ItemWhsServeSQL _itemWhsServe = new ItemWhsServeSQL())
                             {
@@ -483,7 +484,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                             _objServCost = null;
                         }
-                        else if (_qty < 0)//Not issued items
+                        else if (_qty < 0 || (!_isOnlineitem && _difQty < 0))//Not issued items
                         {
                             if (AppConstants.CurrentWo.type.ToLower().Equals("order"))
                             {
