@@ -105,7 +105,7 @@ namespace BRILARIA.RFS.XForms.Pages
             AddIdiomColumn(jobHeaderGrid, 200, 100);
             jobHeaderGrid.RowDefinitions.Add(new RowDefinition { Height = GridLength.Auto });
             jobHeaderGrid.Children.Add(CreateHeaderLabel("Job Association ", 0, LayoutOptions.CenterAndExpand));
-            jobHeaderGrid.Children.Add(CreateHeaderSeparator(3));
+            jobHeaderGrid.Children.Add(CreateHeaderSeparator(1));
 
             templatedView2 = new Grid { Padding = new Thickness(0), RowSpacing = 1, ColumnSpacing = 1 };
             AddIdiomColumn(templatedView2, 90, 40);
