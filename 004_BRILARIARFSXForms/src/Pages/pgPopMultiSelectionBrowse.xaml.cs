@@ -216,7 +216,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         lblTitle.Text = title.Equals("Wo", StringComparison.CurrentCultureIgnoreCase) ? "Service Comments Browse" : "Bottom Memo Browse";
                         if (UserConstants.sdcontrol.showlaborcomments)
                         {
-                            if (AppConstants.CurrentWo?.type?.ToLower() != "order")
+                            if (AppConstants.CurrentWo != null && AppConstants.CurrentWo.type?.ToLower() != "order")
                             {
                                 using TimelineSQL timelineSQL = new TimelineSQL();
                                 _objBrowseData = timelineSQL.GetLaborCommetnsNotesBrowse(ref _browseColumnCount, AppConstants.CurrentWo.wono);
@@ -229,7 +229,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         lblTitle.Text = title.Equals("Wo", StringComparison.CurrentCultureIgnoreCase) ? "Bill Comments Browse" : "Notes Browse";
                         if (UserConstants.sdcontrol.showlaborcomments)
                         {
-                            if (AppConstants.CurrentWo?.type?.ToLower() != "order")
+                            if (AppConstants.CurrentWo != null && AppConstants.CurrentWo.type?.ToLower() != "order")
                             {
                                 using TimelineSQL timelineSQL = new TimelineSQL();
                                 _objBrowseData = timelineSQL.GetLaborCommetnsNotesBrowse(ref _browseColumnCount, AppConstants.CurrentWo.wono);
@@ -259,8 +259,9 @@ namespace BRILARIA.RFS.XForms.Pages
             {                
                 if (!NetworkIndicator.GetNetworkStatus())
                 {
-                    await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
+                    Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok"));
                     _objBrowseData = null;
+                    return;
                 }
 
                 using ClientService objClientService = new ClientService();
@@ -271,7 +272,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         _objBrowseData = objTask.Result.ConvertAll(x => new PopMultyBrowseData
                         {
-                            IsToggled = _strSelectedItems.Contains(x.equipcode),
+                            IsToggled = _strSelectedItems.Split(',').Contains(x.equipcode),
                             Code = x.equipcode,
                             Description = x.unitid,
                             Details = x.type,
@@ -701,7 +702,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                var lstChecked = ((List<PopMultyBrowseData>)xGridView.ItemsSource)?.Where(x => x.IsToggled).ToList();
+                if (_objBrowseData == null) return;
+                var lstChecked = ((List<PopMultyBrowseData>)xGridView.ItemsSource)?.Where(x => x.IsToggled).ToList() ?? new List<PopMultyBrowseData>();
                 var objList = _objBrowseData;
                 if (!string.IsNullOrWhiteSpace(txtCol1?.Text))
                 {
@@ -758,6 +760,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 catch (Exception ex)
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     DisplayAlertMessage(ex);
                 }
             });
