@@ -149,14 +149,14 @@ namespace BRILARIA.RFS.XForms.Pages
                 if(swtOnHand.IsToggled)
                 {
                     _objItems = _objOnlineItems.Where(item => item.qtyonhand.IsAcceptableAmount())
-                    .Skip(_currentPage - _noOfRecordsPerPage).Take(_currentPage * _noOfRecordsPerPage).ToList();
+                    .Take(CurrentPage * _noOfRecordsPerPage).ToList();
                 }
                 else
                 {
-                    _objItems = _objOnlineItems.Skip(_currentPage - _noOfRecordsPerPage).Take(_currentPage * _noOfRecordsPerPage).ToList();
+                    _objItems = _objOnlineItems.Take(CurrentPage * _noOfRecordsPerPage).ToList();
                 }
                   
-                _totalRecords = swtOnHand.IsToggled ? _objItems.Count : _objOnlineItems.Count;
+                _totalRecords = swtOnHand.IsToggled ? _objOnlineItems.Count(item => item.qtyonhand.IsAcceptableAmount()) : _objOnlineItems.Count;
             }
         }
 
