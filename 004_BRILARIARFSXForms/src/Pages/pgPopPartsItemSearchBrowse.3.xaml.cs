@@ -98,7 +98,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                _userNotTapped = true;
                                if (swtOnHand.IsToggled)
                                {
-                                   _objItems = _objOnlineItems.Skip(_currentPage - _noOfRecordsPerPage).Take(_currentPage * _noOfRecordsPerPage).Where(item => item.qtyonhand.IsAcceptableAmount()).ToList<ItemMaster>();
+                                   _objItems = _objOnlineItems.Where(item => item.qtyonhand.IsAcceptableAmount()).Skip(_currentPage - _noOfRecordsPerPage).Take(_currentPage * _noOfRecordsPerPage).ToList<ItemMaster>();
 
                                }
                                _userNotTapped = false;
@@ -128,8 +128,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 DependencyService.Get<Util.Native.IAlertProcess>().ShowAlertLoading();
                 Task.Run(() =>
                        {
-                           Device.BeginInvokeOnMainThread(() =>
+                           Device.BeginInvokeOnMainThread(async () =>
                        {
+                           try
+                           {
 
                            if (swtKits.IsToggled && gridKitBrowse.IsVisible)
                            {
@@ -172,6 +174,15 @@ namespace BRILARIA.RFS.XForms.Pages
                            _userNotTapped = false;
                            LoadPartsItems(true);
                            DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
+                           }
+                           finally
+                           {
+                               if (Device.RuntimePlatform == Device.Android)
+                               {
+                                   await Task.Delay(1);
+                               }
+                               DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
+                           }
                        });
                        });
             }
@@ -179,14 +190,6 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(Ex);
-            }
-            finally
-            {
-                if (Device.RuntimePlatform == Device.Android)
-                {
-                    Task.Delay(1);
-                }
-                DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
             }
         }
 
@@ -417,7 +420,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void browse1Selected(object sender, SelectionChangedEventArgs e)
         {
-            if (e?.CurrentSelection == null || e?.CurrentSelection[0] == null)
+            if (e?.CurrentSelection == null || e.CurrentSelection.Count == 0 || e.CurrentSelection[0] == null)
                 return;
 
             ItemMaster selectedItem = (ItemMaster)e.CurrentSelection[0];
