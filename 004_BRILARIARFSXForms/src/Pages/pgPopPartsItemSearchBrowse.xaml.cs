@@ -93,6 +93,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             Device.BeginInvokeOnMainThread(async () =>
                             {
+                                try
+                                {
                                 FetchData(_currentPage);
                                 if (_objItems == null || _objItems.Count == 0)
                                 {
@@ -112,6 +114,12 @@ namespace BRILARIA.RFS.XForms.Pages
                                         await Task.Delay(1);
                                     }
                                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                }
+                                }
+                                catch (Exception ex)
+                                {
+                                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    DisplayAlertMessage(ex);
                                 }
 
                             });
@@ -159,7 +167,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
 
                         if (gridKitBrowse.ItemsSource.OfType<Kit>().Count() == 0)
+                        {
                             await Navigation.PopPopupAsync(false);
+                            return;
+                        }
 
                         if (((Kit)gridKitBrowse.SelectedItem).kittype.ToLower().Equals("p")
                             || ((Kit)gridKitBrowse.SelectedItem).kittype.ToLower().Equals("u"))
