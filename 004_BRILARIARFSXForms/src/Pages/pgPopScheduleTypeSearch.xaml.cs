@@ -111,6 +111,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
+                            if (x.IsFaulted || x.IsCanceled)
+                            {
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                DisplayAlertMessage(x.Exception?.GetBaseException() ?? new TaskCanceledException());
+                                return;
+                            }
                             _serviceDataList = x.Result;
                             if (_serviceDataList == null || _serviceDataList.Count == 0)
                             {
