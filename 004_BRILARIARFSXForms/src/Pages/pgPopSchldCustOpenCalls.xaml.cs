@@ -166,10 +166,9 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 using (CustomerSODetailsSQL customerSQL = new CustomerSODetailsSQL())
                                 {
-                                    // false is the state used when the All Calls switch is off;
-                                    // switchAllCalls_Toggled passes the switch value itself. This
-                                    // reload always passes false, even if the switch is on.
-                                    _objCustOpenCallData = customerSQL.GetCustOpensCall(false);
+                                    // Passes the All Calls switch value, as
+                                    // switchAllCalls_Toggled does.
+                                    _objCustOpenCallData = customerSQL.GetCustOpensCall(swtAllCalls.IsToggled);
                                 }
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                 // If the local read returns null, the list keeps its previous
@@ -347,10 +346,11 @@ namespace BRILARIA.RFS.XForms.Pages
                     lstActions.Remove("Schedule SO");
                 }
 
-                // Pressing Cancel returns "Cancel", which no case in the switch handles. The
-                // saving and fetching below still run for every choice, and only the switch
-                // depends on it.
+                // Pressing Cancel or dismissing the sheet returns without saving or fetching
+                // anything.
                 string action = await DisplayActionSheet("Choose an action for Open Call", "Cancel", null, lstActions.ToArray());
+                if (!lstActions.Contains(action))
+                    return;
 
                 Device.BeginInvokeOnMainThread(() => { DependencyService.Get<IAlertProcess>().ShowAlertLoading(); });
 
