@@ -71,6 +71,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading("Searching for Equipment History.");
                 Task.Run(async () =>
                 {
+                    try
+                    {
                     using (var ws = new ClientService())
                     {
                         await ws.GetEquipHistAndInvEquipHistServices(_selectedCustNo, selecteditem.equipid, selecteditem.unitno).ContinueWith(
@@ -78,6 +80,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                         {
                                             Device.BeginInvokeOnMainThread(async () =>
                                             {
+                                                try
+                                                {
                                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                                 if (x?.Result?.equipHistAndInvEquipHistlist?.Count > 0)
                                                 {
@@ -90,8 +94,19 @@ namespace BRILARIA.RFS.XForms.Pages
                                                 {
                                                     await DisplayAlert("Field Service", "No History Available.", "Ok");
                                                 }
+                                                }
+                                                catch (Exception ex)
+                                                {
+                                                    DisplayAlertMessage(ex);
+                                                }
                                             });
                                         });
+                    }
+                    }
+                    catch (Exception ex)
+                    {
+                        Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
+                        DisplayAlertMessage(ex);
                     }
                 });
 
