@@ -35,21 +35,35 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-
-                    this._equipData = EquipData;
-                    lblEqupFileTitle.Text = "Equipment Files";
-                    listEquipFile.ItemsSource = null;
-                    pckEquipSearchType.SelectedIndex = 0;
-                    lblCountRecords.Text = "0";
-                    DependencyService.Get<IAlertProcess>().ShowAlertLoading();
-                    await Task.Run(() =>
+                    try
                     {
-                        Device.BeginInvokeOnMainThread(() =>
+                        this._equipData = EquipData;
+                        lblEqupFileTitle.Text = "Equipment Files";
+                        listEquipFile.ItemsSource = null;
+                        pckEquipSearchType.SelectedIndex = 0;
+                        lblCountRecords.Text = "0";
+                        DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                        await Task.Run(() =>
                         {
-                            SyncService.SyncTransactionData(ClientSDK.SyncCallType.GET_EQUIPIMAGES_DOWNLOADBYQID, "");
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                try
+                                {
+                                    SyncService.SyncTransactionData(ClientSDK.SyncCallType.GET_EQUIPIMAGES_DOWNLOADBYQID, "");
+                                }
+                                catch (Exception syncEx)
+                                {
+                                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    DisplayAlertMessage(syncEx);
+                                }
+                            });
                         });
-                    });
-
+                    }
+                    catch (Exception innerEx)
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        DisplayAlertMessage(innerEx);
+                    }
                 });
 
             }
@@ -57,7 +71,6 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 DisplayAlertMessage(ex);
             }
-            finally { DependencyService.Get<IAlertProcess>().HideAlertLoading(); }
         }
         private void SubscribeToEquipFileMsg()
         {
@@ -65,15 +78,25 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    using (ClientService objClientService = new ClientService())
+                    try
                     {
-                        var result = await objClientService.GetEquipModelMfgCodeImagesDetails(AppConstants.CurrentWo?.wono, _equipData?.equipcode, AppConstants.CurrentWo?.custno,
-                                                                                               _equipData?.mfg, _equipData?.model);
-                        if (result != null)
+                        using (ClientService objClientService = new ClientService())
                         {
-                            GetEqipImage("Q");
-                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            var result = await objClientService.GetEquipModelMfgCodeImagesDetails(AppConstants.CurrentWo?.wono, _equipData?.equipcode, AppConstants.CurrentWo?.custno,
+                                                                                                   _equipData?.mfg, _equipData?.model);
+                            if (result != null)
+                            {
+                                GetEqipImage("Q");
+                            }
                         }
+                    }
+                    catch (Exception ex)
+                    {
+                        DisplayAlertMessage(ex);
+                    }
+                    finally
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     }
                 });
             }, null);
