@@ -255,7 +255,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     foreach (var item in validReadings)
                     {
-                        if (item.Code.Contains(entryText))
+                        if (item.Code == entryText || entryText == "")
                         {
                             return true;
                         }
