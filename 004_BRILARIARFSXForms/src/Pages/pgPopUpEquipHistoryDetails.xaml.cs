@@ -102,8 +102,8 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 if (await CheckEquipReadings())
                 {
-                    UpdateEquipmentReadingData();
-                    await CloseForm();
+                    if (UpdateEquipmentReadingData())
+                        await CloseForm();
                 }
 
             }
@@ -171,7 +171,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 for (int i = 1; i <= 20; i++)
                 {
-                    var sReadingalues = GetReadings(i, equip.type);
+                    var sReadingalues = GetReadings(i, equip?.type ?? _sys);
                     if (string.IsNullOrWhiteSpace(sReadingalues))
                         break;
                     var sReadingsvalue = sReadingalues.Split(',');
@@ -330,7 +330,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-                    await DisplayAlert("Field Service", "Equip " + equip.equipcode + " " + promptvalue + ". Please enter readings", "Ok");
+                    await DisplayAlert("Field Service", "Equip " + (equip?.equipcode ?? _selectedEquip?.equipcode) + " " + promptvalue + ". Please enter readings", "Ok");
                     return false;
                 }
             }
