@@ -52,7 +52,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             var result = await FilePicker.PickAsync(PickOptions.Default);
                             if (result != null)
                             {
-                                var stream = await result.OpenReadAsync();
+                                using (var stream = await result.OpenReadAsync())
                                 if (stream.Length / 1000000 > 50)
                                 {
                                     await DisplayAlert("Field Service", "File Size should not exceed 50MB", "Ok");
@@ -85,6 +85,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         MessagingCenter.Send(this, "FileRoomPicker", false);
                         await Navigation.PopPopupAsync(false);
+                    }
+                    catch (Exception ex)
+                    {
+                        await DisplayAlert("Field Service", ex.Message, "Ok");
                     }
                     finally
                     {
