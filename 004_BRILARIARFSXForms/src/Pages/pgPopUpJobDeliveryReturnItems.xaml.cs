@@ -263,7 +263,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
 
                         //if user entered - then alert user
-                        if (entryItem.Text.ConvertToInt() < 0)
+                        if (entryItem.Text.ConvertToDecimal() < 0)
                         {
                             await DisplayAlert("Field Service", "Can not enter negative Qty.", "Ok");
                             return;
