@@ -21,7 +21,11 @@ namespace BRILARIA.RFS.XForms.Pages
         public pgPopUpJobItemLotInfo()
         {
             InitializeComponent();
+        }
 
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
             MessagingCenter.Subscribe<JobLotInfoData, Entry>(this, "RefreshTotal", (senders, args) =>
             {
                 if (args != null)
@@ -29,6 +33,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     UpdateTotalAmount(args);
                 }
             });
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<JobLotInfoData, Entry>(this, "RefreshTotal");
         }
 
         List<JobItemLotSerial> _lotInfolist;
@@ -294,6 +304,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             item.entryqty = entryItem.Text.ConvertToDecimal();
                         }
+                        totalQty = 0;
+                        lstSource.ForEach(x => { totalQty += x.entryqty; });
 
                         btnPostSelected.IsEnabled = totalQty > 0;
                         btnCreateTransfer.IsEnabled = totalQty <= 0;
