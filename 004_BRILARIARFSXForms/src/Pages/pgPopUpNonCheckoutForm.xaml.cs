@@ -57,9 +57,17 @@ namespace BRILARIA.RFS.XForms.Pages
                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
                 Task.Run(() =>
                     {
-                        using (var equipFormsViewModel = new EquipmentFormsViewModel(AppConstants.Prop))
+                        try
                         {
-                            equipFormsViewModel.LoadFormsData();
+                            using (var equipFormsViewModel = new EquipmentFormsViewModel(AppConstants.Prop))
+                            {
+                                equipFormsViewModel.LoadFormsData();
+                            }
+                        }
+                        catch (Exception ex)
+                        {
+                            Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
+                            DisplayAlertMessage(ex);
                         }
                     });
             }
