@@ -193,6 +193,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     await objCommenService.GetXoiNotesDetails(AppConstants.CurrentWo.wono, getWoDetail.XoiJobId, AppConstants.CurrentWo.lineno).ContinueWith(response =>
                         Device.BeginInvokeOnMainThread(() =>
                         {
+                          try
+                          {
                             var getResponse = response?.Result;
                             if (getResponse == null)
                             {
@@ -268,6 +270,12 @@ namespace BRILARIA.RFS.XForms.Pages
                             //Repaint the screen
                             LoadData();
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                          }
+                          catch (Exception ex)
+                          {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(ex);
+                          }
                         }));
                 }
             }
