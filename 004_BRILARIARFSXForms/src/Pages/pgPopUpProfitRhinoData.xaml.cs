@@ -382,7 +382,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch
             {
-                return true;
+                return false;
             }
         }
 
@@ -651,12 +651,22 @@ namespace BRILARIA.RFS.XForms.Pages
                         QtyonHand = false
                     };
 
-                    using (var clientSrv = new ClientService())
+                    var clientSrv = new ClientService();
                     {
                         var task = clientSrv.GetOnlineItemDetails(itemRequest);
                         task.ContinueWith(result =>
                         {
-                            var onlineItems = task.Result;
+                            clientSrv.Dispose();
+                            if (result.IsFaulted)
+                            {
+                                DisplayAlertMessage(result.Exception.GetBaseException());
+                                return;
+                            }
+                            if (result.IsCanceled)
+                            {
+                                return;
+                            }
+                            var onlineItems = result.Result;
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 if (onlineItems != null && onlineItems.Count > 0)
@@ -993,7 +1003,7 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 bool isUpdateServiceComments = false;
-                if (serviceComments.Trim().Equals(""))
+                if (string.IsNullOrWhiteSpace(serviceComments))
                 {
                     isUpdateServiceComments = false;
                 }
@@ -1006,7 +1016,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             isUpdateServiceComments = false;
                             break;
                         case "Yes, append to existing service comments":
-                            string existingServiceComment = _objSlSQLCommon.FetchTextResultFeild("SODetail", "servicecomments", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("LineNo", AppConstants.CurrentWo.lineno.ToString()) }).Value;
+                            string existingServiceComment = _objSlSQLCommon.FetchTextResultFeild("SODetail", "servicecomments", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("LineNo", AppConstants.CurrentWo.lineno.ToString()) }).Value ?? "";
                             if (!existingServiceComment.Contains(serviceComments))
                             {
                                 serviceComments = existingServiceComment + " " + serviceComments;
@@ -1019,7 +1029,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 }
 
-                if (billComments.Trim().Equals(""))
+                if (string.IsNullOrWhiteSpace(billComments))
                 {
                     UpdateServiceBillComments(false, isUpdateServiceComments);
                     return true;
@@ -1033,7 +1043,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             UpdateServiceBillComments(false, isUpdateServiceComments);
                             break;
                         case "Yes, append to existing bill comments":
-                            string existingBillComment = _objSlSQLCommon.FetchTextResultFeild("SODetail", "billcomments", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("LineNo", AppConstants.CurrentWo.lineno.ToString()) }).Value;
+                            string existingBillComment = _objSlSQLCommon.FetchTextResultFeild("SODetail", "billcomments", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("LineNo", AppConstants.CurrentWo.lineno.ToString()) }).Value ?? "";
                             if (!existingBillComment.Contains(billComments))
                             {
                                 billComments = existingBillComment + " " + billComments;
@@ -1051,8 +1061,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     return true;
                 }
             }
-            catch
+            catch (Exception ex)
             {
+                DisplayAlertMessage(ex);
                 return false;
             }
         }
