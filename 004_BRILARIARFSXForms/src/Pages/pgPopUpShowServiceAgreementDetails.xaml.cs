@@ -83,6 +83,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 catch (Exception ex)
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     DisplayAlertMessage(ex);
                 }
             });
