@@ -22,7 +22,24 @@ namespace BRILARIA.RFS.XForms.Pages
         public pgPopUpShowTransferSerials()
         {
             InitializeComponent();
-            MessagingCenter.Unsubscribe<TransferSheetSerialViewModel>(this, string.Format("{0}", MessageCenterKeys.UserCostViewKey));
+            SubscribeUserCost();
+        }
+
+        protected override void OnAppearing()
+        {
+            base.OnAppearing();
+            SubscribeUserCost();
+        }
+
+        protected override void OnDisappearing()
+        {
+            MessagingCenter.Unsubscribe<TransferSheetSerialViewModel, Entry>(this, string.Format("{0}", MessageCenterKeys.UserCostViewKey));
+            base.OnDisappearing();
+        }
+
+        private void SubscribeUserCost()
+        {
+            MessagingCenter.Unsubscribe<TransferSheetSerialViewModel, Entry>(this, string.Format("{0}", MessageCenterKeys.UserCostViewKey));
             MessagingCenter.Subscribe<TransferSheetSerialViewModel, Entry>(this, string.Format("{0}", MessageCenterKeys.UserCostViewKey), (sender, objEntry) =>
             {
                 Device.BeginInvokeOnMainThread(() =>
@@ -56,7 +73,11 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         await objClient.GetTransferSheetSerials(type, typeNo, _item.itemno, _item.lineno).ContinueWith(x =>
                         {
-                            List<TransferSheetSerial> trserialsList = x?.Result.transferSeriallist;
+                            List<TransferSheetSerial> trserialsList = x.Status == System.Threading.Tasks.TaskStatus.RanToCompletion ? x.Result?.transferSeriallist : null;
+                            if (x.IsFaulted)
+                            {
+                                DisplayAlertMessage(x.Exception);
+                            }
                             Device.BeginInvokeOnMainThread(() =>
                             {
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
