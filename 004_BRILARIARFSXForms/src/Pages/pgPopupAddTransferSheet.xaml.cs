@@ -37,10 +37,12 @@ namespace BRILARIA.RFS.XForms.Pages
                 = txtTopMemo.Text = txtBottomMemo.Text = string.Empty;
                 swtCreateUsage.IsToggled = false;
 
+                _tshNo = tshNo;
+                _Type = type;
+                _isEdit = !string.IsNullOrWhiteSpace(tshNo);
+
                 if (AppConstants.CurrentWo != null)
                 {
-                    _tshNo = tshNo;
-                    _Type = type;
                     btnOK.IsEnabled = true;
                     btnClose.IsEnabled = true;
 
