@@ -75,6 +75,14 @@ namespace BRILARIA.RFS.XForms.Pages
             base.OnAppearing();
             btnClose.IsEnabled = true;
             btnOK.IsEnabled = true;
+            MessagingCenter.Unsubscribe<pgPopPartsItemSearchBrowse, ItemMaster>(this, "TransferSheetLineItemNo");
+            BrowseSubscribtion("TransferSheetLineItemNo", txtItemNo);
+        }
+
+        protected override void OnDisappearing()
+        {
+            base.OnDisappearing();
+            MessagingCenter.Unsubscribe<pgPopPartsItemSearchBrowse, ItemMaster>(this, "TransferSheetLineItemNo");
         }
 
         #region Button Events
@@ -362,8 +370,9 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                _totalQty = Convert.ToInt32(txtQuantity.Text);
-                txtQuantity.Text = Convert.ToString(--_totalQty);
+                var qty = txtQuantity.Text.ConvertToDecimal();
+                txtQuantity.Text = Convert.ToString(--qty);
+                _totalQty = Convert.ToInt32(qty);
             }
             catch (Exception ex)
             {
@@ -375,8 +384,9 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                _totalQty = Convert.ToInt32(txtQuantity.Text);
-                txtQuantity.Text = Convert.ToString(++_totalQty);
+                var qty = txtQuantity.Text.ConvertToDecimal();
+                txtQuantity.Text = Convert.ToString(++qty);
+                _totalQty = Convert.ToInt32(qty);
             }
             catch (Exception ex)
             {
