@@ -78,7 +78,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
 
-                        await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
+                        Device.BeginInvokeOnMainThread(async () => await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok"));
                     }
                     else
                     {
@@ -90,6 +90,12 @@ namespace BRILARIA.RFS.XForms.Pages
                                 // handling is marshalled there.
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {
+                                    if (x.IsFaulted || x.IsCanceled)
+                                    {
+                                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                        DisplayAlertMessage(x.Exception?.GetBaseException());
+                                        return;
+                                    }
                                     // A null response, a null list and an empty list all lead to
                                     // the No Contacts alert, leaving ItemsSource null.
                                     if (x.Result?.contactlist != null && x.Result?.contactlist?.Count > 0)
@@ -107,9 +113,9 @@ namespace BRILARIA.RFS.XForms.Pages
                                         // so it is evaluated when the ListView enumerates it.
                                         listContactBrowse.ItemsSource = source;
 
-                                        // Counts the full list, so in the example above the label
-                                        // reads 5 while 4 rows show.
-                                        lblCountRecords.Text = $" #Records : {(_listContacts !=null?_listContacts.Count.ToString():"0")}";
+                                        // Counts the displayed rows, so in the example above the
+                                        // label reads 4.
+                                        lblCountRecords.Text = $" #Records : {source.Count()}";
                                          
                                     }
                                     else
