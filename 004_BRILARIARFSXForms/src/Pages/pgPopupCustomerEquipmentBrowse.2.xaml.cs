@@ -93,19 +93,18 @@ namespace BRILARIA.RFS.XForms.Pages
         string GetScanResult(Entry field)
         {
             string scanResult = string.Empty;
-            Task.Run(() =>
+            Device.BeginInvokeOnMainThread(() =>
             {
                 _scannerPage = new ZXingScannerPage();
                 _scannerPage.Disappearing += ScanpageDisappearing;
                 _scannerPage.OnScanResult += (zResult) =>
                 {
-                    field.Text = zResult.Text;
-                    field.Focus();
-
                     _scannerPage.IsScanning = false;
 
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        field.Text = zResult.Text;
+                        field.Focus();
                         Navigation.PopAsync();
                     });
                 };                
