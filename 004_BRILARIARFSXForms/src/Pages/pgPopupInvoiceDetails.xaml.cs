@@ -66,6 +66,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            if (r.IsFaulted || r.IsCanceled)
+                            {
+                                DisplayAlertMessage(r.Exception?.GetBaseException() ?? new TaskCanceledException(r));
+                                return;
+                            }
                             var result = r.Result;
                             // A null result or null list shows a count of zero and leaves the
                             // earlier ItemsSource in place.
