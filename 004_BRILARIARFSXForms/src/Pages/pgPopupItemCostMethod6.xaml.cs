@@ -60,6 +60,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             if (!btnCostOk.IsEnabled)
                 return;
+            btnCostOk.IsEnabled = false;
 
             Task.Run(() =>
             {
@@ -205,7 +206,7 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (Exception ex)
             {
                 DisplayAlertMessage(ex);
-                return 0;
+                return cost;
             }
         }
 
