@@ -58,7 +58,19 @@ namespace BRILARIA.RFS.XForms.Pages
                     var task = objClientService.GetServiceOrderImages(poNo, "PO","");
                     task.ContinueWith(fileroomTask =>
                     {
-                        fileroomResult = fileroomTask?.Result;
+                        try
+                        {
+                            fileroomResult = fileroomTask?.Result;
+                        }
+                        catch (Exception ex)
+                        {
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                DependencyService.Get<IAlertProcess>(DependencyFetchTarget.GlobalInstance).HideAlertLoading();
+                            });
+                            DisplayAlertMessage(ex.GetBaseException());
+                            return;
+                        }
 
                         Device.BeginInvokeOnMainThread(() =>
                         {
