@@ -29,5 +29,26 @@ namespace BRILARIA.RFS.Tests
             Assert.Equal(1.45m, "1:45".ConvertToDecimal());
             Assert.Equal(0m, "abc".ConvertToDecimal());
         }
+
+        [Fact]
+        public void ConvertStringToStringAndRound_keeps_the_digits_of_an_amount_typed_from_the_point()
+        {
+            Assert.Equal("0.5", ".5".ConvertStringToStringAndRound());
+        }
+
+        [Fact]
+        public void ConvertToDoubleToDecimal_reads_a_location_on_a_comma_culture_device()
+        {
+            var culture = System.Globalization.CultureInfo.CurrentCulture;
+            try
+            {
+                System.Globalization.CultureInfo.CurrentCulture = new System.Globalization.CultureInfo("de-DE");
+                Assert.Equal(40.5m, 40.5.ConvertToDoubleToDecimal());
+            }
+            finally
+            {
+                System.Globalization.CultureInfo.CurrentCulture = culture;
+            }
+        }
     }
 }
