@@ -402,7 +402,14 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith(t =>
+                if (AppConstants.CurrentWo == null)
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                    return;
+                }
+
+                using (ClientService refreshClientService = new ClientService())
+                await refreshClientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith(t =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
