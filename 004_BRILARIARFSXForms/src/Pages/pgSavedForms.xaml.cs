@@ -385,7 +385,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
             using (TransactionSQL repository = TransactionSQL.Instance())
             {
-                if (repository.FetchSoBasedTransaction(AppConstants.CurrentWo.wono).Count() > 0)
+                if (repository.FetchSoBasedTransaction(AppConstants.CurrentWo?.wono ?? "").Count() > 0)
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
@@ -403,7 +403,14 @@ namespace BRILARIA.RFS.XForms.Pages
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith((r) =>
+                if (AppConstants.CurrentWo == null)
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                    return;
+                }
+
+                using (ClientService refreshClientService = new ClientService())
+                await refreshClientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith((r) =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
