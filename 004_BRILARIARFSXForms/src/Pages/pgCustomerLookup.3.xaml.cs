@@ -206,7 +206,7 @@ namespace BRILARIA.RFS.XForms.Pages
             lblCustTitle = new Label
             {
                 FontAttributes = FontAttributes.Bold,
-                TextColor = colorBackground,
+                TextColor = buttonTextColor,
                 HorizontalOptions = LayoutOptions.Center,
                 HorizontalTextAlignment = TextAlignment.Center
             };
