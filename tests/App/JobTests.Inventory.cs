@@ -36,6 +36,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(new[] { "FLT-2020" }, lines);
         }
 
+        [Fact, Step(145)]
+        public async Task J14_A_flat_rate_added_twice_takes_its_item_twice_from_the_trucks_stock()
+        {
+            decimal StockOnPhone() => BRILARIA.RFS.ClientLib.Data.DLSQLUtil._GetConnection.ExecuteScalar<decimal>(
+                "SELECT IFNULL(SUM(qtyonhand), 0) FROM ItemMaster WHERE itemno = 'FLT-2020' AND whscode = 'TRK01'");
+            await _phone.OpenCall("W5001");
+            decimal before = StockOnPhone();
+            await _phone.Run("pick pages 2", "tap btnPartNew", "tap btnFlatRate", "type txtFlatRateNo FR-100", "type txtQuantity 2", "tap btnOk");
+            await InventoryListed("listParts", "FR-100");
+            Assert.Equal(before - 2, StockOnPhone());
+        }
+
         [Fact, Step(230)]
         public async Task J23_History_refuses_no_days_and_shows_the_customers_history_with_its_invoice()
         {
