@@ -149,7 +149,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						if (AppConstants.CurrentWo.type.Equals("WO", StringComparison.CurrentCultureIgnoreCase) && UserConstants.userid.createso)
 						{
 							var pgCreateSorder = _pageFactory.GetView<pgCreateSO>();
-							pgCreateSorder.InitializeForm("", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.FirstOrDefault().appendSOnotes, custDetails.trans.ErrorMessage?.ToUpper().Contains("HOLD") == true);
+							pgCreateSorder.InitializeForm("", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), custDetails.trans.ErrorMessage?.ToUpper().Contains("HOLD") == true);
 							await Navigation.PushAsync(pgCreateSorder, false);
 						}
 						else if (AppConstants.CurrentWo.type.Equals("ORDER", StringComparison.CurrentCultureIgnoreCase) && UserConstants.userid.createorder)
