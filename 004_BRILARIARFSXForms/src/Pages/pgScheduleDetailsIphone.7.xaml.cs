@@ -82,7 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             var objCreateSO = _pageFactory.GetView<pgCreateSO>();
 
                             //  Assign Customer Name and Number before Init
-                            objCreateSO.InitializeForm(string.Empty, custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.FirstOrDefault().appendSOnotes, (custDetails.trans.ErrorMessage ?? string.Empty).ToUpper().Contains("HOLD"));
+                            objCreateSO.InitializeForm(string.Empty, custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), (custDetails.trans.ErrorMessage ?? string.Empty).ToUpper().Contains("HOLD"));
 
                             await this.Navigation.PushAsync(objCreateSO, false);
                         }
