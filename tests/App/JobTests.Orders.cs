@@ -122,6 +122,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("ORDER", "STD", "C1000"), (stored.wotype, stored.calltype, stored.custno));
         }
 
+        [Fact, Step(215)]
+        public async Task J21_Create_SOs_equipment_browse_lists_the_customers_units_and_takes_the_one_picked()
+        {
+            await _phone.Menu("Customer Lookup");
+            await _phone.Run("type txtCustNo C1000", "tap btnSearch", "row listCustomerLookup 0", "answer Create SO", "tap brw_brwsEquipCode");
+            string browse = await _phone.Run("tap btnRefresh");
+            Assert.Contains("| COOLAIR | AH-2400 | EQ-1002", browse);
+            string so = await _phone.Run("toggle listEquip[" + PhoneFixture.RowOf(browse, "listEquip", "| EQ-1002") + "].switch", "tap btnOk");
+            Assert.Contains("entry txtEquipCode: \"EQ-1002\"", so);
+            await _phone.Run("tap btnClose");
+        }
+
         [Fact, Step(240)]
         public async Task J24_Service_Agreements_show_SA100_with_its_dates_in_the_calls_list_in_All_SAs_and_in_its_details()
         {
