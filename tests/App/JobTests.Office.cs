@@ -103,6 +103,16 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(("LAKESIDE DENTAL", "9 Lake Road", "Riverside", "951-555-0199"), (customer.sortname, customer.address, customer.city, customer.telephone));
         }
 
+        [Fact, Step(225)]
+        public async Task J22_Cancel_on_a_customers_open_SO_keeps_no_schedule_line_of_it()
+        {
+            await _phone.Menu("Customer Lookup");
+            string calls = await _phone.Run("type txtName", "type txtPhone", "type txtCustNo C1000", "tap btnSearch", "row listCustomerLookup 0", "answer Open SO's");
+            Assert.Contains("[Cancel]", await _phone.Run("row listSchdlOpenCalls " + PhoneFixture.RowOf(calls, "listSchdlOpenCalls", "W5001")));
+            await _phone.Run("answer Cancel", "tap btnCancel");
+            Assert.Empty(DLSQLUtil._GetConnection.Query<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE wono = ? AND lineno = 0", "W5001"));
+        }
+
         [Fact, Step(250)]
         public async Task J25_A_contact_without_last_name_reaches_the_service_and_an_e_mail_to_it_is_queued()
         {
