@@ -338,7 +338,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (itemSelected != null && source != null)
                     {
 
-                        if (entryItem.Text.ConvertToInt() < 0)
+                        if (entryItem.Text.ConvertToDecimal() < 0)
                         {
                             await DisplayAlert("Field Service", "Can not enter negative Qty.", "Ok");
                             return;
