@@ -318,7 +318,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     if (jdItem != null && customerList != null)
                     {
-                        if (entryItem.Text.ConvertToInt() < 0)
+                        if (entryItem.Text.ConvertToDecimal() < 0)
                         {
                             await this.DisplayAlert("Field Service", "Can not enter negative Qty.", "Ok");
                             return;
