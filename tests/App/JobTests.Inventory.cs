@@ -95,6 +95,22 @@ namespace BRILARIA.RFS.Tests.App
                 "SELECT IFNULL(SUM(qtyorigord), 0) FROM PoLine WHERE pono = 'PO10001' AND itemno = 'FLT-2020'"), q => q == 5m));
         }
 
+        [Fact, Step(275)]
+        public async Task J27_PO_line_plus_button_steps_a_fractional_quantity()
+        {
+            await _phone.Menu("PO Details");
+            string found = await _phone.Run("tap btnSearch");
+            await _phone.Run($"row listPOLookup {PhoneFixture.RowOf(found, "listPOLookup", "PO10001")}", "answer PO Lines");
+            string lines = await InventoryListed("listShowPOLines", "FLT-2020");
+            await _phone.Run($"row listShowPOLines {PhoneFixture.RowOf(lines, "listShowPOLines", "FLT-2020")}", "answer Edit PO Line",
+                "type txtQuantity 2.5", "tap btnIncreQuantity", "tap btnOK");
+            lines = await InventoryListed("listShowPOLines", "Orig Qty : | 3.50");
+            Assert.Matches(@"FLT-2020 \|[^\n]*\| Orig Qty : \| 3\.50 ", lines);
+            await _phone.Run("tap btnClose");
+            Assert.Equal(3.5m, await InventoryOnService(db => db.ExecuteScalar<decimal>(
+                "SELECT IFNULL(SUM(qtyorigord), 0) FROM PoLine WHERE pono = 'PO10001' AND itemno = 'FLT-2020'"), q => q == 3.5m));
+        }
+
         [Fact, Step(280)]
         public async Task J28_Receive_PO_takes_a_serial_line_into_the_truck_with_its_serial()
         {
