@@ -92,6 +92,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal(new[] { ("Cash", 100m, ""), ("Check", parts + labor - 100, "1204") }, paid.Select(p => (p.paymethod, p.amount, p.checkno)));
         }
 
+        [Fact, Step(395)]
+        public async Task J17_A_manual_mode_card_payment_without_the_cards_last_four_digits_reaches_the_service()
+        {
+            await _phone.OpenCall("W5002");
+            await _phone.Run("pick pages 4", "tap btnTakePayment", "pick pckpayType 6", "tap btnPaymEdit", "type txtAmount 10", "tap btnPaymOk", "tap btnPostPayment");
+            await _phone.Run("toggle swtManual", "type txtReferenceNo 7731", "type txtApprovalNo 0425", "tap btnPostPayment", "pick pickerCardType 1");
+            Assert.DoesNotContain("!! alert", await _phone.Run("tap Submit"));
+
+            var paid = await ServiceRows<ServerPayment>(3, "SELECT * FROM ServerPayment WHERE wono = ? ORDER BY Id", "W5002");
+            Assert.Equal(("Visa", 10m, "0425"), (paid.Last().paymethod, paid.Last().amount, paid.Last().approvalcode));
+        }
+
         [Fact, Step(400)]
         public async Task J18_Print_offers_the_laser_receipt_and_Depart_and_Email_sends_the_receipt_and_completes_W5002()
         {
