@@ -41,7 +41,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {
-                                    var respObject = x.Result;
+                                    var respObject = x.Status == TaskStatus.RanToCompletion ? x.Result : null;
                                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                     if ((respObject?.equipHistAndInvEquipHistlist != null)
                                     & (respObject?.equipHistAndInvEquipHistlist?.Count > 0))
