@@ -81,7 +81,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
-                        ALNOVIA.RFS.Mobile.Services.Common.DomainModel.EquipHistAndInvEquipHist equipHistory = x.Result;
+                        ALNOVIA.RFS.Mobile.Services.Common.DomainModel.EquipHistAndInvEquipHist equipHistory = x.Status == TaskStatus.RanToCompletion ? x.Result : null;
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         if (equipHistory?.equipHistAndInvEquipHistlist != null && equipHistory?.equipHistAndInvEquipHistlist?.Count > 0)
                         {
