@@ -65,6 +65,21 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Run("tap btnCancel");
         }
 
+        [Fact, Step(231)]
+        public async Task J23_Show_all_after_a_refused_day_count_lists_all_of_the_customers_history()
+        {
+            await _phone.OpenCall("W5001");
+            if ((await _phone.Menu("History")).Contains("!! alert: Field Service / No History Available."))
+                await _phone.Run("answer Ok");
+            Assert.Contains("!! alert: Field Service / Please Enter valid Number of Days.", await _phone.Run("type txtDays 0", "tap btnSearch"));
+            string all = await _phone.Run("answer Ok", "type txtDays 5", "toggle switchShowAll");
+            if (all.Contains("!! alert: Field Service / No History Available."))
+                await _phone.Run("answer Ok");
+            if ((await _phone.Run("toggle switchShowAll")).Contains("!! alert: Field Service / No History Available."))
+                await _phone.Run("answer Ok");
+            Assert.Contains("W3900 | Status : | INVOICED", all);
+        }
+
         [Fact, Step(270)]
         public async Task J27_PO_Details_adds_and_edits_a_line_on_PO10001_and_creates_a_PO_with_a_ship_via()
         {
