@@ -80,6 +80,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("lblDeSyncStatus: Changes of this call not synced", await _phone.WaitFor("lblDeSyncStatus: Changes of this call not synced"));
         }
 
+        [Fact, Step(195)]
+        public async Task J19_A_search_finding_no_form_shows_no_records_and_Refresh_on_the_call_frees_the_page()
+        {
+            await _phone.OpenCall("W5001");
+            await _phone.Menu("Master Forms");
+            Assert.Contains("label lblRecordCountList: #Records : 1", await _phone.Run("type txtFormNameSearch Terms", "tap btnSearch"));
+            Assert.Contains("Search Details not Found", await _phone.Run("type txtFormNameSearch Invoice", "tap btnSearch"));
+            Assert.Contains("label lblRecordCountList: #Records : 0", await _phone.Run("answer Ok"));
+
+            Assert.DoesNotContain("!! android progress", await _phone.Run("tap refresh.png"));
+        }
+
         [Fact, Step(220)]
         public async Task J22_Customer_Lookup_finds_by_name_and_phone_asks_for_details_and_adds_a_customer_on_the_service()
         {
