@@ -168,6 +168,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
                 txtnoofpieces.IsEnabled = activity?.piecerate ?? false;
+                zeroWorkHours = activity?.zeroworkhours == true;
                 if (activity?.zeroworkhours == true)
                 {
                     zeroWorkHours = true;
