@@ -71,6 +71,35 @@ namespace BRILARIA.RFS.Tests.App
                 .Where(t => RfsStore.ParseDate(t.sheetdate) < DateTime.Today), t => Assert.True(t.techapproved));
         }
 
+        [Fact, Step(136)]
+        public async Task J32_Time_sheet_line_of_SHOP_picked_after_a_zero_work_hours_activity_sends_its_work_hours()
+        {
+            // the office keeps travel at zero work hours; the technician picks it first, then SHOP
+            var phoneDb = DLSQLUtil._GetConnection;
+            phoneDb.Execute("UPDATE ActivityCode SET zeroworkhours = 1 WHERE actcode = 'TRV'");
+            try
+            {
+                await _phone.TimeSheet();
+                string browse = await _phone.Run("tap btnNew", "tap imgBrwActivity");
+                browse = await _phone.Run("row xGridView " + PhoneFixture.RowOf(browse, "xGridView", "TRV"), "tap btnOk", "tap imgBrwActivity");
+                await _phone.Run("row xGridView " + PhoneFixture.RowOf(browse, "xGridView", "SHOP"), "tap btnOk",
+                    "type timpckStartTime 15:00", "type timpckStopTime 16:00", "tap btnOK");
+                Func<TechTimeSheet> shop = () => _phone.Rows<TechTimeSheet>("select * from TechTimeSheet where empid = 'AC01' and actcode = 'SHOP'").SingleOrDefault();
+                Assert.True(await _phone.Until(() => shop()?.stoptime == "16:00"));
+                Assert.Equal(1.0m, shop().hours);
+
+                string today = DateTime.Today.ToString("MM/dd/yyyy");
+                await _phone.Run("row listTechTimeSheet " + PhoneFixture.RowOf(_phone.Screen.Show(), "listTechTimeSheet", today), "answer Time Lines",
+                    "row listTechTimeSheet 0", "tap btnDelete", "answer Ok");
+                Assert.True(await _phone.Until(() => shop() == null));
+                await _phone.Run("tap btnClose");
+            }
+            finally
+            {
+                phoneDb.Execute("UPDATE ActivityCode SET zeroworkhours = 0 WHERE actcode = 'TRV'");
+            }
+        }
+
         [Fact, Step(380)]
         public async Task J33_Schedule_helper_BL02_travels_starts_is_done_and_departs()
         {
