@@ -132,8 +132,9 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("button btnAcknowledge", screen);
             Assert.True(await _phone.Until(() => service().statuscall == "NOTIFY" && !service().dispatched));
 
-            // the company turns on mobile tracking with the odometer for T100; the next login brings it to the phone
-            _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 1") +
+            // the company turns on mobile tracking (a position each 10 minutes, so none is asked during the steps below) with the odometer
+            // for T100; the next login brings it to the phone
+            _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 1, rFSTrackFreq = 600") +
                 db.Execute("update Userid set enableMobileTrack = 1, requireOdometer = 1 where userid = 'T100'"));
             try
             {
@@ -189,7 +190,7 @@ namespace BRILARIA.RFS.Tests.App
             }
             finally
             {
-                _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 0") +
+                _phone.Store.Use(db => db.Execute("update Syscontrol set MobileTrackFeature = 0, rFSTrackFreq = 0") +
                     db.Execute("update Userid set enableMobileTrack = 0, requireOdometer = 0 where userid = 'T100'"));
             }
         }
