@@ -22,6 +22,7 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 Task<InvoiceHistoryDetails> ss = Task.Run(async () => await new ClientSDK().GetInvoiceHistoryMobile(texttoSerach, custCode));
+                await ss;
 
                  if (ss.Result == null)
                 {
@@ -30,7 +31,9 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-      SetColonForLabel(ss?.Result?.invAmountslist[0]);
+      var amounts = ss.Result.invAmountslist?.FirstOrDefault();
+      if (amounts != null)
+          SetColonForLabel(amounts);
 
                     if (!UserConstants.userid.fssecuritylist.ToLower().Contains("historylaborprice"))
                     {
@@ -360,7 +363,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else
                     {
-                        gridTotals.BindingContext = ss?.Result?.invAmountslist[0];
+                        gridTotals.BindingContext = amounts;
                         gridTotals.IsVisible = lblTotals.IsVisible = true;
                     }
 
@@ -377,7 +380,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
             }
-            catch (Exception ex) { }
+            catch (Exception ex)
+            {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                await DisplayAlert("Field Service", ex.Message, "Ok");
+            }
 
         }
     }
