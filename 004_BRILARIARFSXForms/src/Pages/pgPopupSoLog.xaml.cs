@@ -139,7 +139,7 @@ namespace BRILARIA.RFS.XForms.Pages
             };
 
             // Only exceptions raised while starting the call reach the catch; a fault in the
-            // returned task surfaces at task.Result inside the continuation instead.
+            // returned task is handled inside the continuation instead.
             try
             {
                  Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().ShowAlertLoading());
@@ -151,6 +151,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
+                            if (task.IsFaulted || task.IsCanceled)
+                            {
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                DisplayAlertMessage(task.Exception?.GetBaseException() ?? new TaskCanceledException());
+                                return;
+                            }
                             var soLog = task.Result;
                             // A null result or a null list leaves the grid empty.
                             if (soLog?.serviceloglist != null)
