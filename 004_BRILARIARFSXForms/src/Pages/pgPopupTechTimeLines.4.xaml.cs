@@ -55,7 +55,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 Grid.SetColumnSpan(empid, 2);
                 grid.Children.Add(empid);
 
-                var sheetDate = CreateValue("sheetdate", 0, 1);
+                var sheetDate = CreateValue("sheetdate", 0, 2);
                 sheetDate.HorizontalOptions = LayoutOptions.Center;
                 Grid.SetColumnSpan(sheetDate, 2);
                 grid.Children.Add(sheetDate);
