@@ -61,9 +61,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                         return;
                     });
+                    return;
                 }
 
                 Task.Run(() =>
@@ -73,6 +75,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        try
+                        {
                         using (var objClientService = new ClientService())
                         {
                             var data = await objClientService.GetTurboEquipmentHistory(_SerialNumber,0,0);
@@ -84,6 +88,12 @@ namespace BRILARIA.RFS.XForms.Pages
                                 listTurboHistory.ItemsSource = data.history;
                                 lblCountRecords.Text = " #Records : " + (data.history.Count() > 0 ? data.history.Count().ToString() : "0");
                             }
+                        }
+                        }
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(ex);
                         }
                         return;
                     });
