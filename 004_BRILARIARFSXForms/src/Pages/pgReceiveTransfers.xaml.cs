@@ -89,6 +89,11 @@ namespace BRILARIA.RFS.XForms.Pages
                    await objCLientService.GetTransferSheetDataList(strType.ToLower().Contains("whs")? "whscode" : strType.ToLower().Equals("so") ? "WO" : strType, typeNo).ContinueWith(res => {
                         Device.BeginInvokeOnMainThread(() => {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            if (res.IsFaulted || res.IsCanceled)
+                            {
+                                DisplayAlertMessage((Exception)res.Exception?.GetBaseException() ?? new TaskCanceledException(res));
+                                return;
+                            }
                             if (res?.Result == null)
                             {
                                 listRecTransfer.ItemsSource = null;
@@ -324,6 +329,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     pckType.SelectedIndex = 0;
                     txtWhsNo.Text = UserConstants.userid.whscode;
                     txttshno.Text = string.Empty;
+                    Device.BeginInvokeOnMainThread(async () => { await GetReceiveTransfersData(txtWhsNo.Text, pckType.Items[pckType.SelectedIndex]); });
                 }
                 else
                 {
