@@ -62,6 +62,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void SubscribeMessages(string strMessageKey)
         {
+            MessagingCenter.Unsubscribe<pgPopMultiSelectionBrowse, string[]>(this, strMessageKey);
             MessagingCenter.Subscribe<pgPopMultiSelectionBrowse, string[]>(this, strMessageKey, (center, args) =>
             {
                 if (args[0].IsNullString())
@@ -71,6 +72,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         MessagingCenter.Unsubscribe<pgPopMultiSelectionBrowse, string[]>(this, strMessageKey);
                         return;
                     });
+                    return;
                 }
 
                 _equipCodes = args[1];
@@ -83,6 +85,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         DisplayAlert("Field Service", "Please select an equipment for items", "Ok");
                         return;
                     });
+                    return;
                 }
 
                 foreach (var data in _parts.Where(w => w.lineno == selectedItemlineno).ToList())
@@ -109,6 +112,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private void SubscribeMessageForPart(string strMessageKey)
         {
+            MessagingCenter.Unsubscribe<pgPopupCustomerEquipmentBrowse, string>(this, strMessageKey);
             MessagingCenter.Subscribe<pgPopupCustomerEquipmentBrowse, string>(this, strMessageKey, (center, args) =>
             {
                 _equipCodes = args;
@@ -121,6 +125,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         DisplayAlert("Field Service", "Please select an equipment for items", "Ok");
                         return;
                     });
+                    return;
                 }
 
                 foreach (var data in _parts.Where(w => w.lineno == selectedItemlineno).ToList())
