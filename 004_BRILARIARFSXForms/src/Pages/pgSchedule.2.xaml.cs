@@ -235,9 +235,10 @@ namespace BRILARIA.RFS.XForms.Pages
                     await OnReviseCallClick(seldata, iresult);
                 }
             }
-            catch
+            catch (Exception ex)
             {
 				DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                DisplayAlertMessage(ex);
             }
         }
 
@@ -337,7 +338,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         var response = x?.Result;
 
                         if (response == null)
+                        {
+                            transSQL.SaveTransaction(seldata.wono, seldata.schedtype, seldata.lineno, AppConstants.Prop, "SO", "TSNOTIFY", tranData, 0);
                             return;
+                        }
 
                         if (response != null && response.ReturnValue.Equals("True", StringComparison.CurrentCultureIgnoreCase))
                         {
@@ -420,6 +424,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        try
+                        {
                         if (!IsCurrentPage())
                             return;
                 
@@ -434,6 +440,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                                 return;
                             });
+                            return;
                         }
 
                         using (var clientService = new ClientService())
@@ -447,6 +454,12 @@ namespace BRILARIA.RFS.XForms.Pages
                             return;
 
                         SetData();
+                        }
+                        catch (Exception ex)
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(ex);
+                        }
                     });
                     return;
                 }
@@ -466,6 +479,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async void PullDownRefresh(object sender, EventArgs e)
         {
+            bool syncStarted = false;
             try
             {
                 if (!NetworkIndicator.GetNetworkStatus())
@@ -480,6 +494,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 _detailsClick = true;
                 listSchedule.IsRefreshing = true;
                 SyncService.SyncTransactionData(SyncCallType.Manual, "");
+                syncStarted = true;
                 return;
             }
             catch (Exception ex)
@@ -490,7 +505,8 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             finally
             {
-                listSchedule.IsRefreshing = false;
+                if (!syncStarted)
+                    listSchedule.IsRefreshing = false;
             }
         }
 
@@ -566,7 +582,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     try
                     {
                         var lstItems = new List<string>();
-                        if (fsSecurityList.Contains("create task"))
+                        if (fsSecurityList.Contains("createtask") || fsSecurityList.Contains("create task"))
                         {
                             lstItems.Add("Add Task");
                         }
