@@ -31,6 +31,16 @@ namespace BRILARIA.RFS.XForms.Pages
                     var task =  new ClientLib.ClientService().GetServiceOrderDetails(seldata.wono);
                     task?.ContinueWith(c =>
                     {
+                        if (c.IsFaulted || c.IsCanceled)
+                        {
+                            Device.BeginInvokeOnMainThread(() =>
+                            {
+                                DependencyService.Get<BRILARIA.RFS.Util.Native.IAlertProcess>().HideAlertLoading();
+                                if (c.Exception != null)
+                                    DisplayAlertMessage(c.Exception.GetBaseException());
+                            });
+                            return;
+                        }
                         soDetail = new ALNOVIA.RFS.Mobile.Services.Common.DomainModel.SoDetail()
                         {
                             slspncode = task?.Result?.slspncode ?? "",
