@@ -317,7 +317,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             if (!fsSecurityList.Contains("schedule so"))
             {
-                strOptions = strOptions.Where(s => s != "Schedule SO").ToArray();
+                strOptions = strOptions.Where(s => s != schstring).ToArray();
             }
             if (!fsSecurityList.Contains("invoice details"))
             {
@@ -329,7 +329,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             if (!fsSecurityList.Contains("so log"))
             {
-                strOptions = strOptions.Where(s => s != "SO Log").ToArray();
+                strOptions = strOptions.Where(s => s != logstring).ToArray();
             }
             return strOptions;
         }
@@ -340,6 +340,11 @@ namespace BRILARIA.RFS.XForms.Pages
         /// <param name="e">Event args</param>
         async void listSchedule_ItemTapped(object sender, ItemTappedEventArgs e)
         {
+            if (multiClick)
+            {
+                return;
+            }
+            multiClick = true;
             try
             {
                 if (e.Item == null)
@@ -347,7 +352,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     return;
                 }
                 //Block Upon Master Download
-                if (await BlockOnMasterDataDowload() || multiClick)
+                if (await BlockOnMasterDataDowload())
                 {
                     return;
                 }
