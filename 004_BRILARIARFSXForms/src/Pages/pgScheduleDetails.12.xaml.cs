@@ -277,7 +277,10 @@ namespace BRILARIA.RFS.XForms.Pages
                 dicToReturn.Add("Quantity", objJPart.qtyshipped.ToString("N2"));
                 dicToReturn.Add("UOM", objJPart.uomcode);
                 dicToReturn.Add("SOH", objJPart.soh.ToString("N2"));
-                dicToReturn.Add("Cost $", objJPart.cost.ToString("N2"));
+                if (UserConstants.userid.fsshowcost.Equals("All Parts") || (UserConstants.userid.fsshowcost.Equals("Misc Parts") && objJPart.itemno.StartsWith("*")) || (UserConstants.userid.fsshowcost.Equals("Regular Parts") && !objJPart.itemno.StartsWith("*")))
+                {
+                    dicToReturn.Add("Cost $", objJPart.cost.ToString("N2"));
+                }
             }
 
             return dicToReturn;
