@@ -225,7 +225,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 var workOrderList = objSOSchedule.GetRevisedSOScheduleList(AppConstants.Prop.salesPersonCode); // pending calls
                 foreach(var info in workOrderList)
                 {
-                    if(AppConstants.WrapListData.wrapList.Contains(info.wono + "-" + info.lineno))
+                    if(wrapWOList.Contains(info.wono + "-" + info.lineno))
                     {
                         afterCallCount += 1;
                         if(afterCallCount > 1)
