@@ -471,9 +471,9 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     soDetails = soDetailsSQL.FetchSODetailsList(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, AppConstants.CurrentWo.lineno);
                 }
-                ScreenDetailsList = ScreenDetailsList.Where(x => x.calltype.ToLower().ToSplitArray(',').Contains(soDetails?.calltype.ToLower()) || x.calltype.IsNullString()).ToList();
-                ScreenDetailsList = ScreenDetailsList.Where(x => x.divcode.ToLower().ToSplitArray(',').Contains(soDetails?.divcode.ToLower()) || x.divcode.IsNullString()).ToList();
-                ScreenDetailsList = ScreenDetailsList.Where(x => x.custno.ToLower().ToSplitArray(',').Contains(soDetails?.custno.ToLower()) || x.custno.IsNullString()).ToList();
+                ScreenDetailsList = ScreenDetailsList.Where(x => x.calltype.IsNullString() || x.calltype.ToLower().ToSplitArray(',').Contains(soDetails?.calltype.ToLower())).ToList();
+                ScreenDetailsList = ScreenDetailsList.Where(x => x.divcode.IsNullString() || x.divcode.ToLower().ToSplitArray(',').Contains(soDetails?.divcode.ToLower())).ToList();
+                ScreenDetailsList = ScreenDetailsList.Where(x => x.custno.IsNullString() || x.custno.ToLower().ToSplitArray(',').Contains(soDetails?.custno.ToLower())).ToList();
 
                 #endregion
 
