@@ -62,7 +62,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 DisplayAlertMessage(ex);
             }
         }
-        private void BtnPayOk_Clicked(object sender, EventArgs e)
+        private async void BtnPayOk_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -73,7 +73,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 //Extra charge
                 using (var ecsql = new ExtraChargeSQL())
                 {
-                    ecsql.UpdateExtraCharges(AppConstants.CurrentWo.wono, txtpmnt2.Text.ConvertToDouble(),
+                    await ecsql.UpdateExtraCharges(AppConstants.CurrentWo.wono, txtpmnt2.Text.ConvertToDouble(),
                         txtpmnt3.Text.ConvertToDouble(), txtpmnt4.Text.ConvertToDouble(), txtpmnt5.Text.ConvertToDouble(), txtpmnt6.Text.ConvertToDouble(),
                         txtpmnt7.Text.ConvertToDouble(), txtpmnt8.Text.ConvertToDouble(), txtpmnt9.Text.ConvertToDouble(), txtpmnt10.Text.ConvertToDouble(),
                         swt2.IsToggled, swt3.IsToggled, swt4.IsToggled, swt5.IsToggled, swt6.IsToggled, swt7.IsToggled, swt8.IsToggled, swt9.IsToggled, swt10.IsToggled);
