@@ -249,7 +249,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						{
 							var reading = GetReadings(i, equip.type);
 
-							if (string.IsNullOrWhiteSpace(reading)) return true;
+							if (string.IsNullOrWhiteSpace(reading)) break;
 
 							var readingsDetail = reading.Split(',');
 
@@ -262,7 +262,7 @@ namespace BRILARIA.RFS.XForms.Pages
 										await DisplayAlert("Field Service", "Equip " + equip.unitno + " is missing Original Readings.Please enter readings before completing the call.", "Ok");
 										return false;
 									}
-									else if (!string.IsNullOrWhiteSpace(readingsDetail[1]) && readingsDetail[1].ToLower().Equals("warn") && !equipNosWarn.Contains(equip.unitno))
+									else if (!string.IsNullOrWhiteSpace(readingsDetail[1]) && readingsDetail[1].ToLower().Equals("warn") && !equipNosWarn.Split(',').Contains(equip.unitno))
 									{
 										equipNosWarn = equipNosWarn + equip.unitno + ",";
 									}
@@ -286,7 +286,7 @@ namespace BRILARIA.RFS.XForms.Pages
 									{
 										if (string.IsNullOrWhiteSpace(readingsDetail[3]))
 										{
-											if (!equipHistReadingsWarn.Contains(equip.unitno))
+											if (!equipHistReadingsWarn.Split(',').Contains(equip.unitno))
 											{
 												equipHistReadingsWarn = equipHistReadingsWarn + equip.unitno + ",";
 											}
