@@ -360,6 +360,10 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         DisplayAlertMessage(ex);
                     }
+                    finally
+                    {
+                        DependencyService.Get<IAlertProcess>(DependencyFetchTarget.GlobalInstance).HideAlertLoading();
+                    }
 
                 });
             }
@@ -367,13 +371,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 DisplayAlertMessage(ex);
             }
-            finally
-            {
-                Device.BeginInvokeOnMainThread(() =>
-                {
-                    DependencyService.Get<IAlertProcess>(DependencyFetchTarget.GlobalInstance).HideAlertLoading();
-                });
-            }
+
         }
 
         private void NavigateTodayScheduleScreen()
