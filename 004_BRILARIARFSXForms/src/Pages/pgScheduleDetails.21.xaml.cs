@@ -36,7 +36,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 objSchedule = objsoschedules.FetchSOSchedule(AppConstants.CurrentWo?.wono, AppConstants.CurrentWo?.lineno.ToString());
             }
 
-            if (objSchedule?.latitude == 0 || objSchedule?.longitude == 0)
+            if (objSchedule == null || objSchedule.latitude == 0 || objSchedule.longitude == 0)
             {
 
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
@@ -74,7 +74,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
 
                             var batteryPercentage = Battery.ChargeLevel;
-                            if (batteryPercentage > 0 && batteryPercentage < 1)
+                            if (batteryPercentage > 0 && batteryPercentage <= 1)
                             {
                                 battery = Convert.ToInt32(batteryPercentage * 100);
                             }
@@ -151,7 +151,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private void lunchTimeCalled(System.Threading.Tasks.Task<Trans> task, bool islunch = false)
         {
             Trans result = task.Result;
-            if (result == null || (result?.ReturnValue).Equals("False", StringComparison.CurrentCultureIgnoreCase))
+            if (result == null || string.Equals(result.ReturnValue, "False", StringComparison.CurrentCultureIgnoreCase))
             {
                 Device.BeginInvokeOnMainThread(async () => {
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
@@ -160,10 +160,13 @@ namespace BRILARIA.RFS.XForms.Pages
                 return;
             }
             if (result.ErrorNumber.IsNotNullString()) 
+            {
                 Device.BeginInvokeOnMainThread(async () => {
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", "Unable to Complete Current Call, Please Try After SomeTime", "Ok");
                 });
+                return;
+            }
 
             //update sodetail
             _objDlSQLCommon.UpdateRecord("SODetail", "statuscall", "CONT", new List<KeyValuePair<string, string>>()
@@ -188,7 +191,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private void lunchTimeCancelled(System.Threading.Tasks.Task<Trans> task, bool islunch = false)
         {
             Trans result = task.Result;
-            if (result == null || (result?.ReturnValue).Equals("False",StringComparison.CurrentCultureIgnoreCase))
+            if (result == null || string.Equals(result.ReturnValue, "False", StringComparison.CurrentCultureIgnoreCase))
             {
                 Device.BeginInvokeOnMainThread(async () => {
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
@@ -204,7 +207,8 @@ namespace BRILARIA.RFS.XForms.Pages
             _iRet = _objDlSQLCommon.UpdateRecord("SOSchedule", "statuscall", "COMPL", new List<KeyValuePair<string, string>>()
             {
                 new KeyValuePair<string, string>("wono", AppConstants.CurrentWo?.wono),
-                new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type.ToUpper())
+                new KeyValuePair<string, string>("lineno", AppConstants.CurrentWo?.lineno.ToString()),
+                new KeyValuePair<string, string>("type", AppConstants.CurrentWo?.type)
             });
 
             Device.BeginInvokeOnMainThread(async () =>
