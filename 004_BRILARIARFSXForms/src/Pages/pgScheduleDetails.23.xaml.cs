@@ -73,8 +73,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 // another app's permission service (GetPermissions); this app's permissions are the technician's downloaded security list
 #if OTHER_APP_CODE
-                ClientService clientService = new ClientService();
-                clientService.GetPermissions("OLDEQHIST");
+                using (ClientService clientService = new ClientService())
+                {
+                    clientService.GetPermissions("OLDEQHIST");
+                }
 #endif
                 this.DisplayAlert("Error","No Access", "Ok");
             }
