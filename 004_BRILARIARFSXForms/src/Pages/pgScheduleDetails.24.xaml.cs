@@ -71,11 +71,11 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (this._SOSAEmergencyCalls != null)
                 {
-                    txtDate.Date = AppConstants.SAEmergencyCallsRecord.call_date;
-                    dtStart.Time = AppConstants.SAEmergencyCallsRecord.start_time;
-                    dtEnd.Time = AppConstants.SAEmergencyCallsRecord.end_time;
-                    txtTrvlTime.Text = AppConstants.SAEmergencyCallsRecord.tt_time.ToString();
-                    HourMeter.Text = AppConstants.SAEmergencyCallsRecord.hrs_work.ToString();
+                    txtDate.Date = _SOSAEmergencyCalls.call_date;
+                    dtStart.Time = _SOSAEmergencyCalls.start_time;
+                    dtEnd.Time = _SOSAEmergencyCalls.end_time;
+                    txtTrvlTime.Text = _SOSAEmergencyCalls.tt_time.ToString();
+                    HourMeter.Text = _SOSAEmergencyCalls.hrs_work.ToString();
                     if (_SOSAEmergencyCalls.unitschedbreakdown == 0)
                         UnitSchedCheck.IsChecked = false;
                     else
@@ -214,7 +214,7 @@ namespace BRILARIA.RFS.XForms.Pages
             IList<SOSAEquipments> _SOSAEquipmentsList = this._TruckandEquipSQL.FetchSOSATeList(AppConstants.CurrentWo.wono, SelectedItem.PBSeqNo, SelectedItem.PMNo, SelectedItem.Seqno, SelectedItem.EquipNo);
             if (_SOSAEquipmentsList.Count > 0)
             {
-                var _SOSAEquipments = _SOSAEquipmentsList[0];
+                var _SOSAEquipments = item;
                 pbSeqno = SelectedItem.PBSeqNo;
                 if (!string.IsNullOrWhiteSpace(pbSeqno))
                 {
@@ -473,7 +473,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
 
-                    new Task(async () =>
+                    Device.BeginInvokeOnMainThread(async () =>
                     {
                         try
                         {
@@ -518,7 +518,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                         }
 
-                    }).Start();
+                    });
 
 
 
@@ -581,6 +581,7 @@ namespace BRILARIA.RFS.XForms.Pages
         bool saveRequired = false;
         private async Task ShowSummeryIfAllSaved()
         {
+            saveRequired = false;
 
 
             if (_LaborRecord != null && _LaborRecord.Count(m => m.CrudState != CrudState.Deleted) > 0
