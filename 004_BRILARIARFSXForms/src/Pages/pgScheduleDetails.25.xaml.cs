@@ -118,7 +118,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 new List<KeyValuePair<string, string>>
                                 {
                                         new KeyValuePair<string, string>("wono",AppConstants.CurrentWo.wono),
-                                        new KeyValuePair<string, string>("UPPER(wotype)",AppConstants.CurrentWo.type),
+                                        new KeyValuePair<string, string>("UPPER(wotype)",AppConstants.CurrentWo.type.ToUpper()),
                                 });
                             btnQuoteEmail.IsVisible = isQuoteStatus;
 
@@ -195,7 +195,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 else
                                 {
                                     btnPaymentFormDone.IsEnabled= 
-                                    btnPaymentDone.IsEnabled = btnPayDepartEmail.IsEnabled = true;
+                                    btnPaymentDepart.IsEnabled = btnPayDepartEmail.IsEnabled = true;
                                   
                                 }
                             }
