@@ -38,7 +38,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         AppConstants.CurrentWo.wostatuscall.Equals("JOBCLS", StringComparison.CurrentCultureIgnoreCase) ||
                         AppConstants.CurrentWo.wostatuscall.Equals("HOLD", StringComparison.CurrentCultureIgnoreCase)
                         )
-                        lstOption = new List<string> { "Details" };
+                        lstOption = new List<string> { "View Details" };
                     else
                     {
                         var srvKeyValue = _objDlSQLCommon.FetchTextFeild("SoDetail", "ShowWorkDoneEquipment",
