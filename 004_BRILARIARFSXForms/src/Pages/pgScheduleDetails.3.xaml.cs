@@ -280,7 +280,7 @@ namespace BRILARIA.RFS.XForms.Pages
         }
         private void LoadPanelsAndData(bool isDoneCall = false, bool isNotupdatePayments = false)
         {
-            Task.Run(() =>
+            Device.BeginInvokeOnMainThread(() =>
             {
                 try
                 {
