@@ -65,7 +65,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 AddValue(grid, "model", 1, 3, 1);
                 AddValue(grid, "type", 2, 1, 1);
                 AddValue(grid, "mfg", 2, 3, 1);
-                AddValue(grid, "satype", 3, 1, 2);
+                AddValue(grid, "satype", 3, 1, 1);
                 AddValue(grid, "alias", 3, 3, 1);
                 AddValue(grid, "instdate", 4, 1, 1);
                 AddValue(grid, "location", 4, 3, 1);
