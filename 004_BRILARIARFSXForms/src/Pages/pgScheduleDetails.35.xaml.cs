@@ -17,7 +17,13 @@ namespace BRILARIA.RFS.XForms.Pages
 			{
 				transport = frmtransport
 			};
-			Task.Run (async () => await LoadHistory ());
+			Device.BeginInvokeOnMainThread (async () => {
+				try {
+					await LoadHistory ();
+				} catch (Exception ex) {
+					await DisplayAlert ("Error", ex.Message, "OK");
+				}
+			});
 		}
 
 		private async Task LoadHistory()
