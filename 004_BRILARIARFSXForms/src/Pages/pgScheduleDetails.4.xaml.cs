@@ -70,7 +70,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             btnShow.IsVisible = stackOptions.IsVisible;
             stackOptions.IsVisible = !stackOptions.IsVisible;
-            if (Device.RuntimePlatform == Device.Android && stackOptions.IsVisible)
+            if (Device.RuntimePlatform == Device.Android && !stackOptions.IsVisible)
             {
                 layout.Children.Remove(stackOptions);
             }
