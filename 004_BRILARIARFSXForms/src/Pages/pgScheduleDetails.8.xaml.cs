@@ -420,7 +420,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     using (SACallTaxChargeAmountSQL objSATaxChargeAmountSQL = new SACallTaxChargeAmountSQL())
                     {
                         var saCallTaxChargeAmt = objSATaxChargeAmountSQL.GetSATaxChargeAmtDetails();
-                        var saCallTaxChargeAmt1 = saCallTaxChargeAmt?.Where(x => x.servcode.ToUpper().Equals(objSoDetails?.custbilltype.ToUpper()) && x.wono == AppConstants.CurrentWo.wono).ToList();
+                        var saCallTaxChargeAmt1 = saCallTaxChargeAmt?.Where(x => x.servcode.ToUpper().Equals(objSoDetails?.custbilltype?.ToUpper()) && x.wono == AppConstants.CurrentWo.wono).ToList();
                         if (saCallTaxChargeAmt1 != null && saCallTaxChargeAmt1.Count() > 0)
                         {
                             using (TaxChargeAmountSQL objTaxChargeAmountSQL = new TaxChargeAmountSQL())
