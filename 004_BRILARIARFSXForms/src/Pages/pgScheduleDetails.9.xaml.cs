@@ -107,7 +107,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     using (var objsaServLaborDetailsSQL = new SOSAServLaborDetailsSQL())
                     {
-                        var objsaServLaborDetails = objsaServLaborDetailsSQL.FetchSAServLaborDetails(AppConstants.CurrentWo.wono, objSAEmergCalls.emerrate, "BillCode");
+                        var objsaServLaborDetails = objsaServLaborDetailsSQL.FetchSAServLaborDetails(AppConstants.CurrentWo.wono, billType, "BillCode");
                         if (objsaServLaborDetails != null)
                             objServLaborDetailsSQL.UpdateServLaborDetailsForSA(objsaServLaborDetails, AppConstants.CurrentWo.wono);
                     }
@@ -158,7 +158,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 var chargeFlatParts = _objDlSQLCommon.FetchBooleanFeild(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.S_SOInitialServLabourDetails, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.C_chargeFlatParts, new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.C_wono, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono) });
                 var chargeLabor = _objDlSQLCommon.FetchBooleanFeild(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.S_SOInitialServLabourDetails, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.C_chargeLabor, new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.C_wono, BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono) });
 
-                var objSOPartsSQL = new SOPartsSQL();
+                using (var objSOPartsSQL = new SOPartsSQL())
+                {
                 if (chargeParts)
                 {
                     var listParts = objSOPartsSQL.GetSOPartsList(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.CurrentWo.wono)?.Where(x => x.flatratenumber.IsNullOrEmpty() && x.holdprice == false);
@@ -185,6 +186,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                         }
                     }
+                }
                 }
                 if (chargeLabor)
                 {
@@ -224,7 +226,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string equips = "";
                 using (var objPartsSQL = new SOPartsSQL())
                 {
-                    equips = string.Join(",", objPartsSQL.GetSOPartsList(AppConstants.CurrentWo.wono)?.Select(x => x.unitno));
+                    equips = string.Join(",", objPartsSQL.GetSOPartsList(AppConstants.CurrentWo.wono)?.Select(x => x.unitno) ?? Enumerable.Empty<string>());
                 }
                 using (var objTimelineSQL = new TimelineSQL())
                 {
@@ -232,7 +234,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (equips.Trim().IsNotNullString() && empEquips != null && empEquips.Count() > 0)
                         equips = equips + "," + string.Join(",", empEquips);
                     else
-                        equips += string.Join(",", empEquips);
+                        equips += string.Join(",", empEquips ?? Enumerable.Empty<string>());
                 }
 
                 if (equips.IsNotNullString())
