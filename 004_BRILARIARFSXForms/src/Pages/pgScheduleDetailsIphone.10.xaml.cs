@@ -109,7 +109,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         using (SOSAServLaborDetailsSQL objsaServlabrdetail = new SOSAServLaborDetailsSQL())
                         {
-                            SOSAServLaborDetails objservlabordetails = objsaServlabrdetail.FetchSAServLaborDetails(AppConstants.CurrentWo.wono, objSAEmergCalls.emerrate, "BillCode");
+                            SOSAServLaborDetails objservlabordetails = objsaServlabrdetail.FetchSAServLaborDetails(AppConstants.CurrentWo.wono, callTypeBillCode, "BillCode");
                             if (objservlabordetails != null)
                             {
                                 objServLaborDetailsSQL.UpdateServLaborDetailsForSA(objservlabordetails, AppConstants.CurrentWo.wono);
