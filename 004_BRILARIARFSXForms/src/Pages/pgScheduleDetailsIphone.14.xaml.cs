@@ -197,7 +197,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 var data = _objSchSql.GetRevisedSOScheduleList(AppConstants.Prop.salesPersonCode);
                 foreach (var oItem in data)
                 {
-                    if (AppConstants.WrapListData.wrapList.Contains($"{oItem.wono}-{oItem.lineno}"))
+                    if (SelectedItem.Contains($"{oItem.wono}-{oItem.lineno}"))
                     {
                         SelectedItemsCount++;
                         if (SelectedItemsCount > 1)
@@ -300,7 +300,15 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            DependencyService.Get<IPDFService>().FillForm(args, CheckIfLastWrapCall());
+                            try
+                            {
+                                DependencyService.Get<IPDFService>().FillForm(args, CheckIfLastWrapCall());
+                            }
+                            catch (Exception ex)
+                            {
+                                DisplayAlert("Field Service", "Exception While Creating PDF File. ", "Ok");
+                                DisplayAlertMessage(ex);
+                            }
                         });
                     }
                     else
