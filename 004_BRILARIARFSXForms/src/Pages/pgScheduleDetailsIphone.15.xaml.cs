@@ -430,9 +430,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     soDetails = objSoDetailsSQL.FetchSODetailsList(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type, AppConstants.CurrentWo.lineno);
                 }
 
-                getScreenImageDetails = getScreenImageDetails.Where(x => x.calltype.ToLower().ToSplitArray(',').Contains(soDetails?.calltype.ToLower()) || x.calltype.IsNullString()).ToList();
-                getScreenImageDetails = getScreenImageDetails.Where(x => x.divcode.ToLower().ToSplitArray(',').Contains(soDetails?.divcode.ToLower()) || x.divcode.IsNullString()).ToList();
-                getScreenImageDetails = getScreenImageDetails.Where(x => x.custno.ToLower().ToSplitArray(',').Contains(soDetails?.custno.ToLower()) || x.custno.IsNullString()).ToList();
+                getScreenImageDetails = getScreenImageDetails.Where(x => x.calltype.IsNullString() || x.calltype.ToLower().ToSplitArray(',').Contains(soDetails?.calltype.ToLower())).ToList();
+                getScreenImageDetails = getScreenImageDetails.Where(x => x.divcode.IsNullString() || x.divcode.ToLower().ToSplitArray(',').Contains(soDetails?.divcode.ToLower())).ToList();
+                getScreenImageDetails = getScreenImageDetails.Where(x => x.custno.IsNullString() || x.custno.ToLower().ToSplitArray(',').Contains(soDetails?.custno.ToLower())).ToList();
 
                 if (getScreenImageDetails != null)
                 {
