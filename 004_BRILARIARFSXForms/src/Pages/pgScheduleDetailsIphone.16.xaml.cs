@@ -246,6 +246,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async void BtnPrintClick_Payments(object sender, EventArgs e)
         {
+            try
+            {
             if (UserConstants.userid.laserprintertype.ToUpper() == "INTERMEC")
             {
                 switch (Device.RuntimePlatform)
@@ -304,6 +306,11 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     default: break;
                 }
+            }
+            }
+            catch (Exception ex)
+            {
+                DisplayAlertMessage(ex);
             }
         }
 
