@@ -170,7 +170,21 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async void BtnPayClear_Clicked(object sender, EventArgs e)
         {
-            await DisplayAlert("Clear Payment Info", "Are your sure you would like to clear all payment information from this ticket?", "OK", "Cancel");
+            if (!await DisplayAlert("Clear Payment Info", "Are your sure you would like to clear all payment information from this ticket?", "OK", "Cancel"))
+            {
+                return;
+            }
+            txtpmnt2.Text = _extraCharge2.ConvertToStringWithRound();
+            txtpmnt3.Text = _extraCharge3.ConvertToStringWithRound();
+            txtpmnt4.Text = _extraCharge4.ConvertToStringWithRound();
+            txtpmnt5.Text = _extraCharge5.ConvertToStringWithRound();
+            txtpmnt6.Text = _extraCharge6.ConvertToStringWithRound();
+            txtpmnt7.Text = _extraCharge7.ConvertToStringWithRound();
+            txtpmnt8.Text = _extraCharge8.ConvertToStringWithRound();
+            txtpmnt9.Text = _extraCharge9.ConvertToStringWithRound();
+            txtpmnt10.Text = _extraCharge10.ConvertToStringWithRound();
+            swt2.IsToggled = swt3.IsToggled = swt4.IsToggled = swt5.IsToggled = swt6.IsToggled = swt7.IsToggled = swt8.IsToggled = swt9.IsToggled = swt10.IsToggled = false;
+            ValidateAmountSetTotal();
             PaymentsControlStatus(false);
         }
 
