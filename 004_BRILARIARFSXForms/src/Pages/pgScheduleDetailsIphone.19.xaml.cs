@@ -224,7 +224,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
               string readings = this.GetReadings(i, equipment.type);
               if (string.IsNullOrWhiteSpace(readings))
-                return true;
+                break;
               string[] strArray = readings.Split(',');
               if (!string.IsNullOrWhiteSpace(strArray[0]) && strArray[0].Length > 0)
               {
