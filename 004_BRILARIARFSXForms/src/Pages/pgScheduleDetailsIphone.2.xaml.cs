@@ -803,6 +803,11 @@ namespace BRILARIA.RFS.XForms.Pages
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
                                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    if (p.IsFaulted)
+                                    {
+                                        DisplayAlertMessage(p.Exception.GetBaseException());
+                                        return;
+                                    }
                                     LoadPanelsAndData(false, false);
                                 });
 
