@@ -73,6 +73,7 @@ namespace BRILARIA.RFS.XForms.Pages
 								DependencyService.Get<IAlertProcess>().HideAlertLoading();
 								DisplayAlert("Field Service", "Unable to Complete Current Call, Please Try After SomeTime", "Ok");
 							});
+							return;
 						}
 
 						_objDlSQLCommon.UpdateRecord("SODetail", "statuscall", "CONT", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo?.wono), new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type.ToUpper()) });
@@ -97,7 +98,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			}
 
 			_objDlSQLCommon.UpdateRecord("SODetail", "statuscall", "COMPL", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo?.wono), new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type.ToUpper()) });
-			_iRet = _objDlSQLCommon.UpdateRecord("SOSchedule", "statuscall", "COMPL", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo?.wono), new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type.ToUpper()) });
+			_iRet = _objDlSQLCommon.UpdateRecord("SOSchedule", "statuscall", "COMPL", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo?.wono), new KeyValuePair<string, string>("lineno", AppConstants.CurrentWo?.lineno.ToString()), new KeyValuePair<string, string>("type", AppConstants.CurrentWo?.type) });
 
 			Device.BeginInvokeOnMainThread(onCompleted);
 		}
