@@ -36,6 +36,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
             taskReturn.ContinueWith(c =>
             {
+                objcomm.Dispose();
                 Device.BeginInvokeOnMainThread(() =>
                 {
                     List<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.ManualPDF> ltManualPDF = taskReturn?.Result?.manualpdf;
