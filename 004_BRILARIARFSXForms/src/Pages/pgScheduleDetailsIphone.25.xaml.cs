@@ -63,7 +63,6 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             using (PartsHelper partsHelper = new PartsHelper())
             {
-                var objClientService = new ClientService();
                 var task = partsHelper.GetSpecificOfflineItemAsync(model.PartNumber);
                 await task.ContinueWith((t) =>
                 {
@@ -73,6 +72,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (onlineItems == null || onlineItems.Count == 0)
                             return;
                         var item = onlineItems.Where(x => x.itemno.ToUpper() == model.PartNumber.ToUpper()).FirstOrDefault();
+                        using (var objClientService = new ClientService())
                         using (PartsHelper itemHelper = new PartsHelper())
                         {
                             var woItem = itemHelper.GetItem(model.PartNumber, item.cost, model.Qty, item.usetaxable);
