@@ -105,7 +105,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 btnPrint.IsVisible = isPaymentSigned && UserConstants.userid.laserprintertype.ToLower() != "none";
 
-                                bool isQuoteStatus = _objDlSQLCommon.FetchBooleanFeild("SODetail", "QuoteStatus", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type) });
+                                bool isQuoteStatus = _objDlSQLCommon.FetchBooleanFeild("SODetail", "QuoteStatus", new List<KeyValuePair<string, string>> { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("UPPER(wotype)", AppConstants.CurrentWo.type.ToUpper()) });
 
                                 btnQuoteEmail.IsVisible = isQuoteStatus;
 
@@ -178,7 +178,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                     }
                                     else
                                     {
-                                        btnPaymentFormDone.IsEnabled = btnPayDepartEmail.IsEnabled = btnPaymentDone.IsEnabled = true;
+                                        btnPaymentFormDone.IsEnabled = btnPayDepartEmail.IsEnabled = btnPaymentDepart.IsEnabled = true;
                                     }
                                 }
 
