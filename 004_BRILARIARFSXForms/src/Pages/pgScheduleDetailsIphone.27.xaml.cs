@@ -42,6 +42,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (await BlockOnMasterDataDowload())
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        btnComplete.IsEnabled = true;
                         return;
                     }
                     else
@@ -49,6 +50,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (!txtStatus.Text.Equals("STARTED", StringComparison.CurrentCultureIgnoreCase))
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            btnComplete.IsEnabled = true;
                             await DisplayAlert("Field Service", "Please start the Call", "Ok");
                             return;
                         }
@@ -57,6 +59,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             if (!await GetSELRIVANLocation())
                             {
                                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                btnComplete.IsEnabled = true;
                                 return;
                             }
                             else
