@@ -445,7 +445,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						// The first revised call becomes the shared current work order and is
 						// marked current in SOSchedule before the panels reload. If there is none,
 						// the method navigates away.
-						AppConstants.CurrentWo = _objDetails.GetRevisedSODetailsList(AppConstants.Prop.salesPersonCode).FirstOrDefault();
+						AppConstants.CurrentWo = _objDetails.GetRevisedSODetailsList(AppConstants.Prop.salesPersonCode)?.FirstOrDefault();
 						if (AppConstants.CurrentWo != null)
 						{
 							using (var objSoSql = new SOScheduleSQL())
