@@ -43,7 +43,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     || AppConstants.CurrentWo.wostatuscall.Equals("JOBCLS", StringComparison.CurrentCultureIgnoreCase)
                     || AppConstants.CurrentWo.wostatuscall.Equals("HOLD", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    options = new List<string> { "Details" };
+                    options = new List<string> { "View Details" };
                 }
                 else
                 {
