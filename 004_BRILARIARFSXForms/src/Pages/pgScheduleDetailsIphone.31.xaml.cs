@@ -92,7 +92,7 @@ namespace BRILARIA.RFS.XForms.Pages
             grid.Children.Add(ValueLabel("model", 1, 3));
             grid.Children.Add(ValueLabel("type", 2, 1));
             grid.Children.Add(ValueLabel("mfg", 2, 3));
-            grid.Children.Add(ValueLabel("satype", 3, 1, 2));
+            grid.Children.Add(ValueLabel("satype", 3, 1));
             grid.Children.Add(ValueLabel("alias", 3, 3));
             grid.Children.Add(ValueLabel("instdate", 4, 1));
             grid.Children.Add(ValueLabel("location", 4, 3));
