@@ -43,6 +43,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 Helpers.LocknextUser(duty1, APIHelper.LoadUserByIdFromAPI(duty1.OwnerId));
                 var dutys = duty1.Reports.LastOrDefault();
                 var dt1 = dutys.ActionLogs.Where(x => x.Id == item.ClassId).FirstOrDefault();
+                var revisedReport = dutys;
                 
                 if (dt1 != null)
                 {
@@ -53,8 +54,11 @@ namespace BRILARIA.RFS.XForms.Pages
                     var rep = rfsdoc.Duties.LastOrDefault().Reports.LastOrDefault();
                     dt1 = rep.ActionLogs.Where(x => x.Id == item.ClassId).FirstOrDefault();
                     rep.ActionLogs.Remove(dt1);
+                    revisedReport = rep;
                 }
-                rfsdoc.Reports.FirstOrDefault(x=>x.Id==dutys.Id).RecentLog = "reviseAct";
+                var docReport = rfsdoc.Reports.FirstOrDefault(x=>x.Id==revisedReport.Id);
+                if (docReport != null)
+                    docReport.RecentLog = "reviseAct";
 
                 rfsdoc.Save();
                 MessagingCenter.Send(this, "RefreshScheduleDetails");
