@@ -274,7 +274,7 @@ namespace BRILARIA.RFS.XForms.Pages
         }
         void LoadPanelsAndData(bool isDoneCall = false, bool isUpdatePaymets = false)
         {
-            _ = Task.Run(async () =>
+            Device.BeginInvokeOnMainThread(async () =>
             {
                 try
                 {
@@ -292,6 +292,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (AppConstants.Prop.signature != null)
                         {
                             AppConstants.UserSignature = AppConstants.Prop.signature;
+                            imgSignature.Source = FileHandler.DisplayImage(FileDestinationHelper.GetShareServicesFilePath(AppConstants.CurrentWo, true, AppConstants.Prop.FileUploadSource, AppConstants.UserSignature), null, true);
                         }
                         else
                         {
@@ -324,6 +325,10 @@ namespace BRILARIA.RFS.XForms.Pages
                     LoadForm();
                     LoadControlsBasedonPermisssion();
                     LoadonRevised();
+                    if (AppConstants.CurrentWo == null)
+                    {
+                        return;
+                    }
                     IsvsblLbrCalculationbutton();
                     CheckSoDetailsExists();
 
@@ -358,8 +363,6 @@ namespace BRILARIA.RFS.XForms.Pages
                             catCodeList.Add("Default");
                             if (catList != null)
                             {
-                                catCodeList.Insert(0, "Default");
-
                                 foreach (var item in catList)
                                 {
                                     if (item?.category != null)
@@ -367,14 +370,15 @@ namespace BRILARIA.RFS.XForms.Pages
                                         catCodeList.Add(item?.category);
                                     }
                                 }
+                                categoryAlert.ItemsSource = catCodeList;
                                 categoryAlert.SelectedIndex = catCodeList.IndexOf(_catDesc.category) == -1 ? 0 : catCodeList.IndexOf(_catDesc.category);
                             }
                             else
                             {
                                 catCodeList.Add(_currentSODetails.catcode);
+                                categoryAlert.ItemsSource = catCodeList;
                                 categoryAlert.SelectedIndex = 0;
                             }
-                            categoryAlert.ItemsSource = catCodeList;
                         }
                     }
                     categoryAlert.IsVisible = _isWotype;
@@ -452,7 +456,7 @@ namespace BRILARIA.RFS.XForms.Pages
         void CheckSoDetailsExists()
         {
             SoDetail _soDetailsSQL;
-            string _calltype = AppConstants.CurrentWo?.type ?? "".ToUpper().Trim();
+            string _calltype = (AppConstants.CurrentWo?.type ?? "").ToUpper().Trim();
 
             if (_calltype.Equals("WO") || _calltype.Equals("SO") || _calltype.Equals("ORDER") || _calltype.Contains("JOB") || _calltype.Contains("QUOTE"))
             {
@@ -716,6 +720,13 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (Exception ex)
             {
                 DisplayAlertMessage(ex);
+            }
+            finally
+            {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
             }
         }
     }
