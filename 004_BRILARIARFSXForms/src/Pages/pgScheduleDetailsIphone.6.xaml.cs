@@ -88,9 +88,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         foreach (var helper in scheduleHelperDetails)
                         {
                             alertMessage2 = "";
-                            if (UserConstants.userid.createtimeline && helper.arrived.IsNullOrEmpty())
+                            if (helper.arrived.IsNullOrEmpty())
                             {
                                 UpdateScheduleHelperStatus(SwitchConstants.STARTED, SqlConstants.ARRIVED_FLD, DateTime.Now.ToString("HHmm"), true, strOutput + helper.lineno + "|" + helper.slspncode + "|" + currentServerTimeStamp + "||||||||0", helper.lineno);
+                                if (UserConstants.userid.createtimeline)
                                 using (var trackerDBSQL = new AutolabourLineCreation(AppConstants.CurrentWo, AppConstants.Prop))
                                 {
                                     alertMessage2 = trackerDBSQL.CreateTravelLine(currentTime, "", helper.slspncode, true, helper.lineno);
