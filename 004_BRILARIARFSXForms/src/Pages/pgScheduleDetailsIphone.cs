@@ -54,6 +54,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                      Device.BeginInvokeOnMainThread(() =>
                                      {
                                          DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                         if (c.IsFaulted) { DisplayAlertMessage(c.Exception.GetBaseException()); return; }
 
                                          LoadonRevised();
 
@@ -70,6 +71,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
                                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    if (c.IsFaulted) { DisplayAlertMessage(c.Exception.GetBaseException()); return; }
 
                                     AppConstants.CurrentWo = _objDetails.GetCurrentSchedule(AppConstants.Prop.salesPersonCode);
 
@@ -316,6 +318,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(ex);
             }
         }
@@ -442,7 +445,7 @@ namespace BRILARIA.RFS.XForms.Pages
             btnShow.IsVisible = stackOptions.IsVisible;
             stackOptions.IsVisible = !stackOptions.IsVisible;
 
-            if (Device.RuntimePlatform == Xamarin.Forms.Device.Android && stackOptions.IsVisible)
+            if (Device.RuntimePlatform == Xamarin.Forms.Device.Android && !stackOptions.IsVisible)
                 layout.Children.Remove(stackOptions);
         }
 
