@@ -39,7 +39,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 MessagingCenterSubscribe();
                 RegisterMasterService();
                 #region "UB_5088 - Status Dropdown"
-                string[] lstStatus = UserConstants.userid.fscompletedstatus.Split(',');
+                string[] lstStatus = UserConstants.userid.fscompletedstatus?.Split(',') ?? new string[0];
                 pckPaymentStatus.Items.Add("Select Status");
                 if (!string.IsNullOrWhiteSpace(UserConstants.userid.fscompletedstatus) && lstStatus.Count() > 0)
                 {
