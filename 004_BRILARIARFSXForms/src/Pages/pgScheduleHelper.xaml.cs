@@ -39,10 +39,8 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 if (this == Navigation.NavigationStack.LastOrDefault())
                 {
-                    using (var resources = new ClientService())
-                    {
-                        Refresh(resources);
-                    }
+                    var resources = new ClientService();
+                    Refresh(resources);
                 }
             });
         }
@@ -354,7 +352,7 @@ namespace BRILARIA.RFS.XForms.Pages
             var time24 = Math.Round((System.DateTime.Now.ToString("HH") + "." + System.DateTime.Now.ToString("mm")).ConvertToDecimal(), 2);
             var time100 = LaborLineMethods.GetTimein100(System.Convert.ToString(time24)).ConvertToDecimal();
 
-            return time24;
+            return time100;
         }
 
         private void listSchdlHelper_refreshing(object sender, EventArgs e)
@@ -478,6 +476,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception _Ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(_Ex);
             }
         }
@@ -488,8 +487,11 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                 });
+                clientService.Dispose();
+                return;
             }
 
             if (TransactionSQL.Instance().FetchSoBasedTransaction(AppConstants.CurrentWo.wono).Count() > 0)
@@ -503,6 +505,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     await DisplayAlert("Field Service", "Can not Refresh SO? Try refreshing again.", "Ok");
                 });
 
+                clientService.Dispose();
                 return;
             }
             else
@@ -511,9 +514,16 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith((t) =>
                     {
+                        clientService.Dispose();
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
+
+                            if (t.IsFaulted)
+                            {
+                                DisplayAlertMessage(t.Exception?.GetBaseException());
+                                return;
+                            }
 
                             if (AppConstants.CurrentWo == null)
                             {
