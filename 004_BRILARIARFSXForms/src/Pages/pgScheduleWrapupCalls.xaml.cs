@@ -307,8 +307,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     // Each entry is stored with a trailing comma, so "100-2,101-1," becomes
                     // "101-1," after removing 100-2. When nothing but a comma or an empty string
                     // is left, both the in-memory wrap data and the whole wrap table are cleared.
-                    AppConstants.WrapListData.wrapList = AppConstants.WrapListData.wrapList.Replace(
-                        selectedItem.wono + "-" + selectedItem.lineno.ToString() + ",", "");
+                    AppConstants.WrapListData.wrapList = string.Join(",", AppConstants.WrapListData.wrapList.Split(',')
+                        .Where(s => !s.Equals(selectedItem.wono + "-" + selectedItem.lineno.ToString())));
                     using (WrapListSQL objWrapListSql = new WrapListSQL())
                     {
                         objWrapListSql.deleteSingleRecord(selectedItem.wono,
