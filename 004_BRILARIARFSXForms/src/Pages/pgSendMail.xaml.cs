@@ -310,6 +310,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (_filePath.Equals("Large File"))
                     {
+                        _filePath = "";
                         await DisplayAlert(ApplicationMessage.AppMessage, "File Size Should not exceed 50MB", "Ok");
                         return;
                     }
@@ -448,6 +449,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 return;
             }
             txtToEmail.Text = txtToGroup.Text = txtCcEmail.Text = lblBrowseFileName.Text = txtBccEmail.Text = txtSubject.Text = txtBody.Text = string.Empty;
+            _filePath = string.Empty;
         }
         #region Is Valid Email Address
 
