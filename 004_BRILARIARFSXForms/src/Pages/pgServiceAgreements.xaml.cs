@@ -134,6 +134,10 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
                 DisplayAlertMessage(ex);
             }
         }
@@ -174,12 +178,18 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(async () =>
                         {
-                            await clientService.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno,
+                            using (var refreshClient = new ClientService())
+                            await refreshClient.RefreshSO(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno,
                             AppConstants.CurrentWo.type, AppConstants.CurrentWo.sdate).ContinueWith(t =>
                             {
                                 Device.BeginInvokeOnMainThread(() =>
                                 {
                                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    if (t.IsFaulted || !t.IsCanceled && t.Result < 0)
+                                    {
+                                        DisplayAlertMessage(t.Exception?.GetBaseException() ?? new Exception(refreshClient._StrErrorMsg));
+                                        return;
+                                    }
                                     if (AppConstants.CurrentWo != null)
                                     {
                                         Constants.Constants.SetTitleHeader(AppConstants.CurrentWo, AppConstants.CurrentWo?.title, lblContTitle);
@@ -321,6 +331,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                            await clientService.GetSaDetails(AppConstants.CurrentWo.wono, AppConstants.Prop.salesPersonCode).ContinueWith(x =>
                             {
+                                if (x.GetAwaiter().GetResult() < 0)
+                                    throw new Exception(clientService._StrErrorMsg);
                                 SAs = objviewModel.GetCustomerSAs(AppConstants.CurrentWo.custno);
                             });
                         }
