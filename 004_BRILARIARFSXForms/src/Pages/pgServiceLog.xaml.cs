@@ -381,8 +381,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                 });
+                return;
             }
 
             using (var objTransactionSQL = TransactionSQL.Instance())
@@ -414,6 +416,18 @@ namespace BRILARIA.RFS.XForms.Pages
                     Device.BeginInvokeOnMainThread(() =>
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+
+                        if (t.IsFaulted || !t.IsCanceled && t.Result < 0)
+                        {
+                            DisplayAlertMessage(t.Exception?.GetBaseException() ?? new Exception(refreshClientService._StrErrorMsg));
+                            return;
+                        }
+
+                        if (t.IsCanceled)
+                        {
+                            DisplayAlert("Field Service", "Cancelled.", "Ok");
+                            return;
+                        }
 
                         if (AppConstants.CurrentWo == null)
                         {
