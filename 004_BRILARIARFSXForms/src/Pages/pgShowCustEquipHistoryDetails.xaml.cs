@@ -55,7 +55,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 PRODUCT_NAME = x.PRODUCT_NAME,
                 STATUS_CD = x.STATUS_CD,
                 EFFECTIVE_START_DATE = Convert.ToDateTime(x.EFFECTIVE_START_DATE).Date.ToShortDateString(),
-                EFFECTIVE_END_DATE = Convert.ToDateTime(x.EFFECTIVE_END_DATE).Date.ToString(),
+                EFFECTIVE_END_DATE = Convert.ToDateTime(x.EFFECTIVE_END_DATE).Date.ToShortDateString(),
                 X_HISTORY_COMMENTS = x.X_HISTORY_COMMENTS,
                 X_REPAIR_ITEM_STATUS = x.X_REPAIR_ITEM_STATUS,
                 CREATED = Convert.ToDateTime(x.CREATED).Date.ToShortDateString(),
