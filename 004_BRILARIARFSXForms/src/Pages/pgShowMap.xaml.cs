@@ -106,7 +106,10 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 _source = new Position { latitude = e.lat, longitude = e.lng };
-                LoadMap(_source, _destination);
+                if (_destination != null)
+                {
+                    LoadMap(_source, _destination);
+                }
             }
             catch (Exception ex)
             {
