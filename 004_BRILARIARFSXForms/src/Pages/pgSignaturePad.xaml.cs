@@ -30,14 +30,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private EventHandler<FocusEventArgs> focusEntry()
         {
-            txtName.Keyboard = Keyboard.Default;
-            return null;
+            return (s, e) => { txtName.Keyboard = Keyboard.Default; };
         }
 
         private EventHandler<FocusEventArgs> focusSignPad()
         {
-            txtName.Keyboard = null;
-            return null;
+            return (s, e) => { txtName.Keyboard = null; };
         }
         protected override void OnAppearing()
         {
