@@ -315,7 +315,7 @@ namespace BRILARIA.RFS.XForms.Pages
             catch (Exception ex)
             {
                 DisplayAlertMessage(ex);
-                return null;
+                return new List<TechTimeSheetViewModel>();
             }
         }
 
@@ -396,6 +396,10 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
                 DisplayAlertMessage(ex);
             }
         }
