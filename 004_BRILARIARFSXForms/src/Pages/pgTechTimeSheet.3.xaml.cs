@@ -53,12 +53,18 @@ namespace BRILARIA.RFS.XForms.Pages {
                         {
                             await objClientService.GetTTSheetByDates(DateFormatter.ToDateString(datePickerFrom.Date),
                                 DateFormatter.ToDateString(datePickerTo.Date)).ContinueWith(res => {
+                                    res.GetAwaiter().GetResult();
                                     Device.BeginInvokeOnMainThread(() =>
                                     {
                                         if (res.Result == null)
                                         {
+                                            listTechTimeSheet.ItemsSource = null;
                                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                             btnCreateReport.IsEnabled = false;
+                                            lblTotalCharges.Text = " Total Charges : 0.00";
+                                            lblBillHrs.Text = " Bill Hrs : 0.00";
+                                            lblWorkHrs.Text = " Work Hrs : 0.00";
+                                            lblRecordCountList.Text = " #Records : 0";
                                             return;
                                         }
                                         List<TechTimeSheet> techTimeSheets = null;
