@@ -62,7 +62,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 FontAttributes = (FontAttributes)new FontAttributesConverter().ConvertFromInvariantString("Bold"),
                 HorizontalOptions = LayoutOptions.Center,
-                TextColor = (Color)Resources["colorBackground"],
+                TextColor = (Color)Resources["buttonTextColor"],
                 HorizontalTextAlignment = (TextAlignment)new TextAlignmentConverter().ConvertFromInvariantString("Center")
             };
             lblTechTimeSheetTitle.SetBinding(Label.TextProperty, new Binding() { Path = "title" });
