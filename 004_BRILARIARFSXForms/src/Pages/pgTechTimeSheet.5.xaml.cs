@@ -104,7 +104,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             // again.
                             if (BindingObjects._myTechIds.Count <= 0)
                                 BindingObjects._myTechIds = clientService.GetAllTechIdNames().Results;
-                            if (BindingObjects._myLaborHours.Count <= 0)
+                            if (BindingObjects._myLaborHours == null || BindingObjects._myLaborHours.Count <= 0)
                                 BindingObjects._myLaborHours = x.Result.ParseTechTimeSheetItems(0)?.LaborHours;
 
                             // Charge types and activity codes are the reference lists used to
@@ -144,9 +144,10 @@ namespace BRILARIA.RFS.XForms.Pages
                             });
 
                         })
-                        .ContinueWith(x => Task.Delay(1000))
+                        .ContinueWith(x => x.IsFaulted ? x : Task.Delay(1000)).Unwrap()
                         .ContinueWith(x => Device.BeginInvokeOnMainThread(() =>
                         {
+                            if (x.IsFaulted) x.Exception.GetBaseException().ProcessExceptionMsg(this);
                             // Runs only after the fetch and mapping continuations, so the loading
                             // alert stays up until the data is in place.
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
