@@ -52,10 +52,18 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            DependencyService.Get<IAlertProcess>().ShowAlertLoading();
-                            SyncService.SyncTransactionData(SyncCallType.All);
-                            BindTechTimeSheetData();
-                            GetLaborByDates();
+                            try
+                            {
+                                DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                                SyncService.SyncTransactionData(SyncCallType.All);
+                                BindTechTimeSheetData();
+                                GetLaborByDates();
+                            }
+                            catch (Exception ex)
+                            {
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                DisplayAlertMessage(ex);
+                            }
                         });
                     }
                     catch (Exception ex)
@@ -127,8 +135,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
         public static DateTime FirstDayOfWeek(DateTime date)
         {
-            var diff = (int)System.Globalization.CultureInfo.CurrentCulture.DateTimeFormat.FirstDayOfWeek - (int)date.DayOfWeek;
-            return date.AddDays(diff + 1);
+            var diff = (7 + ((int)date.DayOfWeek - (int)DayOfWeek.Monday)) % 7;
+            return date.AddDays(-diff);
         }
 
         /// <summary>
@@ -315,6 +323,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
                                 string currTime = DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss");
+                                bool approved = false;
 
                                 await objClientService.ApproveTechTimeLines(techGridItem?.sheetdate,
                                     DateTime.Now.ToString("MM/dd/yyyy HH:mm:ss")).ContinueWith((trans) =>
@@ -327,6 +336,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                     if (trans?.Result == null)
                                         return;
 
+                                    approved = trans.Result.IsSuccess;
+
                                     using (TechTimeSheetSQL objTtTimeSheetSql = new TechTimeSheetSQL())
                                     {
                                         objTtTimeSheetSql.UpdateApproveTechLines(trans.Result.IsSuccess,
@@ -336,8 +347,12 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                 });
 
-                                await DisplayAlert("Field Service",
-                                    "TechTime Sheets of date " + techGridItem?.sheetdate + " are Approved.", "Ok");
+                                if (approved)
+                                    await DisplayAlert("Field Service",
+                                        "TechTime Sheets of date " + techGridItem?.sheetdate + " are Approved.", "Ok");
+                                else
+                                    await DisplayAlert("Field Service",
+                                        "TechTime Sheets of date " + techGridItem?.sheetdate + " could not be Approved.", "Ok");
                             }
                         }
                         else if (actionValue == "Time Lines")
