@@ -43,7 +43,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         GetTransDataBasedonCondition(txtSoNo?.Text, transDatePicker.Date.ToString("MM-dd-yyyy"), switchShowAll.IsToggled);
 
-                        if (listTransLog != null && listTransLog.ItemsSource.OfType<TransactionItem>().Count() <= 0)
+                        if (listTransLog?.ItemsSource != null && listTransLog.ItemsSource.OfType<TransactionItem>().Count() <= 0)
                         {
                             switchShowAll.IsToggled = true;
                         }
@@ -172,6 +172,8 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (strMessage.IsNotNullString())
                     {
                         bMasterDataUpdated = false;
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        lblMasterDataSyncMsg.IsVisible = false;
                         await DisplayAlert("MasterData Download Failed", strMessage, "Ok");
                     }
 
@@ -182,7 +184,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         string strMasterDataUpdatedDate = objCommon.FetchTextFeild("AppSetting", "masterdataupdatedate");
                         if (strMasterDataUpdatedDate.IsNullString())
                         {
-                            strMasterDataUpdatedDate = DateTime.Now.ToString("MM/dd/yyyy");
+                            strMasterDataUpdatedDate = DateTime.Now.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture);
                         }
 
                         int iMasterDataAllowedDays = objCommon.FetchIntResultFeild("Userid", "itemsupdatedays").Value;
@@ -206,6 +208,8 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                lblMasterDataSyncMsg.IsVisible = false;
                 DisplayAlertMessage(ex);
             }
         }
@@ -214,6 +218,8 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
+                MessagingCenter.Unsubscribe<MasterDataService, int>(this, "MasterServiceMessage");
+                MessagingCenter.Unsubscribe<pgMenu, int>(this, "MasterServiceMessage");
                 MessagingCenter.Subscribe<MasterDataService, int>(this, "MasterServiceMessage", (sender, percent) =>
                 {
                     LoggingService.Log($"MasterServiceMessage {percent} ");
