@@ -379,6 +379,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     catch (Exception ex)
                     {
                         btnSave.IsEnabled = true;
+                        _isSaveClicked = false;
                         DisplayAlertMessage(ex);
                     }
                     finally
