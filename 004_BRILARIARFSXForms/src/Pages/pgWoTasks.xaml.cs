@@ -116,7 +116,7 @@ namespace BRILARIA.RFS.XForms.Pages
                               // callback or in the catch block.
                               DependencyService.Get<IAlertProcess>().ShowAlertLoading();
 
-                              Device.BeginInvokeOnMainThread(async () =>
+                              await Device.InvokeOnMainThreadAsync(async () =>
                               {
                                     // The continuation runs after GetWotasks finishes, and its UI
                                     // work is posted back to the main thread because it touches
