@@ -41,7 +41,7 @@ namespace BRILARIA.RFS.XForms.Services
 
                 SyncCycleFinishMessage syncMessage = new SyncCycleFinishMessage
                 {
-                    Message = postedItemCount > 0 ? $"Posted {postedItemCount} Transactions Successfully." : $"Posted {postedItemCount} Transactions Failed."
+                    Message = postedItemCount > 0 ? $"Posted {postedItemCount} Transactions Successfully." : (transactionItemlist != null && transactionItemlist.Any()) ? $"Posted {postedItemCount} Transactions Failed." : "No Transactions to Post."
                 };
                 Device.BeginInvokeOnMainThread(() => MessagingCenter.Send<SyncCycleFinishMessage>(syncMessage, "SyncCycleFinishMessage"));
 
