@@ -456,6 +456,11 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         {
                             string tokenacc = HandleACHResponse(data, AppConstants.Prop, AppConstants.CurrentWo, addResponse,
                                 isDepart, _paytype, _isEmail, _status, ref Message, isUnapplied, amount, true);
+                            if (tokenacc == "Error" || tokenacc.IsNullString())
+                            {
+                                reulstdata = "Error";
+                                break;
+                            }
 
                             //Assinging token no to Account no
                             transType = "Sale"; //changing ACH Request type to Sale
@@ -470,6 +475,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         }
                     }
 
+                    if (reulstdata != "Error")
                     reulstdata = HandleACHResponse(data, AppConstants.Prop, AppConstants.CurrentWo, addResponse,
                     isDepart, _paytype, _isEmail, _status, ref Message, isUnapplied, amount, false);
 
@@ -560,6 +566,11 @@ namespace BRILARIA.RFS.XForms.ViewModels
             BRILARIA.RFS.ClientLib.WoDetails objWodetails, string response, bool isDepart, string paytype, bool isEmail,
             string status, ref string Message, bool isUnapplied, decimal amount, bool isStore)
         {
+            if (response.IsNullString() || !response.Contains("error_code"))
+            {
+                Message = "No valid response received from the payment gateway.";
+                return "Error";
+            }
             if (response.Contains("error_code"))
             {
                 IEnumerable<KeyValuePair<string, string>> otdDictionary = PaymentsGatewayHelper.ConvertQueryStringtoKeyValuePair(response);
@@ -573,7 +584,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
 
                 if (error_code.Equals("000", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    if (isUnapplied)
+                    if (isUnapplied && !isStore)
                     {
                         using (MerchanteSolutionsPaymentMethod mes = new MerchanteSolutionsPaymentMethod())
                         {
@@ -694,7 +705,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
 
                 transLogFormat = transLogFormat + "&auth_type=" + "PPD";
                 transLogFormat = transLogFormat + "&transit_num=" + UIdata.ACHRoutingNo;
-                transLogFormat = transLogFormat + "&account_type=" + UIdata.ACHMethodType;
+                transLogFormat = transLogFormat + "&account_type=" + UIdata.ACHAccountType;
                 transLogFormat = transLogFormat + "&amount=" + UIdata.chargeTotal.ToString();
                 transLogFormat = transLogFormat + "&cust_id=" + UIdata.custno;
                 transLogFormat = transLogFormat + "&cust_name=" + UIdata.ACHAccountName;
