@@ -81,10 +81,10 @@ namespace BRILARIA.RFS.XForms.ViewModels
 				using (PartnerRequireEquipmentsSQL partnerEquipsSQL = new PartnerRequireEquipmentsSQL())
 				{
 					List<PartnerEquipmentModel> partnerEquips = partnerEquipsSQL.GetPartnerEquipments(
-						AppConstants.CurrentWo.wono,
-						AppConstants.CurrentWo.lineno,
+						AppConstants.CurrentWo?.wono ?? "",
+						AppConstants.CurrentWo?.lineno ?? 0,
 						partnerName,
-						AppConstants.CurrentWo.type,
+						AppConstants.CurrentWo?.type ?? "",
 						false
 					);
 
@@ -96,10 +96,10 @@ namespace BRILARIA.RFS.XForms.ViewModels
 							// The same query with true returns the assets already linked. These
 							// are the ones to exclude.
 							List<PartnerEquipmentModel> linkedAssets = partnerEquipsSQL.GetPartnerEquipments(
-								AppConstants.CurrentWo.wono,
-								AppConstants.CurrentWo.lineno,
+								AppConstants.CurrentWo?.wono ?? "",
+								AppConstants.CurrentWo?.lineno ?? 0,
 								partnerName,
-								AppConstants.CurrentWo.type,
+								AppConstants.CurrentWo?.type ?? "",
 								true
 							);
 
