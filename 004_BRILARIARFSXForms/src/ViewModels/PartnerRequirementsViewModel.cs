@@ -145,6 +145,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         break;
                     case "sc":
                     case "service channel":
+                    case "servicechannel":
                         await BindServiceChannelData(_sodetail.PartnerName);
                         break;
                     default:
@@ -412,12 +413,12 @@ namespace BRILARIA.RFS.XForms.ViewModels
 
                     }
                     DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                });
+                }, TaskScheduler.FromCurrentSynchronizationContext());
             }
             catch (Exception ex)
             {
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                throw ex;
+                await RFSAlert("Field Service", ex.Message, "Ok");
             }
         }
 
@@ -468,7 +469,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                     {
                         PrimaryStatusesList = new ObservableCollection<PartnerStatus>();
                     }
-                });
+                }, TaskScheduler.FromCurrentSynchronizationContext());
                 await CheckPartnerEquipsExists(partnerName);
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
 
@@ -476,7 +477,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
             catch (Exception ex)
             {
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                throw ex;
+                await RFSAlert("Field Service", ex.Message, "Ok");
             }
         }
         
@@ -816,7 +817,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         using (var partnerEquipsSQL = new PartnerRequireEquipmentsSQL())
                             partnerEquipsSQL.UpdateSCSelectedAsset(_allEquipList);
                     }
-                    return false;
+                    return true;
                 }
                     Device.BeginInvokeOnMainThread(() =>
                     {
