@@ -130,8 +130,9 @@ namespace BRILARIA.RFS.XForms.ViewModels
 
                 return partitemfields;
             }
-            catch
+            catch (Exception ex)
             {
+                ClientLib.ClientSDK.LoggingService.ErrorLog(ex, App.NavigationQueue);
                 return null;
             }
         }
