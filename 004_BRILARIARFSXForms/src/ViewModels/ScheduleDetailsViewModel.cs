@@ -389,9 +389,9 @@ namespace BRILARIA.RFS.XForms.ViewModels
                 SoDetailsUI.shiptelephone = soSchedule.phonenumber;
                 SoDetailsUI.chargecust = soSchedule.chargecust;
                 SoDetailsUI.customer = soSchedule.custno;
-                SoDetailsUI.requesteddate = Convert.ToDateTime(soSchedule.wodate).ToString("MM/dd/yy");
+                SoDetailsUI.requesteddate = Convert.ToDateTime(soSchedule.wodate, CultureInfo.InvariantCulture).ToString("MM/dd/yy");
                 SoDetailsUI.requestedtime = Convert.ToString(soSchedule.stime);
-                SoDetailsUI.scheduledate = Convert.ToDateTime(soSchedule.sdate).ToString("MM/dd/yy");
+                SoDetailsUI.scheduledate = Convert.ToDateTime(soSchedule.sdate, CultureInfo.InvariantCulture).ToString("MM/dd/yy");
                 SoDetailsUI.sdesc = wo.sdesc;
                 SoDetailsUI.slspncode = soSchedule.slspncode;
                 SoDetailsUI.ettc = soSchedule.ettc;
@@ -449,7 +449,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                 soNotes.isNotOrderCall = false;
                 soNotes.servicecomments = soNotes?.billcomments ?? "";
                 soNotes.billcomments = soNotes?.comments ?? "";
-                soNotes.comments = soNotes?.servicecomments ?? "";
+                soNotes.comments = soDetail.servicecomments ?? "";
 
                 soNotes.lblSoComments = "Top Memo : ";
                 soNotes.lblServiceComments = "Bottom Memo : ";
@@ -1056,7 +1056,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         }
                     }
 
-                    if ((detailsData?.PartnerName ?? "").ToLower() == "cg" && partnerDetails.partnerAvailableEquipment.Any())
+                    if ((detailsData?.PartnerName ?? "").ToLower() == "cg" && (partnerDetails.partnerAvailableEquipment?.Any() ?? false))
                     {
                         var availList = new List<PartnerEquipment>();
                         partnerDetails.partnerAvailableEquipment?.ForEach(data => availList.Add(new PartnerEquipment
@@ -1138,7 +1138,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                     {
                         var checkAdd = await comm.UpdatePartnerDetails(detailsData, selectedAns);
 
-                        if (checkAdd != null)
+                        if (checkAdd != null && checkAdd.trans.ErrorMessage.IsNotNullString())
                         {
                             using(var transactionSQL = new TransactionSQL())
                             {
@@ -1232,7 +1232,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                         {
                             var  authreq = objDlSQLCommon.FetchIntResultFeild("MfgCode", "AuthorizationRequired", new List<KeyValuePair<string, string>>
                             {
-                                new KeyValuePair<string,string>("UPPER(mfgcode)", mfgcode)
+                                new KeyValuePair<string,string>("UPPER(mfgcode)", mfgcode.ToUpper())
                             }).Value;
                             if(authreq == 2)
                             {
