@@ -328,7 +328,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                 case "string":
                 case "numeric":
                 case "phone":
-                    value = (startofDayQuestionsModel.IsStringType || startofDayQuestionsModel.IsNumericType || startofDayQuestionsModel.IsPhoneType) ? startofDayQuestionsModel?.Value.ToString() : "";
+                    value = (startofDayQuestionsModel.IsStringType || startofDayQuestionsModel.IsNumericType || startofDayQuestionsModel.IsPhoneType) ? startofDayQuestionsModel?.Value?.ToString() : "";
                     break;
                 case "date/time":
                     value = startofDayQuestionsModel.IsDateTimeType ? startofDayQuestionsModel?.DateValue.ToString() : "";
