@@ -139,9 +139,9 @@ namespace BRILARIA.RFS.XForms.ViewModels
                                 // thread.
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {
-                                    // If the server returns no job, nothing is opened or recorded
-                                    // and the popup stays open.
-                                    if (x?.Result?.xOiJob == null)
+                                    // If the request fails or the server returns no job, nothing is
+                                    // opened or recorded and the popup stays open.
+                                    if (x == null || x.IsFaulted || x.IsCanceled || x.Result?.xOiJob == null)
                                     {
                                         return;
                                     }
