@@ -295,7 +295,7 @@ namespace BRILARIA.RFS.XForms.ViewModels
                     objLabor.mintimeapply + "|" +
                     (objLabor?.noofpieces ?? 0).ToString() + "|" +
                     objLabor.equipid + "|" +
-                    (objLabor.type.ToUpper().Contains("JOB") ? objLabor.type : "") + "|" + objLabor.phase + "|" +
+                    ((objLabor.type ?? "").ToUpper().Contains("JOB") ? objLabor.type : "") + "|" + objLabor.phase + "|" +
                "Manual" + "|" + objLabor.extrafield1 + "|" + objLabor.jobassociationname + "|" + objLabor.category + "|" + objLabor.chgorderno + "|" + objLabor.chglineno + "||"
                     + objLabor.costcode + "|" +
                     objLabor?.billstarttime + "|" +
