@@ -58,8 +58,8 @@ namespace BRILARIA.RFS.XForms.Droid
         void SendNotificationNew(RemoteMessage.Notification message, IDictionary<string, string> data)
         {
             var bundle = new Bundle();
-            bundle.PutString("Title", message.Title);
-            bundle.PutString("Text", message.Body);
+            bundle.PutString("Title", message?.Title);
+            bundle.PutString("Text", message?.Body);
 
             // Each job field falls back to an empty string when its key is absent, except LineNo,
             // which falls back to "0". For example, a payload with only Number="42" yields Number
@@ -97,10 +97,10 @@ namespace BRILARIA.RFS.XForms.Droid
             // text.
             var pendingIntent = PendingIntent.GetActivity(this, 0, intent, PendingIntentFlags.UpdateCurrent);
 
-            var notificationBuilder = new Notification.Builder(this, message.ChannelId)
+            var notificationBuilder = new Notification.Builder(this, message?.ChannelId)
                 .SetAutoCancel(true)
-                .SetContentTitle(message.Title)
-                .SetContentText(message.Body)
+                .SetContentTitle(message?.Title)
+                .SetContentText(message?.Body)
                 .SetSmallIcon(Resource.Drawable.notification)
                 .SetContentIntent(pendingIntent);
 
