@@ -33,6 +33,9 @@ namespace BRILARIA.RFS.XForms.Droid
         {
             base.OnElementChanged(e);
 
+            if (e.NewElement == null)
+                return;
+
             LayoutInflater inflater = (LayoutInflater)Context.GetSystemService(Context.LayoutInflaterService);
 
             control = new RadioGroup(Context)
