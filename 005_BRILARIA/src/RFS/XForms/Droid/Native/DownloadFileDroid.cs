@@ -62,7 +62,7 @@ namespace BRILARIA.RFS.XForms.Droid.Native
                 progress.Dismiss();
                 progress = null;
             }
-            if (File.Exists(_downPath))
+            if (e.Error == null && !e.Cancelled && File.Exists(_downPath))
             {
                 var intent = new Intent(Intent.ActionView);
                 intent.SetDataAndType(_downUri, "application/vnd.android.package-archive");
