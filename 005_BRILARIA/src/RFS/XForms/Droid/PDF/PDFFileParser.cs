@@ -55,6 +55,8 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             PDFHelper.UpdateExtraChargeAsParts(_pDFArgs.WoNo, _pDFArgs.WoLineNo, _pDFArgs.Extrachargeaspart);
 
             string fileName = _pDFArgs.Filename + "_" + _pDFArgs.WoNo + "_" + DateTime.Now.Ticks + ".pdf";
+            try
+            {
             Initialize();
             EvaluateDatapoints();
             CheckCommentsPaggingDetails();
@@ -119,8 +121,12 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 FillTechSign(fileName, new FileSystemHelper().GetAbsolutePath(_pDFArgs.TechSignFileName));
             }
 
-            //Delete Extra Charge as Parts
-            PDFHelper.DeleteExtraChargeAsParts(_pDFArgs.WoNo, _pDFArgs.WoLineNo, _pDFArgs.Extrachargeaspart);
+            }
+            finally
+            {
+                //Delete Extra Charge as Parts
+                PDFHelper.DeleteExtraChargeAsParts(_pDFArgs.WoNo, _pDFArgs.WoLineNo, _pDFArgs.Extrachargeaspart);
+            }
 
             return fileName;
         }
@@ -256,9 +262,9 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                     }
             }
 
-            fSForm = null;
+            fSForm.Dispose();
 
-            fSDoc = null;
+            fSDoc.Dispose();
 
 
             if (formKeys.Count <= 0)
@@ -1050,9 +1056,9 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                     if (!_pDFArgs.LaborLines.ToUpper().Contains("WORK LINES") && !_pDFArgs.LaborLines.ToUpper().Contains("WL"))
                     {
                         if (scond)
-                            return query = query + " WHERE ActivityCode.travelact='1' or ActivityCode.milesactivity='1'";
+                            return query = query + " WHERE (ActivityCode.travelact='1' or ActivityCode.milesactivity='1')";
                         else
-                            return query = query.Replace("actcode", "Timeline.actcode") + " INNER JOIN ActivityCode ON ActivityCode.Actcode=Timeline.actcode WHERE ActivityCode.travelact='1' OR ActivityCode.milesactivity='1'";
+                            return query = query.Replace("actcode", "Timeline.actcode") + " INNER JOIN ActivityCode ON ActivityCode.Actcode=Timeline.actcode WHERE (ActivityCode.travelact='1' OR ActivityCode.milesactivity='1')";
                     }
                 }
                 else
@@ -1269,8 +1275,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
         {
             byte[] documentContent = new byte[] { };
             PDFDoc fSDoc = new PDFDoc(System.IO.Path.Combine(_documentsPath + "/" + filename));
+            Form fSForm = null;
+            try
+            {
             fSDoc.Load(documentContent);
-            Form fSForm = new Form(fSDoc);
+            fSForm = new Form(fSDoc);
             int pageCount = fSForm.Document.PageCount;
             for (int i = 0; i < pageCount; i++)
             {
@@ -1299,7 +1308,12 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                 File.Delete(System.IO.Path.Combine(_documentsPath + "/tempForm.pdf"));
             }
             fSDoc.SaveAs(System.IO.Path.Combine(_documentsPath + "/tempForm.pdf"), 0);
-            fSDoc.Dispose();
+            }
+            finally
+            {
+                fSForm?.Dispose();
+                fSDoc.Dispose();
+            }
             if (File.Exists(System.IO.Path.Combine(_documentsPath + "/tempForm.pdf")))
             {
                 File.Copy(System.IO.Path.Combine(_documentsPath + "/tempForm.pdf"), System.IO.Path.Combine(_documentsPath + "/" + filename), true);
