@@ -199,11 +199,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                     }
                     else if (ext.Equals(".docx") || ext.Equals(".doc"))
                     {
-                        mimeType = "application/msword";
+                        mimeType = ext.Equals(".docx") ? "application/vnd.openxmlformats-officedocument.wordprocessingml.document" : "application/msword";
                     }
                     else if (ext.Equals(".xls") || ext.Equals(".xlsx"))
                     {
-                        mimeType = "application/vnd.ms-excel";
+                        mimeType = ext.Equals(".xlsx") ? "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet" : "application/vnd.ms-excel";
                     }
                     else
                     {
@@ -233,8 +233,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
 
 
                 Com.Evviria.Sdk.Pdf.PDFDoc pDoc = new Com.Evviria.Sdk.Pdf.PDFDoc(localFilePath);
+                Com.Evviria.Sdk.Pdf.Interform.Form form = null;
+                try
+                {
                 pDoc.Load(bytes);
-                Com.Evviria.Sdk.Pdf.Interform.Form form = new Com.Evviria.Sdk.Pdf.Interform.Form(pDoc);
+                form = new Com.Evviria.Sdk.Pdf.Interform.Form(pDoc);
 
                 for (int i = 0, fieldCount = form.GetFieldCount(""); i < fieldCount; i++)
                 {
@@ -252,8 +255,12 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                         isAuthExists = true;
                     }
                 }
-                form.Dispose();
-                pDoc.Dispose();
+                }
+                finally
+                {
+                    form?.Dispose();
+                    pDoc.Dispose();
+                }
 
                 return isSignExists;
             }
