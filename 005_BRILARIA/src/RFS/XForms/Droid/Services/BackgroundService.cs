@@ -73,18 +73,19 @@ namespace BRILARIA.RFS.XForms.Droid.Services
         {
             // The frequency is in seconds and defaults to 60; SchLineNo defaults to 0, and missing
             // string extras come back as null.
-            _interval = intent.GetIntExtra("Frequency", 60);
-            _woNo = intent.GetStringExtra("SoNo");
-            _woStatus = intent.GetStringExtra("WoStatus");
-            _schLineNo = intent.GetIntExtra("SchLineNo", 0);
-            _deviceId = intent.GetStringExtra("DeviceId");
-            _techCode = intent.GetStringExtra("TechCode");
+            _interval = intent?.GetIntExtra("Frequency", 60) ?? 60;
+            _woNo = intent?.GetStringExtra("SoNo");
+            _woStatus = intent?.GetStringExtra("WoStatus");
+            _schLineNo = intent?.GetIntExtra("SchLineNo", 0) ?? 0;
+            _deviceId = intent?.GetStringExtra("DeviceId");
+            _techCode = intent?.GetStringExtra("TechCode");
             StartTimer();
             return base.OnStartCommand(intent, flags, startId);
         }
 
         public void StartTimer()
         {
+            _timer?.Dispose();
             _timer = new Timer();
             _timer.Enabled = true;
             // The seconds are converted to milliseconds, so 60 gives a first tick after 60000 ms,
@@ -114,9 +115,9 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                         longitude = position.Longitude.ConvertToDoubleToDecimal();
                         accuracy = position.Accuracy.ToString().ConvertToDecimal();
                         speed = position.Speed.ToString().ConvertToDecimal();
-                        // The fix timestamp replaces the current time; DateTimeOffset.DateTime
-                        // drops the offset before it is converted again below.
-                        transactionDate = position.Timestamp.DateTime;
+                        // The fix timestamp replaces the current time; it is taken as local time
+                        // before it is converted again below.
+                        transactionDate = position.Timestamp.LocalDateTime;
                     }
 
                     System.Console.WriteLine($"Latitue and Longitude values : {latitude} & {longitude}");
