@@ -21,6 +21,8 @@ namespace BRILARIA.RFS.XForms.Droid.Services
         /// StopTracking leaves geofences alone.
         /// </summary>
         private GeoFenceImplementation _geoFenceMgr;
+        private EventHandler<string> _pendingCallback;
+        private bool _connectedHandlerAdded;
         public LocationTrackingService()
         {
         }
@@ -82,10 +84,16 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                     {
                         // The binder is not connected yet, so the subscription waits for the
                         // connection event and no update is lost before it.
-                        ServiceApp.Current.LocationServiceConnected += (sender, e) =>
+                        _pendingCallback = callback;
+                        if (!_connectedHandlerAdded)
                         {
-                            ServiceApp.Current.LocationService.LocationUpdated += callback;
-                        };
+                            _connectedHandlerAdded = true;
+                            ServiceApp.Current.LocationServiceConnected += (sender, e) =>
+                            {
+                                ServiceApp.Current.LocationService.LocationUpdated -= _pendingCallback;
+                                ServiceApp.Current.LocationService.LocationUpdated += _pendingCallback;
+                            };
+                        }
                     }
                 }
             }
