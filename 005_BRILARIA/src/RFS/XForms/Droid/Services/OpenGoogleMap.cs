@@ -5,6 +5,7 @@
 using Android.Content;
 using Android.Content.PM;
 using Android.Net;
+using System.Globalization;
 using BRILARIA.RFS.XForms.Services;
 using Xamarin.Forms;
 
@@ -15,9 +16,9 @@ namespace BRILARIA.RFS.XForms.Droid.Services
         public void OpenMap(double DestLat, double DestLong, double SrcLat, double SrcLong)
         {
             var uri = Uri.Parse("http://maps.google.com/maps?saddr="
-                                + SrcLat.ToString() + "," + SrcLong
-                                .ToString() + "&daddr=" + DestLat
-                                .ToString() + "," + DestLong);
+                                + SrcLat.ToString(CultureInfo.InvariantCulture) + "," + SrcLong
+                                .ToString(CultureInfo.InvariantCulture) + "&daddr=" + DestLat
+                                .ToString(CultureInfo.InvariantCulture) + "," + DestLong.ToString(CultureInfo.InvariantCulture));
             var intent = new Intent(Intent.ActionView, uri);
             // These flags reuse or clear an existing task for the viewer instead of stacking a new
             // copy.
