@@ -93,8 +93,14 @@ namespace BRILARIA.RFS.XForms.Droid.Services
             DeleteFile(filename);
             filepath = new FileSystemHelper().GetAbsolutePath(filename);
             var stream = new FileOutputStream(filepath);
-            stream.Write(filedata);
-            stream.Close();
+            try
+            {
+                stream.Write(filedata);
+            }
+            finally
+            {
+                stream.Close();
+            }
             return filepath;
         }
 
