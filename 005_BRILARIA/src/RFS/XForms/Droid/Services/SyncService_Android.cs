@@ -37,7 +37,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                 {
                     await _syncService.RunSync(_cts.Token);
                 }
-                catch (Android.OS.OperationCanceledException)
+                catch (System.OperationCanceledException)
                 {
                 }
                 finally
