@@ -18,8 +18,8 @@ namespace BRILARIA.RFS.XForms.Droid.Services{
             if (dicData != null && dicData.Count > 0)
             {
                 var url = dicData["XOIBaseURL"] + "/partners/" + dicData["XoEyeParternerId"] + "/share?shareId=" 
-                          + dicData["shareId"] + "&serviceTicket=" + dicData["ServiceTicket"] + "&customer="
-                          + dicData["Customer"] + "&location=" + dicData["Location"];
+                          + System.Uri.EscapeDataString(dicData["shareId"] ?? "") + "&serviceTicket=" + System.Uri.EscapeDataString(dicData["ServiceTicket"] ?? "") + "&customer="
+                          + System.Uri.EscapeDataString(dicData["Customer"] ?? "") + "&location=" + System.Uri.EscapeDataString(dicData["Location"] ?? "");
 
                 var xoiIntent = new Intent(context, typeof(XOIActivity));
                 xoiIntent.PutExtra("URL", url);
