@@ -122,7 +122,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
 
         private void TryShowEmptyState()
         {
-            if (Element?.NullableDate == null || Element?.Date.ToString() == "1/1/1900 12:00:00 AM")
+            if (Element?.NullableDate == null || Element?.Date == new DateTime(1900, 1, 1))
             {
                 Control.Text = Element.EmptyStateText;
             }
