@@ -33,7 +33,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                 }
             }
 
-            if (Element.GetType().ToString() == "BRILARIA.RFS.XForms.NumericEntry")
+            if (Element != null && Element.GetType().ToString() == "BRILARIA.RFS.XForms.NumericEntry")
             {
                 entry = (NumericEntry)Element;
 
@@ -41,15 +41,18 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                 {
                     if (entry != null)
                     {
-                        Control.EditorAction += delegate (object sender, TextView.EditorActionEventArgs args)
-                        {
-                            entry.InvokeCompleted();
-                        };
+                        Control.EditorAction -= ControlOnEditorAction;
+                        Control.EditorAction += ControlOnEditorAction;
                     }
                     nativeEditText.FocusChange -= EditTextOnFocusChanged;
                     nativeEditText.FocusChange += EditTextOnFocusChanged;
                 }
             }
+        }
+
+        private void ControlOnEditorAction(object sender, TextView.EditorActionEventArgs args)
+        {
+            entry.InvokeCompleted();
         }
 
         void EditTextOnFocusChanged(object sender, Android.Views.View.FocusChangeEventArgs focusChangedEventArgs)
