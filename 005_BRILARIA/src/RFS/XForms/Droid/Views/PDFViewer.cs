@@ -143,6 +143,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                 filter = Intent.GetStringExtra("filter") ?? string.Empty;
                 var stream =  Assets.Open("uiextensions_config.json");
                 Config config = new Config(stream);
+                stream.Dispose();
                 uiExtensionsManager = new UIExtensionsManager(this, pdfViewCtrl, config);
                 uiExtensionsManager.AttachedActivity = this;
                 Task.Delay(50);
@@ -541,15 +542,18 @@ namespace BRILARIA.RFS.XForms.Droid.Views
         {
             using (WrapListSQL wrapListSQL = new WrapListSQL())
             {
-                var seletedPDFDetails = wrapListSQL.FetchAllData();
-                foreach (WrapListSQL.WrapListTrans eachCall in seletedPDFDetails)
+                var seletedPDFDetails = wrapListSQL.FetchAllData().ToList();
+                Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (!eachCall.LineNo.Equals(AppConstants.CurrentWo.lineno.ToString()) || !eachCall.WoNo.Equals(AppConstants.CurrentWo.wono))
+                    foreach (WrapListSQL.WrapListTrans eachCall in seletedPDFDetails)
                     {
-                        Device.BeginInvokeOnMainThread(async () => await WriteSignatureToForms(eachCall.FileName, eachCall.filePath, imagePath, name));
+                        if (!eachCall.LineNo.Equals(AppConstants.CurrentWo.lineno.ToString()) || !eachCall.WoNo.Equals(AppConstants.CurrentWo.wono))
+                        {
+                            await WriteSignatureToForms(eachCall.FileName, eachCall.filePath, imagePath, name);
+                        }
                     }
-                }
-                AppendWrapFormsToShow(document);
+                    AppendWrapFormsToShow(document);
+                });
             }
         }
 
@@ -905,14 +909,14 @@ namespace BRILARIA.RFS.XForms.Droid.Views
         private void WriteFileContent(Android.Net.Uri uri)
 
         {
+            ParcelFileDescriptor pfd = null;
+            Java.IO.FileOutputStream fileOutputStream = null;
             try
             {
-                var pfd = this.ContentResolver.OpenFileDescriptor(uri, "w");
-                var fileOutputStream = new Java.IO.FileOutputStream(pfd.FileDescriptor);
+                pfd = this.ContentResolver.OpenFileDescriptor(uri, "w");
+                fileOutputStream = new Java.IO.FileOutputStream(pfd.FileDescriptor);
                 byte[] textContent = System.IO.File.ReadAllBytes(_filepath);
                 fileOutputStream.Write(textContent);
-                fileOutputStream.Close();
-                pfd.Close();
             }
             catch (Exception ex)
             {
@@ -921,6 +925,12 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                     _progress.Dismiss();
                 }
                 Debug.WriteLine("Exception in sign click : " + ex.Message);
+                throw;
+            }
+            finally
+            {
+                fileOutputStream?.Close();
+                pfd?.Close();
             }
 
         }
@@ -947,6 +957,9 @@ namespace BRILARIA.RFS.XForms.Droid.Views
         }
         private async Task SaveEvviriaExternally()
         {
+            // With no document open in the viewer there are no edits to save.
+            if (pdfViewCtrl.Doc == null)
+                return;
             try
             {
                 var tempfilename = "Savetemp.pdf";
@@ -966,6 +979,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             catch (Exception e)
             {
                 Debug.WriteLine("#####################" + e.Message + "###################");
+                throw;
             }
         }
     }
