@@ -905,23 +905,25 @@ namespace Com.Evviria.Sdk.Pdf {
 			// NewString makes a Java string as a JNI local reference that no wrapper owns, so this
 			// method has to delete it itself.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
-			// Five slots, filled in signature order. If two slots were swapped, Java would read
-			// the wrong types and not just the wrong values.
-			JniArgumentValue* __args = stackalloc JniArgumentValue [5];
-			__args [0] = new JniArgumentValue (native_p0);
-			__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
-			__args [2] = new JniArgumentValue (p2);
-			__args [3] = new JniArgumentValue (p3);
-			__args [4] = new JniArgumentValue (p4);
-			// The boolean is held in __rm so that cleanup can run before the return.
-			var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
-			// Deletes the string's local reference once Java no longer needs it. Repeated calls on
-			// one thread would otherwise pile up local references.
-			JNIEnv.DeleteLocalRef (native_p0);
-			// Calling KeepAlive after the Java call has the same effect as the finally blocks
-			// elsewhere, as long as the call returns normally.
-			GC.KeepAlive (p1);
-			return __rm;
+			try {
+				// Five slots, filled in signature order. If two slots were swapped, Java would read
+				// the wrong types and not just the wrong values.
+				JniArgumentValue* __args = stackalloc JniArgumentValue [5];
+				__args [0] = new JniArgumentValue (native_p0);
+				__args [1] = new JniArgumentValue ((p1 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p1).Handle);
+				__args [2] = new JniArgumentValue (p2);
+				__args [3] = new JniArgumentValue (p3);
+				__args [4] = new JniArgumentValue (p4);
+				// The boolean is held in __rm so that cleanup can run before the return.
+				var __rm = _members.InstanceMethods.InvokeVirtualBooleanMethod (__id, this, __args);
+				return __rm;
+			} finally {
+				// Deletes the string's local reference once Java no longer needs it. Repeated calls on
+				// one thread would otherwise pile up local references.
+				JNIEnv.DeleteLocalRef (native_p0);
+				// Keeps p1 reachable until the Java call has finished, even if it throws.
+				GC.KeepAlive (p1);
+			}
 		}
 
 		/// <summary>
@@ -1008,19 +1010,21 @@ namespace Com.Evviria.Sdk.Pdf {
 			// The local reference to the string is made before the argument array is filled,
 			// because the array only carries the raw handle.
 			IntPtr native_p1 = JNIEnv.NewString (p1);
-			JniArgumentValue* __args = stackalloc JniArgumentValue [2];
-			__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
-			__args [1] = new JniArgumentValue (native_p1);
-			// Both arguments are in place. On return, __rm holds its own local reference to the
-			// Signature, apart from the string's.
-			var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
-			// Deletes only the string's reference. The result's reference in __rm is left alone.
-			JNIEnv.DeleteLocalRef (native_p1);
-			// Keeps the rectangle's wrapper alive for the whole Java call.
-			GC.KeepAlive (p0);
-			// The result is wrapped after the cleanup, which is fine because __rm does not depend
-			// on the deleted string reference.
-			return global::Java.Lang.Object.GetObject<global::Com.Evviria.Sdk.Pdf.Signature> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			try {
+				JniArgumentValue* __args = stackalloc JniArgumentValue [2];
+				__args [0] = new JniArgumentValue ((p0 == null) ? IntPtr.Zero : ((global::Java.Lang.Object) p0).Handle);
+				__args [1] = new JniArgumentValue (native_p1);
+				// Both arguments are in place. On return, __rm holds its own local reference to the
+				// Signature, apart from the string's.
+				var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, __args);
+				// __rm does not depend on the string reference that is deleted below.
+				return global::Java.Lang.Object.GetObject<global::Com.Evviria.Sdk.Pdf.Signature> (__rm.Handle, JniHandleOwnership.TransferLocalRef);
+			} finally {
+				// Deletes only the string's reference. The result's reference in __rm is left alone.
+				JNIEnv.DeleteLocalRef (native_p1);
+				// Keeps the rectangle's wrapper alive for the whole Java call.
+				GC.KeepAlive (p0);
+			}
 		}
 
 		/// <summary>
