@@ -65,6 +65,7 @@ namespace Org.Bouncycastle.Dvcs {
 			// Runs the Java constructor with the same signature and arguments on the object
 			// created above, so it depends on the handle already being set.
 			_members.InstanceMethods.FinishCreateInstance ("(Lorg/bouncycastle/asn1/cms/ContentInfo;)V", this, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 
 #pragma warning disable 0169
