@@ -366,6 +366,10 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                Device.BeginInvokeOnMainThread(() =>
+                {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                });
                 DisplayAlertMessage(ex);
             }
 
