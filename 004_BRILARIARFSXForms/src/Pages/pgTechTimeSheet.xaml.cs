@@ -82,9 +82,17 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         Device.BeginInvokeOnMainThread(() =>
                         {
-                            DependencyService.Get<IAlertProcess>().ShowAlertLoading();
-                            BindTechTimeSheetData();
-                            GetLaborByDates();
+                            try
+                            {
+                                DependencyService.Get<IAlertProcess>().ShowAlertLoading();
+                                BindTechTimeSheetData();
+                                GetLaborByDates();
+                            }
+                            catch (Exception ex)
+                            {
+                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                DisplayAlertMessage(ex);
+                            }
                         });
                     }
                     catch (Exception ex)
