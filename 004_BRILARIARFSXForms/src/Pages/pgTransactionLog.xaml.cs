@@ -53,7 +53,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 MessagingCenter.Subscribe<SyncService>(this, $"{MessageCenterKeys.WOUploadNashType}", (sender) =>
                 {
                     GetTransDataBasedonCondition(txtSoNo?.Text, transDatePicker.Date.ToString("MM-dd-yyyy"), switchShowAll.IsToggled);
-                    if (listTransLog != null && listTransLog.ItemsSource.OfType<TransactionItem>().Count() <= 0)
+                    if (listTransLog?.ItemsSource != null && listTransLog.ItemsSource.OfType<TransactionItem>().Count() <= 0)
                     {
                         switchShowAll.IsToggled = true;
                     }
