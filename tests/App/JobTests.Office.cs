@@ -147,5 +147,22 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Single(DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
                 "SELECT * FROM TransactionItem WHERE TransactionType = 'SendEmail' AND WoNo = 'W5001' AND TransData LIKE ?", "jordan@harbordental.example|%Filter schedule|%"));
         }
+
+        [Fact, Step(251)]
+        public async Task J25_Refresh_on_Send_Email_drops_the_picked_file_from_the_e_mail_sent_after_it()
+        {
+            string photo = System.IO.Path.Combine(Environment.GetEnvironmentVariable("RFS_DEVICE_HOME"), "DCIM", "filter-tag.jpg");
+            System.IO.Directory.CreateDirectory(System.IO.Path.GetDirectoryName(photo));
+            System.IO.File.WriteAllBytes(photo, new byte[] { 0xFF, 0xD8, 0xFF, 0xE0 });
+
+            await _phone.Menu("Send Email");
+            Assert.Contains("lblBrowseFileName: filter-tag.jpg", await _phone.Run("tap imgBrowseFile", "answer Pick Image", "answer " + photo));
+            Assert.Contains("Mail sent successfully.", await _phone.Run("tap refresh.png", "type txtToEmail jordan@harbordental.example",
+                "type txtSubject Filter tag", "tap btnSendMail"));
+            await _phone.Run("answer Ok");
+            var mail = DLSQLUtil._GetConnection.Query<Dm.TransactionItem>(
+                "SELECT * FROM TransactionItem WHERE TransactionType = 'SendEmail' AND TransData LIKE ?", "jordan@harbordental.example|%Filter tag|%").Single();
+            Assert.DoesNotContain("filter-tag.jpg", mail.TransData);
+        }
     }
 }
