@@ -38,6 +38,8 @@ namespace BRILARIA.RFS.XForms.Droid.Services
         [return: GeneratedEnum]
         public override StartCommandResult OnStartCommand(Intent intent, [GeneratedEnum] StartCommandFlags flags, int startId)
         {
+            if (intent == null)
+                return StartCommandResult.Sticky;
             // The frequency is in seconds, as for BackgroundService.
             var frequency = intent.GetIntExtra("Frequency", 60);
             _woNo = intent.GetStringExtra("SoNo");
