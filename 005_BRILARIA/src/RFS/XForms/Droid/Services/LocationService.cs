@@ -80,7 +80,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
 
                 SyncService syncService = SyncService.Instance(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.Prop);
                 await syncService.SyncSELRIVANLocation(_techCode, latitude, longitude,
-                    position.Timestamp.DateTime.DateTimeOffSetWithTimeZone(), speed, accuracy, chargeLevel, _deviceId,
+                    position.Timestamp.LocalDateTime.DateTimeOffSetWithTimeZone(), speed, accuracy, chargeLevel, _deviceId,
                     _woNo, _schLineNo, _woStatus, _schType);
 
                 LocationUpdated?.Invoke(this, $"{latitude},{longitude}");
