@@ -77,6 +77,7 @@ namespace Org.Bouncycastle.Cms {
 				var __r = _members.InstanceMethods.StartCreateInstance ("(Ljava/lang/String;Ljava/lang/Exception;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("(Ljava/lang/String;Ljava/lang/Exception;)V", this, __args);
+				global::System.GC.KeepAlive (p1);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
