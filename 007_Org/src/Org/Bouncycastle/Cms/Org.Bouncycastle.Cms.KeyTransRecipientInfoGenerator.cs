@@ -62,6 +62,7 @@ namespace Org.Bouncycastle.Cms {
 				var __r = _members.InstanceMethods.StartCreateInstance ("([BLorg/bouncycastle/operator/AsymmetricKeyWrapper;)V", GetType (), __args);
 				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("([BLorg/bouncycastle/operator/AsymmetricKeyWrapper;)V", this, __args);
+				global::System.GC.KeepAlive (p1);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);
@@ -82,6 +83,8 @@ namespace Org.Bouncycastle.Cms {
 			var __r = _members.InstanceMethods.StartCreateInstance ("(Lorg/bouncycastle/asn1/cms/IssuerAndSerialNumber;Lorg/bouncycastle/operator/AsymmetricKeyWrapper;)V", GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance ("(Lorg/bouncycastle/asn1/cms/IssuerAndSerialNumber;Lorg/bouncycastle/operator/AsymmetricKeyWrapper;)V", this, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 		}
 
 		[global::Android.Runtime.Register ("generate", "(Lorg/bouncycastle/operator/GenericKey;)Lorg/bouncycastle/asn1/cms/RecipientInfo;", "")]
