@@ -104,6 +104,7 @@ namespace Org.Bouncycastle.Dvcs {
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
 		}
 
 		/// <summary>
