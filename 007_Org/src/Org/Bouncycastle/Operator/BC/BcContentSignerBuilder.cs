@@ -44,6 +44,8 @@ namespace Org.Bouncycastle.Operator.BC {
 			var __r = _members.InstanceMethods.StartCreateInstance (__id, ((object) this).GetType (), __args);
 			SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 			_members.InstanceMethods.FinishCreateInstance (__id, this, __args);
+			global::System.GC.KeepAlive (p0);
+			global::System.GC.KeepAlive (p1);
 		}
 
 		static Delegate? cb_setSecureRandom_Ljava_security_SecureRandom_;
