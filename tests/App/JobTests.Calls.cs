@@ -43,6 +43,32 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("type=image/*", shown);
         }
 
+        [Fact, Step(306)]
+        public async Task J26_XOI_in_the_calls_File_Room_opens_the_share_page_with_the_sites_address_as_one_value()
+        {
+            // the company's XOi account on the phone: the File Room's Add offers XOI
+            var phoneDb = DLSQLUtil._GetConnection;
+            var before = phoneDb.Query<Syscontrol>("SELECT * FROM Syscontrol").First();
+            phoneDb.Execute("UPDATE Syscontrol SET XOIAPIURL = ?, xoeyeuserid = ?, xoeyeuserpassword = ?, xoeyeparternerid = ?",
+                "https://xoi.example", "riverside", "xoi-pass", "P100");
+            try
+            {
+                await _phone.OpenCall("W5001");
+                await _phone.Menu("File Room");
+                string shown = await _phone.Run("tap btnAdd", "answer XOI");
+                var get = Regex.Match(shown, @"web view: GET (\S+)");
+                Assert.True(get.Success, shown);
+                Assert.StartsWith("https://xoi.example/partners/P100/share?shareId=SO-W5001-1-", get.Groups[1].Value);
+                Assert.EndsWith("&serviceTicket=W5001-1&customer=C1000&location=12%20Harbor%20Way", get.Groups[1].Value);
+                await _phone.Run("back");
+            }
+            finally
+            {
+                phoneDb.Execute("UPDATE Syscontrol SET XOIAPIURL = ?, xoeyeuserid = ?, xoeyeuserpassword = ?, xoeyeparternerid = ?",
+                    before.XOIAPIURL, before.xoeyeuserid, before.xoeyeuserpassword, before.xoeyeparternerid);
+            }
+        }
+
         [Fact, Step(310)]
         public async Task J31_Two_Go_Box_warehouses_picked_are_kept_on_the_service_and_listed_when_the_page_opens_again()
         {
