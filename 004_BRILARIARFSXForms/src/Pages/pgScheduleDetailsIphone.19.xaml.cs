@@ -239,7 +239,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     await this.DisplayAlert("Field Service", "Equip " + equipment.unitno + " is missing Original Readings.Please enter readings before completing the call.", "Ok");
                     return false;
                   }
-                  if (!string.IsNullOrWhiteSpace(strArray[1]) && strArray[1].ToLower().Equals("warn") && !str2.Contains(equipment.unitno))
+                  if (!string.IsNullOrWhiteSpace(strArray[1]) && strArray[1].ToLower().Equals("warn") && !str2.Split(',').Contains(equipment.unitno))
                     str2 = str2 + equipment.unitno + ",";
                 }
                 if (string.IsNullOrWhiteSpace(this._objDlSQLCommon.FetchTextFeild("EquipmentHistory", "extrafield" + i.ToString(), new List<KeyValuePair<string, string>>()
@@ -264,7 +264,7 @@ namespace BRILARIA.RFS.XForms.Pages
                   {
                     if (string.IsNullOrWhiteSpace(strArray[3]))
                     {
-                      if (!str3.Contains(equipment.unitno))
+                      if (!str3.Split(',').Contains(equipment.unitno))
                         str3 = str3 + equipment.unitno + ",";
                     }
                     else
