@@ -265,7 +265,12 @@ namespace BRILARIA.RFS.XForms.Pages
                 dicTemp.Add("Quantity", objJPart.qtyshipped.ToString("N2"));
                 dicTemp.Add("UOM", objJPart.uomcode);
                 dicTemp.Add("SOH", objJPart.soh.ToString("N2"));
-                dicTemp.Add("Cost $", objJPart.cost.ToString("N2"));
+                if (ClientLib.ClientSDK.Constants.UserConstants.userid.fsshowcost.Equals("All Parts") ||
+                 (ClientLib.ClientSDK.Constants.UserConstants.userid.fsshowcost.Equals("Misc Parts") && objJPart.itemno.StartsWith("*")) ||
+                 (ClientLib.ClientSDK.Constants.UserConstants.userid.fsshowcost.Equals("Regular Parts") && !objJPart.itemno.StartsWith("*")))
+                {
+                    dicTemp.Add("Cost $", objJPart.cost.ToString("N2"));
+                }
             }
             return dicTemp;
         }
