@@ -80,7 +80,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
-        private void BtnPayOk_Clicked(object sender, EventArgs e)
+        private async void BtnPayOk_Clicked(object sender, EventArgs e)
         {
             try
             {
@@ -92,7 +92,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 using (ExtraChargeSQL extraChargeSQL = new ExtraChargeSQL())
                 {
-                    extraChargeSQL.UpdateExtraCharges(AppConstants.CurrentWo.wono,
+                    await extraChargeSQL.UpdateExtraCharges(AppConstants.CurrentWo.wono,
                     txtpmnt2.Text.ConvertToDouble(), txtpmnt3.Text.ConvertToDouble(), txtpmnt4.Text.ConvertToDouble(),
                     txtpmnt5.Text.ConvertToDouble(), txtpmnt6.Text.ConvertToDouble(), txtpmnt7.Text.ConvertToDouble(),
                     txtpmnt8.Text.ConvertToDouble(), txtpmnt9.Text.ConvertToDouble(), txtpmnt10.Text.ConvertToDouble(),
