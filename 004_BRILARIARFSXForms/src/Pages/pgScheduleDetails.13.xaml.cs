@@ -320,7 +320,15 @@ namespace BRILARIA.RFS.XForms.Pages
                {
                    Device.BeginInvokeOnMainThread(() =>
                    {
-                       DependencyService.Get<IPDFService>().FillForm(args, CheckIfLastWrapCall());
+                       try
+                       {
+                           DependencyService.Get<IPDFService>().FillForm(args, CheckIfLastWrapCall());
+                       }
+                       catch (Exception ex)
+                       {
+                           DisplayAlert("Field Service", "Exception While Creating PDF File. ", "Ok");
+                           DisplayAlertMessage(ex);
+                       }
                    });
                }
                else
