@@ -248,6 +248,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async void BtnPrintClick_Payments(object sender, EventArgs e)
         {
+            try
+            {
             if (UserConstants.userid.laserprintertype.ToUpper()== "INTERMEC")
             {
                 if (Device.RuntimePlatform == Device.Android)
@@ -282,6 +284,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         DependencyService.Get<IPDFPrinter>().PrinterData(FileName);
                     }
                     break;
+            }
+            }
+            catch (Exception ex)
+            {
+                DisplayAlertMessage(ex);
             }
         }
 
