@@ -111,10 +111,12 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Run("pick pages 4", "tap btnTakePayment", "pick pckPaymentStatus 1", "tap btnPaymentFormDone");
             Assert.Contains("button btnPrint: Print", await _phone.Run("tap btnDone"));
             Assert.Contains("!! action sheet: Choose Print Type  [Print Receipt Form] [Print Master Form]", await _phone.Run("tap btnPrint"));
-            // the PDF SDK stand-in makes no receipt objects: the receipt ends where the code has no handler (README)
-            Assert.Contains("!! crash: NullReferenceException", await _phone.Run("answer Print Receipt Form"));
+            // the PDF SDK stand-in makes no receipt objects: the receipt ends in the print handler's error alert, not a crash (README)
+            string printed = await _phone.Run("answer Print Receipt Form");
+            Assert.DoesNotContain("!! crash", printed);
+            Assert.Contains("!! alert: Field Service / Object reference not set to an instance of an object.", printed);
 
-            Assert.Contains("button btnPayDepartEmail", await _phone.Run("tap btnEditEmail", "type txtSoEditEmail orders@maplebakery.example", "tap btnOk"));
+            Assert.Contains("button btnPayDepartEmail", await _phone.Run("answer Ok", "tap btnEditEmail", "type txtSoEditEmail orders@maplebakery.example", "tap btnOk"));
             string departed = await _phone.Run("pick pckPaymentStatus 1", "tap btnPayDepartEmail");
             for (int i = 0; i < 4 && departed.Contains("Work labor line"); i++)
                 departed = await _phone.Run("answer Cancel");
