@@ -91,7 +91,7 @@ namespace BRILARIA.RFS.XForms.Pages
 		private void UpdateCompletedCallStatus(Task<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Trans> task, Action onFailed, Action onCompleted)
 		{
 			var result = task.Result;
-			if (result == null || result.ReturnValue.Equals("False", StringComparison.CurrentCultureIgnoreCase))
+			if (result == null || string.Equals(result.ReturnValue, "False", StringComparison.CurrentCultureIgnoreCase))
 			{
 				Device.BeginInvokeOnMainThread(onFailed);
 				return;
