@@ -108,7 +108,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         var location = await GetLocation();
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         double chargeLevel = Battery.ChargeLevel;
-                        if (chargeLevel > 0d && chargeLevel < 1d)
+                        if (chargeLevel > 0d && chargeLevel <= 1d)
                             batteryLevel = Convert.ToInt32(chargeLevel * 100d);
 
                         if (location == null)
