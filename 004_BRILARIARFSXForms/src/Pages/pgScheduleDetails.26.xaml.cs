@@ -37,12 +37,14 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (await BlockOnMasterDataDowload())
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        btnComplete.IsEnabled = true;
                         return;
                     }
 
                     if (!txtStatus.Text.Equals("STARTED", StringComparison.CurrentCultureIgnoreCase))
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        btnComplete.IsEnabled = true;
                         await DisplayAlert("Field Service", "Please start the Call", "Ok");
                         return;
                     }
@@ -52,6 +54,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (!await GetSELRIVANLocation())
                     {
                         DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        btnComplete.IsEnabled = true;
                         return;
                     }
 
