@@ -195,6 +195,15 @@ namespace BRILARIA.RFS.Tests.App
             }
         }
 
+        [Fact, Step(411)]
+        public void J10_Travel_with_mobile_tracking_sends_the_full_battery_as_100_percent()
+        {
+            // W5001's travel with mobile tracking and the odometer 12400 (J10 above); the phone stand-in's battery is full (ChargeLevel 1.0)
+            var travel = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'TRAVELING'")
+                .Last(t => t.TransData.Split('|')[9] == "12400");
+            Assert.Equal("100", travel.TransData.Split('|')[12]);
+        }
+
         /// <summary>Answers what the phone asks on the way (the location disclosure, a position, a labor line made) and gives the screen after.</summary>
         private async Task<string> AnswerDevicePrompts(string screen)
         {
