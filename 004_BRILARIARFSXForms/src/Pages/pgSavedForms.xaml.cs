@@ -46,6 +46,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         Refresh(clientService);
                     }
                 }
+                else
+                    Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
             });
         }
 
@@ -91,6 +93,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                     }).ContinueWith((r) =>
                     {
+                        if (r.IsFaulted)
+                        {
+                            DisplayAlertMessage(r.Exception?.GetBaseException());
+                            return;
+                        }
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             this.listSavedMasterForm.ItemsSource = this._savedFormsSQLDetailsList;
@@ -368,6 +375,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(ex);
             }
         }
@@ -378,8 +386,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Device.BeginInvokeOnMainThread(async () =>
                 {
+                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     await this.DisplayAlert("Field Service", "No Network Available.Please try again when internet is available.", "Ok");
                 });
+                return;
             }
 
 
