@@ -117,6 +117,20 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Equal("OPEN", _phone.Rows<SOSchedule>("select * from SOSchedule where wono = 'W5002' and lineno = 1").Single().statuscall);
         }
 
+        [Fact, Step(381)]
+        public void J33_The_helpers_travel_start_and_depart_reach_the_service_with_their_time_in_hundredths()
+        {
+            // as the call page's: the time in 100ths of an hour, then the tap's HHmm (10:30 is 10.50); the action may come a minute after the tap
+            var sent = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5002' and TransactionMode in ('TRAVELING', 'STARTED', 'COMPL') and TransData like ?", "%|BL02|%");
+            Assert.Equal(3, sent.Count);
+            foreach (var data in sent.Select(t => t.TransData.Split('|')))
+            {
+                int hhmm = int.Parse(data[1]);
+                decimal time100 = decimal.Parse(data[0], System.Globalization.CultureInfo.InvariantCulture);
+                Assert.Contains(time100, new[] { 0, 1 }.Select(later => Math.Round(hhmm / 100 + (hhmm % 100 + later) / 60m, 2)));
+            }
+        }
+
         [Fact, Step(410)]
         public async Task J10_W5001_travel_is_undone_then_it_is_acknowledged_travelled_with_the_odometer_started_done_and_departed()
         {
