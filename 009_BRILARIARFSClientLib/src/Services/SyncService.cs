@@ -96,6 +96,12 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
             if (type == SyncCallType.TransactionAndRevsie)
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncNextRevisedWoDone.ToString());
+            if (type == SyncCallType.SyncBasedOnJobNo)
+                MessagingCenter.Send(sender, MessageCenterKeys.Refresh_SavedFormScreen.ToString(), wono ?? "");
+            if (type == SyncCallType.RefreshSO)
+                MessagingCenter.Send(sender, MessageCenterKeys.RefreshServiceLog.ToString(), wono ?? "");
+            if (type == SyncCallType.RefreshCurrentSO)
+                MessagingCenter.Send(sender, MessageCenterKeys.SACreateUpdate.ToString(), wono ?? "");
         }
 
         /// <summary>As SyncTransactionData; the caller continues once the push is over.</summary>
