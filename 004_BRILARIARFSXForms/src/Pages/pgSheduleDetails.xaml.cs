@@ -44,6 +44,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			}
 			catch (Exception ex)
 			{
+				DependencyService.Get<IAlertProcess>().HideAlertLoading();
 				DisplayAlertMessage(ex);
 			}
 		}
@@ -341,6 +342,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			}
 			catch (Exception ex)
 			{
+				DependencyService.Get<IAlertProcess>().HideAlertLoading();
 				DisplayAlertMessage(ex);
 			}
 		}
