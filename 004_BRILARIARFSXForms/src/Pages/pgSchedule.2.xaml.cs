@@ -343,7 +343,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             return;
                         }
 
-                        if (response != null && response.ReturnValue.Equals("True", StringComparison.CurrentCultureIgnoreCase))
+                        if (response != null && string.Equals(response.ReturnValue, "True", StringComparison.CurrentCultureIgnoreCase))
                         {
                             transSQL.SaveTransaction(seldata.wono, seldata.schedtype, seldata.lineno, AppConstants.Prop, "SO", "TSNOTIFY", tranData, 1);
                         }
