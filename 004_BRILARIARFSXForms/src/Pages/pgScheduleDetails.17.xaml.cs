@@ -80,7 +80,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (AppConstants.WrapListData != null)
                 {
-                    AppConstants.WrapListData.wrapList = AppConstants.WrapListData.wrapList.Replace(woTodelete.wono + "-" + woTodelete.lineno.ToString() + ",", "");
+                    AppConstants.WrapListData.wrapList = string.Join(",", AppConstants.WrapListData.wrapList.Split(',').Where(s => !s.Equals(woTodelete.wono + "-" + woTodelete.lineno.ToString())));
                     using (WrapListSQL objWrapSql = new WrapListSQL())
                     {
                         objWrapSql.deleteSingleRecord(woTodelete.wono, woTodelete.lineno.ToString());
