@@ -84,7 +84,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (AppConstants.WrapListData != null)
                 {
                     
-                    AppConstants.WrapListData.wrapList = AppConstants.WrapListData.wrapList.Replace(woTodelete.wono + "-" + woTodelete.lineno + ",", "");
+                    AppConstants.WrapListData.wrapList = string.Join(",", AppConstants.WrapListData.wrapList.Split(',').Where(s => !s.Equals(woTodelete.wono + "-" + woTodelete.lineno)));
                     using (var wrapCallsSql = new WrapListSQL())
                     {
                         wrapCallsSql.deleteSingleRecord(woTodelete.wono, woTodelete.lineno.ToString());
