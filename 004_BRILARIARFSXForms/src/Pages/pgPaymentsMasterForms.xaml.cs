@@ -137,7 +137,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 foreach (WoDetails wo in sOScheduleSQL.GetRevisedSOScheduleList(AppConstants.Prop.salesPersonCode))
                 {
-                    if (AppConstants.WrapListData.wrapList.Contains(wo.wono + "-" + wo.lineno))
+                    if (AppConstants.WrapListData.wrapList.Split(',').Contains(wo.wono + "-" + wo.lineno))
                     {
                         iWrapCount++;
                         if (iWrapCount > 1)
