@@ -215,8 +215,11 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             PDFDoc fSDoc = new PDFDoc(_pDFDocPath);
             // Load buffer.
             byte[] bufferContent = new byte[] { };
+            Form fSForm = null;
+            try
+            {
             fSDoc.Load(bufferContent);
-            Form fSForm = new Form(fSDoc);
+            fSForm = new Form(fSDoc);
             int fieldcounts = fSForm.GetFieldCount("");
             string tempKey = "";
             for (int i = 0; i < fieldcounts; i++)
@@ -262,9 +265,12 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
                     }
             }
 
-            fSForm.Dispose();
-
-            fSDoc.Dispose();
+            }
+            finally
+            {
+                fSForm?.Dispose();
+                fSDoc.Dispose();
+            }
 
 
             if (formKeys.Count <= 0)
