@@ -149,7 +149,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						if (AppConstants.CurrentWo.type.Equals("WO", StringComparison.CurrentCultureIgnoreCase) && UserConstants.userid.createso)
 						{
 							var pgCreateSorder = _pageFactory.GetView<pgCreateSO>();
-							pgCreateSorder.InitializeForm("", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), custDetails.trans.ErrorMessage?.ToUpper().Contains("HOLD") == true);
+							pgCreateSorder.InitializeForm("", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist?.Select(s => s.appendSOnotes).FirstOrDefault() == true, custDetails.trans.ErrorMessage?.ToUpper().Contains("HOLD") == true);
 							await Navigation.PushAsync(pgCreateSorder, false);
 						}
 						else if (AppConstants.CurrentWo.type.Equals("ORDER", StringComparison.CurrentCultureIgnoreCase) && UserConstants.userid.createorder)
@@ -293,6 +293,8 @@ namespace BRILARIA.RFS.XForms.Pages
 			{
 			}).ContinueWith(async x =>
 			{
+				try
+				{
 				bool isLunch = false;
 				DateTime todayDateTime = System.DateTime.Now;
 				if (_objTransSQL.FetchSOPendingTransCount(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno) != 0)
@@ -375,6 +377,16 @@ namespace BRILARIA.RFS.XForms.Pages
 							HideAlertAndLoadPage(true);
 						});
 				}
+				}
+				catch (Exception exc)
+				{
+					Device.BeginInvokeOnMainThread(() =>
+					{
+						DependencyService.Get<IAlertProcess>().HideAlertLoading();
+						btnLunch.IsEnabled = true;
+						DisplayAlertMessage(exc);
+					});
+				}
 			});
 		}
 
@@ -383,8 +395,6 @@ namespace BRILARIA.RFS.XForms.Pages
 		{
 			try
 			{
-				_soScheduleSQL.RemoveRevisedStatus(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type);
-				_iRet = _soScheduleSQL.DeleteRecord(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type);
 				using (ClientService clientService = new ClientService())
 				{
 					if(!NetworkIndicator.GetNetworkStatus())
@@ -393,6 +403,8 @@ namespace BRILARIA.RFS.XForms.Pages
 						HideAlertAndLoadPage();
 						return ;
 				   }
+					_soScheduleSQL.RemoveRevisedStatus(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type);
+					_iRet = _soScheduleSQL.DeleteRecord(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type);
 					await clientService.RefreshDay(DateFormatter.ToDateString(System.DateTime.Now)).ContinueWith(cont =>
 					{
 						HideAlertAndLoadPage(isLunch);
