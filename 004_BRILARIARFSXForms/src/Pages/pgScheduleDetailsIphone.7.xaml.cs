@@ -82,7 +82,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             var objCreateSO = _pageFactory.GetView<pgCreateSO>();
 
                             //  Assign Customer Name and Number before Init
-                            objCreateSO.InitializeForm(string.Empty, custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), (custDetails.trans.ErrorMessage ?? string.Empty).ToUpper().Contains("HOLD"));
+                            objCreateSO.InitializeForm(string.Empty, custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist?.Select(s => s.appendSOnotes).FirstOrDefault() == true, (custDetails.trans.ErrorMessage ?? string.Empty).ToUpper().Contains("HOLD"));
 
                             await this.Navigation.PushAsync(objCreateSO, false);
                         }
@@ -266,6 +266,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
             }).ContinueWith(async x =>
             {
+                try
+                {
                 var isLunch = false;
 
                 DateTime dttm = DateTime.Now;
@@ -453,6 +455,16 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (_ObjService != null) _ObjService.Dispose();
                     }
                 }
+                }
+                catch (Exception exc)
+                {
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                        this.btnLunch.IsEnabled = true;
+                        DisplayAlertMessage(exc);
+                    });
+                }
             });
         }
         #endregion
@@ -461,15 +473,15 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                // To handle ASRD
-                _soScheduleSQL.RemoveRevisedStatus(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type);
-
-                _iRet = _soScheduleSQL.DeleteRecord(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type);
-
                 using (var clientService = new ClientService())
                 {
                     if (NetworkIndicator.GetNetworkStatus())
                     {
+                        // To handle ASRD
+                        _soScheduleSQL.RemoveRevisedStatus(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno, AppConstants.CurrentWo.type);
+
+                        _iRet = _soScheduleSQL.DeleteRecord(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.lineno.ToString(), AppConstants.CurrentWo.type);
+
                         await clientService.RefreshDay(DateFormatter.ToDateString(DateTime.Now))
                             .ContinueWith((co) =>
                             {
