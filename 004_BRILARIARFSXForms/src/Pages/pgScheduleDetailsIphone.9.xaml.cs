@@ -377,7 +377,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                     using (SACallTaxChargeAmountSQL objSACallTaxChargeAmountSQL = new SACallTaxChargeAmountSQL())
                     {
-                        List<SACallTaxChargeAmount> objSACallTaxChargeAmount = objSACallTaxChargeAmountSQL.GetSATaxChargeAmtDetails()?.Where(x => x.servcode.ToUpper().Equals(objSoDetails?.custbilltype.ToUpper()) && x.wono == AppConstants.CurrentWo.wono).ToList();
+                        List<SACallTaxChargeAmount> objSACallTaxChargeAmount = objSACallTaxChargeAmountSQL.GetSATaxChargeAmtDetails()?.Where(x => x.servcode.ToUpper().Equals(objSoDetails?.custbilltype?.ToUpper()) && x.wono == AppConstants.CurrentWo.wono).ToList();
                         if (objSACallTaxChargeAmount != null && objSACallTaxChargeAmount.Count() > 0)
                         {
                             using (TaxChargeAmountSQL tSQL = new TaxChargeAmountSQL())
