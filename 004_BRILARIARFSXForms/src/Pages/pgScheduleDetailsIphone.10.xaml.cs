@@ -229,7 +229,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 string existingStr;
                 using (SOPartsSQL objSOPartsSQL = new SOPartsSQL())
                 {
-                    existingStr = string.Join(",", objSOPartsSQL.GetSOPartsList(AppConstants.CurrentWo.wono)?.Select(x => x.unitno));
+                    existingStr = string.Join(",", objSOPartsSQL.GetSOPartsList(AppConstants.CurrentWo.wono)?.Select(x => x.unitno) ?? Enumerable.Empty<string>());
                 }
 
                 using (TimelineSQL objtimelineSQL = new TimelineSQL())
@@ -241,7 +241,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                     else
                     {
-                        existingStr += string.Join(",", unitnos);
+                        existingStr += string.Join(",", unitnos ?? Enumerable.Empty<string>());
                     }
                 }
 
