@@ -546,6 +546,7 @@ namespace BRILARIA.RFS.XForms.Pages
 							Device.BeginInvokeOnMainThread(() =>
 							{
 								DependencyService.Get<Util.Native.IAlertProcess>().HideAlertLoading();
+								if (c.IsFaulted) { DisplayAlertMessage(c.Exception.GetBaseException()); return; }
 								LoadPanelsAndData(false, false);
 							});
 						});
