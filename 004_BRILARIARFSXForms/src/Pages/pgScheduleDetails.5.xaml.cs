@@ -224,9 +224,10 @@ namespace BRILARIA.RFS.XForms.Pages
                         foreach (HelperSchedule itemSchedule in helperList)
                         {
                             _helperlabourline = "";
-                            if (UserConstants.userid.createtimeline && itemSchedule.arrived.IsNullOrEmpty())
+                            if (itemSchedule.arrived.IsNullOrEmpty())
                             {
                                 UpdateScheduleHelperStatus("STARTED", "arrived", System.DateTime.Now.ToString("HHmm"), true, helperData + itemSchedule.lineno.ToString() + "|" + itemSchedule.slspncode + "|" + datetimenow + "||||||||0", itemSchedule.lineno);
+                                if (UserConstants.userid.createtimeline)
                                 using (AutolabourLineCreation auto = new AutolabourLineCreation(AppConstants.CurrentWo, AppConstants.Prop))
                                 {
                                     _helperlabourline = auto.CreateTravelLine(dtDate, "", itemSchedule.slspncode, true, itemSchedule.lineno);
