@@ -342,7 +342,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             }
                             LoadonRevised();
                         }
-                        AppConstants.CurrentWo = _objDetails.GetRevisedSODetailsList(AppConstants.Prop.salesPersonCode).FirstOrDefault();
+                        AppConstants.CurrentWo = _objDetails.GetRevisedSODetailsList(AppConstants.Prop.salesPersonCode)?.FirstOrDefault();
                         if (AppConstants.CurrentWo != null)
                         {
                             using (var objSOScheduleSQL = new SOScheduleSQL())
