@@ -465,18 +465,15 @@ namespace BRILARIA.RFS.XForms.Pages
 					{
 						DisplayAlertMessage(ex);
 					}
+					finally
+					{
+						DependencyService.Get<IAlertProcess>().HideAlertLoading();
+					}
 				});
 			}
 			catch (Exception ex)
 			{
 				DisplayAlertMessage(ex);
-			}
-			finally
-			{
-				Device.BeginInvokeOnMainThread(() =>
-				{
-					DependencyService.Get<IAlertProcess>().HideAlertLoading();
-				});
 			}
 		}
 
