@@ -394,7 +394,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     _objpgCreateSO = new pgCreateSO();
                 }
-                _objpgCreateSO.InitializeForm("CL", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist.Select(s => s.appendSOnotes).FirstOrDefault(), HoldStatus);
+                _objpgCreateSO.InitializeForm("CL", custDetails.custDetaillist.FirstOrDefault(), custDetails.soCommentlist?.Select(s => s.appendSOnotes).FirstOrDefault() ?? default, HoldStatus);
                 await this.Navigation.PushAsync(_objpgCreateSO, false);
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 _isTapped = false;
