@@ -6,7 +6,7 @@ using BRILARIA.RFS.ClientLib.Data.SQLData;
 namespace BRILARIA.RFS.ClientLib.Data
 {
     /// <summary>
-    /// The table list beyond "every 002 domain row class": add here a table whose name differs from its row
+    /// The table list beyond "every row class of the domain model": add here a table whose name differs from its row
     /// class, a row class of ClientLib, or columns the code reads that the row class lacks.
     /// </summary>
     public partial class DLSQLManageDB

@@ -31,7 +31,7 @@ namespace BRILARIA.RFS.ClientLib.Data
             return tables;
         }
 
-        /// <summary>The row classes of the 002 domain model (not the request DTOs).</summary>
+        /// <summary>The row classes of the domain model (not the request DTOs).</summary>
         public static IEnumerable<Type> DomainRowTypes()
         {
             return typeof(SoDetail).Assembly.GetTypes()

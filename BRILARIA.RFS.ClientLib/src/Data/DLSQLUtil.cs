@@ -9,7 +9,7 @@ using SQLite;
 namespace BRILARIA.RFS.ClientLib.Data
 {
     /// <summary>
-    /// Keeps the app's SQLite connection and the helpers every *SQL class uses: rows of the 002 domain
+    /// Keeps the app's SQLite connection and the helpers every *SQL class uses: rows of the domain-model
     /// classes are written column by column (one column per simple property; a table is named like its class).
     /// </summary>
     public static class DLSQLUtil

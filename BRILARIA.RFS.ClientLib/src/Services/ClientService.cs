@@ -16,7 +16,7 @@ using SQLite;
 namespace BRILARIA.RFS.ClientLib
 {
     /// <summary>
-    /// The app's calls to the RFS web service: each sends a 002 request DTO through RfsServiceClient and keeps
+    /// The app's calls to the RFS web service: each sends a web-service request DTO through RfsServiceClient and keeps
     /// what comes back in the local tables. Methods answering int give 1 on success, 0 when the service
     /// refused (e.g. a wrong PIN), -1 when the service could not be reached or failed; _StrErrorMsg says why.
     /// Other ClientService calls live in further ClientService.*.cs pieces of this partial class.

@@ -17,7 +17,7 @@ namespace BRILARIA.RFS.ClientLib
 {
     /// <summary>
     /// Downloads the master data (codes, items, flat rates, forms ...) from the RFS web service into the local
-    /// tables: each Get* sends its 002 request DTO through RfsServiceClient and replaces the tables of the row
+    /// tables: each Get* sends its web-service request DTO through RfsServiceClient and replaces the tables of the row
     /// lists that come back (table = row class, or DLSQLManageDB's alias). Each answers (error, log): the error
     /// text is "" when the download worked; the log says what was stored (MasterDataService keeps both).
     /// </summary>

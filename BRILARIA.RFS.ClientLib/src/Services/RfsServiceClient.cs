@@ -34,7 +34,7 @@ namespace BRILARIA.RFS.ClientLib
     }
 
     /// <summary>
-    /// The one way the app calls the RFS web service. A 002 request DTO is sent to the path of its [Route]
+    /// The one way the app calls the RFS web service. A web-service request DTO is sent to the path of its [Route]
     /// (the {placeholders} filled from its properties); the other properties go in the query string for GET
     /// or as a JSON body for POST; the answer is read as the DTO's IReturn&lt;T&gt; type with Newtonsoft.Json.
     /// The base URL comes from the app settings (AppConstants.Prop.urlHost / AdminUrlHost).

@@ -8,7 +8,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
 namespace BRILARIA.RFS.ClientLib.ClientSDK
 {
     /// <summary>
-    /// The technician's position, sent while a call is travelling or started (005 LocationService and
+    /// The technician's position, sent while a call is travelling or started (the Android head's LocationService and
     /// BackgroundService, on every GPS tick).
     /// </summary>
     public partial class SyncService

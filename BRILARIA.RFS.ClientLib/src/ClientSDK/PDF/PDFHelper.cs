@@ -8,7 +8,7 @@ using BRILARIA.RFS.ClientLib.Data;
 namespace BRILARIA.RFS.ClientLib.ClientSDK.PDF
 {
     /// <summary>
-    /// Data the PDF form filler (005 PDFFileParser) prepares around a fill: a form marked "extra charges as parts"
+    /// Data the PDF form filler (the Android head's PDFFileParser) prepares around a fill: a form marked "extra charges as parts"
     /// prints the call's extra charges as part lines (added to SOParts before the fill, removed after it), and a
     /// job's delivered items as lines of text.
     /// </summary>

@@ -3,7 +3,7 @@ using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
 
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
-    /// <summary>The job's part lines as the printed receipt (005 PDFPrinterDroid) lists them.</summary>
+    /// <summary>The job's part lines as the printed receipt (the Android head's PDFPrinterDroid) lists them.</summary>
     public static class JobPartData
     {
         /// <summary>All part lines of the job (wono), whatever schedule line they belong to, in their order.</summary>

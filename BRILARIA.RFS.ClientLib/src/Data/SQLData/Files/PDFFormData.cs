@@ -5,7 +5,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
     /// <summary>
-    /// The queries the PDF form filler (005 PDFFileParser) runs for a form's data points: the SQL comes from the
+    /// The queries the PDF form filler (the Android head's PDFFileParser) runs for a form's data points: the SQL comes from the
     /// form keys (PDFKey rows) and is run as the filler builds it.
     /// </summary>
     public static class PDFFormData

@@ -7,7 +7,7 @@ using BRILARIA.RFS.ClientLib.ClientSDK;
 namespace BRILARIA.RFS.ClientLib.Data.SQLData
 {
     /// <summary>
-    /// Base of the master-table *SQL classes: reads rows of a 002 row class from its table (table = class name,
+    /// Base of the master-table *SQL classes: reads rows of a domain-model row class from its table (table = class name,
     /// columns = properties), values always as parameters. A failed read is logged and gives an empty list / null.
     /// </summary>
     public abstract class MasterSQLBase : DLSQLBase

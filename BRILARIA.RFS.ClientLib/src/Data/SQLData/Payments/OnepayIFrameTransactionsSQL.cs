@@ -70,7 +70,7 @@ namespace BRILARIA.RFS.ClientLib.Data.SQLData
         }
     }
 
-    /// <summary>Prints the receipt of the current call (implemented by the platform, 005 PDFPrinterDroid).</summary>
+    /// <summary>Prints the receipt of the current call (implemented by the platform, the Android head's PDFPrinterDroid).</summary>
     public interface IPDFPrinter
     {
         /// <summary>Builds the receipt PDF of the current call with the chosen completion status as its title.</summary>
