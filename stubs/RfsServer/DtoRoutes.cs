@@ -1,4 +1,4 @@
-// Stands in for the company's RFS web service: maps each 002 request DTO's [Route]s to a handler,
+// Stands in for the company's RFS web service: maps each web-service request DTO's [Route]s to a handler,
 // binds the request (route placeholders, query string, JSON body) and writes the IReturn<T> answer as JSON.
 using System;
 using System.Collections.Generic;
@@ -59,7 +59,7 @@ namespace RfsServer
                     .Select(v => v.Trim().ToUpperInvariant()).Distinct().ToArray();
                 foreach (var verb in verbs)
                 {
-                    // Two 002 DTOs name the same route (GET /ItemMasterDetails): only one of them can be answered.
+                    // Two request DTOs name the same route (GET /ItemMasterDetails): only one of them can be answered.
                     if (_mapped.TryGetValue(verb + " " + group.Key, out var other))
                         throw new InvalidOperationException($"{verb} {group.Key} of {typeof(TRequest).Name} is already answered for {other.Name}.");
                     _mapped[verb + " " + group.Key] = typeof(TRequest);

@@ -1,4 +1,4 @@
-// Stands in for the company's RFS web service: the ASP.NET Core host that answers the 002 request DTOs.
+// Stands in for the company's RFS web service: the ASP.NET Core host that answers the web-service request DTOs.
 // Start: dotnet run --project stubs/RfsServer -- --urls http://127.0.0.1:5080 [--store path/to/rfsserver.db]
 using System;
 using System.IO;

@@ -13,7 +13,7 @@ using SQLite;
 namespace RfsServer
 {
     /// <summary>
-    /// The service's store. Tables are the 002 domain row classes (SOSchedule, SoDetail, Userid ...) and the
+    /// The service's store. Tables are the domain model's row classes (SOSchedule, SoDetail, Userid ...) and the
     /// service's own rows (Store/Tables.cs), named as in seed.json. Every access goes through <see cref="Use{T}"/>.
     /// </summary>
     public class RfsStore
@@ -116,7 +116,7 @@ namespace RfsServer
             }
         }
 
-        /// <summary>A seed table name is a row class of this service or a 002 domain class of that name.</summary>
+        /// <summary>A seed table name is a row class of this service or a domain-model class of that name.</summary>
         private static Type ResolveRowType(string name)
         {
             var own = typeof(RfsStore).Assembly.GetType("RfsServer." + name);

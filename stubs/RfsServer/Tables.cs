@@ -1,4 +1,4 @@
-// Stands in for the company's RFS web service: the service's own tables (the rest are the 002 domain rows).
+// Stands in for the company's RFS web service: the service's own tables (the rest are the domain model's rows).
 using SQLite;
 
 namespace RfsServer

@@ -1,5 +1,5 @@
 // Stand-in for Plugin.Media.Abstractions (Xam.Plugin.Media, not served here): IMedia, MediaFile and the
-// options 004 passes to TakePhotoAsync/TakeVideoAsync.
+// options the app passes to TakePhotoAsync/TakeVideoAsync.
 using System;
 using System.IO;
 using System.Threading.Tasks;

@@ -10,7 +10,7 @@ using SQLite;
 
 namespace RfsServer
 {
-    /// <summary>A purchase order in the service's store (the columns of the 002 PO, whose DomainObject part is no column).</summary>
+    /// <summary>A purchase order in the service's store (the columns of the domain model's PO, whose DomainObject part is no column).</summary>
     public class PurchaseOrder
     {
         public string wono { get; set; }
@@ -133,7 +133,7 @@ namespace RfsServer.Handlers
 
         #region Purchase orders
 
-        /// <summary>The order as the answers carry it (002 PO).</summary>
+        /// <summary>The order as the answers carry it (the domain model's PO).</summary>
         private static PO ToPo(PurchaseOrder row)
         {
             var po = new PO(row.pono);

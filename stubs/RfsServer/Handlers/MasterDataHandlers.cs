@@ -1,5 +1,5 @@
 // Stands in for the company's RFS web service: the master-data downloads (codes, items, flat rates, forms ...)
-// the app's MasterService makes, answered from the store (tables named like the 002 row classes).
+// the app's MasterService makes, answered from the store (tables named like the domain model's row classes).
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -17,7 +17,7 @@ namespace RfsServer.Handlers
 {
     public static class MasterDataHandlers
     {
-        /// <summary>The company's divisions (the 002 Company rows; the store's own Company table is the client-code lookup).</summary>
+        /// <summary>The company's divisions (the domain model's Company rows; the store's own Company table is the client-code lookup).</summary>
         public class Division
         {
             [PrimaryKey]
@@ -125,7 +125,7 @@ namespace RfsServer.Handlers
             return DtoRoutes.Paged(answer);
         }
 
-        /// <summary>The store rows of a 002 row class (the divisions come from the Division table).</summary>
+        /// <summary>The store rows of a domain-model row class (the divisions come from the Division table).</summary>
         private static IEnumerable<object> Read(SQLiteConnection db, Type rowType)
         {
             if (rowType == typeof(ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Company))
@@ -175,7 +175,7 @@ namespace RfsServer.Handlers
 
         /// <summary>
         /// Adds the tables of seed.masterdata.json that the store does not have yet (seed.json's tables win), once
-        /// per store. Each entry of "tables" is a 002 row class (or Division) with its rows as JSON.
+        /// per store. Each entry of "tables" is a domain-model row class (or Division) with its rows as JSON.
         /// </summary>
         internal static void EnsureSeed(RfsStore store)
         {

@@ -1,4 +1,4 @@
-// Stand-in for Xamarin.Essentials FeatureNotSupportedException / FeatureNotEnabledException (caught by 004/005).
+// Stand-in for Xamarin.Essentials FeatureNotSupportedException / FeatureNotEnabledException (caught by the app and its Android head).
 using System;
 
 namespace Xamarin.Essentials

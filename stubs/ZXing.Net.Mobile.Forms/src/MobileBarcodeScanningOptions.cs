@@ -1,5 +1,5 @@
 // Stand-in for ZXing.Mobile.MobileBarcodeScanningOptions (ZXing.Net.Mobile, not served here): the options
-// a ZXingScannerPage is built with (004 passes null: the defaults).
+// a ZXingScannerPage is built with (the app passes null: the defaults).
 namespace ZXing.Mobile
 {
     public class MobileBarcodeScanningOptions

@@ -1,5 +1,5 @@
 // Stand-in for Rg.Plugins.Popup.Pages.PopupPage (Rg.Plugins.Popup package, not served here):
-// a ContentPage shown above the current page by PopupNavigation, with the properties 004 sets; the back key
+// a ContentPage shown above the current page by PopupNavigation, with the properties the app sets; the back key
 // closes it, as the package's page lets it.
 using Rg.Plugins.Popup.Services;
 using Xamarin.Forms;
