@@ -3,7 +3,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests
 {
-    // Rules of 003's extensions that the labor, time sheet and payment pages rest on
+    // Rules of BRILARIA.RFS.Util's extensions that the labor, time sheet and payment pages rest on
     public class UtilExtensionsTests
     {
         [Theory]

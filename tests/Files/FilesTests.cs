@@ -40,7 +40,7 @@ namespace BRILARIA.RFS.Tests.Files
         private Properties _prop;
         private WoDetails _wo;
 
-        /// <summary>The device's file area (ISaveAndReadMasterForm of 005) in a folder of the test.</summary>
+        /// <summary>The device's file area (ISaveAndReadMasterForm, as the Android head implements it) in a folder of the test.</summary>
         private class DeviceFiles : ISaveAndReadMasterForm
         {
             public static string Folder;

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests
 {
-    // Rules of 003's date/time formatting and 010's record ids that the schedule, labor and
+    // Rules of BRILARIA.RFS.Util's date/time formatting and BRILARIA.RFS.Common's record ids that the schedule, labor and
     // time sheet pages rest on
     public class DateAndIdRulesTests
     {
