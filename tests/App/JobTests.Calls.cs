@@ -18,7 +18,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(305)]
         public async Task J26_A_photo_taken_in_the_calls_File_Room_is_uploaded_listed_from_the_service_and_viewed()
         {
-            // Save On Server of J19's saved form left a row of the call out of tries: the refresh lists the files all the same
+            // Save On Server of the form saved earlier left a row of the call out of tries: the refresh lists the files all the same
             Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.ExecuteScalar<int>(
                 "SELECT COUNT(*) FROM [TransactionItem] WHERE [WoNo] = ? AND [IsUpdate] = 0 AND CAST([NoOfTries] AS INTEGER) >= 3", "W5001") > 0));
             string photo = Path.Combine(Environment.GetEnvironmentVariable("RFS_DEVICE_HOME"), "DCIM", "air-handler.jpg");

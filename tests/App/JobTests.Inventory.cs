@@ -7,7 +7,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>J14 parts, J23 history, J27 POs, J28 receiving a PO, J29 transfer sheets.</summary>
+    /// <summary>Parts, history, POs, receiving a PO, transfer sheets.</summary>
     public partial class JobTests
     {
         [Fact, Step(140)]

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>The office jobs: master data (J04), tasks and lunch (J09), forms (J19), customers (J22), contacts and e-mail (J25).</summary>
+    /// <summary>The office jobs: master data, tasks and lunch, forms, customers, contacts and e-mail.</summary>
     public partial class JobTests
     {
         private static string OfficeToday => DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture);

@@ -10,7 +10,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>Labor lines, quotes, new service orders and customer orders, service agreements (J15, J20, J21, J24).</summary>
+    /// <summary>Labor lines, quotes, new service orders and customer orders, service agreements.</summary>
     public partial class JobTests
     {
         [Fact, Step(150)]

@@ -10,8 +10,8 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.App
 {
     /// <summary>
-    /// The units of a call and their integrations (J12, J13) on W5001, the bill and payment (J17) and the receipt
-    /// (J18) that end W5002.
+    /// The units of a call and their integrations on W5001, the bill and payment and the receipt
+    /// that end W5002.
     /// </summary>
     public partial class JobTests
     {

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>The day's schedule and its calls (J05–J08): sync and logs, the schedule, revising and organizing calls.</summary>
+    /// <summary>The day's schedule and its calls: sync and logs, the schedule, revising and organizing calls.</summary>
     public partial class JobTests
     {
         [Fact, Step(50)]

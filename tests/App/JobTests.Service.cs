@@ -9,7 +9,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>J02, J16, J30, J36: log out and in, call notes and SO details, item inquiry, partner requirements.</summary>
+    /// <summary>Log out and in, call notes and SO details, item inquiry, partner requirements.</summary>
     public partial class JobTests
     {
         [Fact, Step(20)]

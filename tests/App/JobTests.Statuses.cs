@@ -11,7 +11,7 @@ using Xunit;
 
 namespace BRILARIA.RFS.Tests.App
 {
-    /// <summary>The call's statuses and where the technician is: J11 map / location, J32 time sheet, J33 schedule helper, J10 statuses.</summary>
+    /// <summary>The call's statuses and where the technician is: map / location, time sheet, schedule helper, statuses.</summary>
     public partial class JobTests
     {
         [Fact, Step(110)]
@@ -181,7 +181,7 @@ namespace BRILARIA.RFS.Tests.App
                 Assert.True(service().dispatched);
                 Assert.Equal(phone().arrived, log().arrived);
 
-                // Send Location (J11) is offered while the call is started
+                // Send Location is offered while the call is started
                 await AnswerDevicePrompts(await _phone.Run("tap btnSendLocation"));
                 Assert.True(await _phone.Until(() => _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'LOCATION' and Applied = 1").Any()));
                 Assert.Equal(33.95, _phone.Rows<CallLocation>("select * from CallLocation where wono = 'W5001'").Single().latitude);
@@ -212,7 +212,7 @@ namespace BRILARIA.RFS.Tests.App
         [Fact, Step(411)]
         public void J10_Travel_with_mobile_tracking_sends_the_full_battery_as_100_percent()
         {
-            // W5001's travel with mobile tracking and the odometer 12400 (J10 above); the phone stand-in's battery is full (ChargeLevel 1.0)
+            // W5001's travel with mobile tracking and the odometer 12400 (the travel test above); the phone stand-in's battery is full (ChargeLevel 1.0)
             var travel = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5001' and TransactionMode = 'TRAVELING'")
                 .Last(t => t.TransData.Split('|')[9] == "12400");
             Assert.Equal("100", travel.TransData.Split('|')[12]);

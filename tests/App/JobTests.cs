@@ -7,7 +7,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.App
 {
     /// <summary>
-    /// One short test a job (J01–J37, ../shared/ref/job-tests.md), each driving the text screen of the app that
+    /// One short test a job (J01–J37), each driving the text screen of the app that
     /// MainActivity started on the phone stand-in, as a technician does, against the web-service stand-in. The
     /// tests share the app and T100's day (<see cref="PhoneFixture"/>) and run in the order of their [Step];
     /// each starts from the menu or the call page. The other parts of this class are the JobTests.*.cs files.

@@ -21,8 +21,8 @@ namespace BRILARIA.RFS.Tests.App
 {
     /// <summary>
     /// One app for the whole test process, as the phone starts it: the web-service stand-in on a free 127.0.0.1
-    /// port, MainActivity launched on the phone stand-in, the service set up on the phone (J01) and T100 logged in
-    /// with the start-of-day questions answered (J02, J03), each with the README's commands. The screens the
+    /// port, MainActivity launched on the phone stand-in, the service set up on the phone and T100 logged in
+    /// with the start-of-day questions answered, each with the README's commands. The screens the
     /// technician saw on the way are kept in <see cref="Seen"/> for the tests of those jobs.
     /// </summary>
     public sealed class PhoneFixture : IAsyncLifetime

@@ -84,7 +84,7 @@ namespace BRILARIA.RFS.Tests.Customers
 
         private string StoreText(string sql, params object[] args) => _store.Use(db => db.ExecuteScalar<string>(sql, args));
 
-        // J22: look up a customer
+        // Look up a customer
         [Fact]
         public async Task A_customer_is_found_by_name_by_number_and_by_phone()
         {
@@ -145,7 +145,7 @@ namespace BRILARIA.RFS.Tests.Customers
             Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("select count(*) from SoDetail where custno = 'C1002' and comments = 'Thermostat not responding'")));
         }
 
-        // J21: create a new service order
+        // Create a new service order
         [Fact]
         public async Task A_new_SO_created_on_the_device_reaches_the_server_and_is_listed_with_the_customers_open_SOs()
         {
@@ -233,7 +233,7 @@ namespace BRILARIA.RFS.Tests.Customers
             }
         }
 
-        // J23: service history
+        // Service history
         [Fact]
         public async Task The_history_of_a_call_lists_its_customers_past_orders_newest_first()
         {
@@ -267,7 +267,7 @@ namespace BRILARIA.RFS.Tests.Customers
             Assert.Contains("W0000", unknown.ErrorMessage);
         }
 
-        // J24: service agreements
+        // Service agreements
         [Fact]
         public async Task Service_agreements_of_the_call_and_of_its_customer_are_downloaded_and_told_apart()
         {

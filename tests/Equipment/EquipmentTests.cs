@@ -21,7 +21,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Equipment
 {
     /// <summary>
-    /// J12, the equipment worked on: the customer's units come from the service, a unit added on the call is kept
+    /// The equipment worked on: the customer's units come from the service, a unit added on the call is kept
     /// on the order, queued and found in the service's store after the sync; then the rules it rests on (selection,
     /// readings and work done reaching the service, the refusals, the work-to-be-done lists, the unit's files).
     /// </summary>

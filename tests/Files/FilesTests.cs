@@ -27,7 +27,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Files
 {
     /// <summary>
-    /// J19 forms (master forms after the master download, saved forms of the call) and J26 File Room (a picture queued
+    /// Forms (master forms after the master download, saved forms of the call) and the File Room (a picture queued
     /// for upload listed from the service, its bytes sent and downloaded, a file e-mailed); then the rules they rest on.
     /// </summary>
     [Collection("LocalDatabase")]

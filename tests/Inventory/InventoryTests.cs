@@ -21,7 +21,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Inventory
 {
     /// <summary>
-    /// J27, J30, J31: a purchase order and its line, item inquiry online and offline, and the go-box warehouses -
+    /// A purchase order and its line, item inquiry online and offline, and the go-box warehouses -
     /// through the ClientLib against the service stand-in; then the rules of POs, receipts and transfer sheets
     /// (receiving a PO and the transfer sheets themselves are the job tests' in tests/App).
     /// </summary>
@@ -79,7 +79,6 @@ namespace BRILARIA.RFS.Tests.Inventory
             string.Join("|", mode, pono, _wo.wono, itemno, "TRK01", DateTime.Today.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture), "memo", "1", lineno,
                 qty.ToString(CultureInfo.InvariantCulture), cost.ToString(CultureInfo.InvariantCulture), "AC01", "SO", "T100", "", "0", "0", "", "", "", "");
 
-        // J27
         [Fact]
         public async Task A_PO_created_with_a_line_reaches_the_service_and_comes_back_with_the_order()
         {
@@ -107,7 +106,6 @@ namespace BRILARIA.RFS.Tests.Inventory
                 Assert.Equal("FLT-2020", lines.GetPOLineList("W5001", created.pono, false).Single().itemno);
         }
 
-        // J31
         [Fact]
         public async Task Go_box_warehouses_saved_are_kept_by_the_service_and_their_stock_comes_down()
         {

@@ -20,7 +20,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Labor
 {
     /// <summary>
-    /// Labor lines (J15) and the tech time sheet (J32): the ClientLib's labor classes against a fresh local database
+    /// Labor lines and the tech time sheet: the ClientLib's labor classes against a fresh local database
     /// and the RFS web service stand-in started in this process on a free 127.0.0.1 port.
     /// </summary>
     [Collection("LocalDatabase")]
@@ -98,7 +98,7 @@ namespace BRILARIA.RFS.Tests.Labor
             }.Select(v => Convert.ToString(v, CultureInfo.InvariantCulture)));
         }
 
-        // ------------------------------------------------------------------ J15
+        // ------------------------------------------------------------------ labor lines
 
         [Fact]
         public async Task Editing_and_deleting_a_labor_line_by_its_temporary_number_change_the_service_line()
@@ -133,7 +133,7 @@ namespace BRILARIA.RFS.Tests.Labor
             Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("select count(*) from Timeline where wono = 'W5001'")));
         }
 
-        // ------------------------------------------------------------------ J32
+        // ------------------------------------------------------------------ time sheet
 
         [Fact]
         public async Task The_time_sheet_search_lists_the_technicians_lines_of_the_date_range_from_the_service()

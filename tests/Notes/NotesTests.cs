@@ -22,8 +22,8 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Notes
 {
     /// <summary>
-    /// Call notes (J16), start of day (J03), contacts and e-mail (J25), work order tasks (J34), call scripts (J35) and
-    /// the feedback survey (J37): the ClientLib's classes against a fresh local database and the RFS web service
+    /// Call notes, start of day, contacts and e-mail, work order tasks, call scripts and
+    /// the feedback survey: the ClientLib's classes against a fresh local database and the RFS web service
     /// stand-in started in this process on a free 127.0.0.1 port, technician T100 logged in with today's calls.
     /// </summary>
     [Collection("LocalDatabase")]
@@ -103,7 +103,7 @@ namespace BRILARIA.RFS.Tests.Notes
             + "|" + c.alternatephoneLabel1 + "|" + c.alternatephoneLabel2 + "|" + c.alternatephoneLabel3 + "|" + c.alternatephoneLabel4
             + "|" + c.webpage + "|" + c.alternatewebpage + "|" + c.defaultseqno + "|" + c.allowtext;
 
-        // ------------------------------------------------------------------ J16
+        // ------------------------------------------------------------------ call notes
 
         [Fact]
         public async Task Notes_of_an_order_the_service_does_not_know_are_refused_and_stay_queued()
@@ -117,7 +117,7 @@ namespace BRILARIA.RFS.Tests.Notes
             Assert.False(LastReceived("CallNotes").Applied);
         }
 
-        // ------------------------------------------------------------------ J03
+        // ------------------------------------------------------------------ start of day
 
         private static string Answer(int line, string question, string value, string type) =>
             $"SOD^1^{question}^{value}^{type}^^{line}^{DateTime.UtcNow}";
@@ -152,7 +152,7 @@ namespace BRILARIA.RFS.Tests.Notes
             Assert.Equal(0, _store.Use(db => db.ExecuteScalar<int>("select count(*) from StartOfDayAnswer")));
         }
 
-        // ------------------------------------------------------------------ J25
+        // ------------------------------------------------------------------ contacts and e-mail
 
         [Fact]
         public async Task A_contact_added_on_a_call_is_kept_queued_and_reaches_the_service()
@@ -223,7 +223,7 @@ namespace BRILARIA.RFS.Tests.Notes
             Assert.False(EmailRegexUtilities.IsValidEmail(""));
         }
 
-        // ------------------------------------------------------------------ J34
+        // ------------------------------------------------------------------ work order tasks
 
         [Fact]
         public async Task Work_order_tasks_are_downloaded_and_kept_for_the_call()
@@ -245,7 +245,7 @@ namespace BRILARIA.RFS.Tests.Notes
             }
         }
 
-        // ------------------------------------------------------------------ J35
+        // ------------------------------------------------------------------ call scripts
 
         [Fact]
         public async Task Call_script_answers_are_kept_queued_and_come_back_with_the_next_download()
@@ -295,7 +295,7 @@ namespace BRILARIA.RFS.Tests.Notes
             }
         }
 
-        // ------------------------------------------------------------------ J37
+        // ------------------------------------------------------------------ feedback survey
 
         [Fact]
         public async Task The_survey_link_of_a_scheduled_call_names_the_company_and_the_order()

@@ -23,8 +23,8 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Partners
 {
     /// <summary>
-    /// J36 partner requirements (a partner customer's call gives its requirements; the check-in and check-out
-    /// reach the service) and J13 equipment integrations (E2 manuals and XOi jobs from the service); then the
+    /// Partner requirements (a partner customer's call gives its requirements; the check-in and check-out
+    /// reach the service) and equipment integrations (E2 manuals and XOi jobs from the service); then the
     /// rules they rest on. Seed: W5004 today for BL02 (T200/5678) at Westgate Retail, a Corrigo ("CG") call.
     /// </summary>
     [Collection("LocalDatabase")]

@@ -22,7 +22,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Parts
 {
     /// <summary>
-    /// J14, a part on the service order: the price the offline rules give, the line kept and queued as the part
+    /// A part on the service order: the price the offline rules give, the line kept and queued as the part
     /// page does, and the line in the service's store after the sync; then the pricing rules' branches.
     /// </summary>
     [Collection("LocalDatabase")]

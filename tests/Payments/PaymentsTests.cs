@@ -23,7 +23,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Payments
 {
     /// <summary>
-    /// The bill and payments of a call (J17) and the receipt e-mail (J18): PaymentsHelper, the gateways and the
+    /// The bill and payments of a call and the receipt e-mail: PaymentsHelper, the gateways and the
     /// payment server calls against a fresh local database and the RFS web service stand-in on a free 127.0.0.1 port.
     /// Seed: W5001 (HVAC) has tax code rows (7.75 %, material taxable, extra charge 2 taxable) and a bill-type trip
     /// charge of 25.00; W5002 has none, and comes with a part (1 x 38.00) and a labor line (142.50) on its first line.

@@ -22,7 +22,7 @@ using Xunit;
 namespace BRILARIA.RFS.Tests.Schedule
 {
     /// <summary>
-    /// The day's schedule and the call's status flow (jobs J05-J11, J33) through the ClientLib's schedule classes,
+    /// The day's schedule and the call's status flow through the ClientLib's schedule classes,
     /// with the RFS web service stand-in in this process on a free 127.0.0.1 port and a fresh local database.
     /// </summary>
     [Collection("LocalDatabase")]
@@ -102,7 +102,6 @@ namespace BRILARIA.RFS.Tests.Schedule
             new KeyValuePair<string, string>("lineno", wo.lineno.ToString())
         };
 
-        // J06
         [Fact]
         public async Task The_schedule_download_lists_todays_calls_of_the_technician_by_start_time()
         {
@@ -119,7 +118,6 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Equal("C1000", details.FetchSODetailsList("W5001", "SO", 1).custno);
         }
 
-        // J10
         [Fact]
         public async Task Acknowledge_travel_start_done_writes_status_times_labor_lines_and_transactions_that_reach_the_service()
         {
@@ -209,7 +207,6 @@ namespace BRILARIA.RFS.Tests.Schedule
             Assert.Equal(0, Server<int>("SELECT dispatched FROM SOSchedule WHERE wono = 'W5002'"));
         }
 
-        // J07
         [Fact]
         public async Task Revising_calls_keeps_their_order_one_current_call_and_closes_the_gap_when_one_is_removed()
         {
@@ -232,7 +229,7 @@ namespace BRILARIA.RFS.Tests.Schedule
             }
         }
 
-        // J10: depart (the line posted from the Payments tab)
+        // Depart (the line posted from the Payments tab)
         [Fact]
         public async Task Departing_a_call_closes_its_line_takes_it_off_the_revised_list_and_reaches_the_service()
         {
@@ -270,7 +267,6 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Equal(0, await client.AutoReviseNextCall(Today));
         }
 
-        // J08
         [Fact]
         public async Task Reordering_the_days_calls_is_kept_by_the_service_and_comes_back_with_the_next_download()
         {
@@ -316,7 +312,6 @@ namespace BRILARIA.RFS.Tests.Schedule
             }
         }
 
-        // J09
         [Fact]
         public async Task Adding_a_task_online_schedules_it_in_the_service_and_on_todays_list()
         {
@@ -383,7 +378,6 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.False(status.ScheduleUndoOffLine("Fri|not a date|1000", "CS", wo, out message));
         }
 
-        // J11
         [Fact]
         public async Task Notify_and_send_location_reach_the_service_queued_or_online()
         {
@@ -406,7 +400,6 @@ namespace BRILARIA.RFS.Tests.Schedule
             }
         }
 
-        // J05
         [Fact]
         public async Task The_service_log_of_the_day_shows_the_status_times_the_device_sent()
         {
@@ -429,7 +422,7 @@ namespace BRILARIA.RFS.Tests.Schedule
             Assert.Equal("TRAVELING", soLog.serviceloglist.Single(l => l.slspncode == "AC01").statuscall);
         }
 
-        // J10/J11: the position reports of a travelling call (BackgroundService)
+        // The position reports of a travelling call (BackgroundService)
         [Fact]
         public async Task Position_reports_are_kept_while_the_call_travels_and_stop_once_it_does_not()
         {
@@ -443,7 +436,7 @@ namespace BRILARIA.RFS.Tests.Schedule
             Assert.Equal("1", stop.ReturnValue);
         }
 
-        // J06: tech's open calls, J10: unapproved time lines
+        // Tech's open calls and unapproved time lines
         [Fact]
         public async Task Open_calls_of_other_days_are_downloaded_and_can_be_scheduled_today()
         {
@@ -481,7 +474,6 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Contains("approve", await status.CheckNonAprovedtechLines());
         }
 
-        // J33
         [Fact]
         public async Task A_helpers_travel_and_start_move_his_helper_line_and_reach_the_service_as_his()
         {
@@ -513,7 +505,7 @@ namespace BRILARIA.RFS.Tests.Schedule
                 Assert.Empty(helpers.GetScheduleHelperDetails("W5001", 1, "SO"));
             }
         }
-            // J05: device log upload queued, J10: the Labor tab's page of time lines
+            // Device log upload queued, the Labor tab's page of time lines
         [Fact]
         public void A_device_log_is_queued_as_a_file_upload_with_its_path()
         {
