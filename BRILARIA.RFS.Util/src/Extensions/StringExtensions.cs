@@ -217,8 +217,7 @@ namespace BRILARIA.RFS.Util.Extensions
             else
             {
                
-                var dateTime= TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(ipDateTimeOffset.ToString().Substring(0, ipDateTimeOffset.ToString().Length - 6)), TimeZoneInfo.Local);
-                return dateTime.ToString();
+                return TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(ipDateTimeOffset.Substring(0, ipDateTimeOffset.Length - 6)), TimeZoneInfo.Local).ToString();
             }          
         }
 
@@ -234,8 +233,7 @@ namespace BRILARIA.RFS.Util.Extensions
             }
             else
             {
-                var dateTime = TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(ipDateTimeOffset.ToString().Substring(0, ipDateTimeOffset.ToString().Length - 6)), TimeZoneInfo.Local);
-                return dateTime;
+                return TimeZoneInfo.ConvertTimeFromUtc(Convert.ToDateTime(ipDateTimeOffset.Substring(0, ipDateTimeOffset.Length - 6)), TimeZoneInfo.Local);
             }
         }
 

@@ -44,17 +44,14 @@ namespace BRILARIA.RFS.Util.Extensions
             {
                 var hour = value.Substring(0, value.IndexOf('.')).ConvertToDecimal();
                 var min = value.Substring(value.IndexOf('.') + 1).ConvertToDecimal();
-                var time = (hour * 60) + min;
-                return time;
+                return (hour * 60) + min;
 
             }
             else
             {
                 var hour = value.Substring(0, Math.Min(2, value.Length)).ConvertToDecimal();
                 var min = value.Substring(Math.Min(2, value.Length)).ConvertToDecimal();
-                var time = (hour * 60) + min;
-
-                return time;
+                return (hour * 60) + min;
             }
 
         }
