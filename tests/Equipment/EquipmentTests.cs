@@ -144,7 +144,7 @@ namespace BRILARIA.RFS.Tests.Equipment
             using (var client = new ClientService(_prop))
                 await client.GetCustomerEquipments(_wo.wono, _wo.custno, true);
 
-            // pgScheduleDetails.8 UpdatedEquipCodes
+            // pgScheduleDetails.UpdatedEquipCodes
             var selected = new List<ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Equipment>();
             using (var custEquip = new CustmerEquipmentSQL())
             using (var history = new EquipmentHistorySQL())
@@ -175,7 +175,7 @@ namespace BRILARIA.RFS.Tests.Equipment
             fields.AddRange(Enumerable.Repeat("", 19));
             TransactionSQL.Instance().SaveTransaction(_wo, _prop, "Equip_History", "Update", string.Join("|", fields));
 
-            // pgScheduleDetails.10 UpdateWorkDoneEquip: EQ-1002 done on line 1, EQ-1001 (done on line 1 before) undone
+            // pgScheduleDetails.UpdateWorkDoneEquip: EQ-1002 done on line 1, EQ-1001 (done on line 1 before) undone
             using (var soEquip = new SOEquipmentSQL())
                 foreach (var (code, line) in new[] { ("EQ-1002", 1), ("EQ-1001", 0) })
                 {

@@ -190,7 +190,7 @@ namespace BRILARIA.RFS.XForms.Pages
         /// <param name="subseqno"></param>
         private void CreateQuoteCall(string calltype, string billtype, string sano, int saseqno, int subseqno)
         {
-            // this app's quote: an SO entry with status QUOTE (CreateQuote, pgScheduleDetails.22)
+            // this app's quote: an SO entry with status QUOTE (CreateQuote, pgScheduleDetails.QuoteAndSplitDoc.cs)
             CreateQuote(calltype, billtype, sano, saseqno, subseqno);
             // another app's quote path (schedule availability, machine credentials, SA info, wrap codes): types that exist nowhere here
 #if OTHER_APP_CODE
