@@ -180,7 +180,7 @@ namespace BRILARIA.RFS.XForms.Pages
 					catch (Exception ex) { DisplayAlertMessage(ex); }
 				});
 
-				// the checkout form's viewer (005 PDFViewer) reports its Done under FormsEventChanged
+				// the checkout form's viewer (the Android head's PDFViewer) reports its Done under FormsEventChanged
 				MessagingCenter.Subscribe<PaymentsMasterFormsMessage>(this, "" + MessageCenterKeys.FormsEventChanged, async (respObject) => await HandlePaymentsResult(JsonUtils.SerializeToJson(respObject)));
 
 				MessagingCenter.Subscribe<PaymentsMasterFormsWrapListMessage>(this, "" + MessageCenterKeys.PaymentsMasterAllFormsMsg, (respObject) =>
