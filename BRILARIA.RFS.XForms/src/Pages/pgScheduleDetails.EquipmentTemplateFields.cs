@@ -6,7 +6,7 @@ namespace BRILARIA.RFS.XForms.Pages
 	public partial class pgScheduleDetails : CarouselPage
 	{
 
-		private sealed partial class bbt
+		private sealed partial class EquipmentTemplate
 		{
 			internal object[] parentValues;
 			internal pgScheduleDetails root;

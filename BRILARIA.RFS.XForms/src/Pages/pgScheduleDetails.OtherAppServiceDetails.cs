@@ -19,7 +19,7 @@ namespace BRILARIA.RFS.XForms.Pages
             this.ItemsSource = list_servicedetails;
         }
 
-        private sealed partial class bby
+        private sealed partial class ServiceDetailTemplate
         {
             internal object LoadDataTemplate()
             {

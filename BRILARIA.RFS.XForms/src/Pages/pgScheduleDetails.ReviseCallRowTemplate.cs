@@ -4,7 +4,7 @@ namespace BRILARIA.RFS.XForms.Pages {
 
     public partial class pgScheduleDetails : CarouselPage {
 
-        private sealed partial class bca {
+        private sealed partial class ReviseCallRowTemplate {
 
             internal object LoadDataTemplate() {
                 var cellLayout = new StackLayout {

@@ -1,7 +1,7 @@
 /*
  * More of pgScheduleDetails: the equipment picked for the call (as the comma-separated codes the
  * equipment browse returns), amounts written as currency in the payment e-mail, and the state of
- * the revised-calls row template (bca).
+ * the revised-calls row template (ReviseCallRowTemplate).
  */
 using System.Globalization;
 using BRILARIA.RFS.Util.Extensions;
@@ -12,7 +12,7 @@ namespace BRILARIA.RFS.XForms.Pages
     {
         private string _SelectedEquips;
 
-        private sealed partial class bca
+        private sealed partial class ReviseCallRowTemplate
         {
             internal object[] parentValues;
             internal pgScheduleDetails root;
