@@ -87,7 +87,7 @@ namespace BRILARIA.RFS.Tests.Labor
             }, "SOInitialServLabourDetails");
         }
 
-        /// <summary>A labor line's transaction data as the add labor page writes it (pgAddUpdateLabor InsertRecordstoLocalAndTechTimesheet).</summary>
+        /// <summary>A labor line's transaction data as the add labor page writes it (AddUpdateLabor InsertRecordstoLocalAndTechTimesheet).</summary>
         private static string LaborLineData(Timeline t, int tempLineNo)
         {
             return string.Join("|", new object[]
