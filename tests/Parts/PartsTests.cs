@@ -83,7 +83,7 @@ namespace BRILARIA.RFS.Tests.Parts
             UserConstants.InitializeDBContstants();
         }
 
-        /// <summary>The "Item"/"Add" TransData the part page builds (pgAddUpdateParts.5 AddItem) for a plain stock line.</summary>
+        /// <summary>The "Item"/"Add" TransData the part page builds (AddUpdateParts AddItem) for a plain stock line.</summary>
         private static string ItemAddData(PartItemFieldView line, int seqno)
         {
             var f = Enumerable.Repeat("", 44).ToArray();
