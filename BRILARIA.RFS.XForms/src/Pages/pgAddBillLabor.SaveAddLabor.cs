@@ -65,8 +65,8 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 Timeline timelinesave = (Timeline)BindingContext;
                 timelinesave.lineno = 0;
-                timelinesave.starttime = LaborLineMethods.GetinTimeFormat(((NumericTimeEntry)timpckStartTime).Text.Split(':')[0].ConvertToInt(), ((NumericTimeEntry)timpckStartTime).Text.Split(':')[1].ConvertToInt(), ":");
-                timelinesave.stoptime = LaborLineMethods.GetinTimeFormat(((NumericTimeEntry)timpckStopTime).Text.Split(':')[0].ConvertToInt(), ((NumericTimeEntry)timpckStopTime).Text.Split(':')[1].ConvertToInt(), ":");
+                timelinesave.starttime = LaborLineMethods.GetinTimeFormat(timpckStartTime.Text.Split(':')[0].ConvertToInt(), timpckStartTime.Text.Split(':')[1].ConvertToInt(), ":");
+                timelinesave.stoptime = LaborLineMethods.GetinTimeFormat(timpckStopTime.Text.Split(':')[0].ConvertToInt(), timpckStopTime.Text.Split(':')[1].ConvertToInt(), ":");
                 timelinesave.billstarttime = LaborLineMethods.GetinTimeFormat(((NumericTimeEntry)timpckbillStartTime).Text.Split(':')[0].ConvertToInt(), ((NumericTimeEntry)timpckbillStartTime).Text.Split(':')[1].ConvertToInt(), ":");
                 timelinesave.billstoptime = LaborLineMethods.GetinTimeFormat(((NumericTimeEntry)timpckbillStopTime).Text.Split(':')[0].ConvertToInt(), ((NumericTimeEntry)timpckbillStopTime).Text.Split(':')[1].ConvertToInt(), ":");
                 timelinesave.HoldTime = false;

@@ -149,7 +149,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 currentTime = currentTime.AddHours(-DateTime.Now.Hour);
                 currentTime = currentTime.AddMinutes(-DateTime.Now.Minute);
                 currentTime = currentTime.AddSeconds(-DateTime.Now.Second);
-                double _datediff = (currentTime.Date - ((DateTime)txtDate.Date).Date).TotalDays;
+                double _datediff = (currentTime.Date - txtDate.Date.Date).TotalDays;
 
                 if (_isEdit)
                 {
