@@ -391,8 +391,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (strValidEquipmentNo.Trim(',').IsNotNullString())
                     {
-                        var strrr = _strBuff.Split(',');
-                        foreach (var item in strrr)
+                        var equipCodes = _strBuff.Split(',');
+                        foreach (var item in equipCodes)
                         {
                             isExists = false;
                             isExists = _objSlSQLCommon.IsExists("SOEquipments", "equipcode", item);
