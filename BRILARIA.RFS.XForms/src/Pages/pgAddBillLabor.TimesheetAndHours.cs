@@ -240,7 +240,7 @@ namespace BRILARIA.RFS.XForms.Pages {
                             , timpckStartTime.Text.Split(':')[1].ConvertToInt(), "."), LaborLineMethods.GetinTimeFormat(timpckStopTime.Text.Split(':')[0].ConvertToInt(), timpckStopTime.Text.Split(':')[1].ConvertToInt(), "."))),
                             txtActivity.Text, true).ConvertToDecimal();
                     }
-                    if (switchminTime.IsToggled)// BUG #18070 -> Activate MinTime -> Edit Line -> Clear BillHours -> Update -> Edit Line -> BillHours Populated based on min Time
+                    if (switchminTime.IsToggled)
                         txtBillHours.Text = LaborLineMethods.CheckMinTimeWithBillHours(switchminTime.IsToggled, total.ConvertToStringWithRound(),
                             pckBillHrsType.Items[pckBillHrsType.SelectedIndex], AppConstants.CurrentWo.wono, txtActivity.Text, AppConstants.CurrentWo.type);
                     else
