@@ -164,7 +164,7 @@ namespace BRILARIA.RFS.XForms.Pages
         }
 #if OTHER_APP_CODE
         // another app's task save (landmarks, TGlobalItems, App.ProfileList, batch time slots, WOHEADER/QUERYTABLE tables);
-        // this app saves the task in btnOk_Clicked (pgAddTask.3.xaml.cs), which the Ok button calls
+        // this app saves the task in btnOk_Clicked (pgAddTask.SubmitTask.cs), which the Ok button calls
         private void btnOK_Click(object sender, EventArgs e)
         {
             btnOk.IsEnabled = false;
