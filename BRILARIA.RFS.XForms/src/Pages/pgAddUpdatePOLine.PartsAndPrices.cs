@@ -27,7 +27,7 @@ namespace BRILARIA.RFS.XForms.Pages
             if (pckSOStatus.SelectedIndex == -1) return;
             try
             {
-                if ((string)pckSOStatus.Items[pckSOStatus.SelectedIndex] == "None")
+                if (pckSOStatus.Items[pckSOStatus.SelectedIndex] == "None")
                 {
                     txtSo.Text = string.Empty;
                     if (!(AppConstants.CurrentWo?.type.ToUpper() == "WO" || AppConstants.CurrentWo?.type.ToUpper() == "SO")) return;
