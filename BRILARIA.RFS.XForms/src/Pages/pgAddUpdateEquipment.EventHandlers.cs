@@ -528,7 +528,7 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 ALNOVIA.RFS.Mobile.Services.Common.DomainModel.Model modell = null;
-                bool boo = false;
+                bool modelExists = false;
 
                 if (string.IsNullOrWhiteSpace(txtModel.Text))//if empty
                 {
@@ -537,11 +537,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 else
                 {
-                    using (var TCPObj = new ClientLib.Data.DLSQLCommon())
-                        boo = TCPObj.IsExists("Model", "model", txtModel.Text.ToUpper()?.Trim());
+                    using (var sqlCommon = new ClientLib.Data.DLSQLCommon())
+                        modelExists = sqlCommon.IsExists("Model", "model", txtModel.Text.ToUpper()?.Trim());
 
 
-                    if (boo)    //-- are we mathcing?
+                    if (modelExists)    //-- are we mathcing?
                     {
                         using (var modelSQL = new ClientLib.Data.SQLData.ModelSQL())
                         {

@@ -362,9 +362,9 @@ namespace BRILARIA.RFS.XForms.Pages
 
             _ = Task.Run(() =>
             {
-                using (var ala = new ActivityCodeSQL())
+                using (var activityCodeSql = new ActivityCodeSQL())
                 {
-                    actCode = ala.GetActivityByCodeAndType(txtActivity.Text?.Trim() ?? "", "0");
+                    actCode = activityCodeSql.GetActivityByCodeAndType(txtActivity.Text?.Trim() ?? "", "0");
                 }
 
                 Device.BeginInvokeOnMainThread(() => {
