@@ -89,7 +89,7 @@ namespace BRILARIA.RFS.XForms.Pages
                              await this.DisplayAlert("Field Service", "Don't have access for  Saved forms Screen ", "Ok");
                              return;
                          }
-                         GetScreenImageDetail gmd = (GetScreenImageDetail)listMasterForm.SelectedItem;
+                         GetScreenImageDetail selectedForm = (GetScreenImageDetail)listMasterForm.SelectedItem;
 
                          var EditableFieldList = (List<MFEditableFieldsView>)listMFEditKeys.ItemsSource;
 
@@ -99,13 +99,13 @@ namespace BRILARIA.RFS.XForms.Pages
                              {
                                  using (MFEditableFieldSQL objEditableFields = new MFEditableFieldSQL())
                                  {
-                                     objEditableFields.UpdateFieldListByScreenName(gmd.screenname, AppConstants.CurrentWo.wono, EditableFieldList);
+                                     objEditableFields.UpdateFieldListByScreenName(selectedForm.screenname, AppConstants.CurrentWo.wono, EditableFieldList);
                                  }
                              }
                          }
-                         _screenDetails = gmd;
+                         _screenDetails = selectedForm;
 
-                         await OpenMasterForm(false, gmd.screenname);
+                         await OpenMasterForm(false, selectedForm.screenname);
 
                          listMasterForm.IsVisible = btnGridLayout.IsVisible = true;
                          stkMFEditKeys.IsVisible = lblupdateMasterFormKeyTitle.IsVisible = false;
