@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Evviria.Uiextensions.Modules.Panel {
-#if false // repeats the declaration of IPanelManager in Controls/Toolbar/LorveNia.cs, which is the one built
+#if false // repeats the declaration of IPanelManager in Modules/Panel/Com.Evviria.Uiextensions.Modules.Panel.cs, which is the one built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.modules.panel']/interface[@name='IPanelManager']"
 	[Register ("com/evviria/uiextensions/modules/panel/IPanelManager", "", "Com.Evviria.Uiextensions.Modules.Panel.IPanelManagerInvoker")]
 	public interface IPanelManager : IJavaObject {

@@ -3,7 +3,7 @@ using Android.Runtime;
 using Java.Interop;
 
 namespace Com.Evviria.Uiextensions.Modules.Panel {
-#if false // repeats the declaration of IPanelManagerOnShowPanelListener in Controls/Toolbar/LorveNia.cs, which is the one built
+#if false // repeats the declaration of IPanelManagerOnShowPanelListener in Modules/Panel/Com.Evviria.Uiextensions.Modules.Panel.cs, which is the one built
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.evviria.uiextensions.modules.panel']/interface[@name='IPanelManager.OnShowPanelListener']"
 	[Register ("com/evviria/uiextensions/modules/panel/IPanelManager$OnShowPanelListener", "", "Com.Evviria.Uiextensions.Modules.Panel.IPanelManagerOnShowPanelListenerInvoker")]
 	public interface IPanelManagerOnShowPanelListener : IJavaObject {

@@ -5,7 +5,7 @@ using Java.Interop;
 
 namespace Com.Evviria.Uiextensions.Modules.Print
 {
-#if false // repeats the declaration of IPrintResultCallback in Controls/Toolbar/LorveNia.cs, which is the one built
+#if false // repeats the declaration of IPrintResultCallback in Modules/Print/Com.Evviria.Uiextensions.Modules.Print.cs, which is the one built
     [Register ("com/evviria/uiextensions/modules/print/IPrintResultCallback", "", "Com.Evviria.Uiextensions.Modules.Print.IPrintResultCallbackInvoker")]
     public interface IPrintResultCallback : IJavaObject
     {
