@@ -137,22 +137,22 @@ namespace Org.Bouncycastle.Cms {
 			/// these constants rather than writing the strings by hand.
 			/// </summary>
 			[Register ("CONTENT_TYPE")]
-			public const string ContentType = (string) "contentType";
+			public const string ContentType = "contentType";
 
 			[Register ("DIGEST")]
-			public const string Digest = (string) "digest";
+			public const string Digest = "digest";
 
 			[Register ("DIGEST_ALGORITHM_IDENTIFIER")]
-			public const string DigestAlgorithmIdentifier = (string) "digestAlgID";
+			public const string DigestAlgorithmIdentifier = "digestAlgID";
 
 			[Register ("MAC_ALGORITHM_IDENTIFIER")]
-			public const string MacAlgorithmIdentifier = (string) "macAlgID";
+			public const string MacAlgorithmIdentifier = "macAlgID";
 
 			[Register ("SIGNATURE")]
-			public const string Signature = (string) "encryptedDigest";
+			public const string Signature = "encryptedDigest";
 
 			[Register ("SIGNATURE_ALGORITHM_IDENTIFIER")]
-			public const string SignatureAlgorithmIdentifier = (string) "signatureAlgID";
+			public const string SignatureAlgorithmIdentifier = "signatureAlgID";
 
 		}
 

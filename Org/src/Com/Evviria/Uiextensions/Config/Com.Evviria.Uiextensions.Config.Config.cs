@@ -100,14 +100,14 @@ namespace Com.Evviria.Uiextensions.Config {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.config']/class[@name='Config']/field[@name='KEY_MODULES']"
 		[Register ("KEY_MODULES")]
-		public const string KeyModules = (string) "modules";
+		public const string KeyModules = "modules";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.config']/class[@name='Config']/field[@name='KEY_PERMISSIONS']"
 		[Register ("KEY_PERMISSIONS")]
-		public const string KeyPermissions = (string) "permissions";
+		public const string KeyPermissions = "permissions";
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.config']/class[@name='Config']/field[@name='KEY_UISETTING']"
 		[Register ("KEY_UISETTING")]
-		public const string KeyUisetting = (string) "uiSettings";
+		public const string KeyUisetting = "uiSettings";
 	}
 }

@@ -591,63 +591,63 @@ namespace Com.Evviria.Uiextensions.Modules
 			/// caller picks up a changed value only after it is rebuilt.
 			/// </summary>
 			[Register ("MODULE_MORE_MENU")]
-			public const string ModuleMoreMenu = (string) "More Menu Module";
+			public const string ModuleMoreMenu = "More Menu Module";
 
 			[Register ("MODULE_NAME_ACCOUNT")]
-			public const string ModuleNameAccount = (string) "Default Account Module";
+			public const string ModuleNameAccount = "Default Account Module";
 
 			[Register ("MODULE_NAME_ANNOTPANEL")]
-			public const string ModuleNameAnnotpanel = (string) "Annotations Module";
+			public const string ModuleNameAnnotpanel = "Annotations Module";
 
 			[Register ("MODULE_NAME_BOOKMARK")]
-			public const string ModuleNameBookmark = (string) "Bookmark Module";
+			public const string ModuleNameBookmark = "Bookmark Module";
 
 			[Register ("MODULE_NAME_BRIGHTNESS")]
-			public const string ModuleNameBrightness = (string) "Brightness Module";
+			public const string ModuleNameBrightness = "Brightness Module";
 
 			[Register ("MODULE_NAME_CALLOUT")]
-			public const string ModuleNameCallout = (string) "Callout Module";
+			public const string ModuleNameCallout = "Callout Module";
 
 			[Register ("MODULE_NAME_CARET")]
-			public const string ModuleNameCaret = (string) "Caret Module";
+			public const string ModuleNameCaret = "Caret Module";
 
 			[Register ("MODULE_NAME_CIRCLE")]
-			public const string ModuleNameCircle = (string) "Circle Module";
+			public const string ModuleNameCircle = "Circle Module";
 
 			[Register ("MODULE_NAME_CROP")]
-			public const string ModuleNameCrop = (string) "Crop Module";
+			public const string ModuleNameCrop = "Crop Module";
 
 			/// <summary>
 			/// Unlike its neighbours, this value has no "Module" suffix; comparisons must use the
 			/// exact string.
 			/// </summary>
 			[Register ("MODULE_NAME_DEFAULT")]
-			public const string ModuleNameDefault = (string) "Default";
+			public const string ModuleNameDefault = "Default";
 
 			[Register ("MODULE_NAME_DIGITALSIGNATURE")]
-			public const string ModuleNameDigitalsignature = (string) "Digital Signature Module";
+			public const string ModuleNameDigitalsignature = "Digital Signature Module";
 
 			[Register ("MODULE_NAME_DOCINFO")]
-			public const string ModuleNameDocinfo = (string) "DocumentInfo Module";
+			public const string ModuleNameDocinfo = "DocumentInfo Module";
 
 			[Register ("MODULE_NAME_DYNAMICXFA")]
-			public const string ModuleNameDynamicxfa = (string) "Dynamic XFA Module";
+			public const string ModuleNameDynamicxfa = "Dynamic XFA Module";
 
 			[Register ("MODULE_NAME_ERASER")]
-			public const string ModuleNameEraser = (string) "Eraser Module";
+			public const string ModuleNameEraser = "Eraser Module";
 
 			[Register ("MODULE_NAME_FILEATTACHMENT")]
-			public const string ModuleNameFileattachment = (string) "FileAttachment Module";
+			public const string ModuleNameFileattachment = "FileAttachment Module";
 
 			/// <summary>
 			/// The FILE_PANEL value differs from the FILEATTACHMENT value only by the word "List",
 			/// so lookups by string must use the exact text.
 			/// </summary>
 			[Register ("MODULE_NAME_FILE_PANEL")]
-			public const string ModuleNameFilePanel = (string) "FileAttachment List Module";
+			public const string ModuleNameFilePanel = "FileAttachment List Module";
 
 			[Register ("MODULE_NAME_FORMFILLER")]
-			public const string ModuleNameFormfiller = (string) "FormFiller Module";
+			public const string ModuleNameFormfiller = "FormFiller Module";
 
 			/// <summary>
 			/// FORM_NAVIGATION maps to "Navigation Module", while PAGENAV maps to "Page Navigation
@@ -655,114 +655,114 @@ namespace Com.Evviria.Uiextensions.Modules
 			/// string value.
 			/// </summary>
 			[Register ("MODULE_NAME_FORM_NAVIGATION")]
-			public const string ModuleNameFormNavigation = (string) "Navigation Module";
+			public const string ModuleNameFormNavigation = "Navigation Module";
 
 			[Register ("MODULE_NAME_HIGHLIGHT")]
-			public const string ModuleNameHighlight = (string) "Highlight Module";
+			public const string ModuleNameHighlight = "Highlight Module";
 
 			[Register ("MODULE_NAME_IMAGE")]
-			public const string ModuleNameImage = (string) "PDFImage Module";
+			public const string ModuleNameImage = "PDFImage Module";
 
 			[Register ("MODULE_NAME_INK")]
-			public const string ModuleNameInk = (string) "Ink Module";
+			public const string ModuleNameInk = "Ink Module";
 
 			[Register ("MODULE_NAME_LINE")]
-			public const string ModuleNameLine = (string) "Line Module";
+			public const string ModuleNameLine = "Line Module";
 
 			[Register ("MODULE_NAME_LINK")]
-			public const string ModuleNameLink = (string) "Link Module";
+			public const string ModuleNameLink = "Link Module";
 
 			[Register ("MODULE_NAME_LOCAL")]
-			public const string ModuleNameLocal = (string) "Local Module";
+			public const string ModuleNameLocal = "Local Module";
 
 			[Register ("MODULE_NAME_MEDIA")]
-			public const string ModuleNameMedia = (string) "Multimedia Module";
+			public const string ModuleNameMedia = "Multimedia Module";
 
 			[Register ("MODULE_NAME_NOTE")]
-			public const string ModuleNameNote = (string) "Note Module";
+			public const string ModuleNameNote = "Note Module";
 
 			/// <summary>
 			/// When comparing these names with a module's Name, match the exact case and spacing;
 			/// no normalization is done here.
 			/// </summary>
 			[Register ("MODULE_NAME_OUTLINE")]
-			public const string ModuleNameOutline = (string) "Outline Module";
+			public const string ModuleNameOutline = "Outline Module";
 
 			[Register ("MODULE_NAME_PAGENAV")]
-			public const string ModuleNamePagenav = (string) "Page Navigation Module";
+			public const string ModuleNamePagenav = "Page Navigation Module";
 
 			[Register ("MODULE_NAME_PANZOOM")]
-			public const string ModuleNamePanzoom = (string) "Pan Zoom Module";
+			public const string ModuleNamePanzoom = "Pan Zoom Module";
 
 			[Register ("MODULE_NAME_PASSWORD")]
-			public const string ModuleNamePassword = (string) "Password Module";
+			public const string ModuleNamePassword = "Password Module";
 
 			[Register ("MODULE_NAME_POLYGON")]
-			public const string ModuleNamePolygon = (string) "Polygon Module";
+			public const string ModuleNamePolygon = "Polygon Module";
 
 			[Register ("MODULE_NAME_POLYLINE")]
-			public const string ModuleNamePolyline = (string) "PolyLine Module";
+			public const string ModuleNamePolyline = "PolyLine Module";
 
 			[Register ("MODULE_NAME_PRINT")]
-			public const string ModuleNamePrint = (string) "Print Module";
+			public const string ModuleNamePrint = "Print Module";
 
 			[Register ("MODULE_NAME_PSISIGNATURE")]
-			public const string ModuleNamePsisignature = (string) "PSI Signature Module";
+			public const string ModuleNamePsisignature = "PSI Signature Module";
 
 			[Register ("MODULE_NAME_REFLOW")]
-			public const string ModuleNameReflow = (string) "Reflow Module";
+			public const string ModuleNameReflow = "Reflow Module";
 
 			[Register ("MODULE_NAME_REPLY")]
-			public const string ModuleNameReply = (string) "Reply Module";
+			public const string ModuleNameReply = "Reply Module";
 
 			[Register ("MODULE_NAME_SCREENLOCK")]
-			public const string ModuleNameScreenlock = (string) "ScreenLock Module";
+			public const string ModuleNameScreenlock = "ScreenLock Module";
 
 			[Register ("MODULE_NAME_SEARCH")]
-			public const string ModuleNameSearch = (string) "Search Module";
+			public const string ModuleNameSearch = "Search Module";
 
 			/// <summary>
 			/// SELECTION maps to "TextSelect Module", whose text does not repeat the field name.
 			/// </summary>
 			[Register ("MODULE_NAME_SELECTION")]
-			public const string ModuleNameSelection = (string) "TextSelect Module";
+			public const string ModuleNameSelection = "TextSelect Module";
 
 			[Register ("MODULE_NAME_SELECT_ANNOTATIONS")]
-			public const string ModuleNameSelectAnnotations = (string) "Select Annotations Module";
+			public const string ModuleNameSelectAnnotations = "Select Annotations Module";
 
 			/// <summary>
 			/// SQUARE maps to "Rectangle Module"; the string, not the field name, is the value
 			/// compared.
 			/// </summary>
 			[Register ("MODULE_NAME_SQUARE")]
-			public const string ModuleNameSquare = (string) "Rectangle Module";
+			public const string ModuleNameSquare = "Rectangle Module";
 
 			[Register ("MODULE_NAME_SQUIGGLY")]
-			public const string ModuleNameSquiggly = (string) "Squiggly Module";
+			public const string ModuleNameSquiggly = "Squiggly Module";
 
 			[Register ("MODULE_NAME_STAMP")]
-			public const string ModuleNameStamp = (string) "Stamp Module";
+			public const string ModuleNameStamp = "Stamp Module";
 
 			[Register ("MODULE_NAME_STRIKEOUT")]
-			public const string ModuleNameStrikeout = (string) "Strikeout Module";
+			public const string ModuleNameStrikeout = "Strikeout Module";
 
 			[Register ("MODULE_NAME_TEXTBOX")]
-			public const string ModuleNameTextbox = (string) "Textbox Module";
+			public const string ModuleNameTextbox = "Textbox Module";
 
 			[Register ("MODULE_NAME_THUMBNAIL")]
-			public const string ModuleNameThumbnail = (string) "Thumbnail Module";
+			public const string ModuleNameThumbnail = "Thumbnail Module";
 
 			[Register ("MODULE_NAME_TYPEWRITER")]
-			public const string ModuleNameTypewriter = (string) "Typewriter Module";
+			public const string ModuleNameTypewriter = "Typewriter Module";
 
 			[Register ("MODULE_NAME_UNDERLINE")]
-			public const string ModuleNameUnderline = (string) "Underline Module";
+			public const string ModuleNameUnderline = "Underline Module";
 
 			/// <summary>
 			/// UNDO maps to "Undo Redo Module", one name covering both actions.
 			/// </summary>
 			[Register ("MODULE_NAME_UNDO")]
-			public const string ModuleNameUndo = (string) "Undo Redo Module";
+			public const string ModuleNameUndo = "Undo Redo Module";
 		}
 	}
 }

@@ -9,7 +9,7 @@ namespace Org.Bouncycastle.Math.EC {
 	public class FixedPointUtil : global::Java.Lang.Object {
 		// Metadata.xml XPath field reference: path="/api/package[@name='org.bouncycastle.math.ec']/class[@name='FixedPointUtil']/field[@name='PRECOMP_NAME']"
 		[Register ("PRECOMP_NAME")]
-		public const string PrecompName = (string) "bc_fixed_point";
+		public const string PrecompName = "bc_fixed_point";
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("org/bouncycastle/math/ec/FixedPointUtil", typeof (FixedPointUtil));
 

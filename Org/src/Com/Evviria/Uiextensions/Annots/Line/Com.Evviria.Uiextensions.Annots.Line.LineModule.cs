@@ -249,295 +249,295 @@ namespace Com.Evviria.Uiextensions.Annots.Line {
 			/// <para>The More Menu Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_MORE_MENU")]
-			public const string ModuleMoreMenu = (string) "More Menu Module";
+			public const string ModuleMoreMenu = "More Menu Module";
 
 			/// <summary>
 			/// <para>The Account Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_ACCOUNT")]
-			public const string ModuleNameAccount = (string) "Default Account Module";
+			public const string ModuleNameAccount = "Default Account Module";
 
 			/// <summary>
 			/// <para>The Annotations Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_ANNOTPANEL")]
-			public const string ModuleNameAnnotpanel = (string) "Annotations Module";
+			public const string ModuleNameAnnotpanel = "Annotations Module";
 
 			/// <summary>
 			/// <para>The Bookmark Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_BOOKMARK")]
-			public const string ModuleNameBookmark = (string) "Bookmark Module";
+			public const string ModuleNameBookmark = "Bookmark Module";
 
 			/// <summary>
 			/// <para>The Brightness Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_BRIGHTNESS")]
-			public const string ModuleNameBrightness = (string) "Brightness Module";
+			public const string ModuleNameBrightness = "Brightness Module";
 
 			/// <summary>
 			/// <para>The Callout Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_CALLOUT")]
-			public const string ModuleNameCallout = (string) "Callout Module";
+			public const string ModuleNameCallout = "Callout Module";
 
 			/// <summary>
 			/// <para>The Caret Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_CARET")]
-			public const string ModuleNameCaret = (string) "Caret Module";
+			public const string ModuleNameCaret = "Caret Module";
 
 			/// <summary>
 			/// <para>The Circle Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_CIRCLE")]
-			public const string ModuleNameCircle = (string) "Circle Module";
+			public const string ModuleNameCircle = "Circle Module";
 
 			/// <summary>
 			/// <para>The Crop Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_CROP")]
-			public const string ModuleNameCrop = (string) "Crop Module";
+			public const string ModuleNameCrop = "Crop Module";
 
 			/// <summary>
 			/// <para>The Default constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_DEFAULT")]
-			public const string ModuleNameDefault = (string) "Default";
+			public const string ModuleNameDefault = "Default";
 
 			/// <summary>
 			/// <para>The Digital Signature Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_DIGITALSIGNATURE")]
-			public const string ModuleNameDigitalsignature = (string) "Digital Signature Module";
+			public const string ModuleNameDigitalsignature = "Digital Signature Module";
 
 			/// <summary>
 			/// <para>The DocumentInfo Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_DOCINFO")]
-			public const string ModuleNameDocinfo = (string) "DocumentInfo Module";
+			public const string ModuleNameDocinfo = "DocumentInfo Module";
 
 			/// <summary>
 			/// <para>The Dynamic XFA Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_DYNAMICXFA")]
-			public const string ModuleNameDynamicxfa = (string) "Dynamic XFA Module";
+			public const string ModuleNameDynamicxfa = "Dynamic XFA Module";
 
 			/// <summary>
 			/// <para>The Eraser Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_ERASER")]
-			public const string ModuleNameEraser = (string) "Eraser Module";
+			public const string ModuleNameEraser = "Eraser Module";
 
 			/// <summary>
 			/// <para>The FileAttachment Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_FILEATTACHMENT")]
-			public const string ModuleNameFileattachment = (string) "FileAttachment Module";
+			public const string ModuleNameFileattachment = "FileAttachment Module";
 
 			/// <summary>
 			/// <para>The FileAttachment List Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_FILE_PANEL")]
-			public const string ModuleNameFilePanel = (string) "FileAttachment List Module";
+			public const string ModuleNameFilePanel = "FileAttachment List Module";
 
 			/// <summary>
 			/// <para>The FormFiller Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_FORMFILLER")]
-			public const string ModuleNameFormfiller = (string) "FormFiller Module";
+			public const string ModuleNameFormfiller = "FormFiller Module";
 
 			/// <summary>
 			/// <para>The Navigation Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_FORM_NAVIGATION")]
-			public const string ModuleNameFormNavigation = (string) "Navigation Module";
+			public const string ModuleNameFormNavigation = "Navigation Module";
 
 			/// <summary>
 			/// <para>The Highlight Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_HIGHLIGHT")]
-			public const string ModuleNameHighlight = (string) "Highlight Module";
+			public const string ModuleNameHighlight = "Highlight Module";
 
 			/// <summary>
 			/// <para>The PDFImage Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_IMAGE")]
-			public const string ModuleNameImage = (string) "PDFImage Module";
+			public const string ModuleNameImage = "PDFImage Module";
 
 			/// <summary>
 			/// <para>The Ink Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_INK")]
-			public const string ModuleNameInk = (string) "Ink Module";
+			public const string ModuleNameInk = "Ink Module";
 
 			/// <summary>
 			/// <para>The Line Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_LINE")]
-			public const string ModuleNameLine = (string) "Line Module";
+			public const string ModuleNameLine = "Line Module";
 
 			/// <summary>
 			/// <para>The Link Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_LINK")]
-			public const string ModuleNameLink = (string) "Link Module";
+			public const string ModuleNameLink = "Link Module";
 
 			/// <summary>
 			/// <para>The Local Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_LOCAL")]
-			public const string ModuleNameLocal = (string) "Local Module";
+			public const string ModuleNameLocal = "Local Module";
 
 			/// <summary>
 			/// <para>The Multimedia Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_MEDIA")]
-			public const string ModuleNameMedia = (string) "Multimedia Module";
+			public const string ModuleNameMedia = "Multimedia Module";
 
 			/// <summary>
 			/// <para>The Note Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_NOTE")]
-			public const string ModuleNameNote = (string) "Note Module";
+			public const string ModuleNameNote = "Note Module";
 
 			/// <summary>
 			/// <para>The Outline Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_OUTLINE")]
-			public const string ModuleNameOutline = (string) "Outline Module";
+			public const string ModuleNameOutline = "Outline Module";
 
 			/// <summary>
 			/// <para>The Page Navigation Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_PAGENAV")]
-			public const string ModuleNamePagenav = (string) "Page Navigation Module";
+			public const string ModuleNamePagenav = "Page Navigation Module";
 
 			/// <summary>
 			/// <para>The Pan Zoom Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_PANZOOM")]
-			public const string ModuleNamePanzoom = (string) "Pan Zoom Module";
+			public const string ModuleNamePanzoom = "Pan Zoom Module";
 
 			/// <summary>
 			/// <para>The Password Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_PASSWORD")]
-			public const string ModuleNamePassword = (string) "Password Module";
+			public const string ModuleNamePassword = "Password Module";
 
 			/// <summary>
 			/// <para>The Polygon Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_POLYGON")]
-			public const string ModuleNamePolygon = (string) "Polygon Module";
+			public const string ModuleNamePolygon = "Polygon Module";
 
 			/// <summary>
 			/// <para>The Polyline Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_POLYLINE")]
-			public const string ModuleNamePolyline = (string) "PolyLine Module";
+			public const string ModuleNamePolyline = "PolyLine Module";
 
 			/// <summary>
 			/// <para>The Print Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_PRINT")]
-			public const string ModuleNamePrint = (string) "Print Module";
+			public const string ModuleNamePrint = "Print Module";
 
 			/// <summary>
 			/// <para>The PSI Signature Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_PSISIGNATURE")]
-			public const string ModuleNamePsisignature = (string) "PSI Signature Module";
+			public const string ModuleNamePsisignature = "PSI Signature Module";
 
 			/// <summary>
 			/// <para>The Reflow Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_REFLOW")]
-			public const string ModuleNameReflow = (string) "Reflow Module";
+			public const string ModuleNameReflow = "Reflow Module";
 
 			/// <summary>
 			/// <para>The Reply Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_REPLY")]
-			public const string ModuleNameReply = (string) "Reply Module";
+			public const string ModuleNameReply = "Reply Module";
 
 			/// <summary>
 			/// <para>The ScreenLock Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SCREENLOCK")]
-			public const string ModuleNameScreenlock = (string) "ScreenLock Module";
+			public const string ModuleNameScreenlock = "ScreenLock Module";
 
 			/// <summary>
 			/// <para>The Search Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SEARCH")]
-			public const string ModuleNameSearch = (string) "Search Module";
+			public const string ModuleNameSearch = "Search Module";
 
 			/// <summary>
 			/// <para>The TextSelect Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SELECTION")]
-			public const string ModuleNameSelection = (string) "TextSelect Module";
+			public const string ModuleNameSelection = "TextSelect Module";
 
 			/// <summary>
 			/// <para>The Select Annotations Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SELECT_ANNOTATIONS")]
-			public const string ModuleNameSelectAnnotations = (string) "Select Annotations Module";
+			public const string ModuleNameSelectAnnotations = "Select Annotations Module";
 
 			/// <summary>
 			/// <para>The Rectangle Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SQUARE")]
-			public const string ModuleNameSquare = (string) "Rectangle Module";
+			public const string ModuleNameSquare = "Rectangle Module";
 
 			/// <summary>
 			/// <para>The Squiggly Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_SQUIGGLY")]
-			public const string ModuleNameSquiggly = (string) "Squiggly Module";
+			public const string ModuleNameSquiggly = "Squiggly Module";
 
 			/// <summary>
 			/// <para>The Stamp Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_STAMP")]
-			public const string ModuleNameStamp = (string) "Stamp Module";
+			public const string ModuleNameStamp = "Stamp Module";
 
 			/// <summary>
 			/// <para>The Strikeout Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_STRIKEOUT")]
-			public const string ModuleNameStrikeout = (string) "Strikeout Module";
+			public const string ModuleNameStrikeout = "Strikeout Module";
 
 			/// <summary>
 			/// <para>The Textbox Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_TEXTBOX")]
-			public const string ModuleNameTextbox = (string) "Textbox Module";
+			public const string ModuleNameTextbox = "Textbox Module";
 
 			/// <summary>
 			/// <para>The Thumbnail Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_THUMBNAIL")]
-			public const string ModuleNameThumbnail = (string) "Thumbnail Module";
+			public const string ModuleNameThumbnail = "Thumbnail Module";
 
 			/// <summary>
 			/// <para>The Typewriter Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_TYPEWRITER")]
-			public const string ModuleNameTypewriter = (string) "Typewriter Module";
+			public const string ModuleNameTypewriter = "Typewriter Module";
 
 			/// <summary>
 			/// <para>The Underline Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_UNDERLINE")]
-			public const string ModuleNameUnderline = (string) "Underline Module";
+			public const string ModuleNameUnderline = "Underline Module";
 
 			/// <summary>
 			/// <para>The Undo Redo Module constant. </para>
 			/// </summary>
 			[Register ("MODULE_NAME_UNDO")]
-			public const string ModuleNameUndo = (string) "Undo Redo Module";
+			public const string ModuleNameUndo = "Undo Redo Module";
 
 		}
 	}

@@ -36,102 +36,102 @@ namespace Com.Evviria.Uiextensions.Annots.Polyline {
 		/// </summary>
 		public static class InterfaceConsts {
 			[global::Android.Runtime.Register ("TH_TYPE_ARROW")]
-			public const string ThTypeArrow = (string) "Arrow Tool";
+			public const string ThTypeArrow = "Arrow Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_BLANKSELECT")]
-			public const string ThTypeBlankselect = (string) "BlankSelect Tool";
+			public const string ThTypeBlankselect = "BlankSelect Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_CALLOUT")]
-			public const string ThTypeCallout = (string) "Callout Tool";
+			public const string ThTypeCallout = "Callout Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_CIRCLE")]
-			public const string ThTypeCircle = (string) "Circle Tool";
+			public const string ThTypeCircle = "Circle Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_DISTANCE")]
-			public const string ThTypeDistance = (string) "Distance Tool";
+			public const string ThTypeDistance = "Distance Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_ERASER")]
-			public const string ThTypeEraser = (string) "Eraser Tool";
+			public const string ThTypeEraser = "Eraser Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_FILEATTACHMENT")]
-			public const string ThTypeFileattachment = (string) "FileAttachment Tool";
+			public const string ThTypeFileattachment = "FileAttachment Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_FORMFILLER")]
-			public const string ThTypeFormfiller = (string) "FormFiller Tool";
+			public const string ThTypeFormfiller = "FormFiller Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_HIGHLIGHT")]
-			public const string ThTypeHighlight = (string) "Highlight Tool";
+			public const string ThTypeHighlight = "Highlight Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_INK")]
-			public const string ThTypeInk = (string) "Ink Tool";
+			public const string ThTypeInk = "Ink Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_LINE")]
-			public const string ThTypeLine = (string) "Line Tool";
+			public const string ThTypeLine = "Line Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_NOTE")]
-			public const string ThTypeNote = (string) "Note Tool";
+			public const string ThTypeNote = "Note Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_PDFIMAGE")]
-			public const string ThTypePdfimage = (string) "PDFImage Tool";
+			public const string ThTypePdfimage = "PDFImage Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_POLYGON")]
-			public const string ThTypePolygon = (string) "polygon Tool";
+			public const string ThTypePolygon = "polygon Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_POLYGONCLOUD")]
-			public const string ThTypePolygoncloud = (string) "polygon cloud Tool";
+			public const string ThTypePolygoncloud = "polygon cloud Tool";
 
 			/// <summary>
 			/// This is the constant for the polyline tool kind. Callers can compare the string from
 			/// Type against these values to tell which tool is active.
 			/// </summary>
 			[global::Android.Runtime.Register ("TH_TYPE_POLYLINE")]
-			public const string ThTypePolyline = (string) "polyline Tool";
+			public const string ThTypePolyline = "polyline Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_REPLACE")]
-			public const string ThTypeReplace = (string) "Replace Tool";
+			public const string ThTypeReplace = "Replace Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SCREEN_AUDIO")]
-			public const string ThTypeScreenAudio = (string) "Audio Tool";
+			public const string ThTypeScreenAudio = "Audio Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SCREEN_VIDEO")]
-			public const string ThTypeScreenVideo = (string) "Video Tool";
+			public const string ThTypeScreenVideo = "Video Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SELECT_ANNOTATIONS")]
-			public const string ThTypeSelectAnnotations = (string) "Select Annotations Tool";
+			public const string ThTypeSelectAnnotations = "Select Annotations Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SIGNATURE")]
-			public const string ThTypeSignature = (string) "Signature Tool";
+			public const string ThTypeSignature = "Signature Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SQUARE")]
-			public const string ThTypeSquare = (string) "Square Tool";
+			public const string ThTypeSquare = "Square Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_SQUIGGLY")]
-			public const string ThTypeSquiggly = (string) "Squiggly Tool";
+			public const string ThTypeSquiggly = "Squiggly Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_STAMP")]
-			public const string ThTypeStamp = (string) "Stamp Tool";
+			public const string ThTypeStamp = "Stamp Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_STRIKEOUT")]
-			public const string ThTypeStrikeout = (string) "Strikeout Tool";
+			public const string ThTypeStrikeout = "Strikeout Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_TEXTBOX")]
-			public const string ThTypeTextbox = (string) "Textbox Tool";
+			public const string ThTypeTextbox = "Textbox Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_TEXTSELECT")]
-			public const string ThTypeTextselect = (string) "TextSelect Tool";
+			public const string ThTypeTextselect = "TextSelect Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_TYPEWRITER")]
-			public const string ThTypeTypewriter = (string) "Typewriter Tool";
+			public const string ThTypeTypewriter = "Typewriter Tool";
 
 			[global::Android.Runtime.Register ("TH_TYPE_UNDERLINE")]
-			public const string ThTypeUnderline = (string) "Underline Tool";
+			public const string ThTypeUnderline = "Underline Tool";
 
 			/// <summary>
 			/// The C# name keeps the spelling of the registered Java field name, so it must not be
 			/// renamed on one side only.
 			/// </summary>
 			[global::Android.Runtime.Register ("TH_TYPR_INSERTTEXT")]
-			public const string ThTyprInserttext = (string) "InsetText Tool";
+			public const string ThTyprInserttext = "InsetText Tool";
 
 		}
 #pragma warning restore 0169

@@ -428,295 +428,295 @@ namespace Com.Evviria.Uiextensions.Annots.Square {
 			/// MODULE_MORE_MENU
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_MORE_MENU")]
-			public const string ModuleMoreMenu = (string) "More Menu Module";
+			public const string ModuleMoreMenu = "More Menu Module";
 
 			/// <java-name>
 			/// MODULE_NAME_ACCOUNT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_ACCOUNT")]
-			public const string ModuleNameAccount = (string) "Default Account Module";
+			public const string ModuleNameAccount = "Default Account Module";
 
 			/// <java-name>
 			/// MODULE_NAME_ANNOTPANEL
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_ANNOTPANEL")]
-			public const string ModuleNameAnnotpanel = (string) "Annotations Module";
+			public const string ModuleNameAnnotpanel = "Annotations Module";
 
 			/// <java-name>
 			/// MODULE_NAME_BOOKMARK
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_BOOKMARK")]
-			public const string ModuleNameBookmark = (string) "Bookmark Module";
+			public const string ModuleNameBookmark = "Bookmark Module";
 
 			/// <java-name>
 			/// MODULE_NAME_BRIGHTNESS
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_BRIGHTNESS")]
-			public const string ModuleNameBrightness = (string) "Brightness Module";
+			public const string ModuleNameBrightness = "Brightness Module";
 
 			/// <java-name>
 			/// MODULE_NAME_CALLOUT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_CALLOUT")]
-			public const string ModuleNameCallout = (string) "Callout Module";
+			public const string ModuleNameCallout = "Callout Module";
 
 			/// <java-name>
 			/// MODULE_NAME_CARET
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_CARET")]
-			public const string ModuleNameCaret = (string) "Caret Module";
+			public const string ModuleNameCaret = "Caret Module";
 
 			/// <java-name>
 			/// MODULE_NAME_CIRCLE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_CIRCLE")]
-			public const string ModuleNameCircle = (string) "Circle Module";
+			public const string ModuleNameCircle = "Circle Module";
 
 			/// <java-name>
 			/// MODULE_NAME_CROP
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_CROP")]
-			public const string ModuleNameCrop = (string) "Crop Module";
+			public const string ModuleNameCrop = "Crop Module";
 
 			/// <java-name>
 			/// MODULE_NAME_DEFAULT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_DEFAULT")]
-			public const string ModuleNameDefault = (string) "Default";
+			public const string ModuleNameDefault = "Default";
 
 			/// <java-name>
 			/// MODULE_NAME_DIGITALSIGNATURE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_DIGITALSIGNATURE")]
-			public const string ModuleNameDigitalsignature = (string) "Digital Signature Module";
+			public const string ModuleNameDigitalsignature = "Digital Signature Module";
 
 			/// <java-name>
 			/// MODULE_NAME_DOCINFO
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_DOCINFO")]
-			public const string ModuleNameDocinfo = (string) "DocumentInfo Module";
+			public const string ModuleNameDocinfo = "DocumentInfo Module";
 
 			/// <java-name>
 			/// MODULE_NAME_DYNAMICXFA
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_DYNAMICXFA")]
-			public const string ModuleNameDynamicxfa = (string) "Dynamic XFA Module";
+			public const string ModuleNameDynamicxfa = "Dynamic XFA Module";
 
 			/// <java-name>
 			/// MODULE_NAME_ERASER
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_ERASER")]
-			public const string ModuleNameEraser = (string) "Eraser Module";
+			public const string ModuleNameEraser = "Eraser Module";
 
 			/// <java-name>
 			/// MODULE_NAME_FILEATTACHMENT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_FILEATTACHMENT")]
-			public const string ModuleNameFileattachment = (string) "FileAttachment Module";
+			public const string ModuleNameFileattachment = "FileAttachment Module";
 
 			/// <java-name>
 			/// MODULE_NAME_FILE_PANEL
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_FILE_PANEL")]
-			public const string ModuleNameFilePanel = (string) "FileAttachment List Module";
+			public const string ModuleNameFilePanel = "FileAttachment List Module";
 
 			/// <java-name>
 			/// MODULE_NAME_FORMFILLER
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_FORMFILLER")]
-			public const string ModuleNameFormfiller = (string) "FormFiller Module";
+			public const string ModuleNameFormfiller = "FormFiller Module";
 
 			/// <java-name>
 			/// MODULE_NAME_FORM_NAVIGATION
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_FORM_NAVIGATION")]
-			public const string ModuleNameFormNavigation = (string) "Navigation Module";
+			public const string ModuleNameFormNavigation = "Navigation Module";
 
 			/// <java-name>
 			/// MODULE_NAME_HIGHLIGHT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_HIGHLIGHT")]
-			public const string ModuleNameHighlight = (string) "Highlight Module";
+			public const string ModuleNameHighlight = "Highlight Module";
 
 			/// <java-name>
 			/// MODULE_NAME_IMAGE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_IMAGE")]
-			public const string ModuleNameImage = (string) "PDFImage Module";
+			public const string ModuleNameImage = "PDFImage Module";
 
 			/// <java-name>
 			/// MODULE_NAME_INK
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_INK")]
-			public const string ModuleNameInk = (string) "Ink Module";
+			public const string ModuleNameInk = "Ink Module";
 
 			/// <java-name>
 			/// MODULE_NAME_LINE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_LINE")]
-			public const string ModuleNameLine = (string) "Line Module";
+			public const string ModuleNameLine = "Line Module";
 
 			/// <java-name>
 			/// MODULE_NAME_LINK
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_LINK")]
-			public const string ModuleNameLink = (string) "Link Module";
+			public const string ModuleNameLink = "Link Module";
 
 			/// <java-name>
 			/// MODULE_NAME_LOCAL
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_LOCAL")]
-			public const string ModuleNameLocal = (string) "Local Module";
+			public const string ModuleNameLocal = "Local Module";
 
 			/// <java-name>
 			/// MODULE_NAME_MEDIA
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_MEDIA")]
-			public const string ModuleNameMedia = (string) "Multimedia Module";
+			public const string ModuleNameMedia = "Multimedia Module";
 
 			/// <java-name>
 			/// MODULE_NAME_NOTE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_NOTE")]
-			public const string ModuleNameNote = (string) "Note Module";
+			public const string ModuleNameNote = "Note Module";
 
 			/// <java-name>
 			/// MODULE_NAME_OUTLINE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_OUTLINE")]
-			public const string ModuleNameOutline = (string) "Outline Module";
+			public const string ModuleNameOutline = "Outline Module";
 
 			/// <java-name>
 			/// MODULE_NAME_PAGENAV
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_PAGENAV")]
-			public const string ModuleNamePagenav = (string) "Page Navigation Module";
+			public const string ModuleNamePagenav = "Page Navigation Module";
 
 			/// <java-name>
 			/// MODULE_NAME_PANZOOM
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_PANZOOM")]
-			public const string ModuleNamePanzoom = (string) "Pan Zoom Module";
+			public const string ModuleNamePanzoom = "Pan Zoom Module";
 
 			/// <java-name>
 			/// MODULE_NAME_PASSWORD
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_PASSWORD")]
-			public const string ModuleNamePassword = (string) "Password Module";
+			public const string ModuleNamePassword = "Password Module";
 
 			/// <java-name>
 			/// MODULE_NAME_POLYGON
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_POLYGON")]
-			public const string ModuleNamePolygon = (string) "Polygon Module";
+			public const string ModuleNamePolygon = "Polygon Module";
 
 			/// <java-name>
 			/// MODULE_NAME_POLYLINE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_POLYLINE")]
-			public const string ModuleNamePolyline = (string) "PolyLine Module";
+			public const string ModuleNamePolyline = "PolyLine Module";
 
 			/// <java-name>
 			/// MODULE_NAME_PRINT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_PRINT")]
-			public const string ModuleNamePrint = (string) "Print Module";
+			public const string ModuleNamePrint = "Print Module";
 
 			/// <java-name>
 			/// MODULE_NAME_PSISIGNATURE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_PSISIGNATURE")]
-			public const string ModuleNamePsisignature = (string) "PSI Signature Module";
+			public const string ModuleNamePsisignature = "PSI Signature Module";
 
 			/// <java-name>
 			/// MODULE_NAME_REFLOW
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_REFLOW")]
-			public const string ModuleNameReflow = (string) "Reflow Module";
+			public const string ModuleNameReflow = "Reflow Module";
 
 			/// <java-name>
 			/// MODULE_NAME_REPLY
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_REPLY")]
-			public const string ModuleNameReply = (string) "Reply Module";
+			public const string ModuleNameReply = "Reply Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SCREENLOCK
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SCREENLOCK")]
-			public const string ModuleNameScreenlock = (string) "ScreenLock Module";
+			public const string ModuleNameScreenlock = "ScreenLock Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SEARCH
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SEARCH")]
-			public const string ModuleNameSearch = (string) "Search Module";
+			public const string ModuleNameSearch = "Search Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SELECTION
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SELECTION")]
-			public const string ModuleNameSelection = (string) "TextSelect Module";
+			public const string ModuleNameSelection = "TextSelect Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SELECT_ANNOTATIONS
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SELECT_ANNOTATIONS")]
-			public const string ModuleNameSelectAnnotations = (string) "Select Annotations Module";
+			public const string ModuleNameSelectAnnotations = "Select Annotations Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SQUARE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SQUARE")]
-			public const string ModuleNameSquare = (string) "Rectangle Module";
+			public const string ModuleNameSquare = "Rectangle Module";
 
 			/// <java-name>
 			/// MODULE_NAME_SQUIGGLY
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_SQUIGGLY")]
-			public const string ModuleNameSquiggly = (string) "Squiggly Module";
+			public const string ModuleNameSquiggly = "Squiggly Module";
 
 			/// <java-name>
 			/// MODULE_NAME_STAMP
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_STAMP")]
-			public const string ModuleNameStamp = (string) "Stamp Module";
+			public const string ModuleNameStamp = "Stamp Module";
 
 			/// <java-name>
 			/// MODULE_NAME_STRIKEOUT
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_STRIKEOUT")]
-			public const string ModuleNameStrikeout = (string) "Strikeout Module";
+			public const string ModuleNameStrikeout = "Strikeout Module";
 
 			/// <java-name>
 			/// MODULE_NAME_TEXTBOX
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_TEXTBOX")]
-			public const string ModuleNameTextbox = (string) "Textbox Module";
+			public const string ModuleNameTextbox = "Textbox Module";
 
 			/// <java-name>
 			/// MODULE_NAME_THUMBNAIL
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_THUMBNAIL")]
-			public const string ModuleNameThumbnail = (string) "Thumbnail Module";
+			public const string ModuleNameThumbnail = "Thumbnail Module";
 
 			/// <java-name>
 			/// MODULE_NAME_TYPEWRITER
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_TYPEWRITER")]
-			public const string ModuleNameTypewriter = (string) "Typewriter Module";
+			public const string ModuleNameTypewriter = "Typewriter Module";
 
 			/// <java-name>
 			/// MODULE_NAME_UNDERLINE
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_UNDERLINE")]
-			public const string ModuleNameUnderline = (string) "Underline Module";
+			public const string ModuleNameUnderline = "Underline Module";
 
 			/// <java-name>
 			/// MODULE_NAME_UNDO
 			/// </java-name>
 			[global::Android.Runtime.Register ("MODULE_NAME_UNDO")]
-			public const string ModuleNameUndo = (string) "Undo Redo Module";
+			public const string ModuleNameUndo = "Undo Redo Module";
 		}
 	}
 }

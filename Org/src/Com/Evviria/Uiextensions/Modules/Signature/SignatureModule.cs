@@ -345,7 +345,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_MORE_MENU")]
-			public const string ModuleMoreMenu = (string) "More Menu Module";
+			public const string ModuleMoreMenu = "More Menu Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_ACCOUNT</b></para>
@@ -357,7 +357,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_ACCOUNT")]
-			public const string ModuleNameAccount = (string) "Default Account Module";
+			public const string ModuleNameAccount = "Default Account Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_ANNOTPANEL</b></para>
@@ -369,7 +369,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_ANNOTPANEL")]
-			public const string ModuleNameAnnotpanel = (string) "Annotations Module";
+			public const string ModuleNameAnnotpanel = "Annotations Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_BOOKMARK</b></para>
@@ -381,7 +381,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_BOOKMARK")]
-			public const string ModuleNameBookmark = (string) "Bookmark Module";
+			public const string ModuleNameBookmark = "Bookmark Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_BRIGHTNESS</b></para>
@@ -393,7 +393,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_BRIGHTNESS")]
-			public const string ModuleNameBrightness = (string) "Brightness Module";
+			public const string ModuleNameBrightness = "Brightness Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_CALLOUT</b></para>
@@ -405,7 +405,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_CALLOUT")]
-			public const string ModuleNameCallout = (string) "Callout Module";
+			public const string ModuleNameCallout = "Callout Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_CARET</b></para>
@@ -417,7 +417,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_CARET")]
-			public const string ModuleNameCaret = (string) "Caret Module";
+			public const string ModuleNameCaret = "Caret Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_CIRCLE</b></para>
@@ -429,7 +429,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_CIRCLE")]
-			public const string ModuleNameCircle = (string) "Circle Module";
+			public const string ModuleNameCircle = "Circle Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_CROP</b></para>
@@ -441,7 +441,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_CROP")]
-			public const string ModuleNameCrop = (string) "Crop Module";
+			public const string ModuleNameCrop = "Crop Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_DEFAULT</b></para>
@@ -453,7 +453,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_DEFAULT")]
-			public const string ModuleNameDefault = (string) "Default";
+			public const string ModuleNameDefault = "Default";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_DIGITALSIGNATURE</b></para>
@@ -465,7 +465,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_DIGITALSIGNATURE")]
-			public const string ModuleNameDigitalsignature = (string) "Digital Signature Module";
+			public const string ModuleNameDigitalsignature = "Digital Signature Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_DOCINFO</b></para>
@@ -477,7 +477,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_DOCINFO")]
-			public const string ModuleNameDocinfo = (string) "DocumentInfo Module";
+			public const string ModuleNameDocinfo = "DocumentInfo Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_DYNAMICXFA</b></para>
@@ -489,7 +489,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_DYNAMICXFA")]
-			public const string ModuleNameDynamicxfa = (string) "Dynamic XFA Module";
+			public const string ModuleNameDynamicxfa = "Dynamic XFA Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_ERASER</b></para>
@@ -501,7 +501,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_ERASER")]
-			public const string ModuleNameEraser = (string) "Eraser Module";
+			public const string ModuleNameEraser = "Eraser Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_FILEATTACHMENT</b></para>
@@ -513,7 +513,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_FILEATTACHMENT")]
-			public const string ModuleNameFileattachment = (string) "FileAttachment Module";
+			public const string ModuleNameFileattachment = "FileAttachment Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_FILE_PANEL</b></para>
@@ -525,7 +525,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_FILE_PANEL")]
-			public const string ModuleNameFilePanel = (string) "FileAttachment List Module";
+			public const string ModuleNameFilePanel = "FileAttachment List Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_FORMFILLER</b></para>
@@ -537,7 +537,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_FORMFILLER")]
-			public const string ModuleNameFormfiller = (string) "FormFiller Module";
+			public const string ModuleNameFormfiller = "FormFiller Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_FORM_NAVIGATION</b></para>
@@ -549,7 +549,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_FORM_NAVIGATION")]
-			public const string ModuleNameFormNavigation = (string) "Navigation Module";
+			public const string ModuleNameFormNavigation = "Navigation Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_HIGHLIGHT</b></para>
@@ -561,7 +561,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_HIGHLIGHT")]
-			public const string ModuleNameHighlight = (string) "Highlight Module";
+			public const string ModuleNameHighlight = "Highlight Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_IMAGE</b></para>
@@ -573,7 +573,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_IMAGE")]
-			public const string ModuleNameImage = (string) "PDFImage Module";
+			public const string ModuleNameImage = "PDFImage Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_INK</b></para>
@@ -585,7 +585,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_INK")]
-			public const string ModuleNameInk = (string) "Ink Module";
+			public const string ModuleNameInk = "Ink Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_LINE</b></para>
@@ -597,7 +597,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_LINE")]
-			public const string ModuleNameLine = (string) "Line Module";
+			public const string ModuleNameLine = "Line Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_LINK</b></para>
@@ -609,7 +609,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_LINK")]
-			public const string ModuleNameLink = (string) "Link Module";
+			public const string ModuleNameLink = "Link Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_LOCAL</b></para>
@@ -621,7 +621,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_LOCAL")]
-			public const string ModuleNameLocal = (string) "Local Module";
+			public const string ModuleNameLocal = "Local Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_MEDIA</b></para>
@@ -633,7 +633,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_MEDIA")]
-			public const string ModuleNameMedia = (string) "Multimedia Module";
+			public const string ModuleNameMedia = "Multimedia Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_NOTE</b></para>
@@ -645,7 +645,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_NOTE")]
-			public const string ModuleNameNote = (string) "Note Module";
+			public const string ModuleNameNote = "Note Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_OUTLINE</b></para>
@@ -657,7 +657,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_OUTLINE")]
-			public const string ModuleNameOutline = (string) "Outline Module";
+			public const string ModuleNameOutline = "Outline Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_PAGENAV</b></para>
@@ -669,7 +669,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_PAGENAV")]
-			public const string ModuleNamePagenav = (string) "Page Navigation Module";
+			public const string ModuleNamePagenav = "Page Navigation Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_PANZOOM</b></para>
@@ -681,7 +681,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_PANZOOM")]
-			public const string ModuleNamePanzoom = (string) "Pan Zoom Module";
+			public const string ModuleNamePanzoom = "Pan Zoom Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_PASSWORD</b></para>
@@ -693,7 +693,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_PASSWORD")]
-			public const string ModuleNamePassword = (string) "Password Module";
+			public const string ModuleNamePassword = "Password Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_POLYGON</b></para>
@@ -705,7 +705,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_POLYGON")]
-			public const string ModuleNamePolygon = (string) "Polygon Module";
+			public const string ModuleNamePolygon = "Polygon Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_POLYLINE</b></para>
@@ -717,7 +717,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_POLYLINE")]
-			public const string ModuleNamePolyline = (string) "PolyLine Module";
+			public const string ModuleNamePolyline = "PolyLine Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_PRINT</b></para>
@@ -729,7 +729,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_PRINT")]
-			public const string ModuleNamePrint = (string) "Print Module";
+			public const string ModuleNamePrint = "Print Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_PSISIGNATURE</b></para>
@@ -741,7 +741,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_PSISIGNATURE")]
-			public const string ModuleNamePsisignature = (string) "PSI Signature Module";
+			public const string ModuleNamePsisignature = "PSI Signature Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_REFLOW</b></para>
@@ -753,7 +753,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_REFLOW")]
-			public const string ModuleNameReflow = (string) "Reflow Module";
+			public const string ModuleNameReflow = "Reflow Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_REPLY</b></para>
@@ -765,7 +765,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_REPLY")]
-			public const string ModuleNameReply = (string) "Reply Module";
+			public const string ModuleNameReply = "Reply Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SCREENLOCK</b></para>
@@ -777,7 +777,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SCREENLOCK")]
-			public const string ModuleNameScreenlock = (string) "ScreenLock Module";
+			public const string ModuleNameScreenlock = "ScreenLock Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SEARCH</b></para>
@@ -789,7 +789,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SEARCH")]
-			public const string ModuleNameSearch = (string) "Search Module";
+			public const string ModuleNameSearch = "Search Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SELECTION</b></para>
@@ -801,7 +801,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SELECTION")]
-			public const string ModuleNameSelection = (string) "TextSelect Module";
+			public const string ModuleNameSelection = "TextSelect Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SELECT_ANNOTATIONS</b></para>
@@ -813,7 +813,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SELECT_ANNOTATIONS")]
-			public const string ModuleNameSelectAnnotations = (string) "Select Annotations Module";
+			public const string ModuleNameSelectAnnotations = "Select Annotations Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SQUARE</b></para>
@@ -825,7 +825,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SQUARE")]
-			public const string ModuleNameSquare = (string) "Rectangle Module";
+			public const string ModuleNameSquare = "Rectangle Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_SQUIGGLY</b></para>
@@ -837,7 +837,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_SQUIGGLY")]
-			public const string ModuleNameSquiggly = (string) "Squiggly Module";
+			public const string ModuleNameSquiggly = "Squiggly Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_STAMP</b></para>
@@ -849,7 +849,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_STAMP")]
-			public const string ModuleNameStamp = (string) "Stamp Module";
+			public const string ModuleNameStamp = "Stamp Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_STRIKEOUT</b></para>
@@ -861,7 +861,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_STRIKEOUT")]
-			public const string ModuleNameStrikeout = (string) "Strikeout Module";
+			public const string ModuleNameStrikeout = "Strikeout Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_TEXTBOX</b></para>
@@ -873,7 +873,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_TEXTBOX")]
-			public const string ModuleNameTextbox = (string) "Textbox Module";
+			public const string ModuleNameTextbox = "Textbox Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_THUMBNAIL</b></para>
@@ -885,7 +885,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_THUMBNAIL")]
-			public const string ModuleNameThumbnail = (string) "Thumbnail Module";
+			public const string ModuleNameThumbnail = "Thumbnail Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_TYPEWRITER</b></para>
@@ -897,7 +897,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_TYPEWRITER")]
-			public const string ModuleNameTypewriter = (string) "Typewriter Module";
+			public const string ModuleNameTypewriter = "Typewriter Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_UNDERLINE</b></para>
@@ -909,7 +909,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_UNDERLINE")]
-			public const string ModuleNameUnderline = (string) "Underline Module";
+			public const string ModuleNameUnderline = "Underline Module";
 
 			/// <summary>
 			///  <para><b>MODULE_NAME_UNDO</b></para>
@@ -921,7 +921,7 @@ namespace Com.Evviria.Uiextensions.Modules.Signature {
 			/// </summary>
 			/// <scope>Constant</scope>
 			[Register ("MODULE_NAME_UNDO")]
-			public const string ModuleNameUndo = (string) "Undo Redo Module";
+			public const string ModuleNameUndo = "Undo Redo Module";
 		}
 	}
 }

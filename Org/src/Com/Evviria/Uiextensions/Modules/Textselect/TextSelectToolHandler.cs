@@ -531,123 +531,123 @@ namespace Com.Evviria.Uiextensions.Modules.Textselect {
 		public static class InterfaceConsts {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_ARROW']"
 			[Register ("TH_TYPE_ARROW")]
-			public const string ThTypeArrow = (string) "Arrow Tool";
+			public const string ThTypeArrow = "Arrow Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_BLANKSELECT']"
 			[Register ("TH_TYPE_BLANKSELECT")]
-			public const string ThTypeBlankselect = (string) "BlankSelect Tool";
+			public const string ThTypeBlankselect = "BlankSelect Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_CALLOUT']"
 			[Register ("TH_TYPE_CALLOUT")]
-			public const string ThTypeCallout = (string) "Callout Tool";
+			public const string ThTypeCallout = "Callout Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_CIRCLE']"
 			[Register ("TH_TYPE_CIRCLE")]
-			public const string ThTypeCircle = (string) "Circle Tool";
+			public const string ThTypeCircle = "Circle Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_DISTANCE']"
 			[Register ("TH_TYPE_DISTANCE")]
-			public const string ThTypeDistance = (string) "Distance Tool";
+			public const string ThTypeDistance = "Distance Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_ERASER']"
 			[Register ("TH_TYPE_ERASER")]
-			public const string ThTypeEraser = (string) "Eraser Tool";
+			public const string ThTypeEraser = "Eraser Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_FILEATTACHMENT']"
 			[Register ("TH_TYPE_FILEATTACHMENT")]
-			public const string ThTypeFileattachment = (string) "FileAttachment Tool";
+			public const string ThTypeFileattachment = "FileAttachment Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_FORMFILLER']"
 			[Register ("TH_TYPE_FORMFILLER")]
-			public const string ThTypeFormfiller = (string) "FormFiller Tool";
+			public const string ThTypeFormfiller = "FormFiller Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_HIGHLIGHT']"
 			[Register ("TH_TYPE_HIGHLIGHT")]
-			public const string ThTypeHighlight = (string) "Highlight Tool";
+			public const string ThTypeHighlight = "Highlight Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_INK']"
 			[Register ("TH_TYPE_INK")]
-			public const string ThTypeInk = (string) "Ink Tool";
+			public const string ThTypeInk = "Ink Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_LINE']"
 			[Register ("TH_TYPE_LINE")]
-			public const string ThTypeLine = (string) "Line Tool";
+			public const string ThTypeLine = "Line Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_NOTE']"
 			[Register ("TH_TYPE_NOTE")]
-			public const string ThTypeNote = (string) "Note Tool";
+			public const string ThTypeNote = "Note Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_PDFIMAGE']"
 			[Register ("TH_TYPE_PDFIMAGE")]
-			public const string ThTypePdfimage = (string) "PDFImage Tool";
+			public const string ThTypePdfimage = "PDFImage Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_POLYGON']"
 			[Register ("TH_TYPE_POLYGON")]
-			public const string ThTypePolygon = (string) "polygon Tool";
+			public const string ThTypePolygon = "polygon Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_POLYGONCLOUD']"
 			[Register ("TH_TYPE_POLYGONCLOUD")]
-			public const string ThTypePolygoncloud = (string) "polygon cloud Tool";
+			public const string ThTypePolygoncloud = "polygon cloud Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_POLYLINE']"
 			[Register ("TH_TYPE_POLYLINE")]
-			public const string ThTypePolyline = (string) "polyline Tool";
+			public const string ThTypePolyline = "polyline Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_REPLACE']"
 			[Register ("TH_TYPE_REPLACE")]
-			public const string ThTypeReplace = (string) "Replace Tool";
+			public const string ThTypeReplace = "Replace Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SCREEN_AUDIO']"
 			[Register ("TH_TYPE_SCREEN_AUDIO")]
-			public const string ThTypeScreenAudio = (string) "Audio Tool";
+			public const string ThTypeScreenAudio = "Audio Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SCREEN_VIDEO']"
 			[Register ("TH_TYPE_SCREEN_VIDEO")]
-			public const string ThTypeScreenVideo = (string) "Video Tool";
+			public const string ThTypeScreenVideo = "Video Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SELECT_ANNOTATIONS']"
 			[Register ("TH_TYPE_SELECT_ANNOTATIONS")]
-			public const string ThTypeSelectAnnotations = (string) "Select Annotations Tool";
+			public const string ThTypeSelectAnnotations = "Select Annotations Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SIGNATURE']"
 			[Register ("TH_TYPE_SIGNATURE")]
-			public const string ThTypeSignature = (string) "Signature Tool";
+			public const string ThTypeSignature = "Signature Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SQUARE']"
 			[Register ("TH_TYPE_SQUARE")]
-			public const string ThTypeSquare = (string) "Square Tool";
+			public const string ThTypeSquare = "Square Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_SQUIGGLY']"
 			[Register ("TH_TYPE_SQUIGGLY")]
-			public const string ThTypeSquiggly = (string) "Squiggly Tool";
+			public const string ThTypeSquiggly = "Squiggly Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_STAMP']"
 			[Register ("TH_TYPE_STAMP")]
-			public const string ThTypeStamp = (string) "Stamp Tool";
+			public const string ThTypeStamp = "Stamp Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_STRIKEOUT']"
 			[Register ("TH_TYPE_STRIKEOUT")]
-			public const string ThTypeStrikeout = (string) "Strikeout Tool";
+			public const string ThTypeStrikeout = "Strikeout Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_TEXTBOX']"
 			[Register ("TH_TYPE_TEXTBOX")]
-			public const string ThTypeTextbox = (string) "Textbox Tool";
+			public const string ThTypeTextbox = "Textbox Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_TEXTSELECT']"
 			[Register ("TH_TYPE_TEXTSELECT")]
-			public const string ThTypeTextselect = (string) "TextSelect Tool";
+			public const string ThTypeTextselect = "TextSelect Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_TYPEWRITER']"
 			[Register ("TH_TYPE_TYPEWRITER")]
-			public const string ThTypeTypewriter = (string) "Typewriter Tool";
+			public const string ThTypeTypewriter = "Typewriter Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPE_UNDERLINE']"
 			[Register ("TH_TYPE_UNDERLINE")]
-			public const string ThTypeUnderline = (string) "Underline Tool";
+			public const string ThTypeUnderline = "Underline Tool";
 
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.modules.textselect']/class[@name='TextSelectToolHandler']/field[@name='TH_TYPR_INSERTTEXT']"
 			[Register ("TH_TYPR_INSERTTEXT")]
-			public const string ThTyprInserttext = (string) "InsetText Tool";
+			public const string ThTyprInserttext = "InsetText Tool";
 		}
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/uiextensions/modules/textselect/TextSelectToolHandler", typeof (TextSelectToolHandler));
