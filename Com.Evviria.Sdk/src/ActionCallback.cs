@@ -6,76 +6,76 @@ namespace Com.Evviria.Sdk {
 	[global::Android.Runtime.RegisterAttribute ("com/evviria/sdk/ActionCallback", DoNotGenerateAcw=true)]
 	public class ActionCallback : global::Java.Lang.Object {
 		[global::Android.Runtime.RegisterAttribute ("e_AppInfoTypeAppVersion")]
-		public const int EAppInfoTypeAppVersion = (int) 4;
+		public const int EAppInfoTypeAppVersion = 4;
 
 		[global::Android.Runtime.RegisterAttribute ("e_AppInfoTypeFormsVersion")]
-		public const int EAppInfoTypeFormsVersion = (int) 0;
+		public const int EAppInfoTypeFormsVersion = 0;
 
 		[global::Android.Runtime.RegisterAttribute ("e_AppInfoTypeViewerType")]
-		public const int EAppInfoTypeViewerType = (int) 1;
+		public const int EAppInfoTypeViewerType = 1;
 
 		[global::Android.Runtime.RegisterAttribute ("e_AppInfoTypeViewerVariation")]
-		public const int EAppInfoTypeViewerVariation = (int) 2;
+		public const int EAppInfoTypeViewerVariation = 2;
 
 		[global::Android.Runtime.RegisterAttribute ("e_AppInfoTypeViewerVersion")]
-		public const int EAppInfoTypeViewerVersion = (int) 3;
+		public const int EAppInfoTypeViewerVersion = 3;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageCHS")]
-		public const int ELanguageCHS = (int) 1;
+		public const int ELanguageCHS = 1;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageCHT")]
-		public const int ELanguageCHT = (int) 2;
+		public const int ELanguageCHT = 2;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageDAN")]
-		public const int ELanguageDAN = (int) 3;
+		public const int ELanguageDAN = 3;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageDEU")]
-		public const int ELanguageDEU = (int) 4;
+		public const int ELanguageDEU = 4;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageENU")]
-		public const int ELanguageENU = (int) 5;
+		public const int ELanguageENU = 5;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageESP")]
-		public const int ELanguageESP = (int) 6;
+		public const int ELanguageESP = 6;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageFRA")]
-		public const int ELanguageFRA = (int) 7;
+		public const int ELanguageFRA = 7;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageITA")]
-		public const int ELanguageITA = (int) 8;
+		public const int ELanguageITA = 8;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageJPN")]
-		public const int ELanguageJPN = (int) 10;
+		public const int ELanguageJPN = 10;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageKOR")]
-		public const int ELanguageKOR = (int) 9;
+		public const int ELanguageKOR = 9;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageNLD")]
-		public const int ELanguageNLD = (int) 11;
+		public const int ELanguageNLD = 11;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageNOR")]
-		public const int ELanguageNOR = (int) 12;
+		public const int ELanguageNOR = 12;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguagePTB")]
-		public const int ELanguagePTB = (int) 13;
+		public const int ELanguagePTB = 13;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageSUO")]
-		public const int ELanguageSUO = (int) 14;
+		public const int ELanguageSUO = 14;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageSVE")]
-		public const int ELanguageSVE = (int) 15;
+		public const int ELanguageSVE = 15;
 
 		[global::Android.Runtime.RegisterAttribute ("e_LanguageUnknown")]
-		public const int ELanguageUnknown = (int) 0;
+		public const int ELanguageUnknown = 0;
 
 		[global::Android.Runtime.RegisterAttribute ("e_MailTypeDoc")]
-		public const int EMailTypeDoc = (int) 0;
+		public const int EMailTypeDoc = 0;
 
 		[global::Android.Runtime.RegisterAttribute ("e_MailTypeForm")]
-		public const int EMailTypeForm = (int) 1;
+		public const int EMailTypeForm = 1;
 
 		[global::Android.Runtime.RegisterAttribute ("e_MailTypeMsg")]
-		public const int EMailTypeMsg = (int) 2;
+		public const int EMailTypeMsg = 2;
 		static Delegate cb_getIdentityProperties;
 		static Delegate cb_getLanguage;
 		static Delegate cb_getOpenedDocCount;

@@ -26,13 +26,13 @@ namespace Com.Evviria.Sdk.Addon {
 		/// old number until they are rebuilt.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("e_EncryptTypeAES")]
-		public const int EEncryptTypeAES = (int) 1;
+		public const int EEncryptTypeAES = 1;
 		/// <summary>
 		/// Same rule as the constant above: the literal is inlined into callers, so it must match
 		/// the Java field e_EncryptTypeSM4CBC exactly.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("e_EncryptTypeSM4CBC")]
-		public const int EEncryptTypeSM4CBC = (int) 2;
+		public const int EEncryptTypeSM4CBC = 2;
 
 		/// <summary>
 		/// This single static table serves every instance and static member. It resolves the Java

@@ -9,40 +9,40 @@ namespace Com.Evviria.Sdk.Common {
 	[global::Android.Runtime.Register ("com/evviria/sdk/common/Barcode", DoNotGenerateAcw=true)]
 	public class Barcode : global::Com.Evviria.Sdk.Common.Base {
 		[global::Android.Runtime.Register ("e_FormatCode128")]
-		public const int EFormatCode128 = (int) 1;
+		public const int EFormatCode128 = 1;
 
 		[global::Android.Runtime.Register ("e_FormatCode39")]
-		public const int EFormatCode39 = (int) 0;
+		public const int EFormatCode39 = 0;
 
 		[global::Android.Runtime.Register ("e_FormatEAN13")]
-		public const int EFormatEAN13 = (int) 4;
+		public const int EFormatEAN13 = 4;
 
 		[global::Android.Runtime.Register ("e_FormatEAN8")]
-		public const int EFormatEAN8 = (int) 2;
+		public const int EFormatEAN8 = 2;
 
 		[global::Android.Runtime.Register ("e_FormatITF")]
-		public const int EFormatITF = (int) 5;
+		public const int EFormatITF = 5;
 
 		[global::Android.Runtime.Register ("e_FormatPDF417")]
-		public const int EFormatPDF417 = (int) 6;
+		public const int EFormatPDF417 = 6;
 
 		[global::Android.Runtime.Register ("e_FormatQRCode")]
-		public const int EFormatQRCode = (int) 7;
+		public const int EFormatQRCode = 7;
 
 		[global::Android.Runtime.Register ("e_FormatUPCA")]
-		public const int EFormatUPCA = (int) 3;
+		public const int EFormatUPCA = 3;
 
 		[global::Android.Runtime.Register ("e_QRCorrectionLevelHigh")]
-		public const int EQRCorrectionLevelHigh = (int) 3;
+		public const int EQRCorrectionLevelHigh = 3;
 
 		[global::Android.Runtime.Register ("e_QRCorrectionLevelLow")]
-		public const int EQRCorrectionLevelLow = (int) 0;
+		public const int EQRCorrectionLevelLow = 0;
 
 		[global::Android.Runtime.Register ("e_QRCorrectionLevelMedium")]
-		public const int EQRCorrectionLevelMedium = (int) 1;
+		public const int EQRCorrectionLevelMedium = 1;
 
 		[global::Android.Runtime.Register ("e_QRCorrectionLevelQuater")]
-		public const int EQRCorrectionLevelQuater = (int) 2;
+		public const int EQRCorrectionLevelQuater = 2;
 		internal static new IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -8,19 +8,19 @@ namespace Com.Evviria.Sdk.Common {
 	public class Path : global::Com.Evviria.Sdk.Common.Base {
 		
 		[global::Android.Runtime.Register ("e_TypeBezierTo")]
-		public const int ETypeBezierTo = (int) 4;
+		public const int ETypeBezierTo = 4;
 		
 		[global::Android.Runtime.Register ("e_TypeBezierToCloseFigure")]
-		public const int ETypeBezierToCloseFigure = (int) 5;
+		public const int ETypeBezierToCloseFigure = 5;
 		
 		[global::Android.Runtime.Register ("e_TypeLineTo")]
-		public const int ETypeLineTo = (int) 2;
+		public const int ETypeLineTo = 2;
 		
 		[global::Android.Runtime.Register ("e_TypeLineToCloseFigure")]
-		public const int ETypeLineToCloseFigure = (int) 3;
+		public const int ETypeLineToCloseFigure = 3;
 		
 		[global::Android.Runtime.Register ("e_TypeMoveTo")]
-		public const int ETypeMoveTo = (int) 1;
+		public const int ETypeMoveTo = 1;
 		
 
 		internal static new IntPtr class_ref {

@@ -20,19 +20,19 @@ namespace Com.Evviria.Sdk.Common {
 	public class Renderer : global::Com.Evviria.Sdk.Common.Base {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.common']/class[@name='Renderer']/field[@name='e_ColorModeMapping']"
 		[Register ("e_ColorModeMapping")]
-		public const int EColorModeMapping = (int) 2;
+		public const int EColorModeMapping = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.common']/class[@name='Renderer']/field[@name='e_ColorModeNormal']"
 		[Register ("e_ColorModeNormal")]
-		public const int EColorModeNormal = (int) 0;
+		public const int EColorModeNormal = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.common']/class[@name='Renderer']/field[@name='e_RenderAnnot']"
 		[Register ("e_RenderAnnot")]
-		public const int ERenderAnnot = (int) 2;
+		public const int ERenderAnnot = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.common']/class[@name='Renderer']/field[@name='e_RenderPage']"
 		[Register ("e_RenderPage")]
-		public const int ERenderPage = (int) 1;
+		public const int ERenderPage = 1;
 
 		/// <summary>
 		/// Shared by every instance and subclass. It ties this type to its Java class and caches

@@ -8,35 +8,35 @@ namespace Com.Evviria.Sdk.Pdf {
 	public class AssociatedFiles : global::Com.Evviria.Sdk.Common.Base {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipAlternative']"
 		[Register ("e_RelationshipAlternative")]
-		public const int ERelationshipAlternative = (int) 3;
+		public const int ERelationshipAlternative = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipData']"
 		[Register ("e_RelationshipData")]
-		public const int ERelationshipData = (int) 2;
+		public const int ERelationshipData = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipEncryptedPayload']"
 		[Register ("e_RelationshipEncryptedPayload")]
-		public const int ERelationshipEncryptedPayload = (int) 5;
+		public const int ERelationshipEncryptedPayload = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipFormData']"
 		[Register ("e_RelationshipFormData")]
-		public const int ERelationshipFormData = (int) 6;
+		public const int ERelationshipFormData = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipSchema']"
 		[Register ("e_RelationshipSchema")]
-		public const int ERelationshipSchema = (int) 7;
+		public const int ERelationshipSchema = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipSource']"
 		[Register ("e_RelationshipSource")]
-		public const int ERelationshipSource = (int) 1;
+		public const int ERelationshipSource = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipSupplement']"
 		[Register ("e_RelationshipSupplement")]
-		public const int ERelationshipSupplement = (int) 4;
+		public const int ERelationshipSupplement = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='AssociatedFiles']/field[@name='e_RelationshipUnspecified']"
 		[Register ("e_RelationshipUnspecified")]
-		public const int ERelationshipUnspecified = (int) 0;
+		public const int ERelationshipUnspecified = 0;
 
 		internal static new readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/pdf/AssociatedFiles", typeof (AssociatedFiles));
 

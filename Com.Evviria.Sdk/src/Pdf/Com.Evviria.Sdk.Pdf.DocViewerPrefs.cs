@@ -93,42 +93,42 @@ namespace Com.Evviria.Sdk.Pdf {
 		/// e_ HideToolbar
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_HideToolbar")]
-		public const int EHideToolbar = (int) 0;
+		public const int EHideToolbar = 0;
 		/// <java-name>
 		/// e_ HideMenubar
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_HideMenubar")]
-		public const int EHideMenubar = (int) 1;
+		public const int EHideMenubar = 1;
 		/// <java-name>
 		/// e_ HideWindowUI
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_HideWindowUI")]
-		public const int EHideWindowUI = (int) 2;
+		public const int EHideWindowUI = 2;
 		/// <java-name>
 		/// e_ FitWindow
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_FitWindow")]
-		public const int EFitWindow = (int) 3;
+		public const int EFitWindow = 3;
 		/// <java-name>
 		/// e_ CenterWindow
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_CenterWindow")]
-		public const int ECenterWindow = (int) 4;
+		public const int ECenterWindow = 4;
 		/// <java-name>
 		/// e_ DisplayDocTitle
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_DisplayDocTitle")]
-		public const int EDisplayDocTitle = (int) 5;
+		public const int EDisplayDocTitle = 5;
 		/// <java-name>
 		/// e_ PrintScaleNone
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_PrintScaleNone")]
-		public const int EPrintScaleNone = (int) 0;
+		public const int EPrintScaleNone = 0;
 		/// <java-name>
 		/// e_ PrintScaleAppDefault
 		/// </java-name>
 		[global::Android.Runtime.Register ("e_PrintScaleAppDefault")]
-		public const int EPrintScaleAppDefault = (int) 1;
+		public const int EPrintScaleAppDefault = 1;
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='DocViewerPrefs']/constructor[@name='DocViewerPrefs' and count(parameter)=1 and parameter[1][@type='com.evviria.sdk.pdf.DocViewerPrefs']]"
 		[global::Android.Runtime.Register (".ctor", "(Lcom/evviria/sdk/pdf/DocViewerPrefs;)V", "")]

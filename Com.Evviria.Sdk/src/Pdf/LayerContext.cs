@@ -277,23 +277,23 @@ namespace Com.Evviria.Sdk.Pdf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/field[@name='e_UsageDesign']"
 		[global::Android.Runtime.RegisterAttribute ("e_UsageDesign")]
-		public const int EUsageDesign = (int) 1;
+		public const int EUsageDesign = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/field[@name='e_UsageExport']"
 		[global::Android.Runtime.RegisterAttribute ("e_UsageExport")]
-		public const int EUsageExport = (int) 3;
+		public const int EUsageExport = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/field[@name='e_UsagePrint']"
 		[global::Android.Runtime.RegisterAttribute ("e_UsagePrint")]
-		public const int EUsagePrint = (int) 2;
+		public const int EUsagePrint = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/field[@name='e_UsageView']"
 		[global::Android.Runtime.RegisterAttribute ("e_UsageView")]
-		public const int EUsageView = (int) 0;
+		public const int EUsageView = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/field[@name='e_UsageZoom']"
 		[global::Android.Runtime.RegisterAttribute ("e_UsageZoom")]
-		public const int EUsageZoom = (int) 4;
+		public const int EUsageZoom = 4;
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerContext']/constructor[@name='LayerContext' and count(parameter)=1 and parameter[1][@type='com.evviria.sdk.pdf.LayerContext']]"
 		[Register (".ctor", "(Lcom/evviria/sdk/pdf/LayerContext;)V", "")]

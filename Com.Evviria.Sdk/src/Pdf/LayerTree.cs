@@ -21,19 +21,19 @@ namespace Com.Evviria.Sdk.Pdf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerTree']/field[@name='e_StateOFF']"
 		[Register ("e_StateOFF")]
-		public const int EStateOFF = (int) 1;
+		public const int EStateOFF = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerTree']/field[@name='e_StateON']"
 		[Register ("e_StateON")]
-		public const int EStateON = (int) 0;
+		public const int EStateON = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerTree']/field[@name='e_StateUnchanged']"
 		[Register ("e_StateUnchanged")]
-		public const int EStateUnchanged = (int) 2;
+		public const int EStateUnchanged = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='LayerTree']/field[@name='e_StateUndefined']"
 		[Register ("e_StateUndefined")]
-		public const int EStateUndefined = (int) 3;
+		public const int EStateUndefined = 3;
 
 		/// <summary>
 		/// Binds the Java class path to this managed type. Every InstanceMethods and StaticMethods

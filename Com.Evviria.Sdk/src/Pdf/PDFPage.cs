@@ -20,99 +20,99 @@ namespace Com.Evviria.Sdk.Pdf {
 	public unsafe class PDFPage : global::Com.Evviria.Sdk.Pdf.GraphicsObjects {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_ArtBox']"
 		[Register ("e_ArtBox")]
-		public const int EArtBox = (int) 3;
+		public const int EArtBox = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_BleedBox']"
 		[Register ("e_BleedBox")]
-		public const int EBleedBox = (int) 4;
+		public const int EBleedBox = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_CalcContentsBox']"
 		[Register ("e_CalcContentsBox")]
-		public const int ECalcContentsBox = (int) 0;
+		public const int ECalcContentsBox = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_CalcDetection']"
 		[Register ("e_CalcDetection")]
-		public const int ECalcDetection = (int) 1;
+		public const int ECalcDetection = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_CropBox']"
 		[Register ("e_CropBox")]
-		public const int ECropBox = (int) 1;
+		public const int ECropBox = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_FlattenAll']"
 		[Register ("e_FlattenAll")]
-		public const int EFlattenAll = (int) 0;
+		public const int EFlattenAll = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_FlattenNoAnnot']"
 		[Register ("e_FlattenNoAnnot")]
-		public const int EFlattenNoAnnot = (int) 1;
+		public const int EFlattenNoAnnot = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_FlattenNoFormControl']"
 		[Register ("e_FlattenNoFormControl")]
-		public const int EFlattenNoFormControl = (int) 2;
+		public const int EFlattenNoFormControl = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_MediaBox']"
 		[Register ("e_MediaBox")]
-		public const int EMediaBox = (int) 0;
+		public const int EMediaBox = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_ParsePageNormal']"
 		[Register ("e_ParsePageNormal")]
-		public const int EParsePageNormal = (int) 0;
+		public const int EParsePageNormal = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_ParsePageTextOnly']"
 		[Register ("e_ParsePageTextOnly")]
-		public const int EParsePageTextOnly = (int) 1;
+		public const int EParsePageTextOnly = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeA2']"
 		[Register ("e_SizeA2")]
-		public const int ESizeA2 = (int) 3;
+		public const int ESizeA2 = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeA3']"
 		[Register ("e_SizeA3")]
-		public const int ESizeA3 = (int) 4;
+		public const int ESizeA3 = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeA4']"
 		[Register ("e_SizeA4")]
-		public const int ESizeA4 = (int) 5;
+		public const int ESizeA4 = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeA5']"
 		[Register ("e_SizeA5")]
-		public const int ESizeA5 = (int) 6;
+		public const int ESizeA5 = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeA6']"
 		[Register ("e_SizeA6")]
-		public const int ESizeA6 = (int) 7;
+		public const int ESizeA6 = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeB2']"
 		[Register ("e_SizeB2")]
-		public const int ESizeB2 = (int) 8;
+		public const int ESizeB2 = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeB3']"
 		[Register ("e_SizeB3")]
-		public const int ESizeB3 = (int) 9;
+		public const int ESizeB3 = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeB4']"
 		[Register ("e_SizeB4")]
-		public const int ESizeB4 = (int) 10;
+		public const int ESizeB4 = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeB5']"
 		[Register ("e_SizeB5")]
-		public const int ESizeB5 = (int) 11;
+		public const int ESizeB5 = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeB6']"
 		[Register ("e_SizeB6")]
-		public const int ESizeB6 = (int) 12;
+		public const int ESizeB6 = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeLegal']"
 		[Register ("e_SizeLegal")]
-		public const int ESizeLegal = (int) 2;
+		public const int ESizeLegal = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_SizeLetter']"
 		[Register ("e_SizeLetter")]
-		public const int ESizeLetter = (int) 1;
+		public const int ESizeLetter = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PDFPage']/field[@name='e_TrimBox']"
 		[Register ("e_TrimBox")]
-		public const int ETrimBox = (int) 2;
+		public const int ETrimBox = 2;
 
 		/// <summary>
 		/// Shared by every member of this type. It is keyed by the JNI class name and resolves each

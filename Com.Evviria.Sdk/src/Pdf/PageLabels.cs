@@ -17,27 +17,27 @@ namespace Com.Evviria.Sdk.Pdf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_DecimalNums']"
 		[Register ("e_DecimalNums")]
-		public const int EDecimalNums = (int) 1;
+		public const int EDecimalNums = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_LowerLetters']"
 		[Register ("e_LowerLetters")]
-		public const int ELowerLetters = (int) 5;
+		public const int ELowerLetters = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_LowerRomanNums']"
 		[Register ("e_LowerRomanNums")]
-		public const int ELowerRomanNums = (int) 3;
+		public const int ELowerRomanNums = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_None']"
 		[Register ("e_None")]
-		public const int ENone = (int) 0;
+		public const int ENone = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_UpperLetters']"
 		[Register ("e_UpperLetters")]
-		public const int EUpperLetters = (int) 4;
+		public const int EUpperLetters = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='PageLabels']/field[@name='e_UpperRomanNums']"
 		[Register ("e_UpperRomanNums")]
-		public const int EUpperRomanNums = (int) 2;
+		public const int EUpperRomanNums = 2;
 
 		/// <summary>
 		/// Shared cache of the Java class reference and the method IDs resolved from the

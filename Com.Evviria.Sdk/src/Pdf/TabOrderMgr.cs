@@ -21,19 +21,19 @@ public class TabOrderMgr : global::Com.Evviria.Sdk.Common.Base {
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TabOrderMgr']/field[@name='e_Column']"
 	[Register ("e_Column")]
-	public const int EColumn = (int) 2;
+	public const int EColumn = 2;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TabOrderMgr']/field[@name='e_None']"
 	[Register ("e_None")]
-	public const int ENone = (int) 0;
+	public const int ENone = 0;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TabOrderMgr']/field[@name='e_Row']"
 	[Register ("e_Row")]
-	public const int ERow = (int) 1;
+	public const int ERow = 1;
 
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TabOrderMgr']/field[@name='e_Structure']"
 	[Register ("e_Structure")]
-	public const int EStructure = (int) 3;
+	public const int EStructure = 3;
 
 	/// <summary>
 	/// Lookup table for this class. It binds to the Java class by its JNI name and resolves the

@@ -19,19 +19,19 @@ namespace Com.Evviria.Sdk.Pdf {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TextSearch']/field[@name='e_SearchConsecutive']"
 		[Register ("e_SearchConsecutive")]
-		public const int ESearchConsecutive = (int) 4;
+		public const int ESearchConsecutive = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TextSearch']/field[@name='e_SearchMatchCase']"
 		[Register ("e_SearchMatchCase")]
-		public const int ESearchMatchCase = (int) 1;
+		public const int ESearchMatchCase = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TextSearch']/field[@name='e_SearchMatchWholeWord']"
 		[Register ("e_SearchMatchWholeWord")]
-		public const int ESearchMatchWholeWord = (int) 2;
+		public const int ESearchMatchWholeWord = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='TextSearch']/field[@name='e_SearchNormal']"
 		[Register ("e_SearchNormal")]
-		public const int ESearchNormal = (int) 0;
+		public const int ESearchNormal = 0;
 
 		/// <summary>
 		/// Shared by every member below. It caches the Java class for this JNI name and resolves

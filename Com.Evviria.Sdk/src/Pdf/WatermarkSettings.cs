@@ -8,19 +8,19 @@ namespace Com.Evviria.Sdk.Pdf
 	[global::Android.Runtime.Register ("com/evviria/sdk/pdf/WatermarkSettings", DoNotGenerateAcw=true)]
 	public class WatermarkSettings : global::Java.Lang.Object {
 		[Register ("e_FlagASAnnot")]
-		public const int EFlagASAnnot = (int) 1;
+		public const int EFlagASAnnot = 1;
 
 		[Register ("e_FlagASPageContents")]
-		public const int EFlagASPageContents = (int) 0;
+		public const int EFlagASPageContents = 0;
 
 		[Register ("e_FlagInvisible")]
-		public const int EFlagInvisible = (int) 8;
+		public const int EFlagInvisible = 8;
 
 		[Register ("e_FlagNoPrint")]
-		public const int EFlagNoPrint = (int) 4;
+		public const int EFlagNoPrint = 4;
 
 		[Register ("e_FlagOnTop")]
-		public const int EFlagOnTop = (int) 2;
+		public const int EFlagOnTop = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf']/class[@name='WatermarkSettings']/field[@name='swigCMemOwn']"
 		[Register ("swigCMemOwn")]

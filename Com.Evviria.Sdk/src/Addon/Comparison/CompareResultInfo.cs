@@ -61,102 +61,102 @@ namespace Com.Evviria.Sdk.Addon.Comparison {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeleteAnnot']"
 		[Register ("e_CompareResultTypeDeleteAnnot")]
 		public 
-		const int ECompareResultTypeDeleteAnnot = (int) 15;
+		const int ECompareResultTypeDeleteAnnot = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeleteImage']"
 		[Register ("e_CompareResultTypeDeleteImage")]
 		public 
-		const int ECompareResultTypeDeleteImage = (int) 6;
+		const int ECompareResultTypeDeleteImage = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeletePath']"
 		[Register ("e_CompareResultTypeDeletePath")]
 		public 
-		const int ECompareResultTypeDeletePath = (int) 9;
+		const int ECompareResultTypeDeletePath = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeleteShading']"
 		[Register ("e_CompareResultTypeDeleteShading")]
 		public 
-		const int ECompareResultTypeDeleteShading = (int) 12;
+		const int ECompareResultTypeDeleteShading = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeleteTable']"
 		[Register ("e_CompareResultTypeDeleteTable")]
 		public 
-		const int ECompareResultTypeDeleteTable = (int) 3;
+		const int ECompareResultTypeDeleteTable = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeDeleteText']"
 		[Register ("e_CompareResultTypeDeleteText")]
 		public 
-		const int ECompareResultTypeDeleteText = (int) 0;
+		const int ECompareResultTypeDeleteText = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertAnnot']"
 		[Register ("e_CompareResultTypeInsertAnnot")]
 		public 
-		const int ECompareResultTypeInsertAnnot = (int) 16;
+		const int ECompareResultTypeInsertAnnot = 16;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertImage']"
 		[Register ("e_CompareResultTypeInsertImage")]
 		public 
-		const int ECompareResultTypeInsertImage = (int) 7;
+		const int ECompareResultTypeInsertImage = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertPath']"
 		[Register ("e_CompareResultTypeInsertPath")]
 		public 
-		const int ECompareResultTypeInsertPath = (int) 10;
+		const int ECompareResultTypeInsertPath = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertShading']"
 		[Register ("e_CompareResultTypeInsertShading")]
 		public 
-		const int ECompareResultTypeInsertShading = (int) 13;
+		const int ECompareResultTypeInsertShading = 13;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertTable']"
 		[Register ("e_CompareResultTypeInsertTable")]
 		public 
-		const int ECompareResultTypeInsertTable = (int) 4;
+		const int ECompareResultTypeInsertTable = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeInsertText']"
 		[Register ("e_CompareResultTypeInsertText")]
 		public 
-		const int ECompareResultTypeInsertText = (int) 1;
+		const int ECompareResultTypeInsertText = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeNone']"
 		[Register ("e_CompareResultTypeNone")]
 		public 
-		const int ECompareResultTypeNone = (int) -1;
+		const int ECompareResultTypeNone = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplaceAnnot']"
 		[Register ("e_CompareResultTypeReplaceAnnot")]
 		public 
-		const int ECompareResultTypeReplaceAnnot = (int) 17;
+		const int ECompareResultTypeReplaceAnnot = 17;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplaceImage']"
 		[Register ("e_CompareResultTypeReplaceImage")]
 		public 
-		const int ECompareResultTypeReplaceImage = (int) 8;
+		const int ECompareResultTypeReplaceImage = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplacePath']"
 		[Register ("e_CompareResultTypeReplacePath")]
 		public 
-		const int ECompareResultTypeReplacePath = (int) 11;
+		const int ECompareResultTypeReplacePath = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplaceShading']"
 		[Register ("e_CompareResultTypeReplaceShading")]
 		public 
-		const int ECompareResultTypeReplaceShading = (int) 14;
+		const int ECompareResultTypeReplaceShading = 14;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplaceTable']"
 		[Register ("e_CompareResultTypeReplaceTable")]
 		public 
-		const int ECompareResultTypeReplaceTable = (int) 5;
+		const int ECompareResultTypeReplaceTable = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeReplaceText']"
 		[Register ("e_CompareResultTypeReplaceText")]
 		public 
-		const int ECompareResultTypeReplaceText = (int) 2;
+		const int ECompareResultTypeReplaceText = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='e_CompareResultTypeTextAttriChange']"
 		[Register ("e_CompareResultTypeTextAttriChange")]
 		public 
-		const int ECompareResultTypeTextAttriChange = (int) 18;
+		const int ECompareResultTypeTextAttriChange = 18;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.addon.comparison']/class[@name='CompareResultInfo']/field[@name='swigCMemOwn']"
 		[Register ("swigCMemOwn")]

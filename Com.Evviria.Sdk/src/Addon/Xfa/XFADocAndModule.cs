@@ -7,31 +7,31 @@ namespace Com.Evviria.Sdk.Addon.Xfa {
 	public class XFADoc : global::Com.Evviria.Sdk.Common.Base {
 
 		[global::Android.Runtime.Register ("e_Dynamic")]
-		public const int EDynamic = (int) 0;
+		public const int EDynamic = 0;
 
 		[global::Android.Runtime.Register ("e_EventTypePostPrint")]
-		public const int EEventTypePostPrint = (int) 1;
+		public const int EEventTypePostPrint = 1;
 
 		[global::Android.Runtime.Register ("e_EventTypePrePrint")]
-		public const int EEventTypePrePrint = (int) 2;
+		public const int EEventTypePrePrint = 2;
 
 		[global::Android.Runtime.Register ("e_EventTypeUnknown")]
-		public const int EEventTypeUnknown = (int) 0;
+		public const int EEventTypeUnknown = 0;
 
 		[global::Android.Runtime.Register ("e_ExportDataTypeStaticXDP")]
-		public const int EExportDataTypeStaticXDP = (int) 1;
+		public const int EExportDataTypeStaticXDP = 1;
 
 		[global::Android.Runtime.Register ("e_ExportDataTypeXDP")]
-		public const int EExportDataTypeXDP = (int) 2;
+		public const int EExportDataTypeXDP = 2;
 
 		[global::Android.Runtime.Register ("e_ExportDataTypeXML")]
-		public const int EExportDataTypeXML = (int) 0;
+		public const int EExportDataTypeXML = 0;
 
 		[global::Android.Runtime.Register ("e_Static")]
-		public const int EStatic = (int) 1;
+		public const int EStatic = 1;
 
 		[global::Android.Runtime.Register ("e_XDP")]
-		public const int EXDP = (int) 2;
+		public const int EXDP = 2;
 		internal static IntPtr class_ref {
 			get {
 				return _members.JniPeerType.PeerReference.Handle;

@@ -6,59 +6,59 @@ namespace Com.Evviria.Sdk.Addon.Xfa {
 	[global::Android.Runtime.Register ("com/evviria/sdk/addon/xfa/XFAWidget", DoNotGenerateAcw=true)]
 	public class XFAWidget : global::Com.Evviria.Sdk.Common.Base {
 		[global::Android.Runtime.Register ("e_HitTestAreaClient")]
-		public const int EHitTestAreaClient = (int) 1;
+		public const int EHitTestAreaClient = 1;
 		[global::Android.Runtime.Register ("e_HitTestAreaHyperLink")]
-		public const int EHitTestAreaHyperLink = (int) 3;
+		public const int EHitTestAreaHyperLink = 3;
 		[global::Android.Runtime.Register ("e_HitTestAreaTitleBar")]
-		public const int EHitTestAreaTitleBar = (int) 2;
+		public const int EHitTestAreaTitleBar = 2;
 		[global::Android.Runtime.Register ("e_HitTestAreaUnknown")]
-		public const int EHitTestAreaUnknown = (int) 0;
+		public const int EHitTestAreaUnknown = 0;
 		[global::Android.Runtime.Register ("e_PresenceHidden")]
-		public const int EPresenceHidden = (int) 2;
+		public const int EPresenceHidden = 2;
 		[global::Android.Runtime.Register ("e_PresenceInactive")]
-		public const int EPresenceInactive = (int) 3;
+		public const int EPresenceInactive = 3;
 		[global::Android.Runtime.Register ("e_PresenceInvisible")]
-		public const int EPresenceInvisible = (int) 4;
+		public const int EPresenceInvisible = 4;
 		[global::Android.Runtime.Register ("e_PresenceUnknown")]
-		public const int EPresenceUnknown = (int) 0;
+		public const int EPresenceUnknown = 0;
 		[global::Android.Runtime.Register ("e_PresenceVisible")]
-		public const int EPresenceVisible = (int) 1;
+		public const int EPresenceVisible = 1;
 		[global::Android.Runtime.Register ("e_WidgetNameTypeCaption")]
-		public const int EWidgetNameTypeCaption = (int) 1;
+		public const int EWidgetNameTypeCaption = 1;
 		[global::Android.Runtime.Register ("e_WidgetNameTypeField")]
-		public const int EWidgetNameTypeField = (int) 0;
+		public const int EWidgetNameTypeField = 0;
 		[global::Android.Runtime.Register ("e_WidgetTypeArc")]
-		public const int EWidgetTypeArc = (int) 3;
+		public const int EWidgetTypeArc = 3;
 		[global::Android.Runtime.Register ("e_WidgetTypeBarcode")]
-		public const int EWidgetTypeBarcode = (int) 0;
+		public const int EWidgetTypeBarcode = 0;
 		[global::Android.Runtime.Register ("e_WidgetTypeCheckButton")]
-		public const int EWidgetTypeCheckButton = (int) 2;
+		public const int EWidgetTypeCheckButton = 2;
 		[global::Android.Runtime.Register ("e_WidgetTypeChoiceList")]
-		public const int EWidgetTypeChoiceList = (int) 7;
+		public const int EWidgetTypeChoiceList = 7;
 		[global::Android.Runtime.Register ("e_WidgetTypeDateTimeEdit")]
-		public const int EWidgetTypeDateTimeEdit = (int) 4;
+		public const int EWidgetTypeDateTimeEdit = 4;
 		[global::Android.Runtime.Register ("e_WidgetTypeExclGroup")]
-		public const int EWidgetTypeExclGroup = (int) 15;
+		public const int EWidgetTypeExclGroup = 15;
 		[global::Android.Runtime.Register ("e_WidgetTypeImageEdit")]
-		public const int EWidgetTypeImageEdit = (int) 8;
+		public const int EWidgetTypeImageEdit = 8;
 		[global::Android.Runtime.Register ("e_WidgetTypeLine")]
-		public const int EWidgetTypeLine = (int) 9;
+		public const int EWidgetTypeLine = 9;
 		[global::Android.Runtime.Register ("e_WidgetTypeNumericEdit")]
-		public const int EWidgetTypeNumericEdit = (int) 5;
+		public const int EWidgetTypeNumericEdit = 5;
 		[global::Android.Runtime.Register ("e_WidgetTypePasswordEdit")]
-		public const int EWidgetTypePasswordEdit = (int) 10;
+		public const int EWidgetTypePasswordEdit = 10;
 		[global::Android.Runtime.Register ("e_WidgetTypePushButton")]
-		public const int EWidgetTypePushButton = (int) 1;
+		public const int EWidgetTypePushButton = 1;
 		[global::Android.Runtime.Register ("e_WidgetTypeRadioButton")]
-		public const int EWidgetTypeRadioButton = (int) 11;
+		public const int EWidgetTypeRadioButton = 11;
 		[global::Android.Runtime.Register ("e_WidgetTypeRectangle")]
-		public const int EWidgetTypeRectangle = (int) 12;
+		public const int EWidgetTypeRectangle = 12;
 		[global::Android.Runtime.Register ("e_WidgetTypeSignature")]
-		public const int EWidgetTypeSignature = (int) 6;
+		public const int EWidgetTypeSignature = 6;
 		[global::Android.Runtime.Register ("e_WidgetTypeTextEdit")]
-		public const int EWidgetTypeTextEdit = (int) 13;
+		public const int EWidgetTypeTextEdit = 13;
 		[global::Android.Runtime.Register ("e_WidgetTypeUnknown")]
-		public const int EWidgetTypeUnknown = (int) 14;
+		public const int EWidgetTypeUnknown = 14;
 		static Delegate cb_getIndex;
 		static Delegate cb_isChecked;
 		static Delegate cb_isEmpty;

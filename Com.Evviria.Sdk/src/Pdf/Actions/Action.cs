@@ -19,91 +19,91 @@ namespace Com.Evviria.Sdk.Pdf.Actions {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_NewWindowFlagFalse']"
 		[Register ("e_NewWindowFlagFalse")]
-		public const int ENewWindowFlagFalse = (int) 0;
+		public const int ENewWindowFlagFalse = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_NewWindowFlagNone']"
 		[Register ("e_NewWindowFlagNone")]
-		public const int ENewWindowFlagNone = (int) 2;
+		public const int ENewWindowFlagNone = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_NewWindowFlagTrue']"
 		[Register ("e_NewWindowFlagTrue")]
-		public const int ENewWindowFlagTrue = (int) 1;
+		public const int ENewWindowFlagTrue = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeGoTo3DView']"
 		[Register ("e_TypeGoTo3DView")]
-		public const int ETypeGoTo3DView = (int) 18;
+		public const int ETypeGoTo3DView = 18;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeGoToE']"
 		[Register ("e_TypeGoToE")]
-		public const int ETypeGoToE = (int) 3;
+		public const int ETypeGoToE = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeGoToR']"
 		[Register ("e_TypeGoToR")]
-		public const int ETypeGoToR = (int) 2;
+		public const int ETypeGoToR = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeGoto']"
 		[Register ("e_TypeGoto")]
-		public const int ETypeGoto = (int) 1;
+		public const int ETypeGoto = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeHide']"
 		[Register ("e_TypeHide")]
-		public const int ETypeHide = (int) 9;
+		public const int ETypeHide = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeImportData']"
 		[Register ("e_TypeImportData")]
-		public const int ETypeImportData = (int) 13;
+		public const int ETypeImportData = 13;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeJavaScript']"
 		[Register ("e_TypeJavaScript")]
-		public const int ETypeJavaScript = (int) 14;
+		public const int ETypeJavaScript = 14;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeLaunch']"
 		[Register ("e_TypeLaunch")]
-		public const int ETypeLaunch = (int) 4;
+		public const int ETypeLaunch = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeMovie']"
 		[Register ("e_TypeMovie")]
-		public const int ETypeMovie = (int) 8;
+		public const int ETypeMovie = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeNamed']"
 		[Register ("e_TypeNamed")]
-		public const int ETypeNamed = (int) 10;
+		public const int ETypeNamed = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeRendition']"
 		[Register ("e_TypeRendition")]
-		public const int ETypeRendition = (int) 16;
+		public const int ETypeRendition = 16;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeResetForm']"
 		[Register ("e_TypeResetForm")]
-		public const int ETypeResetForm = (int) 12;
+		public const int ETypeResetForm = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeSetOCGState']"
 		[Register ("e_TypeSetOCGState")]
-		public const int ETypeSetOCGState = (int) 15;
+		public const int ETypeSetOCGState = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeSound']"
 		[Register ("e_TypeSound")]
-		public const int ETypeSound = (int) 7;
+		public const int ETypeSound = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeSubmitForm']"
 		[Register ("e_TypeSubmitForm")]
-		public const int ETypeSubmitForm = (int) 11;
+		public const int ETypeSubmitForm = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeThread']"
 		[Register ("e_TypeThread")]
-		public const int ETypeThread = (int) 5;
+		public const int ETypeThread = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeTrans']"
 		[Register ("e_TypeTrans")]
-		public const int ETypeTrans = (int) 17;
+		public const int ETypeTrans = 17;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeURI']"
 		[Register ("e_TypeURI")]
-		public const int ETypeURI = (int) 6;
+		public const int ETypeURI = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Action']/field[@name='e_TypeUnknown']"
 		[Register ("e_TypeUnknown")]
-		public const int ETypeUnknown = (int) 0;
+		public const int ETypeUnknown = 0;
 
 		/// <summary>
 		/// Holds the delegate for Java-to-managed getDict calls; it stays null until

@@ -215,87 +215,87 @@ namespace Com.Evviria.Sdk.Pdf.Actions
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotCursorEnter']"
 		[Register ("e_TriggerAnnotCursorEnter")]
-		public const int ETriggerAnnotCursorEnter = (int) 11;
+		public const int ETriggerAnnotCursorEnter = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotCursorExit']"
 		[Register ("e_TriggerAnnotCursorExit")]
-		public const int ETriggerAnnotCursorExit = (int) 12;
+		public const int ETriggerAnnotCursorExit = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotLoseInputFocus']"
 		[Register ("e_TriggerAnnotLoseInputFocus")]
-		public const int ETriggerAnnotLoseInputFocus = (int) 16;
+		public const int ETriggerAnnotLoseInputFocus = 16;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotMouseButtonPressed']"
 		[Register ("e_TriggerAnnotMouseButtonPressed")]
-		public const int ETriggerAnnotMouseButtonPressed = (int) 13;
+		public const int ETriggerAnnotMouseButtonPressed = 13;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotMouseButtonReleased']"
 		[Register ("e_TriggerAnnotMouseButtonReleased")]
-		public const int ETriggerAnnotMouseButtonReleased = (int) 14;
+		public const int ETriggerAnnotMouseButtonReleased = 14;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotPageClosed']"
 		[Register ("e_TriggerAnnotPageClosed")]
-		public const int ETriggerAnnotPageClosed = (int) 18;
+		public const int ETriggerAnnotPageClosed = 18;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotPageInvisible']"
 		[Register ("e_TriggerAnnotPageInvisible")]
-		public const int ETriggerAnnotPageInvisible = (int) 20;
+		public const int ETriggerAnnotPageInvisible = 20;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotPageOpened']"
 		[Register ("e_TriggerAnnotPageOpened")]
-		public const int ETriggerAnnotPageOpened = (int) 17;
+		public const int ETriggerAnnotPageOpened = 17;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotPageVisible']"
 		[Register ("e_TriggerAnnotPageVisible")]
-		public const int ETriggerAnnotPageVisible = (int) 19;
+		public const int ETriggerAnnotPageVisible = 19;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerAnnotReceiveInputFocus']"
 		[Register ("e_TriggerAnnotReceiveInputFocus")]
-		public const int ETriggerAnnotReceiveInputFocus = (int) 15;
+		public const int ETriggerAnnotReceiveInputFocus = 15;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerDocPrinted']"
 		[Register ("e_TriggerDocPrinted")]
-		public const int ETriggerDocPrinted = (int) 6;
+		public const int ETriggerDocPrinted = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerDocSaved']"
 		[Register ("e_TriggerDocSaved")]
-		public const int ETriggerDocSaved = (int) 4;
+		public const int ETriggerDocSaved = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerDocWillClose']"
 		[Register ("e_TriggerDocWillClose")]
-		public const int ETriggerDocWillClose = (int) 2;
+		public const int ETriggerDocWillClose = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerDocWillPrint']"
 		[Register ("e_TriggerDocWillPrint")]
-		public const int ETriggerDocWillPrint = (int) 5;
+		public const int ETriggerDocWillPrint = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerDocWillSave']"
 		[Register ("e_TriggerDocWillSave")]
-		public const int ETriggerDocWillSave = (int) 3;
+		public const int ETriggerDocWillSave = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerFieldKeyStroke']"
 		[Register ("e_TriggerFieldKeyStroke")]
-		public const int ETriggerFieldKeyStroke = (int) 7;
+		public const int ETriggerFieldKeyStroke = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerFieldRecalculateValue']"
 		[Register ("e_TriggerFieldRecalculateValue")]
-		public const int ETriggerFieldRecalculateValue = (int) 10;
+		public const int ETriggerFieldRecalculateValue = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerFieldValueChanged']"
 		[Register ("e_TriggerFieldValueChanged")]
-		public const int ETriggerFieldValueChanged = (int) 9;
+		public const int ETriggerFieldValueChanged = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerFieldWillFormat']"
 		[Register ("e_TriggerFieldWillFormat")]
-		public const int ETriggerFieldWillFormat = (int) 8;
+		public const int ETriggerFieldWillFormat = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerPageClosed']"
 		[Register ("e_TriggerPageClosed")]
-		public const int ETriggerPageClosed = (int) 1;
+		public const int ETriggerPageClosed = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='AdditionalAction']/field[@name='e_TriggerPageOpened']"
 		[Register ("e_TriggerPageOpened")]
-		public const int ETriggerPageOpened = (int) 0;
+		public const int ETriggerPageOpened = 0;
 
 		/// <summary>
 		/// Holds the callback delegate for getDict, created on first request and reused afterwards.

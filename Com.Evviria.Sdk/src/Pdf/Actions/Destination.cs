@@ -22,35 +22,35 @@ namespace Com.Evviria.Sdk.Pdf.Actions {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitBBox']"
 		[Register ("e_ZoomFitBBox")]
-		public const int EZoomFitBBox = (int) (6);
+		public const int EZoomFitBBox = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitBHorz']"
 		[Register ("e_ZoomFitBHorz")]
-		public const int EZoomFitBHorz = (int) (7);
+		public const int EZoomFitBHorz = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitBVert']"
 		[Register ("e_ZoomFitBVert")]
-		public const int EZoomFitBVert = (int) (8);
+		public const int EZoomFitBVert = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitHorz']"
 		[Register ("e_ZoomFitHorz")]
-		public const int EZoomFitHorz = (int) (3);
+		public const int EZoomFitHorz = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitPage']"
 		[Register ("e_ZoomFitPage")]
-		public const int EZoomFitPage = (int) (2);
+		public const int EZoomFitPage = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitRect']"
 		[Register ("e_ZoomFitRect")]
-		public const int EZoomFitRect = (int) (5);
+		public const int EZoomFitRect = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomFitVert']"
 		[Register ("e_ZoomFitVert")]
-		public const int EZoomFitVert = (int) (4);
+		public const int EZoomFitVert = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='Destination']/field[@name='e_ZoomXYZ']"
 		[Register ("e_ZoomXYZ")]
-		public const int EZoomXYZ = (int) (1);
+		public const int EZoomXYZ = 1;
 
 		/// <summary>
 		/// Gives other code in the assembly the JNI class handle kept in _members; it is the same

@@ -450,26 +450,26 @@ namespace Com.Evviria.Sdk.Pdf.Actions {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypeAssociate']"
 		[Register ("e_OpTypeAssociate")]
-		public const int EOpTypeAssociate = (int) 0;
+		public const int EOpTypeAssociate = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypeNone']"
 		[Register ("e_OpTypeNone")]
-		public const int EOpTypeNone = (int) -1;
+		public const int EOpTypeNone = -1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypePause']"
 		[Register ("e_OpTypePause")]
-		public const int EOpTypePause = (int) 2;
+		public const int EOpTypePause = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypePlay']"
 		[Register ("e_OpTypePlay")]
-		public const int EOpTypePlay = (int) 4;
+		public const int EOpTypePlay = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypeResume']"
 		[Register ("e_OpTypeResume")]
-		public const int EOpTypeResume = (int) 3;
+		public const int EOpTypeResume = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.actions']/class[@name='RenditionAction']/field[@name='e_OpTypeStop']"
 		[Register ("e_OpTypeStop")]
-		public const int EOpTypeStop = (int) 1;
+		public const int EOpTypeStop = 1;
 	}
 }

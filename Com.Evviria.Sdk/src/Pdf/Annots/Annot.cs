@@ -31,25 +31,25 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// is given to.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_3D")]
-		public const int E3D = (int) (25);
+		public const int E3D = 25;
 
 		[global::Android.Runtime.Register ("e_AppearanceTypeDown")]
-		public const int EAppearanceTypeDown = (int) (2);
+		public const int EAppearanceTypeDown = 2;
 
 		[global::Android.Runtime.Register ("e_AppearanceTypeNormal")]
-		public const int EAppearanceTypeNormal = (int) (0);
+		public const int EAppearanceTypeNormal = 0;
 
 		[global::Android.Runtime.Register ("e_AppearanceTypeRollover")]
-		public const int EAppearanceTypeRollover = (int) (1);
+		public const int EAppearanceTypeRollover = 1;
 
 		[global::Android.Runtime.Register ("e_Caret")]
-		public const int ECaret = (int) (14);
+		public const int ECaret = 14;
 
 		[global::Android.Runtime.Register ("e_Circle")]
-		public const int ECircle = (int) (6);
+		public const int ECircle = 6;
 
 		[global::Android.Runtime.Register ("e_FileAttachment")]
-		public const int EFileAttachment = (int) (17);
+		public const int EFileAttachment = 17;
 
 		/// <summary>
 		/// The Flag constants are distinct powers of two from 1 to 512, so they combine with
@@ -58,40 +58,40 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// unset.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_FlagHidden")]
-		public const int EFlagHidden = (int) (2);
+		public const int EFlagHidden = 2;
 
 		[global::Android.Runtime.Register ("e_FlagInvisible")]
-		public const int EFlagInvisible = (int) (1);
+		public const int EFlagInvisible = 1;
 
 		[global::Android.Runtime.Register ("e_FlagLocked")]
-		public const int EFlagLocked = (int) (128);
+		public const int EFlagLocked = 128;
 
 		[global::Android.Runtime.Register ("e_FlagLockedContents")]
-		public const int EFlagLockedContents = (int) (512);
+		public const int EFlagLockedContents = 512;
 
 		[global::Android.Runtime.Register ("e_FlagNoRotate")]
-		public const int EFlagNoRotate = (int) (16);
+		public const int EFlagNoRotate = 16;
 
 		[global::Android.Runtime.Register ("e_FlagNoView")]
-		public const int EFlagNoView = (int) (32);
+		public const int EFlagNoView = 32;
 
 		[global::Android.Runtime.Register ("e_FlagNoZoom")]
-		public const int EFlagNoZoom = (int) (8);
+		public const int EFlagNoZoom = 8;
 
 		[global::Android.Runtime.Register ("e_FlagPrint")]
-		public const int EFlagPrint = (int) (4);
+		public const int EFlagPrint = 4;
 
 		[global::Android.Runtime.Register ("e_FlagReadOnly")]
-		public const int EFlagReadOnly = (int) (64);
+		public const int EFlagReadOnly = 64;
 
 		[global::Android.Runtime.Register ("e_FlagToggleNoView")]
-		public const int EFlagToggleNoView = (int) (256);
+		public const int EFlagToggleNoView = 256;
 
 		[global::Android.Runtime.Register ("e_FreeText")]
-		public const int EFreeText = (int) (3);
+		public const int EFreeText = 3;
 
 		[global::Android.Runtime.Register ("e_Highlight")]
-		public const int EHighlight = (int) (9);
+		public const int EHighlight = 9;
 
 		/// <summary>
 		/// The Highlighting codes run from 0 to 4 and are plain codes, not bits. They cannot be
@@ -99,28 +99,28 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// EHighlightingPush. They are compared for equality instead.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_HighlightingInvert")]
-		public const int EHighlightingInvert = (int) (1);
+		public const int EHighlightingInvert = 1;
 
 		[global::Android.Runtime.Register ("e_HighlightingNone")]
-		public const int EHighlightingNone = (int) (0);
+		public const int EHighlightingNone = 0;
 
 		[global::Android.Runtime.Register ("e_HighlightingOutline")]
-		public const int EHighlightingOutline = (int) (2);
+		public const int EHighlightingOutline = 2;
 
 		[global::Android.Runtime.Register ("e_HighlightingPush")]
-		public const int EHighlightingPush = (int) (3);
+		public const int EHighlightingPush = 3;
 
 		[global::Android.Runtime.Register ("e_HighlightingToggle")]
-		public const int EHighlightingToggle = (int) (4);
+		public const int EHighlightingToggle = 4;
 
 		[global::Android.Runtime.Register ("e_Ink")]
-		public const int EInk = (int) (15);
+		public const int EInk = 15;
 
 		[global::Android.Runtime.Register ("e_Line")]
-		public const int ELine = (int) (4);
+		public const int ELine = 4;
 
 		[global::Android.Runtime.Register ("e_Link")]
-		public const int ELink = (int) (2);
+		public const int ELink = 2;
 
 		/// <summary>
 		/// The MKEntry codes fill 0 through 10 without gaps, and the MKRelation codes fill 0
@@ -129,79 +129,79 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// its own.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_MKEntryBackgroundColor")]
-		public const int EMKEntryBackgroundColor = (int) (2);
+		public const int EMKEntryBackgroundColor = 2;
 
 		[global::Android.Runtime.Register ("e_MKEntryBorderColor")]
-		public const int EMKEntryBorderColor = (int) (1);
+		public const int EMKEntryBorderColor = 1;
 
 		[global::Android.Runtime.Register ("e_MKEntryDownCaption")]
-		public const int EMKEntryDownCaption = (int) (5);
+		public const int EMKEntryDownCaption = 5;
 
 		[global::Android.Runtime.Register ("e_MKEntryDownIcon")]
-		public const int EMKEntryDownIcon = (int) (8);
+		public const int EMKEntryDownIcon = 8;
 
 		[global::Android.Runtime.Register ("e_MKEntryIconCaptionRelation")]
-		public const int EMKEntryIconCaptionRelation = (int) (10);
+		public const int EMKEntryIconCaptionRelation = 10;
 
 		[global::Android.Runtime.Register ("e_MKEntryIconFit")]
-		public const int EMKEntryIconFit = (int) (9);
+		public const int EMKEntryIconFit = 9;
 
 		[global::Android.Runtime.Register ("e_MKEntryNormalCaption")]
-		public const int EMKEntryNormalCaption = (int) (3);
+		public const int EMKEntryNormalCaption = 3;
 
 		[global::Android.Runtime.Register ("e_MKEntryNormalIcon")]
-		public const int EMKEntryNormalIcon = (int) (6);
+		public const int EMKEntryNormalIcon = 6;
 
 		[global::Android.Runtime.Register ("e_MKEntryRolloverCaption")]
-		public const int EMKEntryRolloverCaption = (int) (4);
+		public const int EMKEntryRolloverCaption = 4;
 
 		[global::Android.Runtime.Register ("e_MKEntryRolloverIcon")]
-		public const int EMKEntryRolloverIcon = (int) (7);
+		public const int EMKEntryRolloverIcon = 7;
 
 		[global::Android.Runtime.Register ("e_MKEntryRotation")]
-		public const int EMKEntryRotation = (int) (0);
+		public const int EMKEntryRotation = 0;
 
 		[global::Android.Runtime.Register ("e_MKRelationCaptionAboveIcon")]
-		public const int EMKRelationCaptionAboveIcon = (int) (3);
+		public const int EMKRelationCaptionAboveIcon = 3;
 
 		[global::Android.Runtime.Register ("e_MKRelationCaptionBelowIcon")]
-		public const int EMKRelationCaptionBelowIcon = (int) (2);
+		public const int EMKRelationCaptionBelowIcon = 2;
 
 		[global::Android.Runtime.Register ("e_MKRelationCaptionLeft")]
-		public const int EMKRelationCaptionLeft = (int) (5);
+		public const int EMKRelationCaptionLeft = 5;
 
 		[global::Android.Runtime.Register ("e_MKRelationCaptionOvrlayOnIcon")]
-		public const int EMKRelationCaptionOvrlayOnIcon = (int) (6);
+		public const int EMKRelationCaptionOvrlayOnIcon = 6;
 
 		[global::Android.Runtime.Register ("e_MKRelationCaptionRight")]
-		public const int EMKRelationCaptionRight = (int) (4);
+		public const int EMKRelationCaptionRight = 4;
 
 		[global::Android.Runtime.Register ("e_MKRelationNoCaption")]
-		public const int EMKRelationNoCaption = (int) (1);
+		public const int EMKRelationNoCaption = 1;
 
 		[global::Android.Runtime.Register ("e_MKRelationNoIcon")]
-		public const int EMKRelationNoIcon = (int) (0);
+		public const int EMKRelationNoIcon = 0;
 
 		[global::Android.Runtime.Register ("e_Movie")]
-		public const int EMovie = (int) (19);
+		public const int EMovie = 19;
 
 		[global::Android.Runtime.Register ("e_Note")]
-		public const int ENote = (int) (1);
+		public const int ENote = 1;
 
 		[global::Android.Runtime.Register ("e_PSInk")]
-		public const int EPSInk = (int) (16);
+		public const int EPSInk = 16;
 
 		[global::Android.Runtime.Register ("e_PolyLine")]
-		public const int EPolyLine = (int) (8);
+		public const int EPolyLine = 8;
 
 		[global::Android.Runtime.Register ("e_Polygon")]
-		public const int EPolygon = (int) (7);
+		public const int EPolygon = 7;
 
 		[global::Android.Runtime.Register ("e_Popup")]
-		public const int EPopup = (int) (26);
+		public const int EPopup = 26;
 
 		[global::Android.Runtime.Register ("e_PrinterMark")]
-		public const int EPrinterMark = (int) (22);
+		public const int EPrinterMark = 22;
 
 		/// <summary>
 		/// The Property codes are 0 to 3. EPropertyModifiedDate shares 0 with EUnknownType,
@@ -209,56 +209,56 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 		/// group it came from.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_PropertyBorderColor")]
-		public const int EPropertyBorderColor = (int) (2);
+		public const int EPropertyBorderColor = 2;
 
 		[global::Android.Runtime.Register ("e_PropertyCreationDate")]
-		public const int EPropertyCreationDate = (int) (1);
+		public const int EPropertyCreationDate = 1;
 
 		[global::Android.Runtime.Register ("e_PropertyFillColor")]
-		public const int EPropertyFillColor = (int) (3);
+		public const int EPropertyFillColor = 3;
 
 		[global::Android.Runtime.Register ("e_PropertyModifiedDate")]
-		public const int EPropertyModifiedDate = (int) (0);
+		public const int EPropertyModifiedDate = 0;
 
 		[global::Android.Runtime.Register ("e_Redact")]
-		public const int ERedact = (int) (27);
+		public const int ERedact = 27;
 
 		[global::Android.Runtime.Register ("e_Screen")]
-		public const int EScreen = (int) (21);
+		public const int EScreen = 21;
 
 		[global::Android.Runtime.Register ("e_Sound")]
-		public const int ESound = (int) (18);
+		public const int ESound = 18;
 
 		[global::Android.Runtime.Register ("e_Square")]
-		public const int ESquare = (int) (5);
+		public const int ESquare = 5;
 
 		[global::Android.Runtime.Register ("e_Squiggly")]
-		public const int ESquiggly = (int) (11);
+		public const int ESquiggly = 11;
 
 		[global::Android.Runtime.Register ("e_Stamp")]
-		public const int EStamp = (int) (13);
+		public const int EStamp = 13;
 
 		[global::Android.Runtime.Register ("e_StrikeOut")]
-		public const int EStrikeOut = (int) (12);
+		public const int EStrikeOut = 12;
 
 		[global::Android.Runtime.Register ("e_TrapNet")]
-		public const int ETrapNet = (int) (23);
+		public const int ETrapNet = 23;
 
 		[global::Android.Runtime.Register ("e_Underline")]
-		public const int EUnderline = (int) (10);
+		public const int EUnderline = 10;
 
 		/// <summary>
 		/// EUnknownType is 0. Apart from it, the codes from ENote at 1 up to ERedact at 27 use
 		/// every value in between exactly once.
 		/// </summary>
 		[global::Android.Runtime.Register ("e_UnknownType")]
-		public const int EUnknownType = (int) (0);
+		public const int EUnknownType = 0;
 
 		[global::Android.Runtime.Register ("e_Watermark")]
-		public const int EWatermark = (int) (24);
+		public const int EWatermark = 24;
 
 		[global::Android.Runtime.Register ("e_Widget")]
-		public const int EWidget = (int) (20);
+		public const int EWidget = 20;
 
 		/// <summary>
 		/// Raw JNI handle of the Java class, read from the shared _members table. The table owns

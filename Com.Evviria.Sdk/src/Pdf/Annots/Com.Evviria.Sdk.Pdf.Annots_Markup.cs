@@ -18,79 +18,79 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
 	public class Markup : global::Com.Evviria.Sdk.Pdf.Annots.Annot {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleButt']"
 		[Register ("e_EndingStyleButt")]
-		public const int EEndingStyleButt = (int) 6;
+		public const int EEndingStyleButt = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleCircle']"
 		[Register ("e_EndingStyleCircle")]
-		public const int EEndingStyleCircle = (int) 2;
+		public const int EEndingStyleCircle = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleClosedArrow']"
 		[Register ("e_EndingStyleClosedArrow")]
-		public const int EEndingStyleClosedArrow = (int) 5;
+		public const int EEndingStyleClosedArrow = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleDiamond']"
 		[Register ("e_EndingStyleDiamond")]
-		public const int EEndingStyleDiamond = (int) 3;
+		public const int EEndingStyleDiamond = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleNone']"
 		[Register ("e_EndingStyleNone")]
-		public const int EEndingStyleNone = (int) 0;
+		public const int EEndingStyleNone = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleOpenArrow']"
 		[Register ("e_EndingStyleOpenArrow")]
-		public const int EEndingStyleOpenArrow = (int) 4;
+		public const int EEndingStyleOpenArrow = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleRClosedArrow']"
 		[Register ("e_EndingStyleRClosedArrow")]
-		public const int EEndingStyleRClosedArrow = (int) 8;
+		public const int EEndingStyleRClosedArrow = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleROpenArrow']"
 		[Register ("e_EndingStyleROpenArrow")]
-		public const int EEndingStyleROpenArrow = (int) 7;
+		public const int EEndingStyleROpenArrow = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleSlash']"
 		[Register ("e_EndingStyleSlash")]
-		public const int EEndingStyleSlash = (int) 9;
+		public const int EEndingStyleSlash = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_EndingStyleSquare']"
 		[Register ("e_EndingStyleSquare")]
-		public const int EEndingStyleSquare = (int) 1;
+		public const int EEndingStyleSquare = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateAccepted']"
 		[Register ("e_StateAccepted")]
-		public const int EStateAccepted = (int) 3;
+		public const int EStateAccepted = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateCancelled']"
 		[Register ("e_StateCancelled")]
-		public const int EStateCancelled = (int) 5;
+		public const int EStateCancelled = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateCompleted']"
 		[Register ("e_StateCompleted")]
-		public const int EStateCompleted = (int) 6;
+		public const int EStateCompleted = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateMarked']"
 		[Register ("e_StateMarked")]
-		public const int EStateMarked = (int) 1;
+		public const int EStateMarked = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateModelMarked']"
 		[Register ("e_StateModelMarked")]
-		public const int EStateModelMarked = (int) 1;
+		public const int EStateModelMarked = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateModelReview']"
 		[Register ("e_StateModelReview")]
-		public const int EStateModelReview = (int) 2;
+		public const int EStateModelReview = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateNone']"
 		[Register ("e_StateNone")]
-		public const int EStateNone = (int) 7;
+		public const int EStateNone = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateRejected']"
 		[Register ("e_StateRejected")]
-		public const int EStateRejected = (int) 4;
+		public const int EStateRejected = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.annots']/class[@name='Markup']/field[@name='e_StateUnmarked']"
 		[Register ("e_StateUnmarked")]
-		public const int EStateUnmarked = (int) 2;
+		public const int EStateUnmarked = 2;
 
 		/// <summary>
 		/// Gives the raw JNI handle of the Java class that _members found from the registered class

@@ -12,16 +12,16 @@ namespace Com.Evviria.Sdk.Pdf.Annots
 
 
 		[Register ("e_ScaleWayAlways")]
-		public const int EScaleWayAlways = (int) 1;
+		public const int EScaleWayAlways = 1;
 
 		[Register ("e_ScaleWayBigger")]
-		public const int EScaleWayBigger = (int) 2;
+		public const int EScaleWayBigger = 2;
 
 		[Register ("e_ScaleWayNever")]
-		public const int EScaleWayNever = (int) 4;
+		public const int EScaleWayNever = 4;
 
 		[Register ("e_ScaleWaySmaller")]
-		public const int EScaleWaySmaller = (int) 3;
+		public const int EScaleWaySmaller = 3;
 		static Delegate cb_getFit_bounds;
 #pragma warning disable 0169
 		static Delegate GetGetFit_boundsHandler ()

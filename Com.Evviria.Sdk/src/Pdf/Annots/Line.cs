@@ -22,14 +22,14 @@ namespace Com.Evviria.Sdk.Pdf.Annots {
 		/// means rebuilding them; the Register name ties it to the matching Java constant field.
 		/// </summary>
 		[Register ("e_CapPosInline")]
-		public const int ECapPosInline = (int) 0;
+		public const int ECapPosInline = 0;
 
 		/// <summary>
 		/// The CaptionPositionType setter does not check that the int it forwards is this value or
 		/// ECapPosInline; any int reaches Java unchanged.
 		/// </summary>
 		[Register ("e_CapPosTop")]
-		public const int ECapPosTop = (int) 1;
+		public const int ECapPosTop = 1;
 		/// <summary>
 		/// Single lookup table shared by every member of this class. It resolves the Java class by
 		/// its JNI name once and caches method IDs under the "name.signature" keys used below.

@@ -292,54 +292,54 @@ namespace Com.Evviria.Sdk.Pdf.Graphics
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceCalGray']"
 		[Register ("e_ColorSpaceCalGray")]
-		public const int EColorSpaceCalGray = (int) 4;
+		public const int EColorSpaceCalGray = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceCalRGB']"
 		[Register ("e_ColorSpaceCalRGB")]
-		public const int EColorSpaceCalRGB = (int) 5;
+		public const int EColorSpaceCalRGB = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceDeviceCMYK']"
 		[Register ("e_ColorSpaceDeviceCMYK")]
-		public const int EColorSpaceDeviceCMYK = (int) 3;
+		public const int EColorSpaceDeviceCMYK = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceDeviceGray']"
 		[Register ("e_ColorSpaceDeviceGray")]
-		public const int EColorSpaceDeviceGray = (int) 1;
+		public const int EColorSpaceDeviceGray = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceDeviceN']"
 		[Register ("e_ColorSpaceDeviceN")]
-		public const int EColorSpaceDeviceN = (int) 9;
+		public const int EColorSpaceDeviceN = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceDeviceRGB']"
 		[Register ("e_ColorSpaceDeviceRGB")]
-		public const int EColorSpaceDeviceRGB = (int) 2;
+		public const int EColorSpaceDeviceRGB = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceICCBasedDeviceCMYK']"
 		[Register ("e_ColorSpaceICCBasedDeviceCMYK")]
-		public const int EColorSpaceICCBasedDeviceCMYK = (int) 14;
+		public const int EColorSpaceICCBasedDeviceCMYK = 14;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceICCBasedDeviceGray']"
 		[Register ("e_ColorSpaceICCBasedDeviceGray")]
-		public const int EColorSpaceICCBasedDeviceGray = (int) 12;
+		public const int EColorSpaceICCBasedDeviceGray = 12;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceICCBasedDeviceRGB']"
 		[Register ("e_ColorSpaceICCBasedDeviceRGB")]
-		public const int EColorSpaceICCBasedDeviceRGB = (int) 13;
+		public const int EColorSpaceICCBasedDeviceRGB = 13;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceInvalid']"
 		[Register ("e_ColorSpaceInvalid")]
-		public const int EColorSpaceInvalid = (int) 0;
+		public const int EColorSpaceInvalid = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceLab']"
 		[Register ("e_ColorSpaceLab")]
-		public const int EColorSpaceLab = (int) 6;
+		public const int EColorSpaceLab = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpacePattern']"
 		[Register ("e_ColorSpacePattern")]
-		public const int EColorSpacePattern = (int) 11;
+		public const int EColorSpacePattern = 11;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.graphics']/class[@name='ImageObject']/field[@name='e_ColorSpaceSeparation']"
 		[Register ("e_ColorSpaceSeparation")]
-		public const int EColorSpaceSeparation = (int) 8;
+		public const int EColorSpaceSeparation = 8;
 	}
 }

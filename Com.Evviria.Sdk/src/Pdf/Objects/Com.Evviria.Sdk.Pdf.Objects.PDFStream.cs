@@ -8,51 +8,51 @@ namespace Com.Evviria.Sdk.Pdf.Objects {
 	public class PDFStream : global::Com.Evviria.Sdk.Pdf.Objects.PDFObject {
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_ASCII85Decode']"
 		[Register ("e_ASCII85Decode")]
-		public const int EASCII85Decode = (int) 2;
+		public const int EASCII85Decode = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_ASCIIHexDecode']"
 		[Register ("e_ASCIIHexDecode")]
-		public const int EASCIIHexDecode = (int) 1;
+		public const int EASCIIHexDecode = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_CCITTFaxDecode']"
 		[Register ("e_CCITTFaxDecode")]
-		public const int ECCITTFaxDecode = (int) 6;
+		public const int ECCITTFaxDecode = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_Crypt']"
 		[Register ("e_Crypt")]
-		public const int ECrypt = (int) 10;
+		public const int ECrypt = 10;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_DCTDecode']"
 		[Register ("e_DCTDecode")]
-		public const int EDCTDecode = (int) 8;
+		public const int EDCTDecode = 8;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_FlateDecode']"
 		[Register ("e_FlateDecode")]
-		public const int EFlateDecode = (int) 4;
+		public const int EFlateDecode = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_JBIG2Decode']"
 		[Register ("e_JBIG2Decode")]
-		public const int EJBIG2Decode = (int) 7;
+		public const int EJBIG2Decode = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_JPXDecode']"
 		[Register ("e_JPXDecode")]
-		public const int EJPXDecode = (int) 9;
+		public const int EJPXDecode = 9;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_LZWDecode']"
 		[Register ("e_LZWDecode")]
-		public const int ELZWDecode = (int) 3;
+		public const int ELZWDecode = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_NoneDecode']"
 		[Register ("e_NoneDecode")]
-		public const int ENoneDecode = (int) 0;
+		public const int ENoneDecode = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_RunLengthDecode']"
 		[Register ("e_RunLengthDecode")]
-		public const int ERunLengthDecode = (int) 5;
+		public const int ERunLengthDecode = 5;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.sdk.pdf.objects']/class[@name='PDFStream']/field[@name='e_Unknown']"
 		[Register ("e_Unknown")]
-		public const int EUnknown = (int) -1;
+		public const int EUnknown = -1;
 
 		internal static readonly JniPeerMembers _members = new XAPeerMembers ("com/evviria/sdk/pdf/objects/PDFStream", typeof (PDFStream));
 

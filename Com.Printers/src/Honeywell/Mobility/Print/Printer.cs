@@ -57,13 +57,13 @@ namespace Com.Honeywell.Mobility.Print {
 		/// names, so reading them needs no JNI call.
 		/// </summary>
 		[global::Android.Runtime.Register ("JAVA_PLATFORM_ANDROID")]
-		protected const global::System.Int32 JavaPlatformAndroid = (int) 1;
+		protected const global::System.Int32 JavaPlatformAndroid = 1;
 
 		[global::Android.Runtime.Register ("JAVA_PLATFORM_ME")]
-		protected const global::System.Int32 JavaPlatformMe = (int) 2;
+		protected const global::System.Int32 JavaPlatformMe = 2;
 
 		[global::Android.Runtime.Register ("JAVA_PLATFORM_NOT_SET")]
-		protected const global::System.Int32 JavaPlatformNotSet = (int) 0;
+		protected const global::System.Int32 JavaPlatformNotSet = 0;
 
 		/// <summary>
 		/// Mirrors a protected Java field, not a method. Every get or set reads or writes the field

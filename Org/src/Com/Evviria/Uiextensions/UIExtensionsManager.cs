@@ -10,10 +10,10 @@ namespace Com.Evviria.Uiextensions {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions']/class[@name='UIExtensionsManager']/field[@name='LINKTYPE_ANNOT']"
 		[Register ("LINKTYPE_ANNOT")]
-		public const int LinktypeAnnot = (int) 0;
+		public const int LinktypeAnnot = 0;
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions']/class[@name='UIExtensionsManager']/field[@name='LINKTYPE_TEXT']"
 		[Register ("LINKTYPE_TEXT")]
-		public const int LinktypeText = (int) 1;
+		public const int LinktypeText = 1;
 
 		static Delegate cb_getAttachedActivity;
 		static Delegate cb_setAttachedActivity_Landroid_app_Activity_;

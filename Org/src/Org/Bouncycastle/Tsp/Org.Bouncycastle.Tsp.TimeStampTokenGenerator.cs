@@ -26,20 +26,20 @@ namespace Org.Bouncycastle.Tsp
         /// with no link back to the Java field.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("R_MICROSECONDS")]
-        public const int RMicroseconds = (int) 2;
+        public const int RMicroseconds = 2;
 
         [global::Android.Runtime.RegisterAttribute("R_MILLISECONDS")]
-        public const int RMilliseconds = (int) 3;
+        public const int RMilliseconds = 3;
 
         /// <summary>
         /// Callers should use the names rather than the raw numbers, because the numeric order of
         /// these four values says nothing by itself.
         /// </summary>
         [global::Android.Runtime.RegisterAttribute("R_SECONDS")]
-        public const int RSeconds = (int) 0;
+        public const int RSeconds = 0;
 
         [global::Android.Runtime.RegisterAttribute("R_TENTHS_OF_SECONDS")]
-        public const int RTenthsOfSeconds = (int) 1;
+        public const int RTenthsOfSeconds = 1;
 
         /// <summary>
         /// Single table shared by every instance. It resolves the Java class by its JNI name once

@@ -517,23 +517,23 @@ namespace Com.Evviria.Uiextensions.Annots {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.annots']/class[@name='AnnotHandler']/field[@name='TYPE_FORMFIELD_SIGNATURE']"
 		[global::Android.Runtime.Register ("TYPE_FORMFIELD_SIGNATURE")]
-		public const int TypeFormfieldSignature = (int) 102;
+		public const int TypeFormfieldSignature = 102;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.annots']/class[@name='AnnotHandler']/field[@name='TYPE_FREETEXT_CALLOUT']"
 		[global::Android.Runtime.Register ("TYPE_FREETEXT_CALLOUT")]
-		public const int TypeFreetextCallout = (int) 101;
+		public const int TypeFreetextCallout = 101;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.annots']/class[@name='AnnotHandler']/field[@name='TYPE_FREETEXT_TEXTBOX']"
 		[global::Android.Runtime.Register ("TYPE_FREETEXT_TEXTBOX")]
-		public const int TypeFreetextTextbox = (int) 100;
+		public const int TypeFreetextTextbox = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.annots']/class[@name='AnnotHandler']/field[@name='TYPE_SCREEN_IMAGE']"
 		[global::Android.Runtime.Register ("TYPE_SCREEN_IMAGE")]
-		public const int TypeScreenImage = (int) 201;
+		public const int TypeScreenImage = 201;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.annots']/class[@name='AnnotHandler']/field[@name='TYPE_SCREEN_MULTIMEDIA']"
 		[global::Android.Runtime.Register ("TYPE_SCREEN_MULTIMEDIA")]
-		public const int TypeScreenMultimedia = (int) 202;
+		public const int TypeScreenMultimedia = 202;
 
 		/// <summary>
 		/// Internal constructor, so only this assembly can derive from the type; outside code uses

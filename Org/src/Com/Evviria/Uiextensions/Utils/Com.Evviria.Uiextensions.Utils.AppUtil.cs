@@ -772,10 +772,10 @@ namespace Com.Evviria.Uiextensions.Utils {
 		// The following are fields from: com.evviria.uiextensions.utils.AppUtil
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.utils']/class[@name='AppUtil']/field[@name='ALERT_CANCEL']"
 		[Register ("ALERT_CANCEL")]
-		public const int AlertCancel = (int) 2;
+		public const int AlertCancel = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.utils']/class[@name='AppUtil']/field[@name='ALERT_OK']"
 		[Register ("ALERT_OK")]
-		public const int AlertOk = (int) 1;
+		public const int AlertOk = 1;
 	}
 }

@@ -8,55 +8,55 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='GROUP_FILE']"
 		[Register ("GROUP_FILE")]
-		public const int GroupFile = (int) 100;
+		public const int GroupFile = 100;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='GROUP_FORM']"
 		[Register ("GROUP_FORM")]
-		public const int GroupForm = (int) 102;
+		public const int GroupForm = 102;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='GROUP_PRINT']"
 		[Register ("GROUP_PRINT")]
-		public const int GroupPrint = (int) 103;
+		public const int GroupPrint = 103;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='GROUP_PROTECT']"
 		[Register ("GROUP_PROTECT")]
-		public const int GroupProtect = (int) 101;
+		public const int GroupProtect = 101;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_DOCINFO']"
 		[Register ("ITEM_DOCINFO")]
-		public const int ItemDocinfo = (int) 0;
+		public const int ItemDocinfo = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_EXPORT_FORM']"
 		[Register ("ITEM_EXPORT_FORM")]
-		public const int ItemExportForm = (int) 2;
+		public const int ItemExportForm = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_IMPORT_FORM']"
 		[Register ("ITEM_IMPORT_FORM")]
-		public const int ItemImportForm = (int) 1;
+		public const int ItemImportForm = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_PASSWORD']"
 		[Register ("ITEM_PASSWORD")]
-		public const int ItemPassword = (int) 0;
+		public const int ItemPassword = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_PRINT_FILE']"
 		[Register ("ITEM_PRINT_FILE")]
-		public const int ItemPrintFile = (int) 0;
+		public const int ItemPrintFile = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_REDUCE_FILE_SIZE']"
 		[Register ("ITEM_REDUCE_FILE_SIZE")]
-		public const int ItemReduceFileSize = (int) 1;
+		public const int ItemReduceFileSize = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_REMOVESECURITY_PASSWORD']"
 		[Register ("ITEM_REMOVESECURITY_PASSWORD")]
-		public const int ItemRemovesecurityPassword = (int) 4;
+		public const int ItemRemovesecurityPassword = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_RESET_FORM']"
 		[Register ("ITEM_RESET_FORM")]
-		public const int ItemResetForm = (int) 0;
+		public const int ItemResetForm = 0;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/class[@name='MoreMenuConfig']/field[@name='ITEM_SNAPSHOT']"
 		[Register ("ITEM_SNAPSHOT")]
-		public const int ItemSnapshot = (int) 2;
+		public const int ItemSnapshot = 2;
 
 		internal static readonly global::Java.Interop.JniPeerMembers _members = new XAPeerMembers ("com/evviria/uiextensions/controls/menu/MoreMenuConfig", typeof (MoreMenuConfig));
 

@@ -55,31 +55,31 @@ namespace Com.Evviria.Uiextensions.Pdfreader.Config {
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_ANNOTTOOL']"
 		[Register ("STATE_ANNOTTOOL")]
-		public const int StateAnnottool = (int) 6;
+		public const int StateAnnottool = 6;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_EDIT']"
 		[Register ("STATE_EDIT")]
-		public const int StateEdit = (int) 4;
+		public const int StateEdit = 4;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_NORMAL']"
 		[Register ("STATE_NORMAL")]
-		public const int StateNormal = (int) 1;
+		public const int StateNormal = 1;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_PANZOOM']"
 		[Register ("STATE_PANZOOM")]
-		public const int StatePanzoom = (int) 7;
+		public const int StatePanzoom = 7;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_REFLOW']"
 		[Register ("STATE_REFLOW")]
-		public const int StateReflow = (int) 2;
+		public const int StateReflow = 2;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_SEARCH']"
 		[Register ("STATE_SEARCH")]
-		public const int StateSearch = (int) 3;
+		public const int StateSearch = 3;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/field[@name='STATE_SIGNATURE']"
 		[Register ("STATE_SIGNATURE")]
-		public const int StateSignature = (int) 5;
+		public const int StateSignature = 5;
 
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.evviria.uiextensions.pdfreader.config']/class[@name='ReadStateConfig']/constructor[@name='ReadStateConfig' and count(parameter)=0]"
 		[Register (".ctor", "()V", "")]
