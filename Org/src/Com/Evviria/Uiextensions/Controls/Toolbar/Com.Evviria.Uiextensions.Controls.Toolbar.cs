@@ -1,6 +1,6 @@
 /*
- * Declares managed interfaces that mirror Java interfaces of a reader UI toolkit and of the Bouncy
- * Castle ASN.1 package. C# code can call Java objects through them, or implement them so Java can
+ * Declares managed interfaces that mirror Java interfaces of a reader UI toolkit's toolbar.
+ * C# code can call Java objects through them, or implement them so Java can
  * call back into C#. Each member carries a Register attribute with the Java method name, its JNI
  * signature and a connector. The connector names a handler on the matching Invoker type in the
  * LorveNia assembly. Calls go from the managed member over JNI to the Java object, or back through
