@@ -1,5 +1,5 @@
 /*
- * The fields of pgPaymentsCardViewPop for the controls its code-built card form (pgPaymentsCardViewPop.2.cs) creates.
+ * The fields of pgPaymentsCardViewPop for the controls its code-built card form (pgPaymentsCardViewPop.Layout.cs) creates.
  */
 using Xamarin.Forms;
 

@@ -1,6 +1,6 @@
 /*
  * The card screen's pieces no other piece declares: the Merchant-e Solutions charge (the same steps as the
- * USAePay charge in pgPaymentsCardViewPop.cs), the pay type the gateways hand back, closing the popup and the
+ * USAePay charge in pgPaymentsCardViewPop.UsaePayAndPrismpay.cs), the pay type the gateways hand back, closing the popup and the
  * answer of the Onepay page.
  */
 using System.Threading.Tasks;
