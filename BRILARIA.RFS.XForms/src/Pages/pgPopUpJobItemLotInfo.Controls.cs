@@ -1,5 +1,5 @@
 /*
- * The fields of pgPopUpJobItemLotInfo for the controls its code-built layout (InitializeComponent in pgPopUpJobItemLotInfo.2) creates.
+ * The fields of pgPopUpJobItemLotInfo for the controls its code-built layout (InitializeComponent in pgPopUpJobItemLotInfo.Layout.cs) creates.
  */
 using BRILARIA.RFS.XForms.Views;
 using Xamarin.Forms;
