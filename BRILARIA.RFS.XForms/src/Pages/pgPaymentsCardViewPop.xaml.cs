@@ -274,18 +274,14 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (e.Value)
                 {
                     swtPreAuth.IsToggled = false;
-                    Label lbl = lblReferenceNo;
-                    Entry etr = txtReferenceNo;
-                    lbl.IsVisible = etr.IsVisible = txtReferenceNo.IsEnabled = txtApprovalNo.IsEnabled = true;
+                    lblReferenceNo.IsVisible = txtReferenceNo.IsVisible = txtReferenceNo.IsEnabled = txtApprovalNo.IsEnabled = true;
                 }
                 else
                 {
                     swtPreAuth.IsEnabled = _objPaymentsdata.ispreautedit;
                     swtPreAuth.IsToggled = _objPaymentsdata.isCancelPreauthorized;
 
-                    Label lbl = lblReferenceNo;
-                    Entry etr = txtReferenceNo;
-                    lbl.IsVisible = etr.IsVisible = txtReferenceNo.IsEnabled = txtApprovalNo.IsEnabled = false;
+                    lblReferenceNo.IsVisible = txtReferenceNo.IsVisible = txtReferenceNo.IsEnabled = txtApprovalNo.IsEnabled = false;
                 }
             }
             catch (Exception ex)
@@ -317,14 +313,12 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (pckCardType.Items[pckCardType.SelectedIndex].ToString() != "Stored Card" && UserConstants.sysControl.paymentgatewaytype.Equals("openedge", StringComparison.CurrentCultureIgnoreCase)
                     || UserConstants.sysControl.paymentgatewaytype.Equals("OnePay", StringComparison.CurrentCultureIgnoreCase))
                 {
-                    Label expLbl = lblExpDate; Picker month = pckMonth; Picker year = pckYear; Label yearLbl = lblYear;
-                    lblCVV.IsVisible = txtCVV.IsVisible = yearLbl.IsVisible = year.IsVisible = month.IsVisible = expLbl.IsVisible = false;
+                    lblCVV.IsVisible = txtCVV.IsVisible = lblYear.IsVisible = pckYear.IsVisible = pckMonth.IsVisible = lblExpDate.IsVisible = false;
                     txtCCCustNum.Text = "";
                 }
                 else
                 {
-                    Label expLbl = lblExpDate; Picker month = pckMonth; Picker year = pckYear; Label yearLbl = lblYear;
-                    lblCVV.IsVisible = txtCVV.IsVisible = yearLbl.IsVisible = year.IsVisible = month.IsVisible = expLbl.IsVisible = true;
+                    lblCVV.IsVisible = txtCVV.IsVisible = lblYear.IsVisible = pckYear.IsVisible = pckMonth.IsVisible = lblExpDate.IsVisible = true;
 
                 }
 
@@ -335,8 +329,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     if (pckCardType.Items[pckCardType.SelectedIndex].ToString() == "New Card Keyed"
                             || pckCardType.Items[pckCardType.SelectedIndex].ToString() == "New Card Swipe")
                     {
-                        Label tknNoLbl = lblTokenNO; Entry tknNo = txtTokenNO;
-                        imgTokenNo.IsVisible = tknNo.IsVisible = tknNoLbl.IsVisible = false;
+                        imgTokenNo.IsVisible = txtTokenNO.IsVisible = lblTokenNO.IsVisible = false;
                         paymentsCard = PaymentsHelper.GetCardDetails(AppConstants.CurrentWo.wono, AppConstants.CurrentWo.type);
                         txtName.Text = paymentsCard?.cardcustname ?? "";
                         txtAddress.Text = paymentsCard?.cardaddress ?? "";
@@ -346,36 +339,28 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         ShowOneTimeChargeToggle();
                         txtTokenNO.IsEnabled = true;
-                        Label refnolbl = lblReferenceNo; Entry refno = txtReferenceNo; Entry txtref = txtReferenceNo; Entry txtapp = txtApprovalNo;
-                        txtCCCustNum.IsEnabled = txtapp.IsEnabled = txtref.IsEnabled = tknNo.IsVisible = refno.IsVisible = refnolbl.IsVisible = false;
+                        txtCCCustNum.IsEnabled = txtApprovalNo.IsEnabled = txtReferenceNo.IsEnabled = txtTokenNO.IsVisible = txtReferenceNo.IsVisible = lblReferenceNo.IsVisible = false;
                     }
                     else if (pckCardType.Items[pckCardType.SelectedIndex].ToString() == "Stored Card")
                     {
-                        Label tknNoLbl = lblTokenNO; Entry tknNo = txtTokenNO;
-                        imgTokenNo.IsVisible = tknNo.IsVisible = tknNoLbl.IsVisible = true;
+                        imgTokenNo.IsVisible = txtTokenNO.IsVisible = lblTokenNO.IsVisible = true;
                         swtOneTimeChg.IsEnabled = txtTokenNO.IsEnabled = false;
 
-                        Label refnolbl = lblReferenceNo; Entry refno = txtReferenceNo; Entry txtref = txtReferenceNo; Entry txtapp = txtApprovalNo;
-                        txtCCCustNum.IsEnabled = txtapp.IsEnabled = txtref.IsEnabled = refno.IsVisible = refnolbl.IsVisible = false;
+                        txtCCCustNum.IsEnabled = txtApprovalNo.IsEnabled = txtReferenceNo.IsEnabled = txtReferenceNo.IsVisible = lblReferenceNo.IsVisible = false;
                     }
                     else if (UserConstants.sysControl.paymentgatewaytype.Equals("OnePay", StringComparison.CurrentCultureIgnoreCase)
                         && pckCardType.Items[pckCardType.SelectedIndex].ToString() == "Manual Mode")
                     {
-                        Switch onetymechg = swtOneTimeChg;
-                        Switch pre = swtPreAuth;
-
                         txtCCCustNum.IsEnabled = false;
-                        pre.IsToggled = onetymechg.IsEnabled = false;
+                        swtPreAuth.IsToggled = swtOneTimeChg.IsEnabled = false;
 
-                        Label refnolbl = lblReferenceNo; Entry refno = txtReferenceNo; Entry txtref = txtReferenceNo; Entry txtapp = txtApprovalNo;
-                        txtApprovalNo.IsEnabled = true; txtref.IsEnabled = true; refno.IsVisible = refnolbl.IsVisible = true;
+                        txtApprovalNo.IsEnabled = true; txtReferenceNo.IsEnabled = true; txtReferenceNo.IsVisible = lblReferenceNo.IsVisible = true;
                     }
                 }
 
                 else
                 {
-                    Label tknNoLbl = lblTokenNO; Entry tknNo = txtTokenNO;
-                    imgTokenNo.IsVisible = tknNo.IsVisible = tknNoLbl.IsVisible = true;
+                    imgTokenNo.IsVisible = txtTokenNO.IsVisible = lblTokenNO.IsVisible = true;
                 }
 
 
@@ -384,27 +369,21 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (UserConstants.sysControl.paymentgatewaytype.Equals("openedge", StringComparison.CurrentCultureIgnoreCase)
                     && pckCardType.Items[pckCardType.SelectedIndex].ToString() == "New Card Keyed")
                 {
-                    Label nameLbl = lblName; Entry nameEtr = txtName;
-                    nameEtr.IsVisible = nameLbl.IsVisible = false;
+                    txtName.IsVisible = lblName.IsVisible = false;
                 }
                 else
                 {
-                    Label nameLbl = lblName; Entry nameEtr = txtName;
-                    nameEtr.IsVisible = nameLbl.IsVisible = true;
+                    txtName.IsVisible = lblName.IsVisible = true;
                 }
 
 
                 if (pckCardType.Items[pckCardType.SelectedIndex].ToString() == "Stored Card")
                 {
-                    Entry namlbl = txtName;
-                    Entry Addrtxt = txtAddress; Entry ctytxt = txtCity; Entry statetxt = txtState; Entry ziptxt = txtZip;
-                    ziptxt.IsEnabled = statetxt.IsEnabled = ctytxt.IsEnabled = Addrtxt.IsEnabled = namlbl.IsEnabled = false;
+                    txtZip.IsEnabled = txtState.IsEnabled = txtCity.IsEnabled = txtAddress.IsEnabled = txtName.IsEnabled = false;
                 }
                 else
                 {
-                    Entry namlbl = txtName;
-                    Entry Addrtxt = txtAddress; Entry ctytxt = txtCity; Entry statetxt = txtState; Entry ziptxt = txtZip;
-                    ziptxt.IsEnabled = statetxt.IsEnabled = ctytxt.IsEnabled = Addrtxt.IsEnabled = namlbl.IsEnabled = true;
+                    txtZip.IsEnabled = txtState.IsEnabled = txtCity.IsEnabled = txtAddress.IsEnabled = txtName.IsEnabled = true;
 
                 }
             }
