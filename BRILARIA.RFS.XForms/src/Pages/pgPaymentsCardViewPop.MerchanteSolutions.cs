@@ -69,7 +69,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 #endregion
 
-                bool foo = false;
+                bool isResponseOk = false;
                 string message = "";
                 var mhelperdata = GetHelperDataForMES(objPayments, TransType, salesPersonCode, cardType);
                 using (var merchant = new MerchanteSolutionsPaymentMethod())
@@ -80,7 +80,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     using (TransactionSQL tranSQL = TransactionSQL.Instance())
                         tranSQL.SaveTransaction(CurrentWo, Prop, "Other", "MES", "Response before handle : " + response, 0);
 
-                    foo = merchant.HandleResponse(mhelperdata, Prop, CurrentWo, response, isDepart, _paytype, _isEmail, _status, out message, isUnapplied, totallabour);
+                    isResponseOk = merchant.HandleResponse(mhelperdata, Prop, CurrentWo, response, isDepart, _paytype, _isEmail, _status, out message, isUnapplied, totallabour);
 
                 }
 
@@ -88,7 +88,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     this.Close();
 
-                    if (foo)
+                    if (isResponseOk)
                     {
                         using (var tranSQL = TransactionSQL.Instance())
                             tranSQL.SaveTransaction(CurrentWo, Prop, "Other", "MES", " Response : " + message, 0);

@@ -285,11 +285,11 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             string Message = string.Empty;
             OpenEdgePaymentMethod objOpenEdgeGateWay = new OpenEdgePaymentMethod();
-            var foo = objOpenEdgeGateWay.HandleResponse(AppConstants.Prop, AppConstants.CurrentWo, response, isDepart, paytype, isEmail, status, out Message, isUnapplied);
+            var isResponseOk = objOpenEdgeGateWay.HandleResponse(AppConstants.Prop, AppConstants.CurrentWo, response, isDepart, paytype, isEmail, status, out Message, isUnapplied);
 
             Device.BeginInvokeOnMainThread(async () =>
             {
-                if (foo == false)
+                if (isResponseOk == false)
                 {
                     await this.DisplayAlert("Field Service", Message, "Ok");
                     return;

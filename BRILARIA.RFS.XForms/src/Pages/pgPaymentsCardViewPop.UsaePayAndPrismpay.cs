@@ -94,14 +94,14 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 string payTypeResult = string.Empty;
-                bool foo;
+                bool isResponseOk;
                 PaymentsCardViewData objPayments = (PaymentsCardViewData)BindingContext;
                 string TransType = swtPreAuth.IsToggled ? "AUTH" : "SALE";
                 PrismpayPaymentMethod paymentService = new PrismpayPaymentMethod(GetHelperDataForPrismpay(objPayments, TransType, UserConstants.userid.slspncode));
-                foo = paymentService.HandleResponse(AppConstants.Prop, AppConstants.CurrentWo, response, isDepart, paytype, isEmail, status, ref payTypeResult, isUnapplied, data, false, isOneTimeCharge);
+                isResponseOk = paymentService.HandleResponse(AppConstants.Prop, AppConstants.CurrentWo, response, isDepart, paytype, isEmail, status, ref payTypeResult, isUnapplied, data, false, isOneTimeCharge);
                 Device.BeginInvokeOnMainThread(async () =>
                 {
-                    if (!foo)
+                    if (!isResponseOk)
                     {
                         using (PrismpayPaymentMethod prismpayPaymentMethod = new PrismpayPaymentMethod())
                         {

@@ -84,7 +84,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
             }
 
-            bool foo = false;
+            bool isResponseOk = false;
             string Message = "";
             using (var objUsaEpay = new USAePayPaymentMethod())
             {
@@ -93,13 +93,13 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     trans.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Other", "USAePay", "Response before handle : " + urlResponse, 0);
                 }
-                foo = objUsaEpay.HandleResponse(preAuthCreditCardTrans, AppConstants.Prop, AppConstants.CurrentWo, urlResponse, isDepart, _paytype, _isEmail, _status, out Message, isUnapplied, totallabour);
+                isResponseOk = objUsaEpay.HandleResponse(preAuthCreditCardTrans, AppConstants.Prop, AppConstants.CurrentWo, urlResponse, isDepart, _paytype, _isEmail, _status, out Message, isUnapplied, totallabour);
             }
 
             Device.BeginInvokeOnMainThread(async () =>
             {
                 DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                if (foo)
+                if (isResponseOk)
                 {
                     MessagingCenter.Send(this, Messages.MessageCenterKeys.PaymentCardViewClosed.ToString(), true);
                     Navigation.PopPopupAsync(false);
