@@ -31,7 +31,7 @@ namespace BRILARIA.RFS.XForms.Pages
         /// inclusive; a null entry makes the whole chain null, so the lifted comparisons give
         /// false.
         /// </summary>
-        private bool nma(TechTimeSheetViewModel x) => x?.sheetdate.ConverttoDate("MM/dd/yyyy") >= datePickerFrom.Date && x?.sheetdate.ConverttoDate("MM/dd/yyyy") <= datePickerTo.Date;
+        private bool IsSheetDateInRange(TechTimeSheetViewModel x) => x?.sheetdate.ConverttoDate("MM/dd/yyyy") >= datePickerFrom.Date && x?.sheetdate.ConverttoDate("MM/dd/yyyy") <= datePickerTo.Date;
 
         async Task GetApproveLabors()
         {
