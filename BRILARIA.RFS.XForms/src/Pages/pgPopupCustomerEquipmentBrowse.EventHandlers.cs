@@ -143,8 +143,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (_strMessage.Equals("CreateSOEquip", StringComparison.InvariantCultureIgnoreCase))
                 {
                     //work center is coming from Others column(4th column), which is passed as second parameter
-                    var v4 = string.Join(",", (objBrowseData?.Select(y => y.Others.ToString())));
-                    MessagingCenter.Send(this, _strMessage, new string[] { _strSelectedItems ?? "", v4 });
+                    var workCenters = string.Join(",", (objBrowseData?.Select(y => y.Others.ToString())));
+                    MessagingCenter.Send(this, _strMessage, new string[] { _strSelectedItems ?? "", workCenters });
                 }
                 else
                 {
