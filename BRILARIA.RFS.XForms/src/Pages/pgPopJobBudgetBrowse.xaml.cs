@@ -31,34 +31,34 @@ namespace BRILARIA.RFS.XForms.Pages
 
             _BrowseType = browseType;
 
-            List<JobCommonData> _LS = null;
+            List<JobCommonData> jobList = null;
             int iRecCount = 0;
             if (!isJobAssocBrowse)
             {
                 using (JobBudgetSQL pSQL = new JobBudgetSQL())
                 {
-                    _LS = pSQL.GetJobBudgetList(isLabor, jobNo);
+                    jobList = pSQL.GetJobBudgetList(isLabor, jobNo);
                 }
             }
             else
             {
                 using (JobAssociationSQL pSQL = new JobAssociationSQL())
                 {
-                    _LS = pSQL.JobAssociationBrowseList(jobNo,out iRecCount,isLabor)?.ToList();
+                    jobList = pSQL.JobAssociationBrowseList(jobNo,out iRecCount,isLabor)?.ToList();
                 }
             }
             lblTitle.Text = isJobAssocBrowse ? "Job Association Browse" : "Budget Browse";
-            listJobBrowse1.ItemsSource = listJobBrowse2.ItemsSource = _LS;
+            listJobBrowse1.ItemsSource = listJobBrowse2.ItemsSource = jobList;
 
             int iRowHeight = 0;
             iRowHeight = listJobBrowse1.RowHeight = listJobBrowse2.RowHeight = (Device.Idiom == TargetIdiom.Phone) ? 45 : 30;
             if (Device.Idiom == TargetIdiom.Tablet)
                 iRowHeight = listJobBrowse1.RowHeight = listJobBrowse2.RowHeight = 50;
 
-            if (_LS != null && _LS.Count() > 0)
-                listJobBrowse1.HeightRequest = listJobBrowse2.HeightRequest = (_LS.Count() + 2) * (iRowHeight + 1);
+            if (jobList != null && jobList.Count() > 0)
+                listJobBrowse1.HeightRequest = listJobBrowse2.HeightRequest = (jobList.Count() + 2) * (iRowHeight + 1);
 
-            _LS = null;
+            jobList = null;
         }
 
         private async void HorBrowseScrolled(object sender, ScrolledEventArgs e)
