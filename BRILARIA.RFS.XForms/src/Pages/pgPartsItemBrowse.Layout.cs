@@ -46,15 +46,15 @@ namespace BRILARIA.RFS.XForms.Pages
             resources.Add("OnHandQtytoColor", new OnHandQtytoColor());
 
             var tabletHeaderLayout = new ControlTemplate();
-            ((IDataTemplate)tabletHeaderLayout).LoadTemplate = new xm { parentValues = new object[] { tabletHeaderLayout, resources, this }, root = this }.LoadDataTemplate;
+            ((IDataTemplate)tabletHeaderLayout).LoadTemplate = new TabletHeaderTemplate { parentValues = new object[] { tabletHeaderLayout, resources, this }, root = this }.LoadDataTemplate;
             resources.Add("TabletHeaderLayout", tabletHeaderLayout);
 
             var phoneHeaderLayout = new ControlTemplate();
-            ((IDataTemplate)phoneHeaderLayout).LoadTemplate = new xn { parentValues = new object[] { phoneHeaderLayout, resources, this }, root = this }.LoadDataTemplate;
+            ((IDataTemplate)phoneHeaderLayout).LoadTemplate = new PhoneHeaderTemplate { parentValues = new object[] { phoneHeaderLayout, resources, this }, root = this }.LoadDataTemplate;
             resources.Add("PhoneHeaderLayout", phoneHeaderLayout);
 
             var tabletLayout = new DataTemplate();
-            ((IDataTemplate)tabletLayout).LoadTemplate = new xo { parentValues = new object[] { tabletLayout, resources, this }, root = this }.LoadDataTemplate;
+            ((IDataTemplate)tabletLayout).LoadTemplate = new TabletRowTemplate { parentValues = new object[] { tabletLayout, resources, this }, root = this }.LoadDataTemplate;
             resources.Add("TabletLayout", tabletLayout);
 
             var phoneLayout = new DataTemplate();

@@ -1,5 +1,5 @@
 /*
- * The two row templates of pgPartsItemBrowse (tablet xm, phone xp) keep the page (root, whose
+ * The tablet header (TabletHeaderTemplate) and phone row (xp) templates of pgPartsItemBrowse keep the page (root, whose
  * sort handlers the header buttons call) and the elements whose resources they look up
  * (parentValues).
  */
@@ -7,7 +7,7 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPartsItemBrowse
     {
-        private sealed partial class xm
+        private sealed partial class TabletHeaderTemplate
         {
             internal object[] parentValues;
             internal pgPartsItemBrowse root;

@@ -1,6 +1,6 @@
 /*
- * Two more templates of pgPartsItemBrowse, like the tablet header (xm) and the phone row (xp): the
- * phone header (xn) with the sort buttons that fit a phone, and the tablet item row (xo, ItemMaster:
+ * Two more templates of pgPartsItemBrowse, like the tablet header (TabletHeaderTemplate) and the phone row (xp): the
+ * phone header (PhoneHeaderTemplate) with the sort buttons that fit a phone, and the tablet item row (TabletRowTemplate, ItemMaster:
  * warehouse, item, description, quantity on hand, price; manufacturer, sort name, product group,
  * uom, search type and item below). A row with nothing on hand is tinted by OnHandQtytoColor.
  */
@@ -48,7 +48,7 @@ namespace BRILARIA.RFS.XForms.Pages
             return grid;
         }
 
-        private sealed partial class xn
+        private sealed partial class PhoneHeaderTemplate
         {
             internal object[] parentValues;
             internal pgPartsItemBrowse root;
@@ -76,7 +76,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
         }
 
-        private sealed partial class xo
+        private sealed partial class TabletRowTemplate
         {
             internal object[] parentValues;
             internal pgPartsItemBrowse root;

@@ -6,7 +6,7 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPartsItemBrowse : PopupPage
     {
-        private sealed partial class xm
+        private sealed partial class TabletHeaderTemplate
         {
             internal object LoadDataTemplate()
             {
