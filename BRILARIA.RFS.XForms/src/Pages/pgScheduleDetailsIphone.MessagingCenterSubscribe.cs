@@ -39,8 +39,8 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
 
-                //#4479 and #4480 : detail_5.1 - Add Logic to Accommodate Local Touch and Wave 3 Touch without affecting Wave 3 Legacy
-                //#4742  - Removed pgLocalTouch
+                //Accommodate Local Touch and Wave 3 Touch without affecting Wave 3 Legacy
+                //pgLocalTouch removed
 
                 //local touch
                 MessagingCenter.Subscribe<PaymentsCardViewMessage>(this,
@@ -50,7 +50,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         try
                         {
-                            //#3899
                             if (respObject.IsDeparted)
                             {
                                 if (NetworkIndicator.GetNetworkStatus() &&
@@ -140,7 +139,6 @@ namespace BRILARIA.RFS.XForms.Pages
                });
 
 
-                //#4674
                 MessagingCenter.Subscribe<AddUpdateParts, bool>(this,
                 $"{MessageCenterKeys.PartsListUpdated}", (center, args) =>
                 {
@@ -190,14 +188,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 });
 
-                //#4674
                 MessagingCenter.Subscribe<SyncService>(this,
         $"{MessageCenterKeys.RefreshPart}", (sender) =>
         {
             RefreshParts(true);
         });
 
-                //#4674
                 MessagingCenter.Subscribe<pgAddUpdatePOLine>(this,
         $"{MessageCenterKeys.RefreshPo}", (sender) =>
         {
@@ -230,7 +226,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     HideAlertAndLoadPage(true);
                 });
 
-                //#4527 - Show back note indicator by popup pass data
+                //Show back note indicator by popup pass data
                 MessagingCenter.Subscribe<JobDeliveryItemData, Entry>(this,
                 $"{MessageCenterKeys.RefreshBackNoteQty}", (sender, args) =>
                 {
@@ -238,14 +234,14 @@ namespace BRILARIA.RFS.XForms.Pages
                 });
 
 
-                //#4449 - Payments Tab
+                //Payments Tab
                 #region Payments Tab
                 MessagingCenter.Subscribe<PaymentsRefreshMessage>(this,
                 $"{MessageCenterKeys.PaymentsMessageKey}", (respObject) =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
                     {
-                        LoadPanelsAndData(false,false); //#4793
+                        LoadPanelsAndData(false,false);
                     });
                 }
                 );
@@ -284,13 +280,13 @@ namespace BRILARIA.RFS.XForms.Pages
                                 Device.BeginInvokeOnMainThread(async () =>
                                 {
                                     await Task.Delay(1000);
-                                    DependencyService.Get<IAlertProcess>().HideAlertLoading(); //#3997
+                                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
                                 });
                             }
 
 
 
-                            EnableOrDisablePayments(respObject.IsSigned);//#4793
+                            EnableOrDisablePayments(respObject.IsSigned);
                         }
 
 
@@ -315,7 +311,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         });
 
                     }
-                    EnableOrDisablePayments(respObject.IsSigned);//#4793
+                    EnableOrDisablePayments(respObject.IsSigned);
                 }
                 );
 
@@ -380,7 +376,6 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 );
 
-                //#3840
                 MessagingCenter.Subscribe<DepartStatusUpdateMessage>(this,
                 $"{MessageCenterKeys.DepartStatusUpdateMessageKey}", (respObject) =>
                 {
@@ -406,8 +401,6 @@ namespace BRILARIA.RFS.XForms.Pages
                );
                 #endregion Payments Tab
 
-                //#2945
-                //#4642
                 MessagingCenter.Subscribe<SavedFormsPoupMessage>(this,
                 $"{MessageCenterKeys.SavedFormsMessage}",
                 (respObject) =>
@@ -421,7 +414,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 });
 
-                //#4109
                 MessagingCenter.Subscribe<pgPopupCustomerEquipmentBrowse, string>(this,
                         "msgEquipCodeBrowse", (center, args) =>
                         {
@@ -448,7 +440,6 @@ namespace BRILARIA.RFS.XForms.Pages
 
                                         if (IsAllow)
                                         {
-                                            //#4555
                                             if (args.IsNotNullString())
                                             {
                                                 await GetSAEmergencyCallsByUnitid(args, isChangedEquip);
@@ -491,7 +482,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 });
 
-                //#4531
                 MessagingCenter.Subscribe<pgPopUpEquipHistoryDetails, bool>(this,
                 $"{MessageCenterKeys.RefreshEquipmentHistData}", (sender, args) =>
                 {
@@ -504,15 +494,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 });
 
-                //#4512
                 MessagingCenter.Subscribe<pgShowEquipments, string>(this,
                 "EquipmentStart", (center, args) =>
                 {
                     try
                     {
                         var dtStart = DateTime.Now;
-                        //#4582
-                        //#4659
                         EquipLaborLineCreation(dtStart);
 
                         if (!string.IsNullOrWhiteSpace(args))
@@ -526,12 +513,12 @@ namespace BRILARIA.RFS.XForms.Pages
                             _iRet = _objDlSQLCommon.UpdateRecord("Userid", "workequipment", strWhereCond);
                             _iRet = _objDlSQLCommon.UpdateRecord("Userid", "equipmentstart", dtStart.ToString("HH.mm"));
 
-                            //#4612 - Sync for start equipment call
-                            _iRet = _objDlSQLCommon.UpdateRecord("Userid", "utcworkstart", dtStart.DateTimeOffSetWithTimeZone()); // #4631
+                            //Sync for start equipment call
+                            _iRet = _objDlSQLCommon.UpdateRecord("Userid", "utcworkstart", dtStart.DateTimeOffSetWithTimeZone());
 
                             SetWorkUnitDetails();
 
-                            //#3629 - if no travel required or traveling
+                            //if no travel required or traveling
                             if (txtStatus.Text.Equals("TRAVELING", StringComparison.CurrentCultureIgnoreCase) ||
                                 !UserConstants.userid.travelrequired)
                             {
@@ -558,10 +545,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         EquipLaborLineCreation(dtStop);
 
                         EquipStartLayout.IsVisible = false;
-                        //#4582
                         _iRet = _objDlSQLCommon.UpdateRecord("Userid", "workequipment", "");
                         _iRet = _objDlSQLCommon.UpdateRecord("Userid", "equipmentstart", "");
-                        //#4612
                         _iRet = _objDlSQLCommon.UpdateRecord("Userid", "utcworkstart", "");
 
                         EquipStartLayout.BindingContext = null;
@@ -586,7 +571,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                             if (IsChanged(args[1]))
                             {
-                                SetSaList(args[1]); //#4583
+                                SetSaList(args[1]);
                             }
                             ReloadView();
                         });
@@ -595,13 +580,12 @@ namespace BRILARIA.RFS.XForms.Pages
                     );
 
 
-                //#4540 - Event message subscribe from edit popup
+                //Event message subscribe from edit popup
                 MessagingCenter.Subscribe<pgUpdateNotes, bool>(this,
                "EditNote", (sender, args) =>
                {
                    if (args == true)
                    {
-                       //#41332
                        LoadPanelsAndData(false, false);
                        //reload form if the call is scheduled today
 
@@ -614,7 +598,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                });
 
-                //#4710 - auto refresh after return from sync call for unvisited wono
+                //auto refresh after return from sync call for unvisited wono
                 MessagingCenter.Subscribe<SyncService>(this,
                        $"{MessageCenterKeys.NextCallStatus}", (sender) =>
                        {
@@ -665,7 +649,6 @@ namespace BRILARIA.RFS.XForms.Pages
                                    }
                                });
 
-                //#4715
                 MessagingCenter.Subscribe<SyncService>(this,
                                    $"{MessageCenterKeys.LunchCallFetch}", (sender) =>
                                    {
@@ -676,12 +659,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 MessagingCenter.Subscribe<pgPopUpShowQuoteCallTypes, string[]>(this,
                 "QuoteData", (sender, args) =>
                 {
-                    CreateQuoteCall(args[0], args[1], args[2],  //#4337  
+                    CreateQuoteCall(args[0], args[1], args[2],
                                 args[3].ConvertToInt(), args[4].ConvertToInt());
                 });
                 #endregion QuoteCallCodes
 
-                //#4820
                 MessagingCenter.Subscribe<SyncService>(this,
              $"{MessageCenterKeys.RefreshComplete}", (sender) =>
               {
@@ -692,7 +674,6 @@ namespace BRILARIA.RFS.XForms.Pages
                   });
               });
 
-                //#4832
                 MessagingCenter.Subscribe<object, string>(this, "ShowJson", (sender, msg) =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
@@ -728,7 +709,6 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 });
 
-                //#4838
                 MessagingCenter.Subscribe<object, string>(this, "ShowE2Json", (sender, msg) =>
                 {
                     Device.BeginInvokeOnMainThread(() =>
@@ -757,7 +737,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                          ? UserConstants.userid.whscode : model.WhsCode);
                                     if (item != null)
                                     {
-                                        //#4676 - pricecode check
+                                        //pricecode check
                                         itemPrice = OfflinePriceCalculation.GetItemOffLinePrice(AppConstants.Prop, AppConstants.CurrentWo,
                                                                              model.PartNumber, item.cost, false, false, model.Qty);
                                         CreateE2Item(model, itemPrice, item.cost, item.usetaxable);
@@ -788,7 +768,6 @@ namespace BRILARIA.RFS.XForms.Pages
                     });
                 });
 
-                //#4873
                 MessagingCenter.Subscribe<SyncService>(this, $"{MessageCenterKeys.RefreshScheduleDetails}", (sender) =>
                 {
                     DependencyService.Get<IAlertProcess>().ShowAlertLoading();
@@ -847,7 +826,6 @@ namespace BRILARIA.RFS.XForms.Pages
                  });
 
 
-                //#4885
                 MessagingCenter.Subscribe<GeoFAutoStartCall>(this,
                     $"{MessageCenterKeys.AutoStartGeofence}", (result) =>
                     {
@@ -868,7 +846,6 @@ namespace BRILARIA.RFS.XForms.Pages
 
 
 
-                //#4884
                 MessagingCenter.Subscribe<PdfSignerName>(this,
                 $"{MessageCenterKeys.ApproveBy}", (data) =>
                  {
@@ -878,7 +855,6 @@ namespace BRILARIA.RFS.XForms.Pages
                      }
                  });
 
-                //#4880
                 MessagingCenter.Subscribe<pgXOiJobStatus, bool>(this,
                 $"{MessageCenterKeys.XOiJobStatus}", (sender, args) =>
                 {

@@ -38,7 +38,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 MessagingCenterUnSubscribe();
                 MessagingCenterSubscribe();
                 RegisterMasterService();
-                #region "UB_5088 - Status Dropdown"
+                #region "Status Dropdown"
                 string[] lstStatus = UserConstants.userid.fscompletedstatus?.Split(',') ?? new string[0];
                 pckPaymentStatus.Items.Add("Select Status");
                 if (!string.IsNullOrWhiteSpace(UserConstants.userid.fscompletedstatus) && lstStatus.Count() > 0)
@@ -197,7 +197,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 MessagingCenter.Unsubscribe<PdfSignerName>(this, string.Format("{0}", MessageCenterKeys.SaveAsPdfAction));
                 #endregion
 
-                #region "OPR-105 Delete Status"
+                #region "Delete Status"
                 MessagingCenter.Unsubscribe<pgXOiJobStatus, bool>(this, string.Format("{0}", MessageCenterKeys.DeleteStatusSucceess));
                 #endregion
             }
