@@ -37,7 +37,7 @@ namespace BRILARIA.RFS.XForms.Pages
               {
                 AvalaraTax = d.Taxamount,
                 wono = AppConstants.CurrentWo.wono
-              }, string.Format("{0}", (object) Util.Messages.MessageCenterKeys.AvalaraTax));
+              }, string.Format("{0}", Util.Messages.MessageCenterKeys.AvalaraTax));
           }
         }
       }
