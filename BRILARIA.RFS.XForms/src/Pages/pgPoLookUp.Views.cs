@@ -1,5 +1,5 @@
 /*
- * The controls pgPoLookUp's InitializeComponent builds in code (BRILARIA/EVTATRO/XForms/Pages/pgPoLookUp.xaml.cs)
+ * The controls pgPoLookUp's InitializeComponent builds in code (pgPoLookUp.InitializeComponent.cs)
  * and the rest of the page reads.
  */
 using Xamarin.Forms;
