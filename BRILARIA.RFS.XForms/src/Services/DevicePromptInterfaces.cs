@@ -1,5 +1,5 @@
 /*
- * Device prompts the pages ask DependencyService for, implemented by the Android head (005:
+ * Device prompts the pages ask DependencyService for, implemented by the Android head (its
  * Native/LocationPermission_Droid, Native/QRCodeScanner_Droid, both in a namespace under this one).
  */
 using System.Threading.Tasks;

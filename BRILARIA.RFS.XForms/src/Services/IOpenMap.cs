@@ -1,5 +1,5 @@
 /*
- * Opens directions from a source to a destination position in the device's map viewer (005: Services/OpenGoogleMap).
+ * Opens directions from a source to a destination position in the device's map viewer (the Android head's Services/OpenGoogleMap).
  */
 namespace BRILARIA.RFS.XForms.Services
 {

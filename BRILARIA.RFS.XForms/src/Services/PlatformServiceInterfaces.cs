@@ -1,5 +1,5 @@
 /*
- * Services the pages ask DependencyService for, implemented by the Android head (005: Services/OnepayFrame,
+ * Services the pages ask DependencyService for, implemented by the Android head (its Services/OnepayFrame,
  * Services/LocationTrackingService, Services/XOIServiceDroid, Native/DownloadFileDroid).
  */
 using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
