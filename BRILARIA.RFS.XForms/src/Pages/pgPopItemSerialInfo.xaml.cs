@@ -344,7 +344,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         _serialNoList.Clear();
                         foreach (Entry item in dynamicStackLayout.Children.OfType<Entry>())
                         {
-                            var txtItem = (Entry)item;
+                            var txtItem = item;
                             SerialItemsViewModel _serialItem = new SerialItemsViewModel();
                             _serialItem.IsToggled = true;
                             // A duplicate clears the flag, but the loop keeps going, so a single

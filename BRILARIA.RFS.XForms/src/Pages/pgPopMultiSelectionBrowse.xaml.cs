@@ -448,7 +448,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         switch (_objBrowseType)
                         {
                             case PopMultyBrowseType.WhsBrowse:
-                                var strPevSelctedItems = (List<string>)_strSelectedItems.Split(',').ToList();
+                                var strPevSelctedItems = _strSelectedItems.Split(',').ToList();
                                 foreach (var item in ((List<PopMultyBrowseData>)xGridView.ItemsSource)?.Select(p => p.Code).ToList())
                                 {
                                     if (strPevSelctedItems.Contains(item))

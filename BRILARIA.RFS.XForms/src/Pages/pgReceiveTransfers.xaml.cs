@@ -91,7 +91,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
                             if (res.IsFaulted || res.IsCanceled)
                             {
-                                DisplayAlertMessage((Exception)res.Exception?.GetBaseException() ?? new TaskCanceledException(res));
+                                DisplayAlertMessage(res.Exception?.GetBaseException() ?? new TaskCanceledException(res));
                                 return;
                             }
                             if (res?.Result == null)

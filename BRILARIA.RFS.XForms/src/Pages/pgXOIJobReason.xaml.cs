@@ -35,7 +35,7 @@ namespace BRILARIA.RFS.XForms.Pages
         {
             try
             {
-                if(pckReason.SelectedItem == null || ((Object)pckReason.SelectedItem).ToString().IsNullString())
+                if(pckReason.SelectedItem == null || pckReason.SelectedItem.ToString().IsNullString())
                 {
                     return;
                 }
@@ -47,7 +47,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                               });
 
 
-                _objDlSQLCommon.UpdateRecord("SOSchedule", "comments", String.Concat(kvComments.Value, Environment.NewLine, "XOI Job Not Linked due to : ", ((Object)pckReason.SelectedItem).ToString()),
+                _objDlSQLCommon.UpdateRecord("SOSchedule", "comments", String.Concat(kvComments.Value, Environment.NewLine, "XOI Job Not Linked due to : ", pckReason.SelectedItem.ToString()),
                      new List<KeyValuePair<String, String>>
                                             {
                                                     new KeyValuePair<String, String>("wono", AppConstants.CurrentWo.wono),
@@ -55,7 +55,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                             });
                 using (var tranC = SQLData.TransactionSQL.Instance())
                 {
-                    tranC.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Wosch-Comment", "Update", "XOI Job Not Linked due to : " + ((Object)pckReason.SelectedItem).ToString(), 0);
+                    tranC.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "Wosch-Comment", "Update", "XOI Job Not Linked due to : " + pckReason.SelectedItem.ToString(), 0);
                 }
 
 

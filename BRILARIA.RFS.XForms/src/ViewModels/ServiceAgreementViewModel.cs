@@ -173,10 +173,10 @@ namespace BRILARIA.RFS.XForms.ViewModels
             objSADetails.hoursbillcomp = sacalldetails?.hoursbillcomp ?? 0;
             objSADetails.unbillhoursworkreg = sacalldetails?.unbillhoursworkreg ?? 0;
             objSADetails.unbillhoursbillreg = sacalldetails?.unbillhoursbillreg ?? 0;
-            objSADetails.reginclcalls = (decimal)(sacalldetails?.reginclcalls ?? "0").ConvertToInt();
-            objSADetails.regcompcalls = (decimal)(sacalldetails?.regcompcalls ?? "0").ConvertToInt();
-            objSADetails.emerinclcalls = (decimal)(sacalldetails?.emerinclcalls ?? "0").ConvertToInt();
-            objSADetails.emercompcalls = (decimal)(sacalldetails?.emercompcalls ?? "0").ConvertToInt();
+            objSADetails.reginclcalls = (sacalldetails?.reginclcalls ?? "0").ConvertToInt();
+            objSADetails.regcompcalls = (sacalldetails?.regcompcalls ?? "0").ConvertToInt();
+            objSADetails.emerinclcalls = (sacalldetails?.emerinclcalls ?? "0").ConvertToInt();
+            objSADetails.emercompcalls = (sacalldetails?.emercompcalls ?? "0").ConvertToInt();
             objSADetails.includedregular = sacalldetails?.includedregular ?? 0;
             objSADetails.billedregular = sacalldetails?.billedregular ?? 0;
 

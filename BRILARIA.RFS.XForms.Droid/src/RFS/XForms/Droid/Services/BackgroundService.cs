@@ -107,7 +107,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                     decimal latitude = 0, longitude = 0, accuracy = 0, speed = 0;
                     // ChargeLevel is a fraction that is scaled to a percentage, for example 0.87
                     // becomes 87.
-                    int chargeLevel = (int)(Battery.ChargeLevel * 100).ToString().ConvertToInt();
+                    int chargeLevel = (Battery.ChargeLevel * 100).ToString().ConvertToInt();
                     var transactionDate = DateTime.Now;
                     if (position != null)
                     {

@@ -76,7 +76,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                 decimal longitude = position.Longitude.ConvertToDoubleToDecimal();
                 decimal accuracy = position.Accuracy.ToString().ConvertToDecimal();
                 decimal speed = position.Speed.ToString().ConvertToDecimal();
-                int chargeLevel = (int)(Battery.ChargeLevel * 100).ToString().ConvertToInt();
+                int chargeLevel = (Battery.ChargeLevel * 100).ToString().ConvertToInt();
 
                 SyncService syncService = SyncService.Instance(BRILARIA.RFS.ClientLib.ClientSDK.Constants.AppConstants.Prop);
                 await syncService.SyncSELRIVANLocation(_techCode, latitude, longitude,

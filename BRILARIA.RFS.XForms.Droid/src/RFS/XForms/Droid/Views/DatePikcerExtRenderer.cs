@@ -107,7 +107,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             base.OnElementPropertyChanged(sender, e);
             if (e.PropertyName == DatePicker.DateProperty.PropertyName || e.PropertyName == DatePicker.FormatProperty.PropertyName)
             {
-                SetDate(((DatePicker)Element).Date);
+                SetDate(Element.Date);
             }
             if (e.PropertyName == VisualElement.IsFocusedProperty.PropertyName)
             {
@@ -174,7 +174,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             }
             else
             {
-                SetDate(((DatePicker)Element).Date);
+                SetDate(Element.Date);
             }
 
             if (cancel_click == true)

@@ -28,7 +28,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
             {
                 if (Control != null)
                 {
-                    nativeEditText = (EditText)Control;
+                    nativeEditText = Control;
                     nativeEditText.SetSelectAllOnFocus(true);
                 }
             }

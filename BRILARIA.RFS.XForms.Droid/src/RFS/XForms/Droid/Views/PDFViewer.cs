@@ -476,7 +476,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                         point.Add(control.Widget.Rect.Left, control.Widget.Rect.Bottom);
                         PauseCallback pauseCallback = new PauseCallback(0, true);
                         await Task.Delay(2000);
-                        page.StartParse((int)PDFPage.EParsePageNormal, pauseCallback, true);
+                        page.StartParse(PDFPage.EParsePageNormal, pauseCallback, true);
                         page.AddImageFromFilePath(imagePath, point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
                         isDefaultDisplay = false;
                     }
@@ -622,7 +622,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
                         point.Add(control.Widget.Rect.Left, control.Widget.Rect.Bottom);
                         PauseCallback pauseCallback = new PauseCallback(0, true);
                         await Task.Delay(2000);
-                        page.StartParse((int)PDFPage.EParsePageNormal, pauseCallback, true);
+                        page.StartParse(PDFPage.EParsePageNormal, pauseCallback, true);
                         DeleteSignature(point, page);
                         page.AddImageFromFilePath(imagePath, point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
                     }
@@ -641,7 +641,7 @@ namespace BRILARIA.RFS.XForms.Droid.Views
         {
             try
             {
-                var graphicsObject = fSPDFPage.GetGraphicsObjectAtPoint(fSPointF, 1f, (int)GraphicsObject.ETypeImage);
+                var graphicsObject = fSPDFPage.GetGraphicsObjectAtPoint(fSPointF, 1f, GraphicsObject.ETypeImage);
                 if (graphicsObject != null)
                 {
                     fSPDFPage.RemoveGraphicsObject(graphicsObject);
