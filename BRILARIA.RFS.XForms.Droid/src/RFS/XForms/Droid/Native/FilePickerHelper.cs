@@ -21,8 +21,7 @@ namespace BRILARIA.RFS.XForms.Droid.Native
 
         public async Task<FileData> PickFile()
         {
-            var resultData = await TakeMediaAsync(Intent.ActionGetContent);
-            return resultData;
+            return await TakeMediaAsync(Intent.ActionGetContent);
         }
 
         Task<FileData> TakeMediaAsync(string action)

@@ -119,8 +119,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
                 return uploadFinish;
             }
 
-            var response = await PostDataInServer(url, fileName, postParameters, transId, type, filePath);
-            return response;
+            return await PostDataInServer(url, fileName, postParameters, transId, type, filePath);
         }
 
 
