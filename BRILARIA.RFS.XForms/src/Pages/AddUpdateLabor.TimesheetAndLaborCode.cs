@@ -292,7 +292,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
                 txtBillHours.IsEnabled = !(_activityCodedetails?.zerobillhours ?? false) && (UserConstants.userid?.allowhourschange ?? false);
-                decimal foo = 0;
+                decimal travelValue = 0;
                 string calltype = _objDlSQLCommon.FetchTextResultFeild("SODetail", "calltype", new List<KeyValuePair<string, string>>()
                  {
                     new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono),
@@ -312,11 +312,11 @@ namespace BRILARIA.RFS.XForms.Pages
                      new KeyValuePair<string,string>("UPPER(wotype)",(AppConstants.CurrentWo?.type ?? "").ToUpper())
                                            });
 
-                foo = ret.Value;
+                travelValue = ret.Value;
                 _iRet = ret.Key;
-                if ((_activityCodedetails.milesactivity && foo >= 0) && isCustTravel)
+                if ((_activityCodedetails.milesactivity && travelValue >= 0) && isCustTravel)
                 {
-                    txtMiles.Text = foo.ConvertToStringWithRound();
+                    txtMiles.Text = travelValue.ConvertToStringWithRound();
                 }
                 else
                 {
@@ -330,7 +330,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     new KeyValuePair<string,string>("UPPER(wotype)",(AppConstants.CurrentWo?.type ?? "").ToUpper())
                                               });
 
-                foo = ret.Value;
+                travelValue = ret.Value;
                 if (isStartStopTime)
                 {
                     if (UserConstants.sysControl?.ShowBillStartStoptime ?? false)
@@ -339,9 +339,9 @@ namespace BRILARIA.RFS.XForms.Pages
                     }
                 }
 
-                if ((_activityCodedetails.travelact && foo >= 0) && isCustTravel)
+                if ((_activityCodedetails.travelact && travelValue >= 0) && isCustTravel)
                 {
-                    txtBillHours.Text = Math.Round(foo, 2).ConvertToStringWithRound();
+                    txtBillHours.Text = Math.Round(travelValue, 2).ConvertToStringWithRound();
                     _oldBillHours = txtBillHours.Text.ConvertToDecimal();
                     if (!_activityCodedetails.roundhours && LaborLineMethods.CheckWrkHrsDefault(isStartStopTime, _isEdit))
                     {

@@ -58,7 +58,7 @@ namespace BRILARIA.RFS.XForms.Pages
             resources.Add("TabletLayout", tabletLayout);
 
             var phoneLayout = new DataTemplate();
-            ((IDataTemplate)phoneLayout).LoadTemplate = new xp { parentValues = new object[] { phoneLayout, resources, this }, root = this }.LoadDataTemplate;
+            ((IDataTemplate)phoneLayout).LoadTemplate = new PhoneRowTemplate { parentValues = new object[] { phoneLayout, resources, this }, root = this }.LoadDataTemplate;
             resources.Add("PhoneLayout", phoneLayout);
 
             SetValue(Xamarin.Forms.PlatformConfiguration.iOSSpecific.Page.UseSafeAreaProperty, true);

@@ -1,5 +1,5 @@
 /*
- * The tablet header (TabletHeaderTemplate) and phone row (xp) templates of pgPartsItemBrowse keep the page (root, whose
+ * The tablet header (TabletHeaderTemplate) and phone row (PhoneRowTemplate) templates of pgPartsItemBrowse keep the page (root, whose
  * sort handlers the header buttons call) and the elements whose resources they look up
  * (parentValues).
  */
@@ -13,7 +13,7 @@ namespace BRILARIA.RFS.XForms.Pages
             internal pgPartsItemBrowse root;
         }
 
-        private sealed partial class xp
+        private sealed partial class PhoneRowTemplate
         {
             internal object[] parentValues;
             internal pgPartsItemBrowse root;

@@ -4,7 +4,7 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPartsItemBrowse : Rg.Plugins.Popup.Pages.PopupPage
     {
-        private sealed partial class xp
+        private sealed partial class PhoneRowTemplate
         {
             internal object LoadDataTemplate()
             {

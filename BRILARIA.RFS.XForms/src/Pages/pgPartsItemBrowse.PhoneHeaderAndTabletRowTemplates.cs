@@ -1,5 +1,5 @@
 /*
- * Two more templates of pgPartsItemBrowse, like the tablet header (TabletHeaderTemplate) and the phone row (xp): the
+ * Two more templates of pgPartsItemBrowse, like the tablet header (TabletHeaderTemplate) and the phone row (PhoneRowTemplate): the
  * phone header (PhoneHeaderTemplate) with the sort buttons that fit a phone, and the tablet item row (TabletRowTemplate, ItemMaster:
  * warehouse, item, description, quantity on hand, price; manufacturer, sort name, product group,
  * uom, search type and item below). A row with nothing on hand is tinted by OnHandQtytoColor.

@@ -157,7 +157,7 @@ namespace BRILARIA.RFS.XForms.Pages
 			listPOLookup.ItemTapped += listPOLookup_ItemTapped;
 
 			var itemTemplate = new DataTemplate();
-			var itemTemplateLoader = new abs();
+			var itemTemplateLoader = new PoRowTemplate();
 			itemTemplateLoader.parentValues = new object[] { itemTemplate, listPOLookup, mainLayout, this };
 			itemTemplateLoader.root = this;
 			((IDataTemplate)itemTemplate).LoadTemplate = itemTemplateLoader.LoadDataTemplate;

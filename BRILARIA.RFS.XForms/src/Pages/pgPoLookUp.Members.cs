@@ -6,7 +6,7 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPoLookUp
     {
-        private sealed partial class abs
+        private sealed partial class PoRowTemplate
         {
             internal object[] parentValues;
             internal pgPoLookUp root;

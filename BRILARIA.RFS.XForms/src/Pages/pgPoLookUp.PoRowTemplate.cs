@@ -5,7 +5,7 @@ namespace BRILARIA.RFS.XForms.Pages
 {
     public partial class pgPoLookUp : ContentPage
     {
-        private sealed partial class abs
+        private sealed partial class PoRowTemplate
         {
             internal object LoadDataTemplate()
             {
