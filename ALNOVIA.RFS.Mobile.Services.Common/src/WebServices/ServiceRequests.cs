@@ -131,13 +131,13 @@ namespace ALNOVIA.RFS.Mobile.Services.Common.WebServices
         public string SlspnCode { get; set; }
     }
 
-    [Route("/SaveACHDetailsInCustomer/{TechnicianCode}/{TechnicianPin}", "GET")]
+    [Route("/SaveACHDetailsInCustomer/{TechnicianCode}/{TechnicianPin}", "POST")]
     public class SaveACHDetailsInCustomerRequest : TechnicianServiceRequest, IReturn<PagedServiceResponse<Common.DomainModel.SaveACHDetailsInCustomer>>
     {
         public SaveACHDetailsInCustomerData data { get; set; }
     }
 
-    [Route("/SaveCreditCardOnCustomer/{TechnicianCode}/{TechnicianPin}", "GET")]
+    [Route("/SaveCreditCardOnCustomer/{TechnicianCode}/{TechnicianPin}", "POST")]
     public class SaveCreditCardOnCustomerRequest : TechnicianServiceRequest, IReturn<PagedServiceResponse<Common.DomainModel.SaveCreditCardOnCustomer>>
     {
         public SaveCreditCardOnCustomerData data { get; set; }
