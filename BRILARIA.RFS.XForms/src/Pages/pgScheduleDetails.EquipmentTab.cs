@@ -360,7 +360,10 @@ namespace BRILARIA.RFS.XForms.Pages
             try
             {
                 if (await BlockOnMasterDataDowload())
+                {
+                    listEquip.IsEnabled = true;
                     return;
+                }
             }
             catch
             { }
@@ -402,7 +405,10 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 DisplayAlertMessage(ex);
             }
-            listEquip.IsEnabled = true;
+            finally
+            {
+                listEquip.IsEnabled = true;
+            }
         }
         private void EquipmentXOIApp_Clicked(object sender, EventArgs e)
         {
