@@ -554,8 +554,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         else
                         {
-                            Device.BeginInvokeOnMainThread(() => { DependencyService.Get<IAlertProcess>().HideAlertLoading(); });
-                            DisplayAlert("Field Service", "Failed to Fetch data.", "Ok");
+                            Device.BeginInvokeOnMainThread(() => { DependencyService.Get<IAlertProcess>().HideAlertLoading(); DisplayAlert("Field Service", "Failed to Fetch data.", "Ok"); });
                         }
                     });
                 }
