@@ -291,7 +291,7 @@ namespace BRILARIA.RFS.XForms.Pages
 		{
 			Task.Run(() =>
 			{
-			}).ContinueWith(async x =>
+			}).ContinueWith(x => Device.BeginInvokeOnMainThread(async () =>
 			{
 				try
 				{
@@ -364,7 +364,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             HideAlertAndLoadPage(false);
                             btnLunch.IsEnabled=true;
-                        });
+                        }, TaskScheduler.FromCurrentSynchronizationContext());
                 }
 				else
 				{
@@ -375,7 +375,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						{
 							btnLunch.IsEnabled=true;
 							HideAlertAndLoadPage(true);
-						});
+						}, TaskScheduler.FromCurrentSynchronizationContext());
 				}
 				}
 				catch (Exception exc)
@@ -387,7 +387,7 @@ namespace BRILARIA.RFS.XForms.Pages
 						DisplayAlertMessage(exc);
 					});
 				}
-			});
+			}));
 		}
 
 		//Get the call so that lunch can be created.
@@ -409,7 +409,7 @@ namespace BRILARIA.RFS.XForms.Pages
 					{
 						HideAlertAndLoadPage(isLunch);
 						btnLunch.IsEnabled=true;
-					});
+					}, TaskScheduler.FromCurrentSynchronizationContext());
 				}
 			}
 			catch (Exception exc) { DisplayAlertMessage(exc); }
