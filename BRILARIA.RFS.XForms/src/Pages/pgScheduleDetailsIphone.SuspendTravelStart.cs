@@ -390,9 +390,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         _objDetails.BtnStartClick();
                     }
-                    odo = odo == null ? 0 : (
-                        args.OdometerValue - (odo ?? decimal.Zero)
-                         );
+                    odo = args.OdometerValue;
                     _objDetails.UpdateCallOdometerReading(AppConstants.CurrentWo, odo ?? decimal.Zero, false, true, isSuspendCall: false, isVerificationRequired: false);                    
                 });
 #else
