@@ -337,13 +337,13 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                         var carheader = new CarheaderSQL().GetCarheader();
                         string pattern = @"^(KM|M|MILES)(\s|)(\d)+";
-                        if (!string.IsNullOrWhiteSpace(carheader.codeODO))
+                        if (!string.IsNullOrWhiteSpace(carheader?.codeODO))
                         {
                              var re = new Regex(pattern, RegexOptions.IgnoreCase);
                             var match = re.Match(carheader.codeODO);
-                            if (match.Success)
+                            if (match.Success && decimal.TryParse(carheader.codeODO.Replace(match.Groups[1].Value,"").Trim(), out var lastReading))
                             {
-                                 odo = decimal.Parse(carheader.codeODO.Replace(match.Groups[1].Value,"").Trim());
+                                 odo = lastReading;
 
                             }
                         }
@@ -353,9 +353,9 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             var re = new Regex(pattern, RegexOptions.IgnoreCase);
                             var match = re.Match(UserConstants.userid.MinOdometer);
-                            if (match.Success)
+                            if (match.Success && decimal.TryParse(UserConstants.userid.MinOdometer.Replace(match.Groups[1].Value,"").Trim(), out var minOdometer))
                             {
-                                if (minLimit < decimal.Parse(UserConstants.userid.MinOdometer.Replace(match.Groups[1].Value,"").Trim()))
+                                if (minLimit < minOdometer)
                                 {
                                     await DisplayAlert("Field Service", "Kindly check the entered odometer," +
                                         " the Odometer is entered less than the least current reading," +
@@ -370,9 +370,9 @@ namespace BRILARIA.RFS.XForms.Pages
                         {
                             var re = new Regex(pattern, RegexOptions.IgnoreCase);
                             var match = re.Match(UserConstants.userid.MaxOdometer);
-                            if (match.Success)
+                            if (match.Success && decimal.TryParse(UserConstants.userid.MaxOdometer.Replace(match.Groups[1].Value,"").Trim(), out var maxOdometer))
                             {
-                                if (maxLimit > decimal.Parse(UserConstants.userid.MaxOdometer.Replace(match.Groups[1].Value,"").Trim()))
+                                if (maxLimit > maxOdometer)
                                 {
                                     await DisplayAlert("Field Service", "Kindly check the entered odometer," +
                                         " the Odometer is entered greater than the maximum available reading," +
