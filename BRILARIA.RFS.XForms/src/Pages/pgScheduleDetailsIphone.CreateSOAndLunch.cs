@@ -434,19 +434,22 @@ namespace BRILARIA.RFS.XForms.Pages
                            0,
                             AppConstants.DeviceDetls?.Id
                            );
-                        await trans.ContinueWith(async (ltm) =>
+                        await trans.ContinueWith((ltm) =>
                         {
-                            if (ltm.Result?.IsSuccess == true)
+                            Device.BeginInvokeOnMainThread(async () =>
                             {
-                                // To Get Technnician Schedule
-                                await GetTechSchedules(isLunch);
-                            }
-                            else
-                            {
-                                DependencyService.Get<IAlertProcess>().HideAlertLoading();
-                                await this.DisplayAlert("Field Service", "Error while creating lunch call.Please try again later.", "Ok");
-                                this.btnLunch.IsEnabled = true;
-                            }
+                                if (ltm.Result?.IsSuccess == true)
+                                {
+                                    // To Get Technnician Schedule
+                                    await GetTechSchedules(isLunch);
+                                }
+                                else
+                                {
+                                    DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                                    await this.DisplayAlert("Field Service", "Error while creating lunch call.Please try again later.", "Ok");
+                                    this.btnLunch.IsEnabled = true;
+                                }
+                            });
                         });
 
                     }
@@ -486,7 +489,7 @@ namespace BRILARIA.RFS.XForms.Pages
                             .ContinueWith((co) =>
                             {
                                 HideAlertAndLoadPage(isLunch);
-                                btnLunch.IsEnabled = true;
+                                Device.BeginInvokeOnMainThread(() => btnLunch.IsEnabled = true);
                             });
                     }
                     else
