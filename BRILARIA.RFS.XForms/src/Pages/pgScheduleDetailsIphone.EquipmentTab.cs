@@ -448,9 +448,10 @@ namespace BRILARIA.RFS.XForms.Pages
                                 AppConstants.HasPmFormData = true;
                                 if (CurrentPageName == "pgScheduleDetails")
                                 {
-                                    ServiceSchedule_Detailslv_CheckedChanged(null, null);
+                                    Device.BeginInvokeOnMainThread(() => ServiceSchedule_Detailslv_CheckedChanged(null, null));
                                 }
                             }
+                            Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
 #else
                             Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
 #endif
