@@ -283,6 +283,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
+                        try
+                        {
                         if (txtItemNo.Text.IsNullString() && txtDescription.Text.IsNullString() && txtProdGroup.Text.IsNullString() && txtMfgCode.Text.IsNullString() && PickerWhs.SelectedIndex != -1)
                         {
                             DependencyService.Get<IAlertProcess>().HideAlertLoading();
@@ -407,6 +409,11 @@ namespace BRILARIA.RFS.XForms.Pages
                         }
                         listItemInquiry.ItemsSource = objItemInquiry;
                         btnLoadmore.IsVisible = false;
+                        }
+                        catch (Exception ex)
+                        {
+                            DisplayAlertMessage(ex);
+                        }
                     });
                 });
                 Device.BeginInvokeOnMainThread(() => DependencyService.Get<IAlertProcess>().HideAlertLoading());
