@@ -439,7 +439,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private void browse2Selected(object sender, SelectionChangedEventArgs e)
         {
 
-            if (e?.CurrentSelection == null || e?.CurrentSelection[0] == null)
+            if (e?.CurrentSelection == null || e.CurrentSelection.Count == 0 || e.CurrentSelection[0] == null)
                 return;
 
             ItemMaster selectedItem = (ItemMaster)e.CurrentSelection[0];
