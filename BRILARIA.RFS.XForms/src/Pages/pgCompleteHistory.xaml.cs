@@ -194,6 +194,11 @@ namespace BRILARIA.RFS.XForms.Pages
                     var fileroomTask = clientService.GetServiceOrderImages(_woNo, "Service Order", AppConstants.CurrentWo?.type ?? "WO");
                     fileroomTask.ContinueWith(c =>
                     {
+                        if (c.IsFaulted)
+                        {
+                            DisplayAlertMessage(c.Exception);
+                            return;
+                        }
                         Device.BeginInvokeOnMainThread(() =>
                         {
                             if (fileroomTask?.Result != null)
