@@ -49,6 +49,7 @@ namespace BRILARIA.RFS.XForms.Droid
                 .SetContentTitle(message.Title)
                 .SetContentText(message.Body)
                 .SetAutoCancel(true)
+                .SetSmallIcon(Resource.Drawable.notification)
                 .SetContentIntent(pendingIntent);
 
             var notificationManager = (NotificationManager)GetSystemService(Context.NotificationService);

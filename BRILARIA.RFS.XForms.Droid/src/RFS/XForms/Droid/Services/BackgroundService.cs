@@ -58,7 +58,7 @@ namespace BRILARIA.RFS.XForms.Droid.Services
 
                 Notification notification =
                     new NotificationCompat.Builder(this, CHANNEL_ID).SetContentTitle("")
-                        .SetContentText("").Build();
+                        .SetContentText("").SetSmallIcon(Resource.Drawable.notification).Build();
 
                 // The notification id must be nonzero for StartForeground; 1 is used here and the
                 // channel created above is referenced.
