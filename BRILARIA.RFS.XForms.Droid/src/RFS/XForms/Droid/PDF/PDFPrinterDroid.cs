@@ -294,7 +294,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             FxcrtPkg.PauseCallback pauseCallback = new FxcrtPkg.PauseCallback(0, true);
             Task.Delay(2000);
             _pDFPage.StartParse(PdfPkg.PDFPage.EParsePageNormal, pauseCallback, true);
-            if (App.MyApplication.CustSign.Count != 0)
+            if (App.MyApplication.CustSign.ContainsKey(AppConstants.CurrentWo.wono + "-" + AppConstants.CurrentWo.lineno))
                 _pDFPage.AddImageFromFilePath(new BRILARIA.RFS.XForms.Droid.Native.FileSystemHelper().GetAbsolutePath(App.MyApplication.CustSign[AppConstants.CurrentWo.wono + "-" + AppConstants.CurrentWo.lineno]), point, control.Widget.Rect.Width(), control.Widget.Rect.Height(), true);
 
             control.Widget.ResetAppearanceStream();
