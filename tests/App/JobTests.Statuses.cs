@@ -100,6 +100,14 @@ namespace BRILARIA.RFS.Tests.App
             }
         }
 
+        [Fact, Step(137)]
+        public async Task J32_A_report_of_the_approved_days_that_the_PDF_SDK_fails_to_build_opens_no_viewer()
+        {
+            // the PDF SDK stand-in makes no report objects (README): the report is not built
+            await _phone.TimeSheet();
+            Assert.DoesNotContain("start activity: PDFViewer", await _phone.Run("tap btnCreateReport"));
+        }
+
         [Fact, Step(380)]
         public async Task J33_Schedule_helper_BL02_travels_starts_is_done_and_departs()
         {

@@ -190,6 +190,7 @@ namespace BRILARIA.RFS.XForms.Droid.PDF
             catch(Exception ex)
             {
                 Console.WriteLine("Exception while creating tech report pdf : "+ ex.ToString());
+                throw;
             }
         }
     }
