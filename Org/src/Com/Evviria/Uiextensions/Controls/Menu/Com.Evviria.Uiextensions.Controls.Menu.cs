@@ -72,7 +72,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu
 	public interface IMenuViewCallback : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='MenuViewCallback']/method[@name='onClick' and count(parameter)=1 and parameter[1][@type='com.evviria.uiextensions.controls.menu.MenuItemImpl']]"
-		[Register ("onClick", "(Lcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetOnClick_Lcom_evviria_uiextensions_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewCallbackInvoker, EvviriaUIExtensions")]
+		[Register ("onClick", "(Lcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetOnClick_Lcom_lorvenia_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewCallbackInvoker, LorveNia")]
 		void OnClick (global::Com.Evviria.Uiextensions.Controls.Menu.MenuItemImpl p0);
 
 	}

@@ -15,7 +15,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 		/// <java-name>
 		/// onClick
 		/// </java-name>
-		[global::Android.Runtime.Register ("onClick", "(Lcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetOnClick_Lcom_lorvenia_controls_menu_MenuItemImpl_Handler", ApiSince=1)]
+		[global::Android.Runtime.Register ("onClick", "(Lcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetOnClick_Lcom_lorvenia_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewCallbackInvoker, LorveNia", ApiSince=1)]
 		void OnClick (global::Com.Evviria.Uiextensions.Controls.Menu.MenuItemImpl p0);
 
 	}
