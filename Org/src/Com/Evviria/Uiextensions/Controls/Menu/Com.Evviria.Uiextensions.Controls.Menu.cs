@@ -25,44 +25,44 @@ namespace Com.Evviria.Uiextensions.Controls.Menu
 		/// </summary>
 		global::Android.Views.View ContentView {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='getContentView' and count(parameter)=0]"
-			[Register ("getContentView", "()Landroid/view/View;", "GetGetContentViewHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+			[Register ("getContentView", "()Landroid/view/View;", "GetGetContentViewHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='addMenuGroup' and count(parameter)=1 and parameter[1][@type='com.evviria.uiextensions.controls.menu.MenuGroupImpl']]"
-		[Register ("addMenuGroup", "(Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;)V", "GetAddMenuGroup_Lcom_evviria_uiextensions_controls_menu_MenuGroupImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("addMenuGroup", "(Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;)V", "GetAddMenuGroup_Lcom_lorvenia_controls_menu_MenuGroupImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void AddMenuGroup (global::Com.Evviria.Uiextensions.Controls.Menu.MenuGroupImpl p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='addMenuItem' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='com.evviria.uiextensions.controls.menu.MenuItemImpl']]"
-		[Register ("addMenuItem", "(ILcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetAddMenuItem_ILcom_evviria_uiextensions_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("addMenuItem", "(ILcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetAddMenuItem_ILcom_lorvenia_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void AddMenuItem (int p0, global::Com.Evviria.Uiextensions.Controls.Menu.MenuItemImpl p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='getGroupVisibility' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getGroupVisibility", "(I)I", "GetGetGroupVisibility_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("getGroupVisibility", "(I)I", "GetGetGroupVisibility_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		int GetGroupVisibility (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='getItemVisibility' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("getItemVisibility", "(II)I", "GetGetItemVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("getItemVisibility", "(II)I", "GetGetItemVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		int GetItemVisibility (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='getMenuGroup' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("getMenuGroup", "(I)Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;", "GetGetMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("getMenuGroup", "(I)Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;", "GetGetMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		global::Com.Evviria.Uiextensions.Controls.Menu.MenuGroupImpl GetMenuGroup (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='removeMenuGroup' and count(parameter)=1 and parameter[1][@type='int']]"
-		[Register ("removeMenuGroup", "(I)V", "GetRemoveMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("removeMenuGroup", "(I)V", "GetRemoveMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void RemoveMenuGroup (int p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='removeMenuItem' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("removeMenuItem", "(II)V", "GetRemoveMenuItem_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("removeMenuItem", "(II)V", "GetRemoveMenuItem_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void RemoveMenuItem (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='setGroupVisibility' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
-		[Register ("setGroupVisibility", "(II)V", "GetSetGroupVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("setGroupVisibility", "(II)V", "GetSetGroupVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void SetGroupVisibility (int p0, int p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.evviria.uiextensions.controls.menu']/interface[@name='IMenuView']/method[@name='setItemVisibility' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='int'] and parameter[3][@type='int']]"
-		[Register ("setItemVisibility", "(III)V", "GetSetItemVisibility_IIIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, EvviriaUIExtensions")]
+		[Register ("setItemVisibility", "(III)V", "GetSetItemVisibility_IIIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia")]
 		void SetItemVisibility (int p0, int p1, int p2);
 
 	}

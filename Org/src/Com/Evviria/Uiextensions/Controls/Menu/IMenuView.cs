@@ -18,7 +18,7 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 		/// <java-name>
 		/// getContentView
 		/// </java-name>
-		[global::Android.Runtime.Register ("getContentView", "()Landroid/view/View;", "GetGetContentViewHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("getContentView", "()Landroid/view/View;", "GetGetContentViewHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		global::Android.Views.View ContentView { get; }
 		/// <summary>
 		/// <para>Add a new tool item group. </para>
@@ -26,55 +26,55 @@ namespace Com.Evviria.Uiextensions.Controls.Menu {
 		/// <java-name>
 		/// addMenuGroup
 		/// </java-name>
-		[global::Android.Runtime.Register ("addMenuGroup", "(Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;)V", "GetAddMenuGroup_Lcom_lorvenia_controls_menu_MenuGroupImpl_Handler", ApiSince=1)]
+		[global::Android.Runtime.Register ("addMenuGroup", "(Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;)V", "GetAddMenuGroup_Lcom_lorvenia_controls_menu_MenuGroupImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void AddMenuGroup (global::Com.Evviria.Uiextensions.Controls.Menu.MenuGroupImpl p0);
 
 		/// <java-name>
 		/// addMenuItem
 		/// </java-name>
-		[global::Android.Runtime.Register ("addMenuItem", "(ILcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetAddMenuItem_ILcom_lorvenia_controls_menu_MenuItemImpl_Handler", ApiSince=1)]
+		[global::Android.Runtime.Register ("addMenuItem", "(ILcom/evviria/uiextensions/controls/menu/MenuItemImpl;)V", "GetAddMenuItem_ILcom_lorvenia_controls_menu_MenuItemImpl_Handler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void AddMenuItem (int p0, global::Com.Evviria.Uiextensions.Controls.Menu.MenuItemImpl p1);
 
 		/// <java-name>
 		/// getGroupVisibility
 		/// </java-name>
-		[global::Android.Runtime.Register ("getGroupVisibility", "(I)I", "GetGetGroupVisibility_IHandler", ApiSince=24)]
+		[global::Android.Runtime.Register ("getGroupVisibility", "(I)I", "GetGetGroupVisibility_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=24)]
 		int GetGroupVisibility (int p0);
 
 		/// <java-name>
 		/// getItemVisibility
 		/// </java-name>
-		[global::Android.Runtime.Register ("getItemVisibility", "(II)I", "GetGetItemVisibility_IIHandler", ApiSince=24)]
+		[global::Android.Runtime.Register ("getItemVisibility", "(II)I", "GetGetItemVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=24)]
 		int GetItemVisibility (int p0, int p1);
 
 		/// <java-name>
 		/// getMenuGroup
 		/// </java-name>
-		[global::Android.Runtime.Register ("getMenuGroup", "(I)Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;", "GetGetMenuGroup_IHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("getMenuGroup", "(I)Lcom/evviria/uiextensions/controls/menu/MenuGroupImpl;", "GetGetMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		global::Com.Evviria.Uiextensions.Controls.Menu.MenuGroupImpl GetMenuGroup (int p0);
 
 		/// <java-name>
 		/// removeMenuGroup
 		/// </java-name>
-		[global::Android.Runtime.Register ("removeMenuGroup", "(I)V", "GetRemoveMenuGroup_IHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("removeMenuGroup", "(I)V", "GetRemoveMenuGroup_IHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void RemoveMenuGroup (int p0);
 
 		/// <java-name>
 		/// removeMenuItem
 		/// </java-name>
-		[global::Android.Runtime.Register ("removeMenuItem", "(II)V", "GetRemoveMenuItem_IIHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("removeMenuItem", "(II)V", "GetRemoveMenuItem_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void RemoveMenuItem (int p0, int p1);
 
 		/// <java-name>
 		/// setGroupVisibility
 		/// </java-name>
-		[global::Android.Runtime.Register ("setGroupVisibility", "(II)V", "GetSetGroupVisibility_IIHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("setGroupVisibility", "(II)V", "GetSetGroupVisibility_IIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void SetGroupVisibility (int p0, int p1);
 
 		/// <java-name>
 		/// setItemVisibility
 		/// </java-name>
-		[global::Android.Runtime.Register ("setItemVisibility", "(III)V", "GetSetItemVisibility_IIIHandler", ApiSince=1)]
+		[global::Android.Runtime.Register ("setItemVisibility", "(III)V", "GetSetItemVisibility_IIIHandler:Com.Evviria.Uiextensions.Controls.Menu.IMenuViewInvoker, LorveNia", ApiSince=1)]
 		void SetItemVisibility (int p0, int p1, int p2);
 
 	}
