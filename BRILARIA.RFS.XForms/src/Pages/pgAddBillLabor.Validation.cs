@@ -110,7 +110,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         if (_billedlabourlist != null)
                         {
-                            _billedlabourlist = _billedlabourlist.Where(x => x.sheetdate == sheetDate && x.empid == txtEmpCode.Text).ToList();
+                            _billedlabourlist = _billedlabourlist.Where(x => x.sheetdate == sheetDate && x.empid == txtEmpCode.Text && (!_isEdit || x.tmplineno != _tempLaborLineNo && x.lineno != _laborMainLineNo)).ToList();
                             foreach (BRILARIA.RFS.ClientLib.ClientSDK.Models.TimelineViewData message in _billedlabourlist)
                             {
                                 string starttime = message.starttime?.Replace(":", ".");
