@@ -126,6 +126,27 @@ namespace BRILARIA.RFS.Tests.App
                 "SELECT IFNULL(SUM(qtyorigord), 0) FROM PoLine WHERE pono = 'PO10001' AND itemno = 'FLT-2020'"), q => q == 3.5m));
         }
 
+        [Fact, Step(276)]
+        public async Task J27_A_PO_line_whose_online_price_the_service_refuses_tells_the_technician()
+        {
+            // CAP-4555 is kept in MAIN only, so on PO10001 (TRK01) its price is asked of the service, which has dropped the item
+            _phone.Store.Use(db => db.Execute("UPDATE ItemMaster SET itemno = 'CAP-4555-X' WHERE itemno = 'CAP-4555'"));
+            try
+            {
+                await _phone.Menu("PO Details");
+                string found = await _phone.Run("tap btnSearch");
+                await _phone.Run($"row listPOLookup {PhoneFixture.RowOf(found, "listPOLookup", "PO10001")}", "answer PO Lines",
+                    "tap btnAdd", "type txtItemNo CAP-4555", "type txtWhsCode TRK01", "type txtQuantity 1", "tap btnOK");
+                Assert.Contains("!! alert: Field Service / Connection to server failed. Item CAP-4555 does not exist.",
+                    await _phone.WaitFor("Item CAP-4555 does not exist.", 30));
+                await _phone.Run("answer Ok", "tap btnClose");
+            }
+            finally
+            {
+                _phone.Store.Use(db => db.Execute("UPDATE ItemMaster SET itemno = 'CAP-4555' WHERE itemno = 'CAP-4555-X'"));
+            }
+        }
+
         [Fact, Step(280)]
         public async Task J28_Receive_PO_takes_a_serial_line_into_the_truck_with_its_serial()
         {

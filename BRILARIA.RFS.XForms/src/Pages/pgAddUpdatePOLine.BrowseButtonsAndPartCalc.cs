@@ -87,6 +87,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (x.Result == null)
                         {
                             price = 0;
+                            Device.BeginInvokeOnMainThread(() => DisplayAlert("Field Service", "Connection to server failed. " + client._StrErrorMsg, "Ok"));
                         }
                         else
                         {

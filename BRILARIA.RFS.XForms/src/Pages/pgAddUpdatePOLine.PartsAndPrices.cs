@@ -337,7 +337,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
                 catch (Exception ex)
                 {
-                    LoggingService.ErrorLog(ex, App.NavigationQueue);
+                    DisplayAlertMessage(ex);
                 }
                 finally
                 {
