@@ -509,7 +509,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 newlabour.ChargeAmtDetails = "";
                             }
 
-                            seqNumber = new Random().Next(10000);
+                            seqNumber = Convert.ToInt32(Constants.Constants.getRandomNumber());
                             newlabour.scheduleseqno = 0;
                             newlabour.HoldTime = false;
                             newlabour.HoursDetail = "Manual Line";

@@ -245,7 +245,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 timeline.ChargeAmtDetails = objAutoLabourCreation.GetLaborOffLinePrice(ClientSDK.Constants.AppConstants.CurrentWo.wono, ClientSDK.Constants.AppConstants.CurrentWo.type, ClientSDK.Constants.UserConstants.userid.slspncode,
                                     true, timeline.hrstypebill, timeline.hoursbill, ((Entry)txtActivity).Text, false, ref chargeRate, ref chargeAmount);
                             }
-                            iCountNumForLine = new Random().Next(10000);
+                            iCountNumForLine = Convert.ToInt32(Constants.Constants.getRandomNumber());
 
                             timeline.rate = chargeRate;
                             timeline.chargeamt = chargeAmount;
