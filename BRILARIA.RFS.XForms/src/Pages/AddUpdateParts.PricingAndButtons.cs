@@ -532,6 +532,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     {
                      
                             btnGTParts.IsEnabled = true;
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
                             DisplayAlertMessage(ex);
                         
                     }
