@@ -264,7 +264,7 @@ namespace BRILARIA.RFS.XForms.Pages
             Task.Run(() =>
             {
 
-            }).ContinueWith(async x =>
+            }).ContinueWith(x => Device.BeginInvokeOnMainThread(async () =>
             {
                 try
                 {
@@ -468,7 +468,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         DisplayAlertMessage(exc);
                     });
                 }
-            });
+            }));
         }
         #endregion
 
