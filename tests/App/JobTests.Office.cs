@@ -58,6 +58,18 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Single(_phone.Rows<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE slspncode = 'AC01' AND sdate = ? AND type = 'Float' AND schedulecode = 'LUNCH'", OfficeToday));
         }
 
+        [Fact, Step(415)]
+        public async Task J09_Break_For_Lunch_on_the_call_page_goes_on_to_the_lunch_after_its_push()
+        {
+            string before = (await _phone.OpenCall("W5001")).Split('\n').Single(l => l.Contains("label txtStatus: ")).Split(": ")[1].Trim();
+            Assert.Contains("Do you want to create Lunch Call.?", await _phone.Run("pick pages 3", "tap btnLunch"));
+            await _phone.Run("answer Ok");
+            // the call keeps the status it had when the break began
+            Assert.True(await _phone.Until(() => DLSQLUtil._GetConnection.ExecuteScalar<string>(
+                "SELECT comments FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1") == before, 60));
+            Assert.DoesNotContain("!! android progress", await _phone.Run("show"));
+        }
+
         [Fact, Step(190)]
         public async Task J19_A_master_form_saved_as_new_is_listed_in_Saved_Forms_and_queued_for_the_service()
         {

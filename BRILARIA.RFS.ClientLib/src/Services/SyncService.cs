@@ -41,7 +41,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// after the helpers' refresh: they reload; SubscribeRefreshFileRoom after the File Room's refresh (ForceSync): it
         /// lists the call's files again; SyncNextCall after the call page's refresh (CallSpecificSync): it downloads the call or the
         /// day; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
-        /// the call page goes on to the next call; after the push of a completed call (TransactionAndRevsie), SyncNextRevisedWoDone:
+        /// the call page goes on to the next call; after the call page's Lunch (LUNCHREQUEST), SyncServiceRefreshNextCall: it creates
+        /// the lunch call or returns from lunch; after the push of a completed call (TransactionAndRevsie), SyncNextRevisedWoDone:
         /// the call page lists the revised calls and loads the next one).
         /// </summary>
         public static Task SyncTransactionData(SyncCallType enmDataSyncType, string wono = "")
@@ -53,9 +54,10 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                     await InvokeActiveCall().ConfigureAwait(false);
                 try
                 {
-                    // the call page pushes again while rows of its call are pending (SyncAndRevisecall); a push that
-                    // sent none of them (refused, out of tries) ends there, so the page does not push without end
-                    if (enmDataSyncType != SyncCallType.Automatic && (enmDataSyncType != SyncCallType.SyncAndRevisecall || accepted > 0))
+                    // the call page pushes again while rows of its call are pending (SyncAndRevisecall, LUNCHREQUEST); a push
+                    // that sent none of them (refused, out of tries) ends there, so the page does not push without end
+                    if (enmDataSyncType != SyncCallType.Automatic && (enmDataSyncType != SyncCallType.SyncAndRevisecall || accepted > 0)
+                        && (enmDataSyncType != SyncCallType.LUNCHREQUEST || accepted > 0 || CallPendingCount() == 0))
                         Device.BeginInvokeOnMainThread(() => Finished(enmDataSyncType, wono));
                 }
                 catch (Exception ex)
@@ -94,6 +96,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
                 || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
+            if (type == SyncCallType.LUNCHREQUEST)
+                MessagingCenter.Send(sender, MessageCenterKeys.SyncServiceRefreshNextCall.ToString());
             if (type == SyncCallType.TransactionAndRevsie)
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncNextRevisedWoDone.ToString());
             if (type == SyncCallType.SyncBasedOnJobNo)
@@ -187,6 +191,16 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 // the call page shows its DeSync labels while rows of its call are unsent or refused
                 SendCallUnsent();
             }
+        }
+
+        /// <summary>How many rows of the active call line are pending (as the call page's lunch counts them).</summary>
+        private static int CallPendingCount()
+        {
+            var wo = AppConstants.CurrentWo;
+            if (wo == null)
+                return 0;
+            using (var sql = TransactionSQL.Instance())
+                return sql.FetchSOPendingTransCount(wo.wono, wo.lineno);
         }
 
         private static void SendCallUnsent()
