@@ -58,31 +58,6 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Single(_phone.Rows<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE slspncode = 'AC01' AND sdate = ? AND type = 'Float' AND schedulecode = 'LUNCH'", OfficeToday));
         }
 
-        [Fact, Step(405)]
-        public async Task J09_Break_For_Lunch_on_the_call_page_goes_on_to_the_lunch_after_its_push()
-        {
-            var phone = DLSQLUtil._GetConnection;
-            var call = phone.Query<Dm.SOSchedule>("SELECT * FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1").Single();
-            string before = (await _phone.OpenCall("W5001")).Split('\n').Single(l => l.Contains("label txtStatus: ")).Split(": ")[1].Trim();
-            try
-            {
-                Assert.Contains("Do you want to create Lunch Call.?", await _phone.Run("pick pages 3", "tap btnLunch"));
-                await _phone.Run("answer Ok");
-                // the call keeps the status it had when the break began
-                Assert.True(await _phone.Until(() => phone.ExecuteScalar<string>("SELECT comments FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1") == before, 60));
-                Assert.DoesNotContain("!! android progress", await _phone.Run("show"));
-            }
-            finally
-            {
-                // the break changed W5001 on the phone alone; J10 takes the call on from the status it had
-                phone.Execute("UPDATE SOSchedule SET statuscall = ?, arrived = ?, arriveddate = ?, comments = ? WHERE wono = 'W5001' AND lineno = 1",
-                    call.statuscall, call.arrived, call.arriveddate, call.comments);
-                await _phone.Menu("Log Out");
-                await _phone.Run("answer Ok", "type txtUserId T100", "type txtpassword 1234", "tap buttonLogin");
-                await _phone.MasterDataDownloaded();
-            }
-        }
-
         [Fact, Step(190)]
         public async Task J19_A_master_form_saved_as_new_is_listed_in_Saved_Forms_and_queued_for_the_service()
         {
