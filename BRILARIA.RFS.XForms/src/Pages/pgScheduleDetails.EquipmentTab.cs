@@ -160,7 +160,8 @@ namespace BRILARIA.RFS.XForms.Pages
                 }
 
                 _scannerPage.Disappearing += ScanpageDisappearing;
-                _scannerPage.OnScanResult += result =>
+                _scannerPage.OnScanResult -= _scanResultHandler;
+                _scannerPage.OnScanResult += _scanResultHandler = result =>
                 {
                     Device.BeginInvokeOnMainThread(async () =>
                     {
@@ -495,8 +496,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             var uri = "E2MobileSheme://E2MobileHost/?data=" + WebUtility.UrlEncode(INData);
                             
                             DependencyService.Get<IOpenE2App>().OpenE2App(uri);
-                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         }
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                     }
                     else
                     { DisplayAlert("Field Service", "Failed to Fetch data", "Ok"); }
@@ -504,6 +505,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(ex);
             }
         }
@@ -594,8 +596,8 @@ namespace BRILARIA.RFS.XForms.Pages
                         if (_objDetails._EquipmentHistory == null || _objDetails._EquipmentHistory.EquipmentData == null)
                         {
                             await _objDetails._EquipmentHistory.FetchEquipmentHistoryAsyncData(custno, equipid, unitno, AppConstants.FetchWoHisType.Number, AppConstants.FetchWoHisType.Customer, equipType);
-                            SetTypeSuccessHistory(null);
                         }
+                        SetTypeSuccessHistory(null);
                     }
                 });
 #else

@@ -21,6 +21,8 @@ namespace BRILARIA.RFS.XForms.Pages
         private List<SOPartsViewData> _sOPartsViewDatas;
         private List<TimelineViewData> _timelineViewDatas;
         private ZXingScannerPage _scannerPage;
+        private ZXingScannerPage.ScanResultDelegate _scanResultHandler;
+        private ZXingScannerView.ScanResultDelegate _handHeldScanResultHandler;
         private pgPopUpJobDeliveryReturnItems _pgJDItems;
         private pgOdometer _objOdometer;
         private string _refreshTab;

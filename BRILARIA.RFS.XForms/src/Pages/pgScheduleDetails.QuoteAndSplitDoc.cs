@@ -241,8 +241,10 @@ namespace BRILARIA.RFS.XForms.Pages
             ((BRILARIA.RFS.XForms.App)App.Current).SetScanStatus(true, "ADD I");
 #endif
             this.scanView.IsScanning = true;
-            this.scanView.OnScanResult += (ZXing.Result result) =>
+            this.scanView.OnScanResult -= _handHeldScanResultHandler;
+            this.scanView.OnScanResult += _handHeldScanResultHandler = (ZXing.Result result) =>
             {
+                this.scanView.OnScanResult -= _handHeldScanResultHandler;
                 Device.BeginInvokeOnMainThread(async () =>
                 {
                     try

@@ -653,6 +653,7 @@ namespace BRILARIA.RFS.XForms.Pages
             }
             catch (Exception ex)
             {
+                DependencyService.Get<IAlertProcess>().HideAlertLoading();
                 DisplayAlertMessage(ex);
             }
         }

@@ -10,8 +10,6 @@ using ZXing.Mobile;
 
 namespace ZXing.Net.Mobile.Forms
 {
-    public delegate void ScanResultDelegate(ZXing.Result result);
-
     public class ZXingScannerPage : ContentPage
     {
         public ZXingScannerPage(MobileBarcodeScanningOptions options = null, View customOverlay = null)
@@ -23,6 +21,7 @@ namespace ZXing.Net.Mobile.Forms
 
         internal MobileBarcodeScanningOptions Options { get; }
 
+        public delegate void ScanResultDelegate(ZXing.Result result);
         public event ScanResultDelegate OnScanResult;
 
         public static readonly BindableProperty IsScanningProperty =

@@ -8,6 +8,7 @@ namespace ZXing.Net.Mobile.Forms
 {
     public class ZXingScannerView : View
     {
+        public delegate void ScanResultDelegate(ZXing.Result result);
         public event ScanResultDelegate OnScanResult;
 
         public static readonly BindableProperty IsScanningProperty =
