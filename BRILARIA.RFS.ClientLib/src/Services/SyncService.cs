@@ -39,8 +39,9 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
         /// asked for (not the minute timer's) then tells the pages on the main thread it is over (SyncFinished: the
         /// schedule loads its date; WOUploadDone / WOUploadNashType: the transaction log lists again; SyncSchedule
         /// after the helpers' refresh: they reload; SubscribeRefreshFileRoom after the File Room's refresh (ForceSync): it
-        /// lists the call's files again; SyncNextCall after the call page's refresh (CallSpecificSync): it downloads the call or the
-        /// day; after a depart (also Depart & Email's SendEmail), SOCompleteSyncServiceRefreshNextCall:
+        /// lists the call's files again; SyncNextCall after the call page's refresh (CallSpecificSync), RefreshSyncData after the
+        /// tablet call page's (Full_Refresh): it downloads the call or the day; after a depart (also Depart & Email's SendEmail),
+        /// SOCompleteSyncServiceRefreshNextCall:
         /// the call page goes on to the next call; after the call page's Lunch (LUNCHREQUEST), SyncServiceRefreshNextCall: it creates
         /// the lunch call or returns from lunch; after the push of a completed call (TransactionAndRevsie), SyncNextRevisedWoDone:
         /// the call page lists the revised calls and loads the next one).
@@ -93,6 +94,8 @@ namespace BRILARIA.RFS.ClientLib.ClientSDK
                 MessagingCenter.Send(sender, MessageCenterKeys.SubscribeRefreshFileRoom.ToString(), wono ?? "");
             if (type == SyncCallType.CallSpecificSync)
                 MessagingCenter.Send(sender, MessageCenterKeys.SyncNextCall.ToString(), wono ?? "");
+            if (type == SyncCallType.Full_Refresh)
+                MessagingCenter.Send(sender, MessageCenterKeys.RefreshSyncData.ToString(), wono ?? "");
             if (type == SyncCallType.DepartCall || type == SyncCallType.sodepart
                 || type == SyncCallType.DepartAndEmail_Sync || type == SyncCallType.SendEmail || type == SyncCallType.SyncAndRevisecall)
                 MessagingCenter.Send(sender, MessageCenterKeys.SOCompleteSyncServiceRefreshNextCall.ToString());
