@@ -320,7 +320,7 @@ namespace BRILARIA.RFS.XForms.Pages
                         });
 
                         if (location != null && !address.IsNullString() && address.Length > 10)
-                            await Map.OpenAsync(location, new MapLaunchOptions
+                            await Map.OpenAsync(new Placemark { Thoroughfare = $"{site.addr} {site.addr1}".Trim(), Locality = site.city, AdminArea = site.shipst, PostalCode = site.shipzip }, new MapLaunchOptions
                             {
                                 Name = address,
                                 NavigationMode = NavigationMode.Driving
@@ -484,8 +484,18 @@ namespace BRILARIA.RFS.XForms.Pages
 
         private async void BtnPR_Clicked(object sender, EventArgs e)
         {
-            await ShowDataInPopUp("");
-            return;
+            try
+            {
+                var page = _pageFactory.GetView<pgPopUpOtherEstimates>();
+                page.CloseWhenBackgroundIsClicked = false;
+                page.WoNumber = AppConstants.CurrentWo.wono;
+                page.calltype = ((SODetailsViewData)pnlStatus.BindingContext).calltype;
+                await Navigation.PushPopupAsync(page);
+            }
+            catch (Exception ex)
+            {
+                DisplayAlertMessage(ex);
+            }
         }
 
         private async void BtnXOI_Clicked(object sender, EventArgs e)

@@ -20,6 +20,12 @@ namespace Xamarin.Essentials
             Console.WriteLine($"[device] opens map at {placemark.Thoroughfare}, {placemark.Locality}, {placemark.AdminArea} {placemark.PostalCode}");
             return Task.CompletedTask;
         }
+
+        public static Task OpenAsync(Placemark placemark, MapLaunchOptions options)
+        {
+            Console.WriteLine($"[device] opens map at {placemark.Thoroughfare}, {placemark.Locality}, {placemark.AdminArea} {placemark.PostalCode} ({options?.Name}, {options?.NavigationMode})");
+            return Task.CompletedTask;
+        }
     }
 
     public enum NavigationMode
