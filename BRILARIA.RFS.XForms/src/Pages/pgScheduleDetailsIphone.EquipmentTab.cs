@@ -155,13 +155,13 @@ namespace BRILARIA.RFS.XForms.Pages
                 if (_scannerPage is null)
                 {
                     _scannerPage = new ZXingScannerPage();
+                    _scannerPage.Disappearing += ScanpageDisappearing;
+                    _scannerPage.OnScanResult += (result) => Device.BeginInvokeOnMainThread(() =>
+                    {
+                        MoveToEquipScanMatchedItem(_isSerialScan, result.Text);
+                    });
                 }
-
-                _scannerPage.Disappearing += ScanpageDisappearing;
-                _scannerPage.OnScanResult += (result) => Device.BeginInvokeOnMainThread(() =>
-                {
-                    MoveToEquipScanMatchedItem(isSerialScan, result.Text);
-                });
+                _isSerialScan = isSerialScan;
 
                 await Navigation.PushAsync(_scannerPage);
             }
@@ -266,11 +266,11 @@ namespace BRILARIA.RFS.XForms.Pages
                 _iHistoryVisible = e.Value ? 1 : 0;
                 if (e.Value)
                 {
-                    listEquip.ItemsSource = _objDetails.FetchSOEquip(1, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, true);
+                    listEquip.ItemsSource = _objDetails.FetchSOEquip(1, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, swtShowWorktobeDone.IsToggled);
                 }
                 else
                 {
-                    listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, false);
+                    listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, swtShowWorktobeDone.IsToggled);
                 }
                 lblEquipRecordsCount.Text = " #Records : " + (listEquip.ItemsSource is null ? "0" : listEquip.ItemsSource.OfType<EquipmentViewData>().Count().ToString());
             }
@@ -292,7 +292,7 @@ namespace BRILARIA.RFS.XForms.Pages
             {
                 _isClicked = true;
                 listEquip.ItemsSource = null;
-                listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, e.Value);
+                listEquip.ItemsSource = _objDetails.FetchSOEquip(_iHistoryVisible, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, e.Value);
                 lblEquipRecordsCount.Text = " #Records : " + (listEquip.ItemsSource is null ? "0" : listEquip.ItemsSource.OfType<EquipmentViewData>().Count().ToString());
             }
             catch (Exception ex)
@@ -498,6 +498,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     var dtRecs = objBrowse.FetchEquipHistoryList(objEquipment);
                     Device.BeginInvokeOnMainThread(() =>
                     {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
                         using (DLSQLCommon objDL = new DLSQLCommon())
                         {
                             DLData objCustdata = objBrowse.FetchRecord("Customer", "name", "custno", custno, "");
@@ -509,6 +510,9 @@ namespace BRILARIA.RFS.XForms.Pages
                             Navigation.PushAsync(pgPopupEquipmentDetailBrowse, false);
                         }
                     });
+                }).ContinueWith(c =>
+                {
+                    if (c.IsFaulted) { Device.BeginInvokeOnMainThread(() => { DependencyService.Get<IAlertProcess>().HideAlertLoading(); DisplayAlertMessage(c.Exception.GetBaseException()); }); }
                 });
 #else
                 _ = ShowEquipHistory(custno, equipid, unitno, equipType);

@@ -31,6 +31,7 @@ namespace BRILARIA.RFS.XForms.Pages
         private List<SOPartsViewData> _sOPartsViewDatas;
         private List<TimelineViewData> _timelineViewDatas;
         private ZXingScannerPage _scannerPage;
+        private bool _isSerialScan;
         private pgPopUpJobDeliveryReturnItems _pgJDItems;
         private pgOdometer _objOdometer;
         private string _SelectedEquips;
