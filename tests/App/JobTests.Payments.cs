@@ -63,6 +63,12 @@ namespace BRILARIA.RFS.Tests.App
             Assert.DoesNotContain("btnXOI", status);
             Assert.DoesNotContain("E2 App", status);
             Assert.DoesNotContain("!! android progress", status);
+
+            // the unit history switch keeps the work-to-be-done choice (off): every unit of the call stays listed
+            var listed = Regex.Match(await _phone.Run("pick pages 1"), @"lblEquipRecordsCount: +#Records : \d+");
+            Assert.True(listed.Success);
+            Assert.Contains(listed.Value, await _phone.Run("toggle swtEquipDetails"));
+            await _phone.Run("toggle swtEquipDetails");
         }
 
         [Fact, Step(390)]

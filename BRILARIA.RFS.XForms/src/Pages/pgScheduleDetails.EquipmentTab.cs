@@ -310,11 +310,11 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 if (e.Value == true)
                 {
-                    listEquip.ItemsSource = _objDetails.FetchSOEquip(1, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, true);
+                    listEquip.ItemsSource = _objDetails.FetchSOEquip(1, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, swtShowWorktobeDone.IsToggled);
                 }
                 else
                 {
-                    listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, false);
+                    listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, swtShowWorktobeDone.IsToggled);
                 }
                 lblEquipRecordsCount.Text = @" #Records : " + (listEquip.ItemsSource == null ? "0" : listEquip.ItemsSource.OfType<EquipmentViewData>().Count().ToString());
 
@@ -338,7 +338,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 _isClicked = true;
                 listEquip.ItemsSource = null;
 
-                listEquip.ItemsSource = _objDetails.FetchSOEquip(0, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, e.Value);
+                listEquip.ItemsSource = _objDetails.FetchSOEquip(_iHistoryVisible, AppConstants.Prop.salesPersonCode, AppConstants.CurrentWo.wono, _isE2AppExists, e.Value);
 
                 lblEquipRecordsCount.Text = @" #Records : " + (listEquip.ItemsSource == null ? "0" : listEquip.ItemsSource.OfType<EquipmentViewData>().Count().ToString());
 

@@ -542,7 +542,7 @@ namespace BRILARIA.RFS.XForms.Pages
                     var _Page = _pageFactory.GetView<pgPopUpOtherEstimates>();
                     _Page.CloseWhenBackgroundIsClicked = false;
                     _Page.WoNumber = AppConstants.CurrentWo.wono;
-                    _Page.calltype = ((SODetailsViewData)BindingContext).calltype;
+                    _Page.calltype = ((SODetailsViewData)pageStatus.BindingContext).calltype;
                     await Navigation.PushPopupAsync(_Page);
                 }
                 else
