@@ -58,6 +58,7 @@ namespace BRILARIA.RFS.Tests.App
             var items = _phone.Rows<ItemMaster>("SELECT * FROM ItemMaster WHERE itemno LIKE ? ORDER BY itemno, whscode", "%FLT%");
             Assert.Contains($"#Records : {items.Count} of {items.Count}", online);
             Assert.Contains(FormattableString.Invariant($"[0] FLT-2020 | Whs : | {items[0].whscode} | Qty: | {items[0].qtyonhand:0.00} |"), online);
+            Assert.Contains($"#Records : {items.Count} of {items.Count}", await _phone.Run("pick PickerWhs 0", "tap imgSearch")); // All
             string details = await _phone.Run("row listItemInquiry 0", "answer Details");
             Assert.Contains("label: List Price : ", details);
             Assert.Contains(FormattableString.Invariant($"label _label: {items[0].price:0.00}"), details);
@@ -66,6 +67,11 @@ namespace BRILARIA.RFS.Tests.App
             Assert.Contains("#Records : 0 of 0", unknown);
             Assert.Contains("list listItemInquiry: 0 rows", unknown);
             Assert.Contains("list listItemInquiry: 0 rows", await _phone.Run("toggle swtSerach", "tap imgSearch"));
+
+            // a page of more than ten rows shows each of them
+            BRILARIA.RFS.ClientLib.Data.DLSQLUtil._GetConnection.InsertAll(Enumerable.Range(1, 11).Select(i => new ItemMaster { itemno = $"TST-{i:00}", whscode = "TRK01", costmethod = "2" }));
+            Assert.Contains("list listItemInquiry: 11 rows", await _phone.Run("type txtItemNo TST", "tap imgSearch"));
+            BRILARIA.RFS.ClientLib.Data.DLSQLUtil._GetConnection.Execute("DELETE FROM ItemMaster WHERE itemno LIKE 'TST-%'");
         }
 
         [Fact, Step(420)]

@@ -382,7 +382,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                         if (objItemInquiry != null)
                         {
-                            if (PickerWhs.SelectedIndex != -1)
+                            if (PickerWhs.SelectedIndex != -1 && PickerWhs.Items[PickerWhs.SelectedIndex] != "All")
                             {
                                 objItemInquiry = objItemInquiry.Where(x => x.whscode == PickerWhs.Items[PickerWhs.SelectedIndex]).ToList();
                             }
@@ -524,7 +524,7 @@ namespace BRILARIA.RFS.XForms.Pages
                 {
                     if (objItemInquiry != null)
                     {
-                        if (objItemInquiry.Count > 10)
+                        if (objItemInquiry.Count > _currentPage * _noOfRecordsPerPage)
                         {
                             iRet = objItemInquiry.Count - 1;
                             objItemInquiry.RemoveAt(objItemInquiry.Count - 1);
