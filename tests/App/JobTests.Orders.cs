@@ -126,9 +126,14 @@ namespace BRILARIA.RFS.Tests.App
         public async Task J21_Create_SOs_equipment_browse_lists_the_customers_units_and_takes_the_one_picked()
         {
             await _phone.Menu("Customer Lookup");
-            await _phone.Run("type txtCustNo C1000", "tap btnSearch", "row listCustomerLookup 0", "answer Create SO", "tap brw_brwsEquipCode");
+            Assert.Contains("| COOLAIR | AHU-2 | AH-2400 | EQ-1002",
+                await _phone.Run("type txtCustNo C1000", "tap btnSearch", "row listCustomerLookup 0", "answer Create SO", "tap brw_brwsEquipCode"));
             string browse = await _phone.Run("tap btnRefresh");
-            Assert.Contains("| COOLAIR | AH-2400 | EQ-1002", browse);
+            Assert.Contains("| COOLAIR | AHU-2 | AH-2400 | EQ-1002", browse);
+            string unit = await _phone.Run("type etCol2 AHU-2");
+            Assert.Contains("list listEquip: 1 rows", unit);
+            Assert.Contains("| EQ-1002", unit);
+            await _phone.Run("type etCol2");
             string so = await _phone.Run("toggle listEquip[" + PhoneFixture.RowOf(browse, "listEquip", "| EQ-1002") + "].switch", "tap btnOk");
             Assert.Contains("entry txtEquipCode: \"EQ-1002\"", so);
             await _phone.Run("tap btnClose");

@@ -89,7 +89,7 @@ namespace BRILARIA.RFS.XForms.Pages
             _placeHolder1 = new[] { "Serial No", "Scan", "Unit ID", "Scan" };
 
 
-            if (_popMultyBrowseType == PopMultyBrowseType.CustomerEquipment)
+            if (_popMultyBrowseType == PopMultyBrowseType.CustomerEquipment || _popMultyBrowseType == PopMultyBrowseType.pmtEquipment)
             {
                 lblTitle.Text = "Customer Equipment Browse";
                 Device.BeginInvokeOnMainThread(async () =>
@@ -142,7 +142,7 @@ namespace BRILARIA.RFS.XForms.Pages
                                 _objBrowseData = arg.Result.Select(x => new PopMultyBrowseData
                                 {
                                     Code = x.equipcode,
-                                    Description = "",
+                                    Description = x.unitid,
                                     Details = x.type,
                                     Others = x.mfg,
                                     Extra1 = x.model,
