@@ -164,5 +164,18 @@ namespace BRILARIA.RFS.Tests.App
                 "SELECT * FROM TransactionItem WHERE TransactionType = 'SendEmail' AND TransData LIKE ?", "jordan@harbordental.example|%Filter tag|%").Single();
             Assert.DoesNotContain("filter-tag.jpg", mail.TransData);
         }
+
+        [Fact, Step(252)]
+        public async Task J25_A_bar_in_the_subject_leaves_the_body_of_the_e_mail_in_its_place_on_the_service()
+        {
+            await _phone.Menu("Send Email");
+            await _phone.Run("type txtToEmail jordan@harbordental.example", "type txtSubject Filter | belt", "type txtBody Both are changed.", "tap btnSendMail", "answer Ok");
+            await _phone.Menu("Transaction Log");
+            await _phone.Run("tap btnSyncData");
+            Func<RfsServer.OutgoingEmail> mail = () => _phone.Rows<RfsServer.OutgoingEmail>(
+                "SELECT * FROM OutgoingEmail WHERE body LIKE '%Both are changed%' OR attachment LIKE '%Both are changed%'").SingleOrDefault();
+            await _phone.Until(() => mail() != null);
+            Assert.Equal(("Filter / belt", "Both are changed.", ""), (mail().subject, mail().body, mail().attachment));
+        }
     }
 }

@@ -354,7 +354,8 @@ namespace BRILARIA.RFS.XForms.Pages
                             {
                                 DependencyService.Get<IAlertProcess>().ShowAlertLoading();
 
-                                _data = txtToEmail.Text + "|" + txtBccEmail.Text + "|" + txtCcEmail.Text + "|" + txtSubject.Text + "|" + txtBody.Text + " | " + BrwsFile + "|" + FilePath + "|" + txtToGroup.Text + "|";
+                                // the service reads the fields at each '|', so none may stand in the subject or the body
+                                _data = txtToEmail.Text + "|" + txtBccEmail.Text + "|" + txtCcEmail.Text + "|" + txtSubject.Text?.Replace('|', '/') + "|" + txtBody.Text?.Replace('|', '/') + " | " + BrwsFile + "|" + FilePath + "|" + txtToGroup.Text + "|";
 
                                 if (_isFrom?.ToUpper() == "FILEROOM")
                                     _data = _data + _imgSeqNo.ToString() + "|";
