@@ -139,6 +139,17 @@ namespace BRILARIA.RFS.Tests.App
             }
         }
 
+        [Fact, Step(382)]
+        public async Task J33_A_deleted_helper_entry_leaves_the_service_and_names_the_helpers_line()
+        {
+            await _phone.OpenCall("W5002");
+            await _phone.Menu("Schedule Helper");
+            await _phone.Run("row listSchdlHelper 0", "answer Delete");
+            Assert.True(await _phone.Until(() => !_phone.Rows<HelperSchedule>("select * from HelperSchedule where wono = 'W5002' and slspncode = 'BL02'").Any()));
+            var sent = _phone.Rows<ReceivedTransaction>("select * from ReceivedTransaction where WoNo = 'W5002' and TransactionMode = 'Delete'").Single();
+            Assert.Equal(new[] { "W5002", "3", "AC01" }, sent.TransData.Split('|').Take(3));
+        }
+
         [Fact, Step(410)]
         public async Task J10_W5001_travel_is_undone_then_it_is_acknowledged_travelled_with_the_odometer_started_done_and_departed()
         {

@@ -172,7 +172,7 @@ namespace BRILARIA.RFS.XForms.Pages
 
                 using (var objTransaction = TransactionSQL.Instance())
                 {
-                    objTransaction.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "SO", "Delete", AppConstants.CurrentWo.wono + "|" + AppConstants.CurrentWo.lineno.ToString() + AppConstants.Prop.salesPersonCode + "|" + AppConstants.CurrentWo.type, 0);
+                    objTransaction.SaveTransaction(AppConstants.CurrentWo, AppConstants.Prop, "SO", "Delete", AppConstants.CurrentWo.wono + "|" + selectedData.lineno.ToString() + "|" + AppConstants.Prop.salesPersonCode + "|" + AppConstants.CurrentWo.type, 0);
                 }
             }
             catch (Exception _Ex)
