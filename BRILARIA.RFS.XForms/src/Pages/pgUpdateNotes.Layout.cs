@@ -91,21 +91,21 @@ namespace BRILARIA.RFS.XForms.Pages
             lblSoComments = CreateLabel("SO Comments : ", TextAlignment.Start);
             lblSoComments.VerticalOptions = LayoutOptions.Start;
             brwSComments = CreateBrowseImage("SComments");
-            txtSOCmnts = CreateCommentsEditor();
+            txtSOCmnts = CreateCommentsEditor("comments");
             frameSoComments = CreateCommentsFrame(txtSOCmnts);
             viewSOComments = CreateCommentsView(lblSoComments, brwSComments, new Grid(), frameSoComments);
 
             // Service comments
             lblServiceComments = CreateLabel("Service Comments : ", TextAlignment.Start);
             brwSoComments = CreateBrowseImage("SOComments");
-            txtServiceCmnts = CreateCommentsEditor();
+            txtServiceCmnts = CreateCommentsEditor("servicecomments");
             frameServiceComments = CreateCommentsFrame(txtServiceCmnts);
             viewServiceComments = CreateCommentsView(lblServiceComments, brwSoComments, new Grid(), frameServiceComments);
 
             // Bill comments
             lblBillComments = CreateLabel("Bill Comments : ", TextAlignment.Start);
             brwBillComments = CreateBrowseImage("BillComments");
-            txtBillCmnts = CreateCommentsEditor();
+            txtBillCmnts = CreateCommentsEditor("billcomments");
             frameBillComments = CreateCommentsFrame(txtBillCmnts);
             scrollviewbillcmnts = new Grid();
             viewBillComments = CreateCommentsView(lblBillComments, brwBillComments, scrollviewbillcmnts, frameBillComments);
@@ -244,7 +244,7 @@ namespace BRILARIA.RFS.XForms.Pages
             return image;
         }
 
-        private static CustomExpandableEditor CreateCommentsEditor()
+        private static CustomExpandableEditor CreateCommentsEditor(string bindingPath)
         {
             var editor = new CustomExpandableEditor
             {
@@ -255,7 +255,7 @@ namespace BRILARIA.RFS.XForms.Pages
             };
             editor.SetValue(CustomExpandableEditor.IsExpandableProperty, true);
             editor.SetValue(CustomExpandableEditor.HasRoundedCornerProperty, true);
-            editor.SetBinding(Editor.TextProperty, "NotesModel.Text");
+            editor.SetBinding(Editor.TextProperty, bindingPath);
             return editor;
         }
 
