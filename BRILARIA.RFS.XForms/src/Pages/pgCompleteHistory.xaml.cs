@@ -270,19 +270,28 @@ namespace BRILARIA.RFS.XForms.Pages
             string filePath = string.Empty;
             using (ClientService clientService = new ClientService())
             {
-                imageFiles = clientService.GetImageFileList(filedetails.imageseqno, true).Result;
-            }
-            Device.BeginInvokeOnMainThread(() =>
-            {
-                DependencyService.Get<IAlertProcess>().HideAlertLoading();
-            });
-            if (imageFiles != null)
-            {
-                filePath = DependencyService.Get<IFileSystemHelper>().GetAbsolutePath(imageFiles.imagelist[0].docfilename);
-                AppConstants.DownloadedFiles.Add(new DownloadedFileData { imageId = filedetails.imageseqno, filepath = filePath });
-                Device.BeginInvokeOnMainThread(() =>
+                var imageTask = clientService.GetImageFileList(filedetails.imageseqno, true);
+                imageTask.ContinueWith(c =>
                 {
-                    DependencyService.Get<IPDFService>().OpenDocument(filePath, PDFArgumentType.filepath);
+                    Device.BeginInvokeOnMainThread(() =>
+                    {
+                        DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                    });
+                    if (c.IsFaulted)
+                    {
+                        DisplayAlertMessage(c.Exception);
+                        return;
+                    }
+                    imageFiles = imageTask.Result;
+                    if (imageFiles != null)
+                    {
+                        filePath = DependencyService.Get<IFileSystemHelper>().GetAbsolutePath(imageFiles.imagelist[0].docfilename);
+                        AppConstants.DownloadedFiles.Add(new DownloadedFileData { imageId = filedetails.imageseqno, filepath = filePath });
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            DependencyService.Get<IPDFService>().OpenDocument(filePath, PDFArgumentType.filepath);
+                        });
+                    }
                 });
             }
         }
