@@ -512,7 +512,14 @@ namespace BRILARIA.RFS.XForms.Pages
                     });
                 }).ContinueWith(c =>
                 {
-                    if (c.IsFaulted) { Device.BeginInvokeOnMainThread(() => { DependencyService.Get<IAlertProcess>().HideAlertLoading(); DisplayAlertMessage(c.Exception.GetBaseException()); }); }
+                    if (c.IsFaulted)
+                    {
+                        Device.BeginInvokeOnMainThread(() =>
+                        {
+                            DependencyService.Get<IAlertProcess>().HideAlertLoading();
+                            DisplayAlertMessage(c.Exception.GetBaseException());
+                        });
+                    }
                 });
 #else
                 _ = ShowEquipHistory(custno, equipid, unitno, equipType);
