@@ -4,6 +4,8 @@ using System.Linq;
 using System.Text.RegularExpressions;
 using System.Threading.Tasks;
 using ALNOVIA.RFS.Mobile.Services.Common.DomainModel;
+using BRILARIA.RFS.ClientLib.ClientSDK.Constants;
+using BRILARIA.RFS.ClientLib.Data;
 using RfsServer;
 using Xunit;
 
@@ -45,6 +47,36 @@ namespace BRILARIA.RFS.Tests.App
             await _phone.Until(() => (so = _phone.Rows<SoDetail>("SELECT * FROM SoDetail WHERE wono = ?", "W5001").Single()).custpo == "PO-4410");
             Assert.Equal(new[] { "Blower belt squeals at start-up.", "BLOWER", "WEAR", "ADJ", "Dana Ortiz", "PO-4410" },
                 new[] { so.complaint, so.component, so.cause, so.actcode, so.approvedby, so.custpo });
+        }
+
+        [Fact, Step(161)]
+        public async Task J16_An_XOi_schedule_note_fetched_on_the_notes_page_is_added_to_the_calls_schedule_comment()
+        {
+            // XOi Vision (v2) on, and W5001's XOi job holds one schedule note
+            var phoneDb = DLSQLUtil._GetConnection;
+            var before = phoneDb.Query<Syscontrol>("SELECT * FROM Syscontrol").First();
+            string job = phoneDb.ExecuteScalar<string>("SELECT XoiJobId FROM SoDetail WHERE wono = 'W5001'");
+            string comment = phoneDb.ExecuteScalar<string>("SELECT wocomment FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1");
+            _phone.Store.Use(db => db.Insert(new XOiJob { JobId = "XJ9016", WoNo = "W5001", LineNo = 1 }) +
+                db.Insert(new XOiJobNote { JobId = "XJ9016", FieldName = "Schedule notes", FieldValue = "Gate code 4471." }));
+            phoneDb.Execute("UPDATE Syscontrol SET XoiTurnOn = 'on', XoiApi = 'v2'");
+            phoneDb.Execute("UPDATE SoDetail SET XoiJobId = 'XJ9016' WHERE wono = 'W5001'");
+            UserConstants.InitializeDBContstants();
+            try
+            {
+                await _phone.OpenCall("W5001");
+                await _phone.Run("tap NotesToolBarItem", "tap btnXOI");
+                Assert.True(await _phone.Until(() => phoneDb.ExecuteScalar<string>(
+                    "SELECT wocomment FROM SOSchedule WHERE wono = 'W5001' AND lineno = 1") == comment + " Gate code 4471."));
+                await _phone.Run("tap btnClose");
+            }
+            finally
+            {
+                phoneDb.Execute("UPDATE Syscontrol SET XoiTurnOn = ?, XoiApi = ?", before.XoiTurnOn, before.XoiApi);
+                phoneDb.Execute("UPDATE SoDetail SET XoiJobId = ? WHERE wono = 'W5001'", job);
+                phoneDb.Execute("UPDATE SOSchedule SET wocomment = ? WHERE wono = 'W5001' AND lineno = 1", comment);
+                UserConstants.InitializeDBContstants();
+            }
         }
 
         [Fact, Step(300)]

@@ -245,8 +245,8 @@ namespace BRILARIA.RFS.XForms.Pages
                                 //Schedule
                                 if (notesResult.FieldName.ToLower().Contains("schedule"))
                                     _objDlSQLCommon.UpdateRecord("SOSchedule",
-                                        "comments",
-                                        "comments +" + notesResult.FieldValue.ToString(),
+                                        "wocomment",
+                                        _objDlSQLCommon.FetchTextFeild("SOSchedule", "wocomment", new List<KeyValuePair<string, string>>() { new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono), new KeyValuePair<string, string>("lineno", AppConstants.CurrentWo.lineno.ToString()) }) + " " + notesResult.FieldValue.ToString(),
                                         new List<KeyValuePair<string, string>>()
                                         {
                                             new KeyValuePair<string, string>("wono", AppConstants.CurrentWo.wono),
